@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace PrivoVik.Client.Controls
+{
+    public enum CheckStateControl
+    {
+        None,
+        Up,
+        Down,
+        /// <summary>
+        /// Covers both Up and Down.
+        /// </summary>
+        UpAndDonw 
+    }
+}

@@ -1,0 +1,98 @@
+using System.Data;
+using System.Data.SqlClient;
+using System.Collections;
+using PrivoVik.WebService.Proxy;
+using PrivoVik.Common;
+
+namespace PrivoVik.Finance.Server
+{
+	/// <summary>
+	/// Proxy for the payment-item table through the generic IBizBase contract.
+	/// </summary>
+	public class CBizFiPayitem:CSoapClientProxy ,IBizBase
+	{
+		public const string TYPE_NAME = "PrivoVik.Finance.Socket.CBizFiPayitem";
+		#region IBizBase 成员
+
+		public DataSet Select(string criteriaString)
+		{
+			// Clearing first keeps parameters from a prior call on this instance out of the
+			// request.
+			this.ClearParameters();
+			this.AddParameter("criteriaString", criteriaString);
+			// The overload suffix is how the service tells the three Select methods apart.
+			Hashtable returnHash = base.Run("CBizFiPayitem::Select", TYPE_NAME, "Select_1");
+			return (DataSet) returnHash["!ReturnValue"];
+		}
+
+		public DataSet Select(string criteriaString, out int totalRecords)
+		{
+			this.ClearParameters();
+			this.AddParameter("criteriaString", criteriaString);
+			Hashtable returnHash = base.Run("CBizFiPayitem::Select", TYPE_NAME, "Select_2");
+			// The record count is read from its own hashtable entry. A missing entry makes the
+			// unboxing throw.
+			totalRecords = (int) returnHash["totalRecords"];
+			return (DataSet) returnHash["!ReturnValue"];
+		}
+
+		public DataSet Select(string[] cols, string criterias, out int totalRecords)
+		{
+			this.ClearParameters();
+			this.AddParameter("cols", cols);
+			this.AddParameter("criterias", criterias);
+			Hashtable returnHash = base.Run("CBizFiPayitem::Select", TYPE_NAME, "Select_3");
+			totalRecords = (int) returnHash["totalRecords"];
+			return (DataSet) returnHash["!ReturnValue"];
+		}
+
+		public DataSet SelectById(object keyValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("keyValue", keyValue);
+			Hashtable returnHash = base.Run("CBizFiPayitem::SelectById", TYPE_NAME, "SelectById_4");
+			return (DataSet) returnHash["!ReturnValue"];
+		}
+
+		public DataSet SelectById(string[] fields, object keyValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("fields", fields);
+			this.AddParameter("keyValue", keyValue);
+			Hashtable returnHash = base.Run("CBizFiPayitem::SelectById", TYPE_NAME, "SelectById_5");
+			return (DataSet) returnHash["!ReturnValue"];
+		}
+
+		public DataSet SelectByField(string fieldName, object fieldValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("fieldName", fieldName);
+			this.AddParameter("fieldValue", fieldValue);
+			Hashtable returnHash = base.Run("CBizFiPayitem::SelectByField", TYPE_NAME, "SelectByField_6");
+			return (DataSet) returnHash["!ReturnValue"];
+		}
+
+		public DataSet SelectByField(string[] fields, string fieldName, object fieldValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("fields", fields);
+			this.AddParameter("fieldName", fieldName);
+			this.AddParameter("fieldValue", fieldValue);
+			Hashtable returnHash = base.Run("CBizFiPayitem::SelectByField", TYPE_NAME, "SelectByField_7");
+			return (DataSet) returnHash["!ReturnValue"];
+		}
+
+		/// <summary>
+		/// The service's returned DataSet is what the caller receives, not the argument.
+		/// </summary>
+		public DataSet Update(DataSet ds)
+		{
+			this.ClearParameters();
+			this.AddParameter("ds", ds);
+			Hashtable returnHash = base.Run("CBizFiPayitem::Update", TYPE_NAME, "Update_8");
+			return (DataSet) returnHash["!ReturnValue"];
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,177 @@
+using System.Collections;
+using System.Data;
+
+using PrivoVik.WebService.Proxy;
+using PrivoVik.Common;
+using PrivoVik.Permission.Common;
+
+namespace PrivoVik.Permission.Server
+{
+	/// <summary>
+	/// CBizBsRole 的摘要说明
+	/// </summary>
+	public class CBizBsRole : CSoapClientProxy, IBizBase
+	{
+		/// <summary>
+		/// 业务类名
+		/// </summary>
+		public const string TYPE_NAME = "PrivoVik.Permission.Socket.CBizBsRole";
+
+		/// <summary>
+		/// 缺省构造函数
+		/// </summary>
+		public CBizBsRole()
+		{
+		}
+
+		#region 程序块
+		/// <summary>
+		/// 更新结果集
+		/// </summary>
+		/// <param name="ds">结果集</param>
+		/// <returns>返回结果集</returns>
+		public DataSet Update(DataSet ds)
+		{
+			// Clears arguments left over from an earlier call before adding the new ones.
+			this.ClearParameters();
+			// "ds" is the name the remote Update method receives.
+			this.AddParameter("ds", ds);
+			// TYPE_NAME names the remote role class, and "Update_1" selects the method within it.
+			Hashtable ht = this.Run("CBizBsRole::Update", TYPE_NAME, "Update_1");
+			// The cast gives null when "!ReturnValue" is absent and throws when that entry is not
+			// a DataSet.
+			return (DataSet)ht["!ReturnValue"];
+		}
+		#endregion
+
+		#region 程序块
+		/// <summary>
+		/// 查询
+		/// </summary>
+		/// <param name="criterias">条件</param>
+		/// <returns>返回结果集</returns>
+		public DataSet Select(string criterias)
+		{
+			this.ClearParameters();
+			this.AddParameter("criterias", criterias);
+			// The Select overloads share one label, and their numbered tags keep them apart on the
+			// remote side.
+			Hashtable ht = this.Run("CBizBsRole::Select", TYPE_NAME, "Select_2");
+			return (DataSet)ht["!ReturnValue"];
+		}
+		#endregion
+
+		#region 程序块
+		/// <summary>
+		/// 查询
+		/// </summary>
+		/// <param name="criterias">条件</param>
+		/// <param name="totalRecords">总记录数</param>
+		/// <returns>返回结果集</returns>
+		public DataSet Select(string criterias, out int totalRecords)
+		{
+			this.ClearParameters();
+			this.AddParameter("criterias", criterias);
+			Hashtable ht = this.Run("CBizBsRole::Select", TYPE_NAME, "Select_3");
+			// Unboxing with (int) throws if "totalRecords" is missing or was returned as a type
+			// other than int.
+			totalRecords = (int)ht["totalRecords"];
+			return (DataSet)ht["!ReturnValue"];
+		}
+		#endregion
+
+		#region 程序块
+		/// <summary>
+		/// 查询
+		/// </summary>
+		/// <param name="cols">查询列</param>
+		/// <param name="criterias">条件</param>
+		/// <param name="totalRecords">总记录数</param>
+		/// <returns>返回结果集</returns>
+		public DataSet Select(string[] cols, string criterias, out int totalRecords)
+		{
+			this.ClearParameters();
+			// The requested columns are sent as "cols", before "criterias".
+			this.AddParameter("cols", cols);
+			this.AddParameter("criterias", criterias);
+			Hashtable ht = this.Run("CBizBsRole::Select", TYPE_NAME, "Select_4");
+			totalRecords = (int)ht["totalRecords"];
+			return (DataSet)ht["!ReturnValue"];
+		}
+		#endregion
+
+		#region 程序块
+		/// <summary>
+		/// 按关键字值查询
+		/// </summary>
+		/// <param name="keyValue">关键字值</param>
+		/// <returns>返回结果集</returns>
+		public DataSet SelectById(object keyValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("keyValue", keyValue);
+			// The key goes out as an untyped object, with no conversion on this side.
+			Hashtable ht = this.Run("CBizBsRole::SelectById", TYPE_NAME, "SelectById_5");
+			return (DataSet)ht["!ReturnValue"];
+		}
+		#endregion
+
+		#region 程序块
+		/// <summary>
+		/// 按关键字值查询
+		/// </summary>
+		/// <param name="cols">查询列</param>
+		/// <param name="keyValue">关键字值</param>
+		/// <returns>返回结果集</returns>
+		public DataSet SelectById(string[] cols, object keyValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("cols", cols);
+			this.AddParameter("keyValue", keyValue);
+			// This tag marks the overload that also carries a column list.
+			Hashtable ht = this.Run("CBizBsRole::SelectById", TYPE_NAME, "SelectById_6");
+			return (DataSet)ht["!ReturnValue"];
+		}
+		#endregion
+
+		#region 程序块
+		/// <summary>
+		/// 按列值查询
+		/// </summary>
+		/// <param name="fieldName">列名</param>
+		/// <param name="fieldValue">列值</param>
+		/// <returns>返回结果集</returns>
+		public DataSet SelectByField(string fieldName, object fieldValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("fieldName", fieldName);
+			this.AddParameter("fieldValue", fieldValue);
+			// fieldName and fieldValue are sent as separate parameters, and the match is made
+			// remotely.
+			Hashtable ht = this.Run("CBizBsRole::SelectByField", TYPE_NAME, "SelectByField_7");
+			return (DataSet)ht["!ReturnValue"];
+		}
+		#endregion
+
+		#region 程序块
+		/// <summary>
+		/// 按列值查询
+		/// </summary>
+		/// <param name="fields">查询列集</param>
+		/// <param name="fieldName">列名</param>
+		/// <param name="fieldValue">列值</param>
+		/// <returns>返回结果集</returns>
+		public DataSet SelectByField(string[] fields, string fieldName, object fieldValue)
+		{
+			this.ClearParameters();
+			// This call names its column list "fields", unlike the "cols" used by Select and
+			// SelectById.
+			this.AddParameter("fields", fields);
+			this.AddParameter("fieldName", fieldName);
+			this.AddParameter("fieldValue", fieldValue);
+			Hashtable ht = this.Run("CBizBsRole::SelectByField", TYPE_NAME, "SelectByField_8");
+			return (DataSet)ht["!ReturnValue"];
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,401 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+using PrivoVik.Common;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraCharts;
+
+using PrivoVik.BaseData.Client;
+using PrivoVik.BaseData.Common;
+using PrivoVik.Client.Common.Client;
+using PrivoVik.Client.Controls;
+using PrivoVik.SaleOrder.Common;
+using PrivoVik.Quotation.Common;
+using PrivoVik.Shipping.Common;
+using PrivoVik.SCM.Client;
+using PrivoVik.Quotation.Client;
+using PrivoVik.Product.Common;
+using PrivoVik.SCM.Common;
+using PrivoVik.Product.Client;
+
+namespace PrivoVik.SaleOrder.Client
+{
+    public partial class FrmSaleOrderEdit : frmBase
+    {
+        #region 事件
+        /// <summary>
+        /// Reads tab-separated order lines from the clipboard and adds one so_sku row per data
+        /// line. A line that looks like a header sets the column names for the lines after it.
+        /// Lines before any header are read by fixed position. Any exception is caught and shown as
+        /// a single layout error. Rows added before the failing line stay in the table.
+        /// </summary>
+        private void CtrlPraForProject()
+        {
+            try
+            {
+                IDataObject iData = Clipboard.GetDataObject();
+                if (iData.GetDataPresent(DataFormats.Text, true))
+                {
+
+                    string strData = (String)iData.GetData(DataFormats.Text, true);
+                    // Line breaks become ';' and the text is then split on ';'. A cell that
+                    // contains a ';' itself is split into two lines at that point. The columns of
+                    // both parts then no longer match.
+                    string str2 = strData.Replace("\r\n", ";");
+                    string[] str = str2.Split(';');
+                    string str3 = "";
+                    // The last segment is never processed. When the copied text ends with a line
+                    // break, that segment is the empty tail after it, so nothing is lost. Without
+                    // a trailing break, the final pasted line is skipped.
+                    for (int i = 0; i < str.Length - 1; i++)
+                    {
+                        // A line counts as a header when it contains any of these words anywhere,
+                        // not only as a whole cell. A data line whose text includes one of them,
+                        // for example inside a remark, is also taken as the header for the
+                        // following lines. Some headers handled by the switch below, such as 包装 or
+                        // 现场, are not in this list. A line holding only those is treated as data.
+                        if (!str[i].Contains("序号") && !str[i].Contains("工程名称") && !str[i].Contains("工程数量") && !str[i].Contains("工程单位") && !str[i].Contains("唛头") && !str[i].Contains("图纸号") && !str[i].Contains("编号") && !str[i].Contains("石种") && !str[i].Contains("客户石种") && !str[i].Contains("英文品名") && !str[i].Contains("中文品名") && !str[i].Contains("尺寸单位") && !str[i].Contains("长度") && !str[i].Contains("宽度") && !str[i].Contains("厚度") && !str[i].Contains("加工方式(英文)") && !str[i].Contains("加工方式(中文)") && !str[i].Contains("销售数量") && !str[i].Contains("销售单位") && !str[i].Contains("密度") && !str[i].Contains("单价") && !str[i].Contains("金额") && !str[i].Contains("附加金额") && !str[i].Contains("施工部位") && !str[i].Contains("备注") && !str[i].Contains("板面价") && !str[i].Contains("边加工1命令") && !str[i].Contains("边加工2命令") && !str[i].Contains("边加工2米数") && !str[i].Contains("边加工2单价") && !str[i].Contains("边加工3单价") && !str[i].Contains("边加工3命令") && !str[i].Contains("边加工3米数") && !str[i].Contains("边加工3单价") && !str[i].Contains("件数") && !str[i].Contains("立方数") && !str[i].Contains("平方米数") && !str[i].Contains("片数") && !str[i].Contains("米数") && !str[i].Contains("才数") && !str[i].Contains("重量"))
+                        {
+                            // The cast to DataSet is needed to reach the so_sku table. Each pasted
+                            // line gets its own new row.
+                            DataRow rowNew = ((DataSet)this.dsSaleOrder).Tables["so_sku"].NewRow();
+                            rowNew.BeginEdit();
+                            // so_sku_id, sku_id and project_id are all fresh ids for every line.
+                            // Pasting the same line twice therefore gives two separate items, not
+                            // a duplicate key.
+                            rowNew["so_sku_id"] = CUtil.NewId();
+                            // Every pasted line belongs to the order being edited.
+                            rowNew["so_id"] = CurrentSoId;
+                            rowNew["sku_id"] = CUtil.NewId();
+                            // These defaults are set before the pasted cells are mapped. A pasted
+                            // 片数单位 or 重量单位 column can therefore overwrite quantity_uom and
+                            // weight_uom.
+                            rowNew["project_type"] = "P";
+                            rowNew["project_id"] = CUtil.NewId();
+                            rowNew["quantity_uom"] = "PC";
+                            rowNew["length_total_uom"] = "M";
+                            rowNew["area_uom"] = "M2";
+                            rowNew["volume_uom"] = "M3";
+                            rowNew["weight_uom"] = "KG";
+
+                            // str3 holds the most recent header line. While it is empty, the
+                            // positional layout below is used.
+                            if (str3 != "")
+                            {
+
+                                // Cells are matched to headers by index. If a data line has fewer
+                                // cells than the header, s1[j] throws. The catch then shows the
+                                // layout error.
+                                string[] s1 = str[i].Split('\t');
+                                string[] s2 = str3.Split('\t');
+                                // Header text must match a case label exactly, so extra spaces
+                                // make the column be skipped. Headers with no case label are
+                                // ignored. When a header name appears twice, the later column
+                                // wins, because it is written last.
+                                for (int j = 0; j < s2.Length; j++)
+                                {
+                                    switch (s2[j])
+                                    {
+                                        case "序号":
+                                            // In header mode an empty cell leaves the column at
+                                            // its default or at the value set above. Only
+                                            // non-empty cells are written.
+                                            if (s1[j].ToString() != "")
+                                                rowNew["sku_idx"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "工程名称":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["project_title"] = ((object)s1[j].ToString());
+                                            continue;
+
+                                        case "唛头":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["marks"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "图纸号":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["pic_num"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "编号":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["item"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "石种":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["materials"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "客户石种":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["materials_en"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "英文品名":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["sku_name_en"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "中文品名":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["sku_name_cn"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "尺寸单位":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["length_uom"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "长度":
+                                            // Values are assigned as strings. If a DataColumn is
+                                            // numeric, ADO.NET converts the string. Text that does
+                                            // not parse throws, and that is reported through the
+                                            // catch as a layout error.
+                                            if (s1[j].ToString() != "")
+                                                rowNew["length"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "宽度":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["width"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "厚度":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["height"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "加工方式(英文)":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["sku_model"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "加工方式(中文)":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["sku_model_cn"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "销售数量":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["cal_quantity"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "销售单位":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["main_uom"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "单价":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["price"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "金额":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["amount"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "附加金额":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["subjoin_amount"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "片数":
+                                            // 片数 fills quantity. Without a 片数单位 column,
+                                            // quantity_uom stays "PC".
+                                            if (s1[j].ToString() != "")
+                                                rowNew["quantity"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "片数单位":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["quantity_uom"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "米数":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["length_total"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "平方米数":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["area"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "立方数":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["volume"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "才数":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["cai"] = ((object)s1[j].ToString());
+                                            continue;                                        
+                                        case "套数单位":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["set_uom"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "密度":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["density"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "板面价":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["bmsum"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "板面价单位":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["bm_uom"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "重量":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["weight"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "重量单位":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["weight_uom"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "每件装量":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["piece"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "件数":
+                                            // 件数 is stored in one_quantity, not in piece. piece
+                                            // comes from 每件装量.
+                                            if (s1[j].ToString() != "")
+                                                rowNew["one_quantity"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "备注":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["remark"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "包装":
+                                            if (s1[j].ToString() != "")
+                                            {
+                                                rowNew["casing"] = ((object)s1[j].ToString());
+                                            }
+                                            continue;
+                                        case "施工部位":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["construction_spot"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "现场":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["scene"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "客户名称":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["customer"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "包装要求":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["packing_instru"] = ((object)s1[j].ToString());
+                                            continue;
+                                        // The three 边加工 groups map to the Attrition, Drip and Slip
+                                        // column sets. Each group has a command, metres and a unit
+                                        // price.
+                                        case "边加工1命令":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["Attritioncmd"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "边加工1米数":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["Attritionmi"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "边加工1单价":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["Attrition"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "边加工2命令":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["Dripcmd"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "边加工2米数":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["Dripmi"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "边加工2单价":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["Drip"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "边加工3命令":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["Slipcmd"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "边加工3米数":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["Slipmi"] = ((object)s1[j].ToString());
+                                            continue;
+                                        case "边加工3单价":
+                                            if (s1[j].ToString() != "")
+                                                rowNew["Slip"] = ((object)s1[j].ToString());
+                                            continue;
+                                    }
+                                }
+                            }
+                            else
+                            {
+
+                                // Fixed layout without a header. It needs at least 34 cells,
+                                // because index 33 is read. A shorter line throws and ends the
+                                // whole paste through the catch. Unlike header mode, empty cells
+                                // are written as empty strings.
+                                string[] s = str[i].Split('\t');
+
+                                rowNew["sku_idx"] = ((object)s[0].ToString());//序号    
+                                rowNew["project_title"] = ((object)s[1].ToString());//工程名称
+                                rowNew["pic_num"] = ((object)s[2].ToString());//图纸号
+                                rowNew["item"] = ((object)s[3].ToString());//编号
+                                rowNew["materials"] = ((object)s[4].ToString());//石种
+                                rowNew["materials_en"] = ((object)s[5].ToString());//客户石种
+                                rowNew["sku_name_en"] = ((object)s[6].ToString());//英文品名
+                                rowNew["sku_name_cn"] = ((object)s[7].ToString());//中文品名
+                                // In this layout the unit goes to size_uom. A 尺寸单位 header column
+                                // writes length_uom instead.
+                                rowNew["size_uom"] = ((object)s[8].ToString());//尺寸单位
+                                rowNew["length"] = ((object)s[9].ToString());//长度
+                                rowNew["width"] = ((object)s[10].ToString());//宽度
+                                rowNew["height"] = ((object)s[11].ToString());//厚度
+                                rowNew["sku_model"] = ((object)s[12].ToString());//加工方式(英文)
+                                rowNew["sku_model_cn"] = ((object)s[13].ToString());//加工方式(中文)
+                                rowNew["cal_quantity"] = ((object)s[14].ToString());//销售数量
+                                rowNew["main_uom"] = ((object)s[15].ToString());//销售单位
+                                rowNew["price"] = ((object)s[16].ToString());//单价
+                                rowNew["amount"] = ((object)s[17].ToString());//金额   
+                                rowNew["subjoin_amount"] = ((object)s[18].ToString());//附加金额  
+                                rowNew["density"] = ((object)s[19].ToString());//密度   
+                                rowNew["construction_spot"] = ((object)s[20].ToString());//施工部位
+                                rowNew["remark"] = ((object)s[21].ToString());//备注                 
+                                rowNew["bmsum"] = ((object)s[22].ToString());//板面价 
+                                rowNew["bm_uom"] = ((object)s[23].ToString());//板面价单位
+                                rowNew["Attritioncmd"] = ((object)s[24].ToString());//边加工1命令
+                                rowNew["Attritionmi"] = ((object)s[25].ToString());//边加工1米数
+                                rowNew["Attrition"] = ((object)s[26].ToString());//边加工1单价
+                                rowNew["Dripcmd"] = ((object)s[27].ToString());//边加工2命令
+                                rowNew["Dripmi"] = ((object)s[28].ToString());//边加工2米数
+                                rowNew["Drip"] = ((object)s[29].ToString());//边加工2单价  
+                                rowNew["Slipcmd"] = ((object)s[30].ToString());//边加工3命令
+                                rowNew["Slipmi"] = ((object)s[31].ToString());//边加工3米数
+                                rowNew["Slip"] = ((object)s[32].ToString());//边加工3单价
+                                // Cells after index 33 are ignored in this layout. The 工程数量, 工程单位
+                                // and 唛头 positions are not part of it.
+                                rowNew["one_quantity"] = ((object)s[33].ToString());//件数
+                                                  
+
+                            }
+                            // EndEdit is called before Rows.Add, so the row joins the table with
+                            // all its fields already set.
+                            rowNew.EndEdit();
+                            ((DataSet)this.dsSaleOrder).Tables["so_sku"].Rows.Add(rowNew);
+                        }
+
+                        else str3 = str[i];
+                    }
+                }
+            }
+            catch
+            {
+                // One message covers every failure: missing cells, unparseable values or an
+                // unexpected clipboard format. Lines already added before the failure are not
+                // removed.
+                CMsgUtil.ShowError("复制的格式不正确!请不要改变或删除模板中的字段与位置.");
+            }
+
+
+        }
+        #endregion
+        #region 其他事件
+        private void mnupratoExcel2_Click(object sender, EventArgs e)
+        {
+            // Menu entry for pasting spreadsheet lines from the template into this order.
+            CtrlPraForProject();
+        }
+        #endregion
+    }
+}

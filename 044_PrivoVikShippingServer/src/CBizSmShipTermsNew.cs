@@ -1,0 +1,106 @@
+using System;
+using PrivoVik.Common;
+using System.Collections;
+using PrivoVik.WebService.Proxy;
+using PrivoVik.Shipping.Common;
+using System.Data;
+namespace PrivoVik.Shipping.Server{
+/// <summary>
+/// Proxy for terms records with the eight standard IBizBase calls.
+/// </summary>
+public class CBizSmShipTermsNew :	CSoapClientProxy ,IBizBase
+{
+		/// <summary>
+		/// Every Run call in this class sends this remote type name.
+		/// </summary>
+		public const  string	TYPE_NAME = "PrivoVik.Shipping.Socket.CBizSmShipTermsNew";
+		#region IBizBase 成员
+
+		// 查询  1
+		public DataSet Select(String criteriaString)
+		{
+			// Clears arguments from any earlier call on this proxy instance.
+			this.ClearParameters();
+			this.AddParameter("criteriaString",	criteriaString);
+			Hashtable returnValue = this.Run("CBizSmShipTermsNew::Select", TYPE_NAME, "Select_1");
+			return (DataSet) returnValue["!ReturnValue"];
+		}
+
+		// 查询  2
+		public DataSet Select(String criteriaString, out Int32 totalRecords)
+		{
+			this.ClearParameters();
+			this.AddParameter("criteriaString",	criteriaString);
+			Hashtable returnValue = this.Run("CBizSmShipTermsNew::Select", TYPE_NAME, "Select_2");
+			// Unboxing throws on a missing or non-Int32 "totalRecords" value.
+			totalRecords = (Int32) returnValue["totalRecords"];
+			return (DataSet) returnValue["!ReturnValue"];
+		}
+
+		// 查询  3
+		public DataSet Select(String[] cols, String criterias, out Int32 totalRecords)
+		{
+			this.ClearParameters();
+			this.AddParameter("cols",	cols);
+			this.AddParameter("criterias",	criterias);
+			// The overload key must stay in step with the remote Select signature.
+			Hashtable returnValue = this.Run("CBizSmShipTermsNew::Select", TYPE_NAME, "Select_3");
+			totalRecords = (Int32) returnValue["totalRecords"];
+			return (DataSet) returnValue["!ReturnValue"];
+		}
+
+		// 返回一条记录   4
+		public DataSet SelectById(Object keyValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("keyValue",	keyValue);
+			Hashtable returnValue = this.Run("CBizSmShipTermsNew::SelectById", TYPE_NAME, "SelectById_4");
+			return (DataSet) returnValue["!ReturnValue"];
+		}
+
+		// 返回一条记录   5
+		public DataSet SelectById(String[] fields, Object keyValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("fields",	fields);
+			this.AddParameter("keyValue",	keyValue);
+			// Overload 5 returns only the listed fields of the record.
+			Hashtable returnValue = this.Run("CBizSmShipTermsNew::SelectById", TYPE_NAME, "SelectById_5");
+			return (DataSet) returnValue["!ReturnValue"];
+		}
+
+		// 返回某字段等于某值的记录   6
+		public DataSet SelectByField(String fieldName, Object fieldValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("fieldName",	fieldName);
+			this.AddParameter("fieldValue",	fieldValue);
+			Hashtable returnValue = this.Run("CBizSmShipTermsNew::SelectByField", TYPE_NAME, "SelectByField_6");
+			return (DataSet) returnValue["!ReturnValue"];
+		}
+
+		// 返回某字段等于某值的记录   7
+		public DataSet SelectByField(String[] fields, String fieldName, Object fieldValue)
+		{
+			this.ClearParameters();
+			this.AddParameter("fields",	fields);
+			this.AddParameter("fieldName",	fieldName);
+			this.AddParameter("fieldValue",	fieldValue);
+			// Parameter names are sent as keys and must match the remote method.
+			Hashtable returnValue = this.Run("CBizSmShipTermsNew::SelectByField", TYPE_NAME, "SelectByField_7");
+			return (DataSet) returnValue["!ReturnValue"];
+		}
+
+		// 修改  8
+		public DataSet Update(DataSet ds)
+		{
+			this.ClearParameters();
+			this.AddParameter("ds",	ds);
+			Hashtable returnValue = this.Run("CBizSmShipTermsNew::Update", TYPE_NAME, "Update_8");
+			// The cast throws InvalidCastException if the result is not a DataSet.
+			return (DataSet) returnValue["!ReturnValue"];
+		}
+
+		#endregion
+}
+}

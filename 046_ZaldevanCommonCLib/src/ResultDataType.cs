@@ -1,0 +1,35 @@
+using System;
+
+namespace Zaldevan.Common.CLib
+{
+    /// <summary>
+    /// 表示变量类型的值。
+    /// </summary>
+    public enum ResultDataType
+    {
+        /// <summary>
+        /// 变量不存在。
+        /// </summary>
+        Unknown = 0,
+
+        /// <summary>
+        /// 变量是整数。
+        /// </summary>
+        Integer = 1,
+
+        /// <summary>
+        /// 变量是浮点数。
+        /// </summary>
+        Float = 2,
+
+        /// <summary>
+        /// 变量是字符串。
+        /// </summary>
+        String = 3,
+
+        /// <summary>
+        /// 变量是布尔值。
+        /// </summary>
+        Boolean = 4
+    }
+}
