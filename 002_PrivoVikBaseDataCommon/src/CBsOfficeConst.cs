@@ -83,7 +83,7 @@ namespace PrivoVik.BaseData.Common
 	#endregion
 
 	#region CDsBsOffice
-	public class CDsBsOffice : CDataSetBase
+	public partial class CDsBsOffice : CDataSetBase
 	{
 		#region GetStandardTable
 		/// <summary>

@@ -6,7 +6,7 @@ namespace PrivoVik.BaseData.Common
 	/// <summary>
 	/// Dataset class for table: bs_user
 	/// </summary>
-	public class CDsBsUser: CDataSetBase
+	public partial class CDsBsUser: CDataSetBase
 	{
 		//standard table schema used for create dataset dynamically 
 		protected override DataTable GetStandardTable()

@@ -16,6 +16,12 @@ namespace PrivoVik.Client.Controls
         /// <summary>
         /// Custom is the only value that does not name a preset format.
         /// </summary>
-        Custom
+        Custom,
+        // Names the forms of the client parts set in their designers; CDateEdit.FormatString maps
+        // each of them to a pattern.
+        Date, DateOnly, DateWithoutTime, DateLong, Short, ShortFormat, ShortDateWithCN, CountryShort,
+        Default, Normal, Empty, INPUT, FMTSHORTDATE, DataLabelFormat, Day, d, YMD, YearMonthDay,
+        yMd, yDM, yyMMdd, yyyyMMdd, yyyy_M_d, yyyy_mm_dd, ShortDateTime, LongDateTime, TextHM,
+        CustomFormat
     }
 }

@@ -32,7 +32,26 @@ namespace PrivoVik.EmailManage.Common
         Sended = 16,
         Customer = 17,
         TimeSend = 18,
-        Email =19
+        Email =19,
+        // Folder and state names the mail screens (010) use. They travel to the server by name
+        // (ToString / Enum.Parse), so each has a value of its own.
+        Allbox = 20,
+        DraftBox = 21,
+        Outbox = 22,
+        OutboxCheck = 23,
+        SentBox = 24,
+        Sent = 25,
+        SpamBox = 26,
+        RecycleBin = 27,
+        ReceiveAll = 28,
+        LinkmanInbox = 29,
+        UserBox = 30,
+        Waiting = 31,
+        Distributed = 32,
+        TimingSend = 33,
+        TimingSendBox = 34,
+        Imported = 35,
+        UnKnown = 36
     }
     public enum MailServiceResultType
     {
@@ -52,6 +71,8 @@ namespace PrivoVik.EmailManage.Common
 
     public enum MailSaveOperation
     {
-        SaveAsDraft, SaveToSendbox
+        SaveAsDraft, SaveToSendbox,
+        // The names the mail writer (010 UctlEmailWriter) uses.
+        ToDraft = SaveAsDraft, ToSendBox = SaveToSendbox
     }
 }

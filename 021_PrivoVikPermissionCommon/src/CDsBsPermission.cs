@@ -29,7 +29,7 @@ namespace PrivoVik.Permission.Common
 	/// <summary>
 	/// DataSet Schema : CDsBsPermission 
 	/// </summary>
-	public class CDsBsPermission : CDataSetBase
+	public partial class CDsBsPermission : CDataSetBase
 	{
 		/// <summary>
 		/// CDsBsPermission 标准化列集合

@@ -29,7 +29,7 @@ namespace PrivoVik.Permission.Common
 	/// <summary>
 	/// DataSet Schema : CDsBsRole 
 	/// </summary>
-	public class CDsBsRole : CDataSetBase
+	public partial class CDsBsRole : CDataSetBase
 	{
 		/// <summary>
 		/// CDsBsRole 标准化列集合

@@ -21,7 +21,7 @@ namespace PrivoVik.Permission.Common
 	/// <summary>
 	/// DataSet Schema : CDsBsRolePermission 
 	/// </summary>
-	public class CDsBsRolePermission : CDataSetBase
+	public partial class CDsBsRolePermission : CDataSetBase
 	{
 		/// <summary>
 		/// CDsBsRolePermission 标准化列集合

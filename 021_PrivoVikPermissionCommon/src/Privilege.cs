@@ -13,6 +13,11 @@ namespace PrivoVik.Permission.Common
         Delete = 8,
         Insert = 2,
         Modify = 4,
-        None = 0
+        None = 0,
+        // Names the attachment screens (001 AttachmentUtility) test: the same bits as Browse,
+        // Modify and Delete.
+        CanView = Browse,
+        CanModify = Modify,
+        CanDelete = Delete
     }
 }

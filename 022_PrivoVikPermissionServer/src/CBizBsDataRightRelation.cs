@@ -4,7 +4,6 @@ using System.Data;
 using System.Collections;
 using PrivoVik.Common;
 using PrivoVik.Permission.Common;
-using PrivoVik.Permission.Common.Model;
 using PrivoVik.WebService.Proxy;
 
 #endregion

@@ -5,7 +5,7 @@ namespace PrivoVik.Report.Common
 	/// <summary>
 	///DataSet for 报表定义
 	/// </summary>
-	public class CDsRpReport:PrivoVik .Common.CDataSetBase
+	public partial class CDsRpReport:PrivoVik .Common.CDataSetBase
 	{
 		/// <summary>
 		/// Builds an empty rp_report table; column names come from CRpReportTags, so the tags and

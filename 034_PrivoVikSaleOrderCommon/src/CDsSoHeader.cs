@@ -10,7 +10,7 @@ namespace PrivoVik.SaleOrder.Common
 	/// used to read and write each field, so renaming or retyping one breaks every caller that uses
 	/// the old name or type.
 	/// </summary>
-	public class CDsSoHeader : CDataSetBase
+	public partial class CDsSoHeader : CDataSetBase
 	{
         /// <summary>
         /// Stays null until StandardTable is first read. After that it holds the only cached

@@ -254,7 +254,7 @@ namespace PrivoVik.SaleOrder.Common
             // so any conversion needs a guard.
             t_Column = new DataColumn(CSoSkuTags.RateToRmb, typeof(decimal));
             t_SoSku.Columns.Add(t_Column);
-            t_Column = new DataColumn(CSoSkuTags.SingleCai, typeof(decimal));
+            t_Column = new DataColumn(CSoSkuTags.Single_Cai, typeof(decimal));
             t_SoSku.Columns.Add(t_Column);
 
             // Assigning the key adds a unique constraint and disallows nulls on SoSkuId. Adding a

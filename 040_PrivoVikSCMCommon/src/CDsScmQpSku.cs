@@ -7,7 +7,7 @@ namespace PrivoVik.SCM.Common
 	/// Schema definition for scm_qp_sku, the line items of a price query, keyed by qp_sku_id; each
 	/// row refers to its header through qp_id.
 	/// </summary>
-	public class CDsScmQpSku:CDataSetBase 
+	public partial class CDsScmQpSku:CDataSetBase 
 	{
 		private static DataTable m_StandardTable=null;
 

@@ -10,7 +10,7 @@ namespace PrivoVik.Shipping.Common
     /// rejects a value that cannot convert to the declared type, such as text put into a date or an
     /// amount column. The layout is built in code and is never read from the database.
     /// </summary>
-    public class CDsSmShipHeader : CDataSetBase
+    public partial class CDsSmShipHeader : CDataSetBase
     {
         /// <summary>
         /// Holds the single header layout once it has been built. It stays null until StandardTable

@@ -196,7 +196,7 @@ namespace PrivoVik.Shipping.Server {
         {
             this.ClearParameters();
             this.AddParameter("filter", filter);
-            Hashtable returnValue = this.Run("CBizSmShipHeader::SearchBoxInfo", TYPE_NAME, "SearchBoxInfo_9");
+            Hashtable returnValue = this.Run("CBizSmShipHeaderNew::SearchBoxInfo", TYPE_NAME, "SearchBoxInfo_9");
             return (DataSet)returnValue["!ReturnValue"];
         }
 

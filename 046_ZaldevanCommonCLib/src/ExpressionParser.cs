@@ -3,9 +3,9 @@ using System.Runtime.InteropServices;
 
 namespace Zaldevan.Common.CLib
 {
-    public unsafe class ExpressionParser : IDisposable
+    public unsafe partial class ExpressionParser : IDisposable
     {
-        private CParser* m_pUnmanagedParser;
+        private CParser m_pUnmanagedParser;
 
         public event ParseIdentifierEventHandler ParseIdentifier;
 
@@ -67,8 +67,8 @@ namespace Zaldevan.Common.CLib
             if (parseResult.DataType == ResultDataType.Integer)
             {
                 pResult->type = 1;
-                // Value must hold a boxed int exactly, or unboxing throws.
-                pResult->lVal = (int)parseResult.Value;
+                // Value may hold any integer type (callers box Int64), so it is converted, not unboxed.
+                pResult->lVal = Convert.ToInt64(parseResult.Value);
             }
             else if (parseResult.DataType == ResultDataType.Float)
             {

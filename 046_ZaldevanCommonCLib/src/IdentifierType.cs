@@ -23,6 +23,11 @@ namespace Zaldevan.Common.CLib
         /// <summary>
         /// 函数。
         /// </summary>
-        Function = 3
+        Function = 3,
+
+        /// <summary>
+        /// 普通变量（[表.列]），与 Variable 相同。
+        /// </summary>
+        Normal = Variable
     }
 }

@@ -30,6 +30,21 @@ namespace Zaldevan.Common.CLib
         /// <summary>
         /// 变量是布尔值。
         /// </summary>
-        Boolean = 4
+        Boolean = 4,
+
+        /// <summary>
+        /// 没有值，与 Unknown 相同。
+        /// </summary>
+        None = Unknown,
+
+        /// <summary>
+        /// 整数，与 Integer 相同。
+        /// </summary>
+        Int = Integer,
+
+        /// <summary>
+        /// 布尔值，与 Boolean 相同。
+        /// </summary>
+        Bool = Boolean
     }
 }

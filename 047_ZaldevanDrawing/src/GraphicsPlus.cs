@@ -56,6 +56,10 @@ namespace Zaldevan.Drawing
             {
                 return null;
             }
+            if (!GdiAvailable)
+            {
+                return this.ScaleOnto(bitmap, destination, x, y, width, height);
+            }
             void* hgdiobj = (void*)bitmap.GetHbitmap().ToInt32();
             IntPtr hdc = this.graphics.GetHdc();
             IntPtr ptr2 = destination.GetHdc();

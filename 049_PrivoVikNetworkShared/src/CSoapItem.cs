@@ -312,8 +312,9 @@ namespace PrivoVik.Network.Shared
 			
 			if (c == 'T') 
 			{
-				DataSetSurrogate1 surrogate = (DataSetSurrogate1)info.GetValue(name, 
-					typeof(DataSetSurrogate1));
+				// The DataSet travels as the bytes of its serialised surrogate (see SerializeValue).
+				byte[] bytes = (byte[])info.GetValue(name, typeof(byte[]));
+				DataSetSurrogate1 surrogate = (DataSetSurrogate1)new BinaryFormatter().Deserialize(new MemoryStream(bytes));
 				return surrogate.ConvertToDataSet();
 			} 
 			
@@ -349,7 +350,7 @@ namespace PrivoVik.Network.Shared
 				Type t = value.GetType();
 				if (!TypeCodes.ContainsKey(t)) 
 				{
-					if (t is ISerializable)
+					if (t.IsSerializable)
 					{
 						char code = 'S';
 						info.AddValue(name + "T", code);
