@@ -223,10 +223,10 @@ namespace PrivoVik.BaseData.Client
         {
             PrivoVik.BaseData.Common.IBizGetBillSequence biz = CApp.CreateObject("PrivoVik.BaseData.Server.CBizGetBillSequence") as PrivoVik.BaseData.Common.IBizGetBillSequence;
             string sequenceSO = string.Empty;
-            biz.GetBillSequence("SO", CApp.CurrentSession.OfficeID, string.Empty, ref sequenceSO);
+            biz.GetBillSequence("SO", CApp.CurrentSession.OfficeID, string.Empty, out sequenceSO);
             string msg = sequenceSO + "\n";
 
-            biz.GetBillSequence("SCMO", "07BC1316NS7EO", string.Empty, ref sequenceSO);
+            biz.GetBillSequence("SCMO", "07BC1316NS7EO", string.Empty, out sequenceSO);
             msg += sequenceSO;
             CMsgUtil.ShowMessage(msg);
 

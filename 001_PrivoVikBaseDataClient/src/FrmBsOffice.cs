@@ -100,6 +100,7 @@ namespace PrivoVik.BaseData.Client
             //获取数据
             OfficeSet = null;
             this.dtsOffice.DataSource = OfficeSet;
+            this.dtsOffice.DataMember = "bs_office";
             dtsOffice.Filter = "deleted"+"<>'T'";
             BindTree();//绑定树
         }

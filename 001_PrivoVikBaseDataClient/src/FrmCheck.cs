@@ -334,7 +334,7 @@ namespace PrivoVik.BaseData.Client
             // Pages count from 1 here, so page 2 with a page size of 30 asks the server to skip 30
             // rows and return the next 30. The server also reports the total match count, which
             // the pager uses.
-            DataSet ds = ObjCheck.Select(criteria.GetXml((pgcCheck.PageIndex - 1) * pgcCheck.PageSize, pgcCheck.PageSize), ref recordCount);
+            DataSet ds = ObjCheck.Select(criteria.GetXml((pgcCheck.PageIndex - 1) * pgcCheck.PageSize, pgcCheck.PageSize), out recordCount);
             pgcCheck.RecordCount = recordCount;
             // The dataset is cleared before merging so rows from the previous page or search do
             // not remain. If the server returns nothing, the grid shows empty.

@@ -169,7 +169,7 @@ namespace PrivoVik.BaseData.Client
             int recordCount = 0;
             // The server returns one page plus the total count. For example, PageIndex 3 with
             // PageSize 30 requests 30 rows starting at offset 60.
-            DataSet dscity = ObjCity.Select(queryXml.GetXml((pgcCity.PageIndex - 1) * pgcCity.PageSize, pgcCity.PageSize), ref recordCount);
+            DataSet dscity = ObjCity.Select(queryXml.GetXml((pgcCity.PageIndex - 1) * pgcCity.PageSize, pgcCity.PageSize), out recordCount);
             this.pgcCity.RecordCount = recordCount;
             // The clear discards any unsaved edits, so callers that can follow user edits first go
             // through CanClose.
@@ -367,11 +367,11 @@ namespace PrivoVik.BaseData.Client
         /// </summary>
         private void ConvertCountry()
         {
-            if(this.pgcCity.FilterGroup.Filters["country_id"]!=null&& pgcCity.FilterGroup.Filters["country_id"].Value.Length>0)
+            if(this.pgcCity.FilterGroup.Filters["country_id"]!=null&& pgcCity.FilterGroup.Filters["country_id"].Value.ToString().Length>0)
             {
                 // Drops the first two characters and the last one of the search text. For example,
                 // a 10-character value yields 7 characters taken from index 2.
-                string countryvalue = pgcCity.FilterGroup.Filters["country_id"].Value.Substring(2, pgcCity.FilterGroup.Filters["country_id"].Value.Length - 3);
+                string countryvalue = pgcCity.FilterGroup.Filters["country_id"].Value.ToString().Substring(2, pgcCity.FilterGroup.Filters["country_id"].Value.ToString().Length - 3);
                 // Single quotes are doubled so that a country name containing an apostrophe still
                 // forms a valid Select expression.
                 DataRow[] _drs = this.dsCountry.Tables["bs_country"].Select("country_name = '" + countryvalue.Replace("'", "''") + "'");

@@ -144,7 +144,7 @@ namespace PrivoVik.BaseData.Client
             // The pager's PageIndex counts from 1, so page 3 with PageSize 30 skips 60 rows and
             // fetches the next 30. iRecordCount comes back as the total number of matches, which
             // the pager uses to size its page list.
-            DataSet dsSearch = ObjMenuitem.Select(oCriteria.GetXml((pgcMenuitem.PageIndex - 1) * pgcMenuitem.PageSize, pgcMenuitem.PageSize), ref iRecordCount);
+            DataSet dsSearch = ObjMenuitem.Select(oCriteria.GetXml((pgcMenuitem.PageIndex - 1) * pgcMenuitem.PageSize, pgcMenuitem.PageSize), out iRecordCount);
             pgcMenuitem.RecordCount = iRecordCount;
             // Clear drops every unsaved edit before the new page is merged. Refresh asks through
             // CanClose first for that reason, but paging and searching do not.

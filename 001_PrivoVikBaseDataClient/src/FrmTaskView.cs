@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using PrivoVik.Client.Common.Client;
-using PrivoVik.Client.Common.Client.Util;
 using PrivoVik.Client.Controls;
 using PrivoVik.BaseData.Common;
 using PrivoVik.Common;

@@ -1030,7 +1030,7 @@ namespace PrivoVik.BaseData.Client
 
             // The dataset from desk_checkcount decides whether the pending/approved panel is
             // shown.
-            DataSet ds = bizWorkDesk.desk_checkcount;
+            DataSet ds = bizWorkDesk.get_desk_checkcount();
             if (ds.Tables.Count != 0)
             {
                 pnlTop2.Visible = true;

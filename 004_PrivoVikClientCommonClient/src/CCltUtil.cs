@@ -610,7 +610,7 @@ namespace PrivoVik.Client.Common.Client
 			{
 				// The three flags live outside the loop and are passed by ref, so each column
 				// starts with whatever the previous call left in them.
-				CColumnPermissionUtil.GetColumnPermission(PrivoVik.Common.CApp.CurrentSession.UserId,tablename,grvview.Columns[i].FieldName ,ref istrue_column ,ref isaccess_column,ref is_visible_column) ;
+				CColumnPermissionUtil.GetColumnPermission(PrivoVik.Common.CApp.CurrentSession.UserId,tablename,grvview.Columns[i].FieldName ,out istrue_column ,out isaccess_column,out is_visible_column) ;
 				// Columns are only ever hidden or locked here; nothing is made visible or editable
 				// again. Hiding a column also drops it from the customization form, so the user
 				// cannot bring it back.

@@ -5,6 +5,8 @@ using System.Xml;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Zaldevan.Common.CLib;
+using PrivoVik.Common;
+using PrivoVik.Client.Controls;
 using ContextMenuStrip = System.Windows.Forms.ContextMenuStrip;
 using MessageBox = System.Windows.Forms.MessageBox;
 

@@ -12,7 +12,6 @@ using DevExpress.Utils.Controls;
 using DevExpress.Utils.Design;
 using DevExpress.XtraEditors.Container;
 using PrivoVik.Client.Controls;
-using PrivoVik.Client.Controls.Const;
 namespace PrivoVik.Client.Common.Client
 {
 	/// <summary>

@@ -159,7 +159,8 @@ namespace PrivoVik.Client.Common.Client
             AutoResetEvent AutoResetHandle = new AutoResetEvent(false);//自动重置线程同步事件
             // Menu and permission sync runs on a thread-pool thread while this thread wires
             // events. The constructor then blocks at WaitOne until SpecialInit calls Set.
-            ThreadPool.QueueUserWorkItem(SpecialInit, AutoResetHandle);//在线程池上初始化特殊模块
+            // Run on this (the UI) thread: menu items built on a pool thread do not drop down on Mono.
+            SpecialInit(AutoResetHandle);//在线程池上初始化特殊模块
             this.SpecialInitEvent();//初始化特殊模块程序事件
             // The pop-up timer ticks through the message loop, which cannot run while the
             // constructor is blocked. So frmMain is set before any tick can reach GetPopSchedule.

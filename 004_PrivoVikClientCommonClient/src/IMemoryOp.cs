@@ -6,7 +6,12 @@ namespace PrivoVik.Client.Common.Client
     {
         Replace,
         Insert,
-        Append
+        Append,
+        // Names the designers of other parts set: the chosen text replaces the field, or is added as new lines.
+        NameOnly = Replace,
+        Web = Replace,
+        Cover = Replace,
+        LineRecord = Append
     }
     public interface IMemoryOp
     {

@@ -15,7 +15,6 @@ using System.IO;
 using System.Diagnostics;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Localization;
-using System.Management;
 using System.Drawing.Drawing2D;
 using System.Text;
 using PrivoVik.Email.Mime;
@@ -957,7 +956,7 @@ namespace PrivoVik.Client.Common.Client
                 cri.Filters.Filters.Add("biz_type", BizType);
                 cri.Filters.Filters.Add("biz_id", BizId);
                 int totals = 0;
-                dsTemp = bizAttachment.Select(colsAttachment, cri.GetXml(), ref totals);
+                dsTemp = bizAttachment.Select(colsAttachment, cri.GetXml(), out totals);
                 dsAttachment.Merge(dsTemp);
                 //创建ListView
                 lsvAttach.Items.Clear();
@@ -2747,7 +2746,7 @@ namespace PrivoVik.Client.Common.Client
                 cri.Filters.Filters.Add("folder_id", trvFolder.SelectedNode.Tag.ToString());
             }
             int totals = 0;
-            System.Data.DataSet dsTemp = bizAttachment.Select(colsAttachment.Concat(new string[] { "f_content" }).ToArray(), cri.GetXml(), ref totals);
+            System.Data.DataSet dsTemp = bizAttachment.Select(colsAttachment.Concat(new string[] { "f_content" }).ToArray(), cri.GetXml(), out totals);
             dsAttachment.Merge(dsTemp);
             //创建ListView
             lsvAttach.Items.Clear();

@@ -5,7 +5,6 @@ using DevExpress.XtraNavBar;
 using PrivoVik.Client.Controls;
 
 using PrivoVik.Common;
-using PrivoVik.Common.DBAccess;
 
 namespace PrivoVik.Client.Common.Client
 {

@@ -8,12 +8,9 @@ using System.Collections;
 using System.IO;
 using PrivoVik.BaseData.Common;
 using PrivoVik.Client.Controls;
-using PrivoVik.Client.Logic.MainWin;
 
 using PrivoVik.Common;
-using PrivoVik.Common.DBAccess;
 using PrivoVik.Client.Common.Client.Properties;
-using System.Management;
 using System.Xml;
 
 
@@ -287,13 +284,13 @@ namespace PrivoVik.Client.Common.Client
             tabPage.Text = " " + menuInfo.Caption + " ";
             tabPage.Tag = menuInfo.MenuName;
 
-            tabControl1.TabPages.Add(tabPage);
-
             // Both maps and the tab's Tag use the menu name as key. htForm must be filled before
             // the tab is selected, because tabControl1_Selected looks the form up by Tag.
             htForm[menuInfo.MenuName] = frmN;
             htTabPage[menuInfo.MenuName] = tabPage;
             htFormArgs[menuInfo.MenuName] = args;
+
+            tabControl1.TabPages.Add(tabPage);
 
             tabControl1.SelectedTab = tabPage;
 
@@ -350,10 +347,10 @@ namespace PrivoVik.Client.Common.Client
                 // The Tag repeats the htForm key so tab events can find the form.
                 tabPage.Tag = frm.GetHashCode().ToString();
 
-                tabControl1.TabPages.Add(tabPage);
-
                 htForm[frm.GetHashCode().ToString()] = frm;
                 htTabPage[frm.GetHashCode().ToString()] = tabPage;
+
+                tabControl1.TabPages.Add(tabPage);
 
                 tabControl1.SelectedTab = tabPage;
             }

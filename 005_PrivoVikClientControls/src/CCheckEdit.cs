@@ -79,7 +79,7 @@ namespace PrivoVik.Client.Controls
 					CApp.CurrentSession.UserId,
 					TableName,
 					ColumnName,
-					ref CanView, ref CanUpdate, ref MustInput
+					out CanView, out CanUpdate, out MustInput
 					);
 
 				if(!CanView)

@@ -10,7 +10,8 @@ namespace PrivoVik.Client.Controls
 {
     /// <summary>
     /// Date editor registered as "CDateEdit". EditValue is the date as text in the chosen format
-    /// (null when empty); Value is the DateTime, or null when empty. Value accepts a DateTime, a
+    /// (null when empty), or a DateTime (DBNull when empty) when it was given one, as a grid cell
+    /// does; Value is the DateTime, or null when empty. Value accepts a DateTime, a
     /// date string, null or DBNull. A Delete button clears it, any other button opens a calendar.
     /// </summary>
     public class CDateEdit : ButtonEdit
@@ -25,6 +26,8 @@ namespace PrivoVik.Client.Controls
         private EDateTimeFormat m_Format = EDateTimeFormat.ShortDate;
         private string m_CustomFormat = "yyyy-MM-dd";
         private int m_Showing;
+        private bool m_DateEditValue;
+        private bool m_Typing;
         private ToolStripDropDown m_DropDown;
         private MonthCalendar m_Calendar;
 
@@ -173,7 +176,10 @@ namespace PrivoVik.Client.Controls
             m_Showing++;
             try
             {
-                base.EditValue = m_IsNull ? null : m_DateValue.ToString(FormatString, CultureInfo.InvariantCulture);
+                if (m_DateEditValue)
+                    base.EditValue = m_IsNull ? (object)DBNull.Value : m_DateValue;
+                else
+                    base.EditValue = m_IsNull ? null : m_DateValue.ToString(FormatString, CultureInfo.InvariantCulture);
             }
             finally
             {
@@ -194,6 +200,11 @@ namespace PrivoVik.Client.Controls
         {
             if (m_Showing == 0)
             {
+                // A grid cell gives a DateTime or DBNull; the editor then hands back the same kind.
+                if (!m_Typing && (EditValue is DateTime || EditValue is DBNull))
+                    m_DateEditValue = true;
+                else if (!m_Typing && EditValue is string)
+                    m_DateEditValue = false;
                 DateTime? date = ToDate(EditValue);
                 bool changed = date.HasValue ? (m_IsNull || m_DateValue != date.Value) : !m_IsNull;
                 m_IsNull = !date.HasValue;
@@ -205,14 +216,26 @@ namespace PrivoVik.Client.Controls
             base.OnEditValueChanged();
         }
 
+        protected override void OnMaskBox_ValueChanged(object sender, EventArgs e)
+        {
+            m_Typing = true;
+            try
+            {
+                base.OnMaskBox_ValueChanged(sender, e);
+            }
+            finally
+            {
+                m_Typing = false;
+            }
+        }
+
         /// <summary>
         /// On leaving, the typed text is shown again in the editor's format (or cleared).
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
-            if (!(EditValue is DateTime))
-                ShowText();
+            ShowText();
         }
 
         /// <summary>

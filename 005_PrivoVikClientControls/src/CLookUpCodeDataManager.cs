@@ -244,9 +244,9 @@ namespace PrivoVik.Client.Controls
 
             // Only like-searches are paged; the row offset for page 3 at size 2000 is 4000.
             if (islike)
-                return Obj.Select(TableInfo.Columns, xmlCriteria.GetXml((PageIndex - 1) * PageSize, PageSize), ref m_RecordCount);
+                return Obj.Select(TableInfo.Columns, xmlCriteria.GetXml((PageIndex - 1) * PageSize, PageSize), out m_RecordCount);
             else
-                return Obj.Select(TableInfo.Columns, xmlCriteria.GetXml(), ref m_RecordCount);
+                return Obj.Select(TableInfo.Columns, xmlCriteria.GetXml(), out m_RecordCount);
         }
     }
 }

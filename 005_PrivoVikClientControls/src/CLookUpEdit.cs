@@ -951,7 +951,7 @@ namespace PrivoVik.Client.Controls
                 // CanUpdate and MustInput are fields passed by ref, so each added binding
                 // overwrites them. The permission of the last binding added decides updating and
                 // required input.
-                CColumnPermissionUtil.GetColumnPermission(CApp.CurrentSession.UserId, sTableName, sColumnName, ref can_view, ref CanUpdate, ref MustInput);
+                CColumnPermissionUtil.GetColumnPermission(CApp.CurrentSession.UserId, sTableName, sColumnName, out can_view, out CanUpdate, out MustInput);
                 if (db.PropertyName == "KeyValue")
                 {
                     CanViewKeyValue = can_view;

@@ -77,11 +77,11 @@ namespace PrivoVik.Client.Controls
 					tableName=((DataView)binding.DataSource).Table.TableName;
 				}
 			
-				PrivoVik.Permission.Common.CColumnPermissionUtil.GetColumnPermission(PrivoVik.Common.CApp.CurrentSession.UserId,tableName,fieldName,ref CanView,ref CanUpdate,ref MustInput);
+				PrivoVik.Permission.Common.CColumnPermissionUtil.GetColumnPermission(PrivoVik.Common.CApp.CurrentSession.UserId,tableName,fieldName,out CanView,out CanUpdate,out MustInput);
 				//欲改变ParentEnable属性总报错，只好在初始化时进行权限处理
 				if(!CanView)
 				{
-                    if (DataBindings.Contains(binding))
+                    if (DataBindings[binding.PropertyName] == binding)
                     {
                         // Disabled before the binding is removed; EnabledChanged then keeps it
                         // disabled.

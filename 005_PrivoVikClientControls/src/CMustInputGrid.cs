@@ -251,7 +251,7 @@ namespace PrivoVik.Client.Controls
 			_AllowEdit=col.OptionsColumn.AllowEdit;
 			_ReadOnly = col.OptionsColumn.ReadOnly;
             // Fills view, update and required flags by ref for the current user.
-            PrivoVik.Permission.Common.CColumnPermissionUtil.GetColumnPermission(CApp.CurrentSession.UserId, tableName, _FieldName, ref _CanView, ref _CanUpdate, ref _MustInput);
+            PrivoVik.Permission.Common.CColumnPermissionUtil.GetColumnPermission(CApp.CurrentSession.UserId, tableName, _FieldName, out _CanView, out _CanUpdate, out _MustInput);
 		}
 	}
 }

@@ -69,15 +69,15 @@ namespace PrivoVik.Client.Controls
                     // The first button shows a combo arrow for drop-down code tables and a plus
                     // sign otherwise; this only takes effect once the table info is known and the
                     // button exists.
-                    if (DataManager.TableInfo != null && this.Properties.Buttons.Count>0)
+                    if (DataManager.TableInfo != null && this.Buttons.Count>0)
                     {
                         if (DataManager.TableInfo.IsDropDown)
                         {
-                            this.Properties.Buttons[0].Kind = DevExpress.XtraEditors.Controls.ButtonPredefines.Combo;
+                            this.Buttons[0].Kind = DevExpress.XtraEditors.Controls.ButtonPredefines.Combo;
                         }
                         else
                         {
-                            this.Properties.Buttons[0].Kind = DevExpress.XtraEditors.Controls.ButtonPredefines.Plus;
+                            this.Buttons[0].Kind = DevExpress.XtraEditors.Controls.ButtonPredefines.Plus;
                         }
 
                     }

@@ -201,7 +201,7 @@ namespace PrivoVik.Client.Controls
                
                 // Fills the view, update and required flags for the current user, table and
                 // column.
-                CColumnPermissionUtil.GetColumnPermission(CApp.CurrentSession.UserId, tableName, columnName, ref CanView, ref CanUpdate, ref MustInput);
+                CColumnPermissionUtil.GetColumnPermission(CApp.CurrentSession.UserId, tableName, columnName, out CanView, out CanUpdate, out MustInput);
                 if (!CanView)
                 {
                     // Without view rights the binding is dropped so the value is not shown, and

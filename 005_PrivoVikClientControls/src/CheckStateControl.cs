@@ -11,6 +11,8 @@ namespace PrivoVik.Client.Controls
         /// <summary>
         /// Covers both Up and Down.
         /// </summary>
-        UpAndDonw 
+        UpAndDonw,
+        // The name the role screen's function tree sets: both directions.
+        ThreeState = UpAndDonw
     }
 }

@@ -22,6 +22,6 @@ namespace PrivoVik.Client.Controls
         Date, DateOnly, DateWithoutTime, DateLong, Short, ShortFormat, ShortDateWithCN, CountryShort,
         Default, Normal, Empty, INPUT, FMTSHORTDATE, DataLabelFormat, Day, d, YMD, YearMonthDay,
         yMd, yDM, yyMMdd, yyyyMMdd, yyyy_M_d, yyyy_mm_dd, ShortDateTime, LongDateTime, TextHM,
-        CustomFormat
+        CustomFormat, 日期格式
     }
 }

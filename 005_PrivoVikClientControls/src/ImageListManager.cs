@@ -157,7 +157,7 @@ namespace PrivoVik.Client.Controls
                     // and the else branch never runs.
                     if (sIconPath == null || sIconPath == String.Empty)
                     {
-                        sIconPath = PrivoVik.Common.CApp.StartupPath + "\\images\\";
+                        sIconPath = PrivoVik.Common.CApp.StartupPath + "images" + Path.DirectorySeparatorChar;
                     }
                     else
                     {

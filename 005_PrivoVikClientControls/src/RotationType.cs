@@ -1,7 +1,6 @@
 using System.Drawing.Design;
 using System.Windows.Forms;
 using PrivoVik.Client.Controls.WinHtmlEditor;
-using mshtml;
 
 
 namespace PrivoVik.Client.Controls

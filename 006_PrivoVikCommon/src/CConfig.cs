@@ -100,6 +100,17 @@ namespace PrivoVik.Common
 				foreach (KeyValuePair<string, string> pair in values)
 					section[item, pair.Key] = pair.Value;
 			}
+			// A Server row alone (as the installer writes it: Name, Value = service URL) stands for the
+			// AppServer record of that name at the URL's host and port.
+			foreach (string item in this["Server"].Items)
+			{
+				Uri url;
+				if (this["AppServer", item, "TcpPort"] == null && Uri.TryCreate(this["Server", item, "Value"], UriKind.Absolute, out url))
+				{
+					this["AppServer", item, "TcpServer"] = url.Host;
+					this["AppServer", item, "TcpPort"] = url.Port.ToString();
+				}
+			}
 		}
 
 		private static bool HasElements(XmlNode node)

@@ -156,6 +156,14 @@ namespace PrivoVik.Common
 		{
 			Add(new CXmlFilter(name, value));
 		}
+
+		/// <summary>
+		/// The first filter on that field, null when there is none.
+		/// </summary>
+		public CXmlFilter this[string name]
+		{
+			get { return Find(delegate(CXmlFilter f) { return f.Name == name; }); }
+		}
 	}
 
 	/// <summary>

@@ -8,7 +8,6 @@ using PrivoVik.BaseData.Common;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Client.Controls;
 using PrivoVik.CRM.Common;
-using PrivoVik.EmailManage.Client;
 
 namespace PrivoVik.CRM.Client
 {

@@ -67,7 +67,7 @@ namespace PrivoVik.CRM.Client
                         // The lookup passes the row's whole e-mail field, commas included, as the
                         // filter value, so a field holding several addresses is compared as one
                         // string.
-                        DataSet ds = this.bizUser.Select(new string[] { "email" }, crit.GetXml(0,100),ref FaileCount);
+                        DataSet ds = this.bizUser.Select(new string[] { "email" }, crit.GetXml(0,100),out FaileCount);
                         if (ds.Tables[0].Rows.Count > 0)
                         {
                             iFaile++;

@@ -109,10 +109,10 @@ namespace PrivoVik.CRM.Client
 		#region 获取客户的email 
         private void GetEmail()
         {
-            uclEmailListAndShow1.SetCustomerId(CurrentCustId);
+            CMailPart.Call(uclEmailListAndShow1, "SetCustomerId", CurrentCustId);
             // The value list has the form "cusid|<customer id>".
             string valueList = string.Format("cusid|{0}", CurrentCustId);
-            uclEmailListAndShow1.SetvalueList(valueList);
+            CMailPart.Call(uclEmailListAndShow1, "SetvalueList", valueList);
             isloaded = true;
         }
 		#endregion
@@ -519,7 +519,7 @@ namespace PrivoVik.CRM.Client
                 // The server-side mail refresh runs before the list is reloaded, so the list shows
                 // the refreshed mail.
                 bizCustOp.RefreshCustEmail(this.CurrentCustId);
-                uclEmailListAndShow1.Refreshlist();
+                CMailPart.Call(uclEmailListAndShow1, "Refreshlist");
             }
         }
         #endregion

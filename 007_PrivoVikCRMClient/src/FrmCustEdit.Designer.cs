@@ -218,7 +218,7 @@ namespace PrivoVik.CRM.Client
             this.chkBlack = new PrivoVik.Client.Controls.CCheckEdit();
             this.chkDeleted = new PrivoVik.Client.Controls.CCheckEdit();
             this.tpcEmail = new DevExpress.XtraTab.XtraTabPage();
-            this.uclEmailListAndShow1 = new PrivoVik.EmailManage.Client.UclEmailListAndShow();
+            this.uclEmailListAndShow1 = CMailPart.CreateMailList();
             this.tbpArrive = new DevExpress.XtraTab.XtraTabPage();
             this.grdCallIn = new DevExpress.XtraGrid.GridControl();
             this.grvCallIn = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -1108,7 +1108,7 @@ namespace PrivoVik.CRM.Client
             this.mmtProduct.Properties.MaxLength = 2000;
             this.mmtProduct.Properties.MemoryType = "Product";
             this.mmtProduct.Properties.MultiLine = true;
-            this.mmtProduct.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.append;
+            this.mmtProduct.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.Append;
             // 
             // lblType
             // 
@@ -1254,7 +1254,7 @@ namespace PrivoVik.CRM.Client
             this.mmtReceiveLCDate.Properties.MaxLength = 2000;
             this.mmtReceiveLCDate.Properties.MemoryType = "ReceiveLCDate";
             this.mmtReceiveLCDate.Properties.MultiLine = true;
-            this.mmtReceiveLCDate.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.append;
+            this.mmtReceiveLCDate.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.Append;
             // 
             // mmtReceivePayDate
             // 
@@ -1267,7 +1267,7 @@ namespace PrivoVik.CRM.Client
             this.mmtReceivePayDate.Properties.MaxLength = 2000;
             this.mmtReceivePayDate.Properties.MemoryType = "ReceivePayDate";
             this.mmtReceivePayDate.Properties.MultiLine = true;
-            this.mmtReceivePayDate.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.append;
+            this.mmtReceivePayDate.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.Append;
             // 
             // txtSailingDate
             // 
@@ -1296,7 +1296,7 @@ namespace PrivoVik.CRM.Client
             this.mmtPaymentHabit.Properties.MaxLength = 2000;
             this.mmtPaymentHabit.Properties.MemoryType = "PaymentHabit";
             this.mmtPaymentHabit.Properties.MultiLine = true;
-            this.mmtPaymentHabit.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.append;
+            this.mmtPaymentHabit.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.Append;
             this.mmtPaymentHabit.EditValueChanged += new System.EventHandler(this.mmtPaymentHabit_EditValueChanged);
             // 
             // label33
@@ -1315,7 +1315,7 @@ namespace PrivoVik.CRM.Client
             this.mmtPaymentType.Properties.MaxLength = 2000;
             this.mmtPaymentType.Properties.MemoryType = "PaymentType";
             this.mmtPaymentType.Properties.MultiLine = true;
-            this.mmtPaymentType.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.append;
+            this.mmtPaymentType.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.Append;
             // 
             // label32
             // 
@@ -1371,7 +1371,7 @@ namespace PrivoVik.CRM.Client
             this.mmtPackagingRequirements.Properties.MaxLength = 2000;
             this.mmtPackagingRequirements.Properties.MemoryType = "PackagingRequirements";
             this.mmtPackagingRequirements.Properties.MultiLine = true;
-            this.mmtPackagingRequirements.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.append;
+            this.mmtPackagingRequirements.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.Append;
             // 
             // mmtQualityRequirements
             // 
@@ -1384,7 +1384,7 @@ namespace PrivoVik.CRM.Client
             this.mmtQualityRequirements.Properties.MaxLength = 2000;
             this.mmtQualityRequirements.Properties.MemoryType = "QualityRequirements";
             this.mmtQualityRequirements.Properties.MultiLine = true;
-            this.mmtQualityRequirements.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.append;
+            this.mmtQualityRequirements.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.Append;
             // 
             // txtQuality
             // 

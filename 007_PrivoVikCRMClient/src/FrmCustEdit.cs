@@ -466,7 +466,7 @@ namespace PrivoVik.CRM.Client { //客户详细信息
         private CLookUpEdit lueUserFor;
         private CLookUpEdit luePod;
         private DevExpress.XtraTab.XtraTabPage tpcEmail;
-        private PrivoVik.EmailManage.Client.UclEmailListAndShow uclEmailListAndShow1;
+        private System.Windows.Forms.UserControl uclEmailListAndShow1;
         private CDateEdit dteAllotDate;
         private DevExpress.XtraEditors.CheckEdit chkIsAllot;
         private DevExpress.XtraEditors.CheckEdit chkIsNew;

@@ -9,7 +9,6 @@ using System.ComponentModel;
 using PrivoVik.Common;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Client.Controls;
-using PrivoVik.Client.CollapsiblePanelBar;
 using DevExpress;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

@@ -5,7 +5,6 @@ using PrivoVik.Client.Common.Client;
 using PrivoVik.Common;
 using PrivoVik.Client.Controls;
 using PrivoVik.CRM.Common;
-using PrivoVik.EmailManage.Client;
 using System.Data;
 
 namespace PrivoVik.CRM.Client

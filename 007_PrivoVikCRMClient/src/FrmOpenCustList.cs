@@ -11,10 +11,8 @@ using PrivoVik.Client.Controls;
 using PrivoVik.Common;
 using PrivoVik.CRM.Common;
 using PrivoVik.CRM.Client.Properties;
-using PrivoVik.EmailManage.Client;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraCharts;
-using PrivoVik.Client.CollapsiblePanelBar;
 using DevExpress.XtraCharts.Native;
 
 using DevExpress.XtraGrid.Views.Grid;

@@ -11,7 +11,6 @@ using PrivoVik.Client.Common.Client;
 using PrivoVik.Client.Controls;
 using PrivoVik.Common;
 using PrivoVik.CRM.Common;
-using PrivoVik.EmailManage.Client;
 
 namespace PrivoVik.CRM.Client
 {
@@ -70,7 +69,7 @@ namespace PrivoVik.CRM.Client
         /// 邮件管理用户控件
         /// </summary>
         private UserControl mEmailDetailControl;
-        private UclEmailListAndShow ucEmail;
+        private UserControl ucEmail;
 
         /// <summary>
         /// 当前客户ID
@@ -1151,7 +1150,7 @@ namespace PrivoVik.CRM.Client
                     // Created once, with the customer id current at that moment. Loading another
                     // customer on this form does not recreate it.
                     mEmailDetailControl = CApp.CreateObject("PrivoVik.EmailManage.Client.UclEmailListAndShow", "cusid|" + CurrentCustId) as UserControl;
-                    ucEmail = mEmailDetailControl as UclEmailListAndShow;
+                    ucEmail = mEmailDetailControl;
                 }
                 return mEmailDetailControl;
             }
@@ -1575,7 +1574,7 @@ namespace PrivoVik.CRM.Client
 
                     EmailDetailControl.Dock = DockStyle.Fill;
 
-                    ucEmail.Refreshlist();
+                    CMailPart.Call(ucEmail, "Refreshlist");
                 }
             }
             else if (e.Page == tbpTransportationData)
@@ -1610,7 +1609,7 @@ namespace PrivoVik.CRM.Client
                 bizOtherCustOp.RefreshCustEmail(CurrentCustId);
                 if (ucEmail != null)
                 {
-                    ucEmail.Refreshlist();
+                    CMailPart.Call(ucEmail, "Refreshlist");
                 }
             }
         }

@@ -7,16 +7,11 @@ using System.Windows.Forms;
 using PrivoVik.Common;
 using PrivoVik.Client.Common;
 using PrivoVik.Client.Common.Client;
-using PrivoVik.DataAccess;
-using PrivoVik.CRM.I;
-using PrivoVik.CRM.Common.Business;
 
 using PrivoVik.Client.Controls;
 using PrivoVik.BaseData.Client;
-using PrivoVik.BaseData.I;
 using PrivoVik.BaseData.Common;
 using PrivoVik.CRM.Common;
-using PrivoVik.Client.TB;
 
 namespace PrivoVik.CRM.Client
 {

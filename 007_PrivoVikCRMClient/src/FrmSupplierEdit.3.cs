@@ -5,15 +5,12 @@ using PrivoVik.Client.Common.Client;
 using PrivoVik.CRM.Common;
 using PrivoVik.Common;
 using PrivoVik.Client.Controls;
-using PrivoVik.Client.Controls.PopupDataControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab.ViewInfo;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
 using PrivoVik.CRM;
 using DevExpress.XtraCharts;
-using PrivoVik.Client.CollapsiblePanelBar;
-using PrivoVik.EmailManage.Client;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 
@@ -298,10 +295,10 @@ namespace PrivoVik.CRM.Client
             if (!String.IsNullOrEmpty(CurrentSupplierId))
             {
                 bizOtherCustOp.RefreshCustEmail(CurrentSupplierId);
-                UclEmailListAndShow ucEmailList = EmailDetailControl as UclEmailListAndShow;
+                UserControl ucEmailList = EmailDetailControl;
                 if (ucEmailList != null)
                 {
-                    ucEmailList.Refreshlist();
+                    CMailPart.Call(ucEmailList, "Refreshlist");
                 }
             }
         }

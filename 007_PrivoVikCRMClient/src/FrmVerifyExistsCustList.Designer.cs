@@ -12,7 +12,6 @@ using DevExpress.XtraCharts;
 using PrivoVik.CRM.Client;
 using PrivoVik.Client.Common.Client;
 using DevExpress.XtraGrid.Views.Card;
-using PrivoVik.EmailManage.Client;
 using PrivoVik.CRM.Common;
 
 namespace PrivoVik.CRM.Client

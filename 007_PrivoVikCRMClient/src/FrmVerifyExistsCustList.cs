@@ -12,7 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using PrivoVik.EmailManage.Client;
 using PrivoVik.CRM.Common;
 using DevExpress.XtraCharts;
 

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using PrivoVik.Common;
-using PrivoVik.Common.DbSchema;
 using PrivoVik.WebService.Proxy;
 
 namespace PrivoVik.EmailManage.Server

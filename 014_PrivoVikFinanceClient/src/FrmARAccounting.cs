@@ -354,7 +354,7 @@ namespace PrivoVik.Finance.Client
             // The param key tells the queries apart: 1 customer balances, 2 sales-order
             // receivables, 3 order cost detail, 4 shipment lines, 5 receipt history for one order.
             _filter += "param|1;";
-            DataSet data = null;
+            DataSet data = this.BizFiGeneralOp.SearchAccRecSummary(_filter);
             this.CalculateAmount(data);
             pgcCust.RecordCount = Convert.ToInt32(data.Tables[1].Rows[0][0]);
 
@@ -365,11 +365,13 @@ namespace PrivoVik.Finance.Client
         private void SearchSoAccRec()
         {
 			this._filter="param|2;";
+			this.SearchSoAccRecData();
         }
 
         private void SearchOrderCostDetail()
         {
 			this._filter="param|3;";
+			this._SearchOrderCostDetail(this._filter);
         }
 
         private void _SearchOrderCostDetail(string filter)
@@ -378,6 +380,7 @@ namespace PrivoVik.Finance.Client
             {
                 filter = "";
             }
+            this.SearchShipData(filter);
         }
 
         private void SearchShipSku()
@@ -399,10 +402,12 @@ namespace PrivoVik.Finance.Client
             {
                 filter = "";
             }
+            this.SearchShipSkuData(filter);
         }
 
         private void SearchAccountRecHistory(string recFilter)
         {
+            this.SearchHistoryData(recFilter);
         }
         private void RefreshAccountRecData()
         {
@@ -447,6 +452,7 @@ namespace PrivoVik.Finance.Client
         }
         private void GenerateSlip()
         {
+            this.GenerateSlipData();
         }
 
 		private void CalAlreadyReceive(DataRow CurSlipDetailRow)
@@ -687,11 +693,13 @@ namespace PrivoVik.Finance.Client
 		private void btnCostFinish_Click(object sender, System.EventArgs e)
 		{
 			this.EndEdit();
+			this.SetReceiveFinish(true);
 		}
 
 		private void btnNotFinish_Click(object sender, System.EventArgs e)
 		{
 			this.EndEdit();
+			this.SetReceiveFinish(false);
 		}
 
 		private void btnInvoiceFinish_Click(object sender, System.EventArgs e)

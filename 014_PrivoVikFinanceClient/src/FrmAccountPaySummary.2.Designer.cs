@@ -7,7 +7,6 @@ using PrivoVik.Client.Common.Client;
 using PrivoVik.Finance.Common;
 using PrivoVik.BaseData.Common;
 using PrivoVik.SCM.Common;
-using PrivoVik.SCM.Common.Entity;
 namespace PrivoVik.Finance.Client
 {
 	partial class FrmAccountPaySummary

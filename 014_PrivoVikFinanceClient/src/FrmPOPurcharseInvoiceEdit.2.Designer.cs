@@ -2,7 +2,6 @@ namespace PrivoVik.Finance.Client
 {
     partial class FrmPOPurcharseInvoiceEdit
     {
-        private System.ComponentModel.IContainer components = null;
 
         private void InitializeComponent()
         {

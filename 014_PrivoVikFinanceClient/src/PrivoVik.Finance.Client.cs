@@ -5,14 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using PrivoVik.Client.Common;
 using PrivoVik.Client.Controls;
-using PrivoVik.Client.Controls.GridGroup;
-using PrivoVik.Client.Controls.EmbededNavigatorPager;
-using PrivoVik.Client.Resources;
 using DevExpress.XtraGrid.Repository;
-using PrivoVik.Client.Controls.PopupForm;
 using PrivoVik.Client.Common.Client;
-using PrivoVik.Client.Common.Class;
-using Privovik.Common;
 using DevExpress.XtraGrid;
 
 namespace PrivoVik.Finance.Client

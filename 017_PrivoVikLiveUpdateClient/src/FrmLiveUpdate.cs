@@ -441,7 +441,7 @@ namespace PrivoVik.LiveUpdate.Client
                 System.IO.Directory.CreateDirectory(LocalAppPath + "UpdateTemp");
 
             string temporary = LocalAppPath + "UpdateTemp\\" + System.IO.Path.GetFileName(targetFile) + ".zip";
-            string parentFolder = targetFile.Substring(0, targetFile.LastIndexOf("\\"));
+            string parentFolder = targetFile.Substring(0, targetFile.LastIndexOfAny(new char[] { '\\', '/' }));
             if (!System.IO.Directory.Exists(parentFolder))
             {
                 System.IO.Directory.CreateDirectory(parentFolder);

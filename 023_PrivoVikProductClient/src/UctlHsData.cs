@@ -9,7 +9,7 @@ using PrivoVik.Product.Common;
 
 namespace PrivoVik.Product.Client
 {
-    public class UctlHsData : UserControl
+    public partial class UctlHsData : UserControl
     {
         public UctlHsData()
         {

@@ -200,8 +200,8 @@ namespace PrivoVik.Quotation.Client
 
         private void listfunction_Click(object sender, EventArgs e)
         {
-            // The guard keeps SelectedValue from being read while the list is empty.
-            if (listfunction.Items.Count > 0)
+            // The guard keeps SelectedValue from being read while the list is empty (or, on Mono, has no selection yet).
+            if (listfunction.Items.Count > 0 && listfunction.SelectedValue != null)
             {
                 DataSet ds = bizFunction.SelectById(listfunction.SelectedValue.ToString());
                 txtremark.Text = ds.Tables[0].Rows[0]["remark"].ToString();

@@ -10,7 +10,6 @@ using PrivoVik.Client.Common.Client;
 using PrivoVik.Common;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using PrivoVik.CommonBiz;
 using PrivoVik.BaseData.Common;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

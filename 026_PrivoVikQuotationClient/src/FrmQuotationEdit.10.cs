@@ -17,7 +17,6 @@ using PrivoVik.SCM.Common;
 using PrivoVik.Quotation.Common;
 using PrivoVik.Client.Controls;
 using PrivoVik.BaseData.Client;
-using PrivoVik.Quotation.Client.CommonControl;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

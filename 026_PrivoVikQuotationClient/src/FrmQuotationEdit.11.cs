@@ -2,24 +2,19 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PrivoVik.Client.Controls;
-using PrivoVik.Client.Controls.Utils;
 using PrivoVik.Common;
-using PrivoVik.Common.CLib;
 using PrivoVik.Client.Common.Client;
 using Zaldevan.Common.CLib;
 using System.Data;
 using PrivoVik.Product.Common;
 using PrivoVik.SCM.Common;
 using PrivoVik.BaseData.Common;
-using PrivoVik.BaseData.Common.DataClass;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Repository;
-using PrivoVik.CRM.Common.DataClass;
 using PrivoVik.Quotation.Common;
-using PrivoVik.Client.Common.Client.Helper;
 namespace PrivoVik.Quotation.Client
 {
     public partial class FrmQuotationEdit : frmBase

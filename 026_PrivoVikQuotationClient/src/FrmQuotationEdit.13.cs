@@ -10,7 +10,6 @@ using PrivoVik.Common;
 using PrivoVik.Client.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using PrivoVik.BaseData.Common.CommCls;
 using PrivoVik.Product.Client;
 using DevExpress.XtraEditors.Repository;
 using PrivoVik.BaseData.Common;
@@ -18,12 +17,10 @@ using DevExpress.XtraCharts;
 using PrivoVik.SCM.Common;
 using DevExpress.Utils;
 using PrivoVik.Product.Common;
-using PrivoVik.SCM.Common.Client;
 using PrivoVik.BaseData.Client;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using Zaldevan.Common.CLib;
-using PrivoVik.Quotation.Common.Util;
 namespace PrivoVik.Quotation.Client
 {
     public partial class FrmQuotationEdit : frmBase

@@ -325,6 +325,7 @@ namespace PrivoVik.Quotation.Client
         /// <summary> 
         /// 清理所有正在使用的资源。
         /// </summary>
+#if false // repeats Dispose of FrmQuotationEdit.cs (that one is built)
         protected override void Dispose( bool disposing )
         {
             if ( disposing )
@@ -336,5 +337,6 @@ namespace PrivoVik.Quotation.Client
             }
             base.Dispose( disposing );
         }
+#endif
     }
 }

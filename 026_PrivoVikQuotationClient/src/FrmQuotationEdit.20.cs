@@ -22,7 +22,6 @@ using PrivoVik.BaseData.Common;
 using PrivoVik.Product.Client;
 using PrivoVik.Client.Controls;
 using System.Drawing.Imaging;
-using PrivoVik.Client.Controls.CollapsibleSplitter;
 using StringCollection = System.Collections.Specialized.StringCollection;
 using PrivoVik.SCM.Common;
 using PrivoVik.SCM.Client;

@@ -17,8 +17,6 @@ using PrivoVik.Product.Common;
 using PrivoVik.BaseData.Common;
 using PrivoVik.SCM.Common;
 using PrivoVik.CRM.Common;
-using PrivoVik.SCM.Common.BizImpl;
-using PrivoVik.SCM.Client.Util;
 using PrivoVik.SCM.Client;
 
 namespace PrivoVik.Quotation.Client

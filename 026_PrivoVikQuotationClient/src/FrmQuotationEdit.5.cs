@@ -11,11 +11,9 @@ using PrivoVik.BaseData.Client;
 using PrivoVik.Quotation.Common;
 using DevExpress.XtraCharts;
 using PrivoVik.BaseData.Common;
-using Zaldevan.Common.CLib.CControl;
 using System.Drawing.Printing;
 using System.Threading;
 using Zaldevan.Common.CLib;
-using PrivoVik.Common.Logging;
 
 
 namespace PrivoVik.Quotation.Client

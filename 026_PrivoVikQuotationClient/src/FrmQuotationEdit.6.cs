@@ -6,7 +6,6 @@ using PrivoVik.BaseData.Common;
 using PrivoVik.Client.Common;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Client.Controls;
-using PrivoVik.Client.Controls.CustomService;
 using PrivoVik.Common;
 using PrivoVik.CRM.Common;
 using PrivoVik.Product.Client;

@@ -4,35 +4,15 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using PrivoVik.Client.Common.Client ;
-using PrivoVik.Client.Controls.Editors;
-using PrivoVik.Client.Controls.Models;
-using PrivoVik.Client.Controls.Grid;
 using PrivoVik.Common;
-using PrivoVik.Common.MidData;
-using PrivoVik.Common.Text;
-using PrivoVik.Product.Common.QueryRow;
 using PrivoVik.Product.Common;
-using PrivoVik.Product.Common.MasterData;
-using PrivoVik.Product.Common.SqlQuery;
-using PrivoVik.Quotation.Common.QueryRow;
 using PrivoVik.Quotation.Common;
 using PrivoVik.CRM.Common;
 using PrivoVik.Product.Client;
-using PrivoVik.Product.Client.GridModels;
-using PrivoVik.BaseData.Common.QueryRow;
 using PrivoVik.BaseData.Common;
-using PrivoVik.BaseData.Common.MasterData;
-using PrivoVik.BaseData.Common.SqlQuery;
-using PrivoVik.Quotation.Client.Models;
-using PrivoVik.Quotation.Client.CountForm;
-using PrivoVik.Quotation.Client.Print;
-using PrivoVik.CRM.Common.QueryRow;
-using PrivoVik.Finance.Common.QueryRow;
 using PrivoVik.Finance.Common;
-using PrivoVik.Finance.Common.SqlQuery;
 using Zaldevan.Common.CLib;
 
-using PrivoVik.Client.BaseFrms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;

@@ -11,20 +11,12 @@ using DevExpress.XtraGrid.Layout;
 
 
 using PrivoVik.Common;
-using PrivoVik.SCM.Upload;
 using PrivoVik.Client.Common.Client;
-using PrivoVik.BaseData.DataAdapter;
-using PrivoVik.BaseData.UpLoad;
 using PrivoVik.BaseData.Common;
 using PrivoVik.SCM.Common;
-using PrivoVik.SCM.DataAdapter;
-using PrivoVik.CRM.DataAdapter;
 using PrivoVik.CRM.Common;
-using PrivoVik.Product.DataAdapter;
 using PrivoVik.Product.Common;
 using PrivoVik.Quotation.Common;
-using PrivoVik.Quotation.DataAdapter;
-using PrivoVik.Quotation.UploadPanel;
 
 namespace PrivoVik.Quotation.Client
 {

@@ -12,6 +12,7 @@ using PrivoVik.SCM.Common;
 using DevExpress.XtraEditors.Controls;
 using PrivoVik.Product.Client;
 using PrivoVik.BaseData.Client;
+using PrivoVik.SCM.Client;
 using Zaldevan.Common.CLib;
 
 namespace PrivoVik.Quotation.Client
@@ -522,6 +523,7 @@ namespace PrivoVik.Quotation.Client
         /// InitializeComponent must be the first call, because it creates every control and the
         /// components container. Code that reads a control or binds data has to come after it.
         /// </summary>
+#if false // repeated in FrmQuotationEdit.2.cs (that constructor is built)
         public FrmQuotationEdit()
 		{
 			//
@@ -529,6 +531,7 @@ namespace PrivoVik.Quotation.Client
 			//
 			InitializeComponent();
 		}
+#endif
 
 	
 		#region Windows 窗体设计器生成的代码

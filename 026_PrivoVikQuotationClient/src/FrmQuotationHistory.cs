@@ -4,6 +4,7 @@ namespace PrivoVik.Quotation.Client
     using PrivoVik.Client.Controls;
     using PrivoVik.Common;
     using PrivoVik.Quotation.Common;
+    using PrivoVik.Product.Client;
     using System;
     using System.Collections;
     using System.ComponentModel;

@@ -6,6 +6,7 @@ using PrivoVik.Report.Common;
 using PrivoVik.Common;
 using PrivoVik.BaseData.Common;
 using System.IO;
+using PrivoVik.Client.Controls;
 
 namespace PrivoVik.Report.Client
 {

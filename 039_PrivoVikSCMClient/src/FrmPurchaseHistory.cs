@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using PrivoVik.Common;
 using PrivoVik.Client.Controls;
 using PrivoVik.Client.Common.Client;
+using PrivoVik.Product.Client;
 using PrivoVik.SCM.Common;
 using DevExpress.XtraGrid.Views.Grid;
 

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Client.Common;
 using PrivoVik.BaseData.Client;
 using PrivoVik.BaseData.Common;
-using PrivoVik.Quotation.Client;
 using PrivoVik.Product.Client;
 namespace PrivoVik.SCM.Client
 {

@@ -3,23 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using PrivoVik.SCM.Common ;
-using PrivoVik.SCM.Common.ServiceInterface;
 using PrivoVik.Common ;
-using PrivoVik.Common.ServiceProxy;
 using PrivoVik.Client.Common ;
-using PrivoVik.Client.Common.ServiceProxyFactory;
-using PrivoVik.Client.Common.MainForm;
 using PrivoVik.Client.Controls;
 using PrivoVik.Client.Common.Client ;
 using PrivoVik.BaseData.Common;
-using PrivoVik.BaseData.Common.ServiceInterface;
-using PrivoVik.Client.Common.BillQuery ;
-using PrivoVik.Client.Common.ImportExcel;
-using PrivoVik.Client.Common.Client.Doc;
-using PrivoVik.Client.Common.Client.Approve;
-using PrivoVik.Client.Common.Client.Memory;
 using System.Resources;
-using PrivoVik.Client.Common.Client.SKU;
 
 namespace PrivoVik.SCM.Client
 {

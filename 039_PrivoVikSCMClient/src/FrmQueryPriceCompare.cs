@@ -10,6 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using PrivoVik.Client.Controls;
 using PrivoVik.SCM.Common;
 using PrivoVik.Client.Common.Client;
+using PrivoVik.Product.Client;
 using System.ComponentModel;
 namespace PrivoVik.SCM.Client
 {

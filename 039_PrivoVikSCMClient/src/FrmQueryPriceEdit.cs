@@ -16,7 +16,6 @@ using PrivoVik.BaseData.Common;
 using PrivoVik.Product.Client;
 using PrivoVik.SCM.Common;
 using PrivoVik.Shipping.Common;
-using PrivoVik.Quotation.Client;
 
 namespace PrivoVik.SCM.Client
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using PrivoVik;
 using PrivoVik.Client.Common.Client;
-using PrivoVik.Client.Common.Client.Validation;
 using PrivoVik.Client.Controls;
 using PrivoVik.Common;
 using PrivoVik.BaseData.Common;

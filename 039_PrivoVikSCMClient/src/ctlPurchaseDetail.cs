@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using PrivoVik.SCM.Common;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Common;
-using PrivoVik.Quotation.Client;
 using PrivoVik.Shipping.Common;
 using PrivoVik.BaseData.Client;
 using PrivoVik.CRM.Common;

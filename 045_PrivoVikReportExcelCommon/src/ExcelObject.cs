@@ -7,6 +7,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace PrivoVik.Report.ExcelCommon
 {

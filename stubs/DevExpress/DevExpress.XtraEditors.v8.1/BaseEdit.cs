@@ -307,6 +307,8 @@ namespace DevExpress.XtraEditors
 			maskBox.GotFocus += delegate { OnMaskBoxGotFocus(); };
 			maskBox.LostFocus += delegate { OnMaskBoxLostFocus(); };
 			Controls.Add(maskBox);
+			// Tab navigation goes to the text box; the editor itself stays selectable (Focus/Select/ActiveControl) but is no tab stop.
+			base.TabStop = false;
 			UpdateMaskBoxProperties(true);
 			UpdateMaskBoxText();
 		}
@@ -314,6 +316,8 @@ namespace DevExpress.XtraEditors
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public new RepositoryItemTextEdit Properties { get { return base.Properties as RepositoryItemTextEdit; } }
 		[Browsable(false)] public virtual TextBoxMaskBox MaskBox { get { return maskBox; } }
+		[DefaultValue(true)] public new bool TabStop { get { return maskBox.TabStop; } set { maskBox.TabStop = value; } }
+		public override bool Focused { get { return base.Focused || (maskBox != null && maskBox.Focused); } }
 
 		public override string Text
 		{
@@ -344,9 +348,12 @@ namespace DevExpress.XtraEditors
 				finally { typing = false; }
 			}
 			else if(internalTextChange == 0 && !ReadOnlyCore && !IsTextReadOnly) textDirty = true;
+			if(internalTextChange == 0) typedSinceFocus = true;
 			OnTextChanged(EventArgs.Empty);
 		}
-		bool textDirty;
+		bool textDirty, typedSinceFocus;
+		string lastRenderKey;
+		string RenderKey { get { RepositoryItemTextEdit p = Properties; return p.DisplayFormat.FormatType + "|" + p.DisplayFormat.FormatString + "|" + p.EditFormat.FormatType + "|" + p.EditFormat.FormatString + "|" + p.NullText + "|" + p.PasswordChar + "|" + p.Mask.UseMaskAsDisplayFormat; } }
 		/// <summary>Resolves text typed into an editor that takes it only when left (lookups, dates).</summary>
 		protected void CommitTypedText()
 		{
@@ -365,6 +372,7 @@ namespace DevExpress.XtraEditors
 		protected virtual void UpdateMaskBoxText()
 		{
 			if(maskBox == null) return;
+			lastRenderKey = RenderKey;
 			string text = maskBox.Focused && !Properties.ReadOnly ? GetEditText() : Properties.GetDisplayText(Properties.DisplayFormat, EditValue);
 			BeginInternalTextChange();
 			try
@@ -383,8 +391,14 @@ namespace DevExpress.XtraEditors
 			if(!Properties.EditFormat.IsEmpty) return Properties.EditFormat.GetDisplayText(v);
 			return Properties.GetDisplayText(Properties.EditFormat, v);
 		}
-		protected virtual void OnMaskBoxGotFocus() { if(!Properties.ReadOnly && !Properties.EditFormat.IsEmpty) UpdateMaskBoxText(); }
-		protected virtual void OnMaskBoxLostFocus() { CommitTypedText(); UpdateMaskBoxText(); }
+		protected virtual void OnMaskBoxGotFocus() { typedSinceFocus = false; if(!Properties.ReadOnly && !Properties.EditFormat.IsEmpty) UpdateMaskBoxText(); }
+		/// <summary>Leaving the editor resolves typed text and shows the value in the display format again.</summary>
+		protected virtual void OnMaskBoxLostFocus()
+		{
+			CommitTypedText();
+			if(typedSinceFocus || !Properties.EditFormat.IsEmpty) UpdateMaskBoxText();
+			typedSinceFocus = false;
+		}
 		protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if(maskBox.Visible && maskBox.CanFocus) maskBox.Focus(); }
 
 		/// <summary>Applies the Properties settings to the text box.</summary>
@@ -423,7 +437,7 @@ namespace DevExpress.XtraEditors
 		}
 		protected virtual bool IsTypedTextAcceptable(string text) { return Properties.Mask.IsAcceptable(text); }
 
-		protected override void OnPropertiesChanged() { UpdateMaskBoxProperties(false); base.OnPropertiesChanged(); if(!maskBox.Focused || Properties.ReadOnly) UpdateMaskBoxText(); }
+		protected override void OnPropertiesChanged() { if(maskBox == null) { base.OnPropertiesChanged(); return; } UpdateMaskBoxProperties(false); base.OnPropertiesChanged(); if(lastRenderKey != RenderKey && (!maskBox.Focused || Properties.ReadOnly)) UpdateMaskBoxText(); }
 		protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); UpdateMaskBoxProperties(false); }
 		protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); UpdateMaskBoxProperties(false); }
 		protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if(maskBox != null) maskBox.Font = Font; LayoutChanged(); }

@@ -22,7 +22,18 @@ namespace DevExpress.XtraEditors
 	public class SpinEdit : ButtonEdit
 	{
 		public event EventHandler ValueChanged;
-		public SpinEdit() { EditValue = 0m; }
+		bool nullFromBinding;
+		public SpinEdit()
+		{
+			EditValue = 0m;
+			// A binding to Value that brings a null/DBNull clears the editor instead of keeping the old number.
+			DataBindings.CollectionChanged += delegate(object s, CollectionChangeEventArgs e)
+			{
+				Binding b = e.Element as Binding;
+				if(e.Action == CollectionChangeAction.Add && b != null && b.PropertyName == "Value")
+					b.Format += delegate(object bs, ConvertEventArgs ce) { if(ce.Value == null || ce.Value is DBNull) { nullFromBinding = true; ce.Value = 0m; } };
+			};
+		}
 		public override string EditorTypeName { get { return "SpinEdit"; } }
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public new RepositoryItemSpinEdit Properties { get { return base.Properties as RepositoryItemSpinEdit; } }
@@ -30,7 +41,7 @@ namespace DevExpress.XtraEditors
 		public decimal Value
 		{
 			get { object v = EditValue; if(v == null || v is DBNull) return 0m; try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch(Exception) { return 0m; } }
-			set { EditValue = Properties.CheckValue(value); }
+			set { if(nullFromBinding) { nullFromBinding = false; EditValue = null; return; } EditValue = Properties.CheckValue(value); }
 		}
 		protected override void OnEditValueChanged() { base.OnEditValueChanged(); if(ValueChanged != null) ValueChanged(this, EventArgs.Empty); }
 		protected internal override bool IsSpinButton(EditorButton b) { return b.Index == 0 || base.IsSpinButton(b); }
@@ -159,6 +170,7 @@ namespace DevExpress.XtraEditors
 	{
 		PopupBaseForm popupForm;
 		bool closing;
+		int lastCloseTick = Environment.TickCount - 10000;
 		public event EventHandler Popup;
 		public event CancelEventHandler QueryPopUp;
 		public event CloseUpEventHandler CloseUp;
@@ -174,7 +186,8 @@ namespace DevExpress.XtraEditors
 		}
 		protected override void OnClickButton(EditorButtonObjectInfoArgs buttonInfo)
 		{
-			if(IsPopupButton(buttonInfo.Button)) { if(IsPopupOpen) ClosePopup(); else ShowPopup(); }
+			// A click on the button that closed the drop-down (by deactivating it) must not reopen it.
+			if(IsPopupButton(buttonInfo.Button)) { if(IsPopupOpen) ClosePopup(); else if(unchecked(Environment.TickCount - lastCloseTick) > 300) ShowPopup(); }
 			base.OnClickButton(buttonInfo);
 		}
 		/// <summary>The control shown in the drop-down; null means no drop-down.</summary>
@@ -230,7 +243,7 @@ namespace DevExpress.XtraEditors
 				Properties.RaiseClosed(this);
 				if(MaskBox.CanFocus) MaskBox.Focus();
 			}
-			finally { closing = false; DestroyPopup(); }
+			finally { closing = false; lastCloseTick = Environment.TickCount; DestroyPopup(); }
 		}
 		void DestroyPopup() { if(popupForm != null) { PopupBaseForm f = popupForm; popupForm = null; if(!f.IsDisposed) f.BeginInvokeDispose(); } }
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -363,20 +376,25 @@ namespace DevExpress.XtraEditors
 				RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, ColumnHeadersVisible = ShowPopupHeader,
 				AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = SystemColors.Window, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle
 			};
+			// Unbound rows: the list's own position (a BindingSource's current row) is left alone.
+			ArrayList cols = new ArrayList();
 			foreach(LookUpColumnInfo c in GetPopupColumns())
 			{
 				if(!c.Visible) continue;
-				DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn { DataPropertyName = c.FieldName, HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption, FillWeight = Math.Max(1, c.Width) };
-				if(c.FormatType != FormatType.None && !string.IsNullOrEmpty(c.FormatString)) col.DefaultCellStyle.Format = c.FormatString;
-				g.Columns.Add(col);
+				cols.Add(c);
+				g.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption, FillWeight = Math.Max(1, c.Width), SortMode = DataGridViewColumnSortMode.NotSortable });
 			}
-			g.DataSource = list;
-			int index = Properties.GetDataSourceRowIndex(EditValue);
-			g.DataBindingComplete += delegate
+			if(cols.Count == 0) return null;
+			foreach(object row in list)
 			{
-				g.ClearSelection();
-				if(index >= 0 && index < g.Rows.Count) { g.Rows[index].Selected = true; try { g.CurrentCell = g.Rows[index].Cells[0]; } catch(Exception) { } }
-			};
+				object[] cells = new object[cols.Count];
+				for(int k = 0; k < cells.Length; k++) { LookUpColumnInfo c = (LookUpColumnInfo)cols[k]; cells[k] = c.GetDisplayText(Properties.GetRowValue(row, c.FieldName)); }
+				g.Rows.Add(cells);
+			}
+			int index = Properties.GetDataSourceRowIndex(EditValue);
+			g.ClearSelection();
+			if(index >= 0 && index < g.Rows.Count) { g.Rows[index].Selected = true; try { g.CurrentCell = g.Rows[index].Cells[0]; } catch(Exception) { } }
+			g.HandleCreated += delegate { if(index >= 0 && index < g.Rows.Count) { try { g.CurrentCell = g.Rows[index].Cells[0]; g.FirstDisplayedScrollingRowIndex = index; } catch(Exception) { } } };
 			g.CellClick += delegate(object s, DataGridViewCellEventArgs e) { if(e.RowIndex >= 0) ClosePopup(); };
 			g.KeyDown += delegate(object s, KeyEventArgs e) { if(e.KeyCode == Keys.Enter) { e.Handled = true; ClosePopup(); } };
 			return g;

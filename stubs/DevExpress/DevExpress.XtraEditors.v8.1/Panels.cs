@@ -183,12 +183,16 @@ namespace DevExpress.XtraEditors
 		public event EventHandler SelectedValueChanged;
 		public BaseListBoxControl()
 		{
-			list = new InnerListBox(this) { Dock = DockStyle.Fill, IntegralHeight = false, DrawMode = DrawMode.OwnerDrawFixed, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+			list = new InnerListBox(this) { Dock = DockStyle.Fill, IntegralHeight = false, DrawMode = DrawMode.OwnerDrawFixed, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, BackColor = SystemColors.Window };
 			list.SelectedIndexChanged += delegate { if(SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty); if(SelectedValueChanged != null) SelectedValueChanged(this, EventArgs.Empty); };
 			Controls.Add(list);
+			base.TabStop = false;
 			Size = new Size(120, 95);
 		}
 		public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
+		public new bool TabStop { get { return list.TabStop; } set { list.TabStop = value; } }
+		public override bool Focused { get { return base.Focused || list.Focused; } }
+		protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if(list.CanFocus) list.Focus(); }
 		public object SelectedItem { get { return list.SelectedItem; } set { list.SelectedItem = value; } }
 		public ListBox.SelectedIndexCollection SelectedIndices { get { return list.SelectedIndices; } }
 		public ListBox.SelectedObjectCollection SelectedItems { get { return list.SelectedItems; } }

@@ -197,7 +197,8 @@ namespace DevExpress.XtraEditors.Popup
 			OwnerEdit = owner; FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; KeyPreview = true;
 		}
 		public PopupBaseEdit OwnerEdit { get; private set; }
-		protected override void OnDeactivate(EventArgs e) { base.OnDeactivate(e); if(OwnerEdit != null && Visible) OwnerEdit.ClosePopup(); }
+		/// <summary>A click elsewhere closes the drop-down without taking its value.</summary>
+		protected override void OnDeactivate(EventArgs e) { base.OnDeactivate(e); if(OwnerEdit != null && Visible) OwnerEdit.CancelPopup(); }
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			if(keyData == Keys.Escape && OwnerEdit != null) { OwnerEdit.CancelPopup(); return true; }
@@ -214,5 +215,14 @@ namespace DevExpress.XtraEditors.Container
 		readonly RepositoryItemCollection repositoryItems = new RepositoryItemCollection();
 		public RepositoryItemCollection RepositoryItems { get { return repositoryItems; } }
 		public PersistentRepository ExternalRepository { get; set; }
+	}
+}
+
+namespace DevExpress.XtraEditors
+{
+	/// <summary>Toolbox image numbers of the editors (passed as the image of an EditorClassInfo).</summary>
+	public static class EditImageIndexes
+	{
+		public const int TextEdit = 0, ButtonEdit = 1, SpinEdit = 2, CheckEdit = 3, MemoEdit = 4, DateEdit = 5, LookUpEdit = 6, ComboBoxEdit = 7, PictureEdit = 8;
 	}
 }

@@ -23,7 +23,10 @@ namespace DevExpress.XtraEditors.Repository
 			evClick = new object(), evDoubleClick = new object(), evMouseDown = new object(), evMouseUp = new object(), evMouseMove = new object(),
 			evKeyDown = new object(), evKeyUp = new object(), evKeyPress = new object(), evValidating = new object(), evEnter = new object(), evLeave = new object(),
 			evCustomDisplayText = new object(), evParseEditValue = new object(), evFormatEditValue = new object();
-		EventHandlerList events = new EventHandlerList();
+		readonly EventHandlerList events = new EventHandlerList();
+		EventHandlerList assignedEvents = new EventHandlerList();
+		/// <summary>This item's handlers for <paramref name="key"/> followed by those copied by Assign.</summary>
+		Delegate Handler(object key) { return Delegate.Combine(events[key], assignedEvents[key]); }
 		BaseEdit ownerEdit;
 		bool readOnly, autoHeight = true, enabled = true;
 		int initCount, updateCount;
@@ -84,7 +87,7 @@ namespace DevExpress.XtraEditors.Repository
 		protected internal virtual void OnPropertiesChanged()
 		{
 			if(updateCount > 0 || initCount > 0) { changedWhileLocked = true; return; }
-			EventHandler h = (EventHandler)events[evPropertiesChanged];
+			EventHandler h = (EventHandler)Handler(evPropertiesChanged);
 			if(h != null) h(this, EventArgs.Empty);
 			if(ownerEdit != null) ownerEdit.OnPropertiesChangedCore();
 		}
@@ -101,9 +104,11 @@ namespace DevExpress.XtraEditors.Repository
 				appearance.Assign(item.appearance); appearanceDisabled.Assign(item.appearanceDisabled); appearanceFocused.Assign(item.appearanceFocused); appearanceReadOnly.Assign(item.appearanceReadOnly);
 				displayFormat.Assign(item.displayFormat); editFormat.Assign(item.editFormat); nullText = item.nullText; borderStyle = item.borderStyle;
 				LookAndFeel.Assign(item.LookAndFeel); ContextMenu = item.ContextMenu; ContextMenuStrip = item.ContextMenuStrip; EditValueChangedFiringMode = item.EditValueChangedFiringMode;
+				// The source's handlers are kept beside this item's own ones (replaced by the next Assign).
 				EventHandlerList list = new EventHandlerList();
 				list.AddHandlers(item.events);
-				events = list;
+				list.AddHandlers(item.assignedEvents);
+				assignedEvents = list;
 				changedWhileLocked = true;
 			}
 			finally { EndUpdate(); }
@@ -123,7 +128,7 @@ namespace DevExpress.XtraEditors.Repository
 		{
 			if(editValue == null || editValue is DBNull) return NullText;
 			string s = (format ?? displayFormat).GetDisplayText(editValue);
-			CustomDisplayTextEventHandler h = (CustomDisplayTextEventHandler)events[evCustomDisplayText];
+			CustomDisplayTextEventHandler h = (CustomDisplayTextEventHandler)Handler(evCustomDisplayText);
 			if(h != null) { CustomDisplayTextEventArgs e = new CustomDisplayTextEventArgs(editValue, s); h(this, e); s = e.DisplayText; }
 			return s;
 		}
@@ -149,24 +154,24 @@ namespace DevExpress.XtraEditors.Repository
 		public event EventHandler Enter { add { events.AddHandler(evEnter, value); } remove { events.RemoveHandler(evEnter, value); } }
 		public event EventHandler Leave { add { events.AddHandler(evLeave, value); } remove { events.RemoveHandler(evLeave, value); } }
 		public event CustomDisplayTextEventHandler CustomDisplayText { add { events.AddHandler(evCustomDisplayText, value); } remove { events.RemoveHandler(evCustomDisplayText, value); } }
-		protected Delegate GetHandler(object key) { return events[key]; }
+		protected Delegate GetHandler(object key) { return Handler(key); }
 		protected void AddHandler(object key, Delegate value) { events.AddHandler(key, value); }
 		protected void RemoveHandler(object key, Delegate value) { events.RemoveHandler(key, value); }
 
 		// Raised by the owning editor (public so that hosts such as the grid can raise them too).
-		public void RaiseEditValueChanged(object sender, EventArgs e) { EventHandler h = (EventHandler)events[evEditValueChanged]; if(h != null) h(sender, e); }
-		public void RaiseEditValueChanging(object sender, ChangingEventArgs e) { ChangingEventHandler h = (ChangingEventHandler)events[evEditValueChanging]; if(h != null) h(sender, e); }
-		public void RaiseClick(object sender, EventArgs e) { EventHandler h = (EventHandler)events[evClick]; if(h != null) h(sender, e); }
-		public void RaiseDoubleClick(object sender, EventArgs e) { EventHandler h = (EventHandler)events[evDoubleClick]; if(h != null) h(sender, e); }
-		public void RaiseMouseDown(object sender, MouseEventArgs e) { MouseEventHandler h = (MouseEventHandler)events[evMouseDown]; if(h != null) h(sender, e); }
-		public void RaiseMouseUp(object sender, MouseEventArgs e) { MouseEventHandler h = (MouseEventHandler)events[evMouseUp]; if(h != null) h(sender, e); }
-		public void RaiseMouseMove(object sender, MouseEventArgs e) { MouseEventHandler h = (MouseEventHandler)events[evMouseMove]; if(h != null) h(sender, e); }
-		public void RaiseKeyDown(object sender, KeyEventArgs e) { KeyEventHandler h = (KeyEventHandler)events[evKeyDown]; if(h != null) h(sender, e); }
-		public void RaiseKeyUp(object sender, KeyEventArgs e) { KeyEventHandler h = (KeyEventHandler)events[evKeyUp]; if(h != null) h(sender, e); }
-		public void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPressEventHandler h = (KeyPressEventHandler)events[evKeyPress]; if(h != null) h(sender, e); }
-		public void RaiseValidating(object sender, CancelEventArgs e) { CancelEventHandler h = (CancelEventHandler)events[evValidating]; if(h != null) h(sender, e); }
-		public void RaiseEnter(object sender, EventArgs e) { EventHandler h = (EventHandler)events[evEnter]; if(h != null) h(sender, e); }
-		public void RaiseLeave(object sender, EventArgs e) { EventHandler h = (EventHandler)events[evLeave]; if(h != null) h(sender, e); }
+		public void RaiseEditValueChanged(object sender, EventArgs e) { EventHandler h = (EventHandler)Handler(evEditValueChanged); if(h != null) h(sender, e); }
+		public void RaiseEditValueChanging(object sender, ChangingEventArgs e) { ChangingEventHandler h = (ChangingEventHandler)Handler(evEditValueChanging); if(h != null) h(sender, e); }
+		public void RaiseClick(object sender, EventArgs e) { EventHandler h = (EventHandler)Handler(evClick); if(h != null) h(sender, e); }
+		public void RaiseDoubleClick(object sender, EventArgs e) { EventHandler h = (EventHandler)Handler(evDoubleClick); if(h != null) h(sender, e); }
+		public void RaiseMouseDown(object sender, MouseEventArgs e) { MouseEventHandler h = (MouseEventHandler)Handler(evMouseDown); if(h != null) h(sender, e); }
+		public void RaiseMouseUp(object sender, MouseEventArgs e) { MouseEventHandler h = (MouseEventHandler)Handler(evMouseUp); if(h != null) h(sender, e); }
+		public void RaiseMouseMove(object sender, MouseEventArgs e) { MouseEventHandler h = (MouseEventHandler)Handler(evMouseMove); if(h != null) h(sender, e); }
+		public void RaiseKeyDown(object sender, KeyEventArgs e) { KeyEventHandler h = (KeyEventHandler)Handler(evKeyDown); if(h != null) h(sender, e); }
+		public void RaiseKeyUp(object sender, KeyEventArgs e) { KeyEventHandler h = (KeyEventHandler)Handler(evKeyUp); if(h != null) h(sender, e); }
+		public void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPressEventHandler h = (KeyPressEventHandler)Handler(evKeyPress); if(h != null) h(sender, e); }
+		public void RaiseValidating(object sender, CancelEventArgs e) { CancelEventHandler h = (CancelEventHandler)Handler(evValidating); if(h != null) h(sender, e); }
+		public void RaiseEnter(object sender, EventArgs e) { EventHandler h = (EventHandler)Handler(evEnter); if(h != null) h(sender, e); }
+		public void RaiseLeave(object sender, EventArgs e) { EventHandler h = (EventHandler)Handler(evLeave); if(h != null) h(sender, e); }
 		#endregion
 
 		protected override void Dispose(bool disposing) { if(disposing) ownerEdit = null; base.Dispose(disposing); }

@@ -70,7 +70,7 @@ namespace DevExpress.XtraTab
 	{
 		readonly XtraTabPageCollection pages;
 		readonly AppearanceObject appearance = new AppearanceObject();
-		XtraTabPage selected;
+		XtraTabPage selected, pendingSelected;
 		int initCount;
 		readonly List<KeyValuePair<Rectangle, XtraTabPage>> headerRects = new List<KeyValuePair<Rectangle, XtraTabPage>>();
 		public event TabPageChangedEventHandler SelectedPageChanged;
@@ -79,7 +79,7 @@ namespace DevExpress.XtraTab
 		public XtraTabControl()
 		{
 			pages = new XtraTabPageCollection(this);
-			SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.Selectable, true);
+			SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.Selectable | ControlStyles.SupportsTransparentBackColor, true);
 			appearance.Changed += delegate { appearance.ApplyTo(this); Invalidate(); };
 			LookAndFeel = new UserLookAndFeel(this);
 			Size = new Size(300, 300);
@@ -117,7 +117,8 @@ namespace DevExpress.XtraTab
 		bool SelectPage(XtraTabPage page)
 		{
 			if(page == selected) return true;
-			if(page != null && (!pages.Contains(page) || !page.PageVisible)) return false;
+			if(page != null && !pages.Contains(page)) { pendingSelected = page; return false; }
+			if(page != null && !page.PageVisible) return false;
 			TabPageChangingEventArgs ce = new TabPageChangingEventArgs(selected, page);
 			if(SelectedPageChanging != null) SelectedPageChanging(this, ce);
 			if(ce.Cancel) return false;
@@ -145,7 +146,9 @@ namespace DevExpress.XtraTab
 			page.owner = this;
 			page.SetShown(false);
 			if(!Controls.Contains(page)) Controls.Add(page);
-			if(selected == null && page.PageVisible) SelectPage(page);
+			// The designer sets SelectedTabPage before it adds the pages.
+			if(page == pendingSelected && page.PageVisible) { pendingSelected = null; SelectPage(page); }
+			else if(selected == null && page.PageVisible) SelectPage(page);
 			LayoutPages(); Invalidate();
 		}
 		internal void OnPageRemoved(XtraTabPage page)

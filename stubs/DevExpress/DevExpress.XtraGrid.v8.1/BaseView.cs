@@ -78,7 +78,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public virtual void RestoreLayoutFromXml(string xmlFile) { }
 		public virtual object DataSource { get { return grid == null ? null : grid.DataSource; } }
 		public bool IsVisible { get { return grid != null && grid.Visible; } }
-		public void Focus() { if(grid != null) grid.Focus(); }
+		public void Focus() { if(grid != null) { if(grid.DataView.CanFocus) grid.DataView.Focus(); else grid.Focus(); } }
 		public void Invalidate() { if(grid != null) grid.Invalidate(true); }
 	}
 
@@ -194,7 +194,12 @@ namespace DevExpress.XtraGrid.Views.Base
 				for(int i = 0; i < n; i++)
 				{
 					keys[i] = new object[sortInfo.Count];
-					for(int s = 0; s < sortInfo.Count; s++) keys[i][s] = ValueOfItem(list[i], sortInfo[s].Column);
+					for(int s = 0; s < sortInfo.Count; s++)
+					{
+						GridColumn c = sortInfo[s].Column;
+						object v = ValueOfItem(list[i], c);
+						keys[i][s] = c.SortMode == ColumnSortMode.DisplayText && c.ColumnEdit != null ? CellText(v, c, c.ColumnEdit) : v;
+					}
 				}
 				map.Sort(delegate(int a, int b)
 				{
@@ -309,7 +314,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 		public GridColumn FocusedColumn
 		{
-			get { return focusedColumn; }
+			get { return focusedColumn ?? GetVisibleColumn(0); }
 			set
 			{
 				if(focusedColumn == value) return;
@@ -333,6 +338,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			{
 				CloseEditor();
 				if(!CommitRow(prev)) return;
+				if(dirty) { EnsureRows(); if(h >= rows.Count) h = rows.Count - 1; if(h < 0) h = rows.Count > 0 ? 0 : InvalidRowHandle; prev = focusedHandle; }
 			}
 			focusedHandle = h;
 			focusedKey = h >= 0 && h < rows.Count ? KeyAt(h) : null;
@@ -390,7 +396,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
 		public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(FocusedRowHandle, column); }
 		public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(FocusedRowHandle, columns.ColumnByFieldName(fieldName)); }
-		public object GetFocusedValue() { return GetFocusedRowCellValue(focusedColumn); }
+		public object GetFocusedValue() { return GetFocusedRowCellValue(FocusedColumn); }
 		public object EditingValue { get { return activeEditor != null ? activeEditor.EditValue : GetFocusedValue(); } set { if(activeEditor != null) activeEditor.EditValue = value; } }
 
 		/// <summary>Writes a cell value through to the row (DataRow column, property, or the unbound store).</summary>
@@ -418,7 +424,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value); }
 		public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
 		public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
-		public void SetFocusedValue(object value) { SetFocusedRowCellValue(focusedColumn, value); }
+		public void SetFocusedValue(object value) { SetFocusedRowCellValue(FocusedColumn, value); }
 
 		/// <summary>The repository item that shows/edits the cell (CustomRowCellEdit may replace the column's).</summary>
 		public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
@@ -486,7 +492,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		{
 			if(activeEditor != null) return;
 			int h = FocusedRowHandle;
-			GridColumn col = focusedColumn;
+			GridColumn col = FocusedColumn;
 			if(!CanEditCell(h, col) || Dgv == null) return;
 			RepositoryItem item = GetRowCellRepositoryItem(h, col);
 			if(!RaiseShowingEditor()) return;
@@ -496,10 +502,13 @@ namespace DevExpress.XtraGrid.Views.Base
 			if(editor == null) return;
 			MakeRowVisible(h, false);
 			Rectangle rc = Dgv.GetCellDisplayRectangle(ci, h, false);
-			editor.Bounds = rc.IsEmpty ? new Rectangle(0, 0, col.Width, Dgv.RowTemplate.Height) : rc;
+			if(rc.IsEmpty) rc = new Rectangle(0, 0, col.Width, Dgv.RowTemplate.Height);
+			rc.Offset(Dgv.Location);
+			editor.Bounds = rc;
 			editHandle = h; editColumn = col;
 			activeEditor = editor;
-			Dgv.Controls.Add(editor);
+			Dgv.Parent.Controls.Add(editor);
+			editor.BringToFront();
 			object v = GetRowCellValue(h, col);
 			try { editor.EditValue = v; } catch(Exception) { }
 			editor.IsModified = false;
@@ -511,10 +520,10 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 		static BaseEdit CreateEditor(RepositoryItem item)
 		{
-			if(item == null) return new TextEdit();
-			BaseEdit e = item.CreateEditor();
-			if(e == null) return new TextEdit();
-			return e;
+			BaseEdit e = null;
+			try { e = item == null ? new TextEdit() : item.CreateEditor(); }
+			catch(Exception) { }
+			return e ?? (item is RepositoryItemCheckEdit ? null : new TextEdit());
 		}
 		void OnEditorKeyDown(object sender, KeyEventArgs e)
 		{
@@ -537,7 +546,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				v = e.Value;
 			}
 			object old = GetRowCellValue(editHandle, editColumn);
-			if(v == null) v = DBNull.Value;
+			if(v == null || (v is string && ((string)v).Length == 0 && GetColumnType(editColumn) != typeof(string))) v = DBNull.Value;
 			if(!SameValue(old is DBNull ? null : old, v is DBNull ? null : v) || (old is DBNull) != (v is DBNull))
 			{
 				try { SetRowCellValue(editHandle, editColumn, v); rowModified = true; }
@@ -563,10 +572,20 @@ namespace DevExpress.XtraGrid.Views.Base
 		void ToggleCheck(int h, GridColumn col)
 		{
 			if(!CanEditCell(h, col)) return;
-			if(h != FocusedRowHandle || col != focusedColumn) { FocusedRowHandle = h; FocusedColumn = col; }
+			if(h != FocusedRowHandle || col != FocusedColumn) { FocusedRowHandle = h; FocusedColumn = col; }
 			ShowEditor();
 			CheckEdit ce = activeEditor as CheckEdit;
-			if(ce != null) ce.Toggle();
+			if(ce != null) { ce.Toggle(); return; }
+			RepositoryItemCheckEdit ci = GetRowCellRepositoryItem(h, col) as RepositoryItemCheckEdit;
+			if(ci == null) return;
+			object old = GetRowCellValue(h, col);
+			ChangingEventArgs e = new ChangingEventArgs(old, ci.GetValueByState(IsChecked(ci, old) ? CheckState.Unchecked : CheckState.Checked));
+			ci.RaiseEditValueChanging(this, e);
+			if(e.Cancel) return;
+			SetRowCellValue(h, col, e.NewValue);
+			rowModified = true;
+			ci.RaiseCheckedChanged(this, EventArgs.Empty);
+			ci.RaiseEditValueChanged(this, EventArgs.Empty);
 		}
 
 		// ---- add / delete
@@ -575,12 +594,12 @@ namespace DevExpress.XtraGrid.Views.Base
 			CloseEditor();
 			IBindingList bl = list as IBindingList;
 			if(bl == null || !bl.AllowNew) return;
-			CommitRow(FocusedRowHandle);
+			if(!CommitRow(FocusedRowHandle)) return;
 			object o = bl.AddNew();
-			newRowView = o as DataRowView;
 			dirty = true;
 			EnsureRows();
 			for(int i = 0; i < rows.Count; i++) if(list[rows[i]] == o) { FocusedRowHandle = i; break; }
+			newRowView = o as DataRowView;
 			rowModified = true;
 		}
 		public void DeleteRow(int rowHandle)

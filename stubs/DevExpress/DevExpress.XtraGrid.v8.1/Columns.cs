@@ -175,7 +175,8 @@ namespace DevExpress.XtraGrid.Columns
 			c.view = null;
 			if(view != null) view.OnColumnChanged(c, true);
 		}
-		protected override void OnClearComplete() { if(view != null) view.OnColumnChanged(null, true); }
+		protected override void OnClear() { foreach(GridColumn c in List) c.view = null; }
+		protected override void OnClearComplete() { if(view != null) { view.SortInfo.Clear(); view.OnColumnChanged(null, true); } }
 		IEnumerator<GridColumn> IEnumerable<GridColumn>.GetEnumerator() { foreach(GridColumn c in List) yield return c; }
 	}
 

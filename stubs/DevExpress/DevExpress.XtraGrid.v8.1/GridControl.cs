@@ -40,6 +40,13 @@ namespace DevExpress.XtraGrid
 			RowTemplate.Height = 20;
 		}
 		protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
+		/// <summary>Enter/Escape/Tab typed in the view's in-place editor (true when the view took the key).</summary>
+		internal Func<Keys, bool> EditorKey;
+		protected override bool ProcessDialogKey(Keys keyData)
+		{
+			if(EditorKey != null && EditorKey(keyData)) return true;
+			return base.ProcessDialogKey(keyData);
+		}
 	}
 
 	/// <summary>The footer strip that shows the column summaries under their columns.</summary>
@@ -160,6 +167,8 @@ namespace DevExpress.XtraGrid
 			string member = dataMember;
 			DataSet ds = src as DataSet;
 			if(ds != null && member.Length == 0) { if(ds.Tables.Count == 0) return null; src = ds.Tables[0]; }
+			// A member the (non-DataSet) source doesn't have is ignored: the source itself is shown.
+			if(ds == null && member.Length > 0) { try { ListBindingHelper.GetList(src, member); } catch(ArgumentException) { member = ""; } }
 			try
 			{
 				if(BindingContext != null)
@@ -199,7 +208,9 @@ namespace DevExpress.XtraGrid
 			ColumnView v = mainView as ColumnView;
 			if(v == null) return;
 			v.Attach(this, DataView, Footer);
-			v.SetList(ResolveList());
+			IList list = ResolveList();
+			if(list != v.List || list == null) v.SetList(list);
+			else v.RefreshData();
 			UpdateDetail();
 		}
 
@@ -255,6 +266,13 @@ namespace DevExpress.XtraGrid
 		public void ExportToText(string fileName) { if(mainView is ColumnView) ((ColumnView)mainView).ExportToText(fileName); }
 		public void ExportToRtf(string fileName) { if(mainView is ColumnView) ((ColumnView)mainView).ExportToRtf(fileName); }
 		public void ExportToPdf(string fileName) { if(mainView is ColumnView) ((ColumnView)mainView).ExportToPdf(fileName); }
+
+		protected override bool ProcessDialogKey(Keys keyData)
+		{
+			if(DataView.EditorKey != null && DataView.EditorKey(keyData)) return true;
+			if(detailGrid != null && detailGrid.EditorKey != null && detailGrid.EditorKey(keyData)) return true;
+			return base.ProcessDialogKey(keyData);
+		}
 
 		protected override void Dispose(bool disposing)
 		{

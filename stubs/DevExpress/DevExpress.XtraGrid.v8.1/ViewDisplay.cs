@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -24,6 +25,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			footer.View = this;
 			dgv.CellValueNeeded += OnCellValueNeeded;
 			dgv.CellFormatting += OnCellFormatting;
+			dgv.CellPainting += OnCellPainting;
 			dgv.CurrentCellChanged += OnCurrentCellChanged;
 			dgv.SelectionChanged += OnDgvSelectionChanged;
 			dgv.CellMouseClick += OnCellMouseClick;
@@ -40,6 +42,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			dgv.KeyDown += OnDgvKeyDown;
 			dgv.KeyUp += OnDgvKeyUp;
 			dgv.KeyPress += OnDgvKeyPress;
+			dgv.HandleCreated += OnDgvHandleCreated;
+			if(dgv is GridDataView) ((GridDataView)dgv).EditorKey = OnEditorDialogKey;
 			RebuildColumns();
 		}
 		internal void Detach()
@@ -49,6 +53,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			HideEditor();
 			dgv.CellValueNeeded -= OnCellValueNeeded;
 			dgv.CellFormatting -= OnCellFormatting;
+			dgv.CellPainting -= OnCellPainting;
 			dgv.CurrentCellChanged -= OnCurrentCellChanged;
 			dgv.SelectionChanged -= OnDgvSelectionChanged;
 			dgv.CellMouseClick -= OnCellMouseClick;
@@ -65,6 +70,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			dgv.KeyDown -= OnDgvKeyDown;
 			dgv.KeyUp -= OnDgvKeyUp;
 			dgv.KeyPress -= OnDgvKeyPress;
+			dgv.HandleCreated -= OnDgvHandleCreated;
+			if(dgv is GridDataView) ((GridDataView)dgv).EditorKey = null;
 			if(footer != null) footer.View = null;
 			Dgv = null;
 			footer = null;
@@ -115,7 +122,14 @@ namespace DevExpress.XtraGrid.Views.Base
 				if(Dgv.RowCount != n) { Dgv.RowCount = 0; Dgv.RowCount = n; }
 				Dgv.Invalidate();
 			}
-			catch(Exception) { }
+			catch(InvalidOperationException)
+			{
+				// the grid refuses row changes inside some of its own events: do it right after
+				if(Dgv.IsHandleCreated) Dgv.BeginInvoke((MethodInvoker)SyncGrid);
+			}
+			finally { syncing--; }
+			syncing++;
+			try { ApplyViewOptions(Dgv, footer); } catch(Exception) { }
 			finally { syncing--; }
 			SyncCurrentCell();
 			if(IsMultiSelect) SyncSelection();
@@ -140,6 +154,16 @@ namespace DevExpress.XtraGrid.Views.Base
 			finally { syncing--; }
 		}
 
+		void OnDgvHandleCreated(object sender, EventArgs e) { EnsureRows(); }
+		bool OnEditorDialogKey(Keys keyData)
+		{
+			if(activeEditor == null || !activeEditor.ContainsFocus) return false;
+			Keys k = keyData & Keys.KeyCode;
+			if(k == Keys.Escape) { HideEditor(); Dgv.Focus(); return true; }
+			if(k == Keys.Enter && keyData == Keys.Enter && !(activeEditor is MemoEdit)) { if(CloseEditor()) Dgv.Focus(); return true; }
+			if(k == Keys.Tab) return !CloseEditor();
+			return false;
+		}
 		GridColumn ColumnAt(int index) { return index >= 0 && index < shown.Count ? shown[index] : null; }
 
 		void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
@@ -187,6 +211,25 @@ namespace DevExpress.XtraGrid.Views.Base
 				}
 				if(ha == HorzAlignment.Far) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 				else if(ha == HorzAlignment.Center) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+			}
+			catch(Exception) { }
+			finally { painting--; }
+		}
+
+		/// <summary>A check item given to a text column per cell (CustomRowCellEdit) is drawn as a check box.</summary>
+		void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+		{
+			if(e.RowIndex < 0 || e.ColumnIndex < 0 || e.RowIndex >= rows.Count || Dgv.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) return;
+			painting++;
+			try
+			{
+				GridColumn c = ColumnAt(e.ColumnIndex);
+				RepositoryItemCheckEdit ci = c == null ? null : GetRowCellRepositoryItem(e.RowIndex, c) as RepositoryItemCheckEdit;
+				if(ci == null) return;
+				e.PaintBackground(e.CellBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+				Rectangle r = e.CellBounds;
+				ControlPaint.DrawCheckBox(e.Graphics, r.X + (r.Width - 13) / 2, r.Y + (r.Height - 13) / 2, 13, 13, IsChecked(ci, GetRowCellValue(e.RowIndex, c)) ? ButtonState.Checked : ButtonState.Normal);
+				e.Handled = true;
 			}
 			catch(Exception) { }
 			finally { painting--; }
@@ -262,13 +305,14 @@ namespace DevExpress.XtraGrid.Views.Base
 		{
 			if(KeyDown != null) KeyDown(this, e);
 			if(e.Handled) return;
-			if(e.KeyCode == Keys.F2 || (e.KeyCode == Keys.Enter && CanEditCell(focusedHandle, focusedColumn) && activeEditor == null))
+			GridColumn fc = FocusedColumn;
+			if(e.KeyCode == Keys.F2 || (e.KeyCode == Keys.Enter && CanEditCell(focusedHandle, fc) && activeEditor == null))
 			{
-				if(GetRowCellRepositoryItem(focusedHandle, focusedColumn) is RepositoryItemCheckEdit) ToggleCheck(focusedHandle, focusedColumn);
+				if(GetRowCellRepositoryItem(focusedHandle, fc) is RepositoryItemCheckEdit) ToggleCheck(focusedHandle, fc);
 				else ShowEditor();
 				e.Handled = true;
 			}
-			else if(e.KeyCode == Keys.Space && GetRowCellRepositoryItem(focusedHandle, focusedColumn) is RepositoryItemCheckEdit) { ToggleCheck(focusedHandle, focusedColumn); e.Handled = true; }
+			else if(e.KeyCode == Keys.Space && GetRowCellRepositoryItem(focusedHandle, fc) is RepositoryItemCheckEdit) { ToggleCheck(focusedHandle, fc); e.Handled = true; }
 		}
 		void OnDgvKeyUp(object sender, KeyEventArgs e) { if(KeyUp != null) KeyUp(this, e); }
 		void OnDgvKeyPress(object sender, KeyPressEventArgs e) { if(KeyPress != null) KeyPress(this, e); }

@@ -1,6 +1,6 @@
 // Replacement for the DevExpress v8.1 printing library, written for this project on System.Windows.Forms:
-// a link renders its component to an image that is previewed/printed with System.Drawing.Printing
-// or written to a PDF/image file.
+// a link renders its component to an image that is shown in a preview window, printed with
+// System.Drawing.Printing or written to a PDF/image file.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -58,17 +58,27 @@ namespace DevExpress.XtraPrinting
 			return doc;
 		}
 
-		private PrintPreviewDialog CreatePreview()
+		/// <summary>A window showing the document picture, with Print and PDF buttons (a print preview
+		/// dialog needs an installed printer on Mono, this does not).</summary>
+		private Form CreatePreview()
 		{
-			PrintPreviewDialog dlg = new PrintPreviewDialog();
-			dlg.Document = CreatePrintDocument();
-			dlg.Width = 800;
-			dlg.Height = 600;
-			return dlg;
+			Form f = new Form { Text = "Print Preview", Width = 800, Height = 600, StartPosition = FormStartPosition.CenterScreen };
+			Panel panel = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = SystemColors.AppWorkspace };
+			panel.Controls.Add(new PictureBox { Image = Document, SizeMode = PictureBoxSizeMode.AutoSize, Location = new Point(10, 10), BackColor = Color.White });
+			ToolStrip bar = new ToolStrip();
+			bar.Items.Add("Print", null, delegate { PrintDlg(); });
+			bar.Items.Add("PDF...", null, delegate
+			{
+				using (SaveFileDialog dlg = new SaveFileDialog { Filter = "PDF|*.pdf" })
+					if (dlg.ShowDialog(f) == DialogResult.OK) ExportToPdf(dlg.FileName);
+			});
+			f.Controls.Add(panel);
+			f.Controls.Add(bar);
+			return f;
 		}
 
 		public void ShowPreview() { CreatePreview().Show(); }
-		public void ShowPreviewDialog() { using (PrintPreviewDialog dlg = CreatePreview()) dlg.ShowDialog(); }
+		public void ShowPreviewDialog() { using (Form f = CreatePreview()) f.ShowDialog(); }
 
 		public void Print()
 		{
@@ -79,6 +89,7 @@ namespace DevExpress.XtraPrinting
 		public void PrintDlg()
 		{
 			PrintDocument doc = CreatePrintDocument();
+			if (!doc.PrinterSettings.IsValid) { MessageBox.Show("No printers are installed."); return; }
 			using (PrintDialog dlg = new PrintDialog())
 			{
 				dlg.Document = doc;

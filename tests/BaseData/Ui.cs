@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PrivoVik.Client.Common.Client;
+using PrivoVik.Common;
+using PrivoVik.Tests.AppServer;
+
+namespace PrivoVik.Tests.BaseData
+{
+    /// <summary>
+    /// Drives the base-data screens as the program does: a session of a seeded user against the in-process
+    /// stand-in, a screen opened from its menu item (frmMainForm.Run: class from the parameter, Init, LoadData),
+    /// and the modal dialogs and message boxes that open while an action runs.
+    /// </summary>
+    public static class Ui
+    {
+        public static void Login(string userId = "user-admin")
+        {
+            AppServerHost.Use();
+            DataRow user = Proxy("PrivoVik.BaseData.Server.CBizBsUser").SelectById(userId).Tables[0].Rows[0];
+            CApp.CurrentSession = new CEasySession
+            {
+                Id = "test-" + userId, UserId = userId, UserCode = (string)user["user_code"], UserName = (string)user["user_name"],
+                OfficeID = (string)user["office_id"], OfficeCode = (string)user["office_code"], Language = "zh-CN"
+            };
+            // as FrmConsole does at the start: the permission list that CPermissionUtil reads
+            Proxy("PrivoVik.Permission.Server.CBizBsPermission").Select("").WriteXml(CApp.StartupPath + "MenuSolution\\StandardPermissions.xml");
+        }
+
+        public static IBizBase Proxy(string className)
+        {
+            return (IBizBase)CApp.CreateObject(className);
+        }
+
+        /// <summary>The screen of a menu item, shown and loaded as frmMainForm.Run does.</summary>
+        public static frmBase Open(string menuId, string args = "")
+        {
+            Login(CApp.CurrentSession == null || string.IsNullOrEmpty(CApp.CurrentSession.UserId) ? "user-admin" : CApp.CurrentSession.UserId);
+            string parameter = (string)Proxy("PrivoVik.BaseData.Server.CBizBsMenuitem").SelectById(menuId).Tables[0].Rows[0]["parameter"];
+            frmBase form = (frmBase)CApp.CreateObject((string)CUtil.ParseFormArgs(parameter)["class"]);
+            form.Show();
+            form.MenuName = menuId;
+            form.Init(parameter);
+            form.LoadData(parameter + ";" + args);
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
+        /// Runs the action; each modal form that opens meanwhile is given to the next handler. Returns the
+        /// texts of the message boxes met (a message box needs a handler too, e.g. Answer(DialogResult.OK)).
+        /// </summary>
+        public static List<string> Dialogs(Action action, params Action<Form>[] handlers)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            int next = 0;
+            DateTime end = DateTime.Now.AddSeconds(30);
+            Timer timer = new Timer();
+            timer.Interval = 30;
+            timer.Tick += delegate
+            {
+                seen.RemoveWhere(f => !f.Visible);
+                if (DateTime.Now > end)
+                {
+                    // a dialog nobody answers: give up on it instead of hanging
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo mt = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        texts.Add("timeout in " + f.GetType().Name + (mt == null ? "" : ": " + mt.GetValue(f)));
+                        f.DialogResult = mt == null ? DialogResult.Cancel : DialogResult.No;
+                    }
+                    return;
+                }
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal || !f.Visible || seen.Contains(f)) continue;
+                    seen.Add(f);
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) texts.Add((string)text.GetValue(f));
+                    if (next < handlers.Length) handlers[next++](f);
+                    else { texts.Add("unexpected " + f.GetType().Name); f.DialogResult = text == null ? DialogResult.Cancel : DialogResult.No; }
+                    return;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            if (next < handlers.Length) texts.Add("missing dialog " + next);
+            texts.AddRange(Errors);
+            Errors.Clear();
+            Xunit.Assert.DoesNotContain(texts, t => t.StartsWith("timeout") || t.StartsWith("missing") || t.StartsWith("unexpected") || t.Contains("Exception"));
+            return texts;
+        }
+
+        /// <summary>Runs the action from the form's message loop (so a dialog it opens does not block the caller).</summary>
+        public static void Later(Control c, Action action)
+        {
+            c.BeginInvoke((Action)delegate
+            {
+                try { action(); }
+                catch (Exception e) { Errors.Add(e.GetType().Name + ": " + e.Message); }
+            });
+        }
+
+        /// <summary>Faults of the actions run by Later, reported by Dialogs.</summary>
+        private static readonly List<string> Errors = new List<string>();
+
+        public static Action<Form> Answer(DialogResult result)
+        {
+            return f => f.DialogResult = result;
+        }
+
+        /// <summary>A private member (field, property or method result) of a form.</summary>
+        public static T Get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+                PropertyInfo p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (p != null) return (T)p.GetValue(o, null);
+            }
+            throw new MissingMemberException(o.GetType().Name, name);
+        }
+
+        public static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+        }
+
+        public static void Click(object form, string button)
+        {
+            object b;
+            try { b = Get<object>(form, button); }
+            catch (MissingMemberException) { b = ((Control)form).Controls.Find(button, true)[0]; }
+            if (b is ToolStripItem) ((ToolStripItem)b).PerformClick();
+            else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>Enters a text as typing and leaving the editor does: the text goes through the editor's bindings to the row.</summary>
+        public static void Type(Control editor, string text)
+        {
+            Enter(editor, "Text", text);
+        }
+
+        /// <summary>Sets an editor's property as the user's choice does, through its bindings to the row.</summary>
+        public static void Enter(Control editor, string property, object value)
+        {
+            editor.GetType().GetProperty(property).SetValue(editor, value, null);
+            foreach (Binding b in editor.DataBindings)
+                b.WriteValue();
+        }
+
+        /// <summary>The control of the form (at any depth) with that name.</summary>
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true)[0];
+        }
+
+        public static DataTable Rows(string proxy, string field, string value)
+        {
+            return Proxy(proxy).SelectByField(field, value).Tables[0];
+        }
+    }
+}

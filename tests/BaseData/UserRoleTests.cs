@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Client.Controls;
+using PrivoVik.Common;
+using PrivoVik.Permission.Client;
+using Xunit;
+
+namespace PrivoVik.Tests.BaseData
+{
+    /// <summary>Users (001), roles, permissions and data rights (020) against the in-process stand-in.</summary>
+    [Collection("BaseData")]
+    public class UserRoleTests
+    {
+        private static TreeNode Node(TreeView tree, Func<TreeNode, bool> test)
+        {
+            Stack<TreeNode> todo = new Stack<TreeNode>(tree.Nodes.Cast<TreeNode>());
+            while (todo.Count > 0)
+            {
+                TreeNode n = todo.Pop();
+                if (test(n)) return n;
+                foreach (TreeNode c in n.Nodes) todo.Push(c);
+            }
+            throw new InvalidOperationException("no such node");
+        }
+
+        private static object Value(TreeNode n)
+        {
+            return n is XTreeNode ? ((XTreeNode)n).Value : null;
+        }
+
+        // A user added under an office is saved, and the roles picked for it are written at once.
+        [Fact]
+        public void UserIsAddedToAnOfficeWithARole()
+        {
+            Ui.Login("user-admin");
+            Form users = Ui.Open("bs.User");
+            XTreeView offices = Ui.Get<XTreeView>(users, "trvOffice");
+            offices.SelectedNode = Node(offices, n => "off-hq".Equals(Value(n)));
+            string code = "u" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            List<string> texts = Ui.Dialogs(() => Ui.Click(users, "btnNew"),
+                f => Ui.Later(f, () =>
+                {
+                    // the dialog opens on the row in focus; the new row is the office's last
+                    Ui.Click(f, "btnNext");
+                    Ui.Type(Ui.Get<Control>(f, "txtUserCode"), code);
+                    Ui.Type(Ui.Get<Control>(f, "txtUserName"), "新用户");
+                    Ui.Click(f, "btnSave");
+                    Ui.Click(f, "lklRole");
+                    Ui.Click(f, "btnClose");
+                }),
+                Ui.Answer(DialogResult.OK),
+                f =>
+                {
+                    CheckedListBox roles = Ui.Find<CheckedListBox>(f, "lstRole");
+                    roles.SetItemChecked(roles.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "业务员"), true);
+                    Ui.Later(f, () => Ui.Click(f, "btnOk"));
+                },
+                Ui.Answer(DialogResult.Yes));
+            Assert.Contains("保存成功", texts);
+            DataRow user = Ui.Rows("PrivoVik.BaseData.Server.CBizBsUser", "user_code", code).Rows[0];
+            Assert.Equal("off-hq", user["office_id"]);
+            Assert.Equal(new[] { "role-sales" }, Ui.Rows("PrivoVik.Permission.Server.CBizBsRoleUser", "user_id", (string)user["user_id"])
+                .Rows.Cast<DataRow>().Select(r => (string)r["role_id"]));
+            users.Close();
+        }
+
+        // A role added under an office and saved appears in the tree; ticking a function for it and
+        // saving gives the role that permission.
+        [Fact]
+        public void RoleIsAddedAndGetsAPermission()
+        {
+            Ui.Login("user-admin");
+            Form roles = Ui.Open("sys.Role");
+            XTreeView offices = Ui.Get<XTreeView>(roles, "trvOffice");
+            offices.SelectedNode = Node(offices, n => "off-hq".Equals(Value(n)) && n.Tag == null);
+            string name = "角色" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            Ui.Click(roles, "btnAdd");
+            global::DevExpress.XtraGrid.Views.Grid.GridView grid = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(roles, "grvRole");
+            grid.SetFocusedRowCellValue(Ui.Get<global::DevExpress.XtraGrid.Columns.GridColumn>(roles, "colrole_name"), name);
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(roles, "btnSave"), Ui.Answer(DialogResult.OK)));
+            string roleId = (string)Ui.Rows("PrivoVik.Permission.Server.CBizBsRole", "role_name", name).Rows[0]["role_id"];
+
+            offices.SelectedNode = Node(offices, n => roleId.Equals(Value(n)));
+            XTreeView functions = Ui.Get<XTreeView>(roles, "trvPermission");
+            ((XTreeNode)Node(functions, n => "bs.Codedict".Equals(Value(n)))).CheckState = CheckState.Checked;
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(roles, "btnSave"), Ui.Answer(DialogResult.OK)));
+            Assert.Equal(new[] { "bs.Codedict" }, Ui.Rows("PrivoVik.Permission.Server.CBizBsRolePermission", "role_id", roleId)
+                .Rows.Cast<DataRow>().Select(r => (string)r["permission_id"]));
+            roles.Close();
+        }
+
+        // A role's data rights on a table of a module: the query right, a filter stored as criteria and
+        // SQL, and an imported column right, all saved with the role.
+        [Fact]
+        public void RoleGetsDataRightsOnATable()
+        {
+            Ui.Login("user-admin");
+            Form roles = Ui.Open("sys.Role");
+            XTreeView offices = Ui.Get<XTreeView>(roles, "trvOffice");
+            offices.SelectedNode = Node(offices, n => "role-admin".Equals(Value(n)) && n.Tag != null);
+            Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(roles, "tbcRole").SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(roles, "pgcPermission");
+            Application.DoEvents();
+            XTreeView functions = Ui.Get<XTreeView>(roles, "trvPermission");
+            functions.SelectedNode = Node(functions, n => "grp.bs".Equals(Value(n)) && n.Text == "数据权限设置");
+            CtlDataRightConfig rights = Ui.Get<CtlDataRightConfig>(roles, "ctlDataRight");
+
+            Ui.Dialogs(() => Ui.Click(rights, "btnAddTable"), f =>
+            {
+                Ui.Find<ListBox>(f, "lstTable").SelectedValue = "bs_user";
+                Ui.Later(f, () => Ui.Click(f, "btnOk"));
+            });
+            TreeView tables = Ui.Get<TreeView>(rights, "trvTable");
+            TreeNode query = tables.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "bs_user").Nodes[0];
+            tables.SelectedNode = query;
+            query.Checked = true;
+            Ui.Dialogs(() => Ui.Click(rights, "btnAddFilter"), f =>
+            {
+                Ui.Find<ComboBox>(f, "cboField").SelectedValue = "fld-user-code";
+                Ui.Find<ComboBox>(f, "cboOperator").SelectedItem = "=";
+                Ui.Find<TextBox>(f, "txtValue").Text = "sales";
+                Ui.Later(f, () => Ui.Click(f, "btnOk"));
+            });
+            Ui.Dialogs(() => Ui.Click(rights, "btnImportColumn"), f =>
+            {
+                CheckedListBox columns = Ui.Find<CheckedListBox>(f, "lstColumn");
+                columns.SetItemChecked(columns.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains("(tel)")), true);
+                Ui.Later(f, () => Ui.Click(f, "btnOk"));
+            });
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(roles, "btnSave"), Ui.Answer(DialogResult.OK)));
+
+            DataSet saved = ((PrivoVik.Permission.Common.IBizSbDataRight)CApp.CreateObject("PrivoVik.Permission.Server.CBizDataRightOperator")).SelectByRole("role-admin");
+            DataRow right = saved.Tables["bs_data_right"].Rows.Cast<DataRow>().Single(r => (string)r["table_name"] == "bs_user");
+            Assert.Equal("T", right["can_query"]);
+            Assert.Contains("user_code", right["query_where_condition"].ToString());
+            Assert.Contains("sales", right["query_where_condition"].ToString());
+            Assert.Single(saved.Tables["bs_data_right_filter"].Rows.Cast<DataRow>().Where(r => (string)r["field_id"] == "fld-user-code"));
+            Assert.Contains("tel", Ui.Rows("PrivoVik.Permission.Server.CBizBsDataRightRoleColumn", "role_id", "role-admin")
+                .Rows.Cast<DataRow>().Select(r => (string)r["column_name"]));
+            roles.Close();
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.BaseData.Client;
+using PrivoVik.Client.Controls;
+using PrivoVik.Common;
+using Xunit;
+
+namespace PrivoVik.Tests.BaseData
+{
+    /// <summary>The work desk, schedules and tasks (001) against the in-process stand-in.</summary>
+    [Collection("BaseData")]
+    public class WorkDeskTests
+    {
+        // The desk lists the user's open tasks, builds the office tree (sub-offices under their parent,
+        // users under their office) and shows the pending-approval labels the server words.
+        [Fact]
+        public void WorkDeskLoadsTasksTreeAndFigures()
+        {
+            Ui.Login("user-admin");
+            FrmWorkDesk2 desk = (FrmWorkDesk2)CApp.CreateObject("PrivoVik.BaseData.Client.FrmWorkDesk2");
+            desk.Show();
+            desk.Init("class=PrivoVik.BaseData.Client.FrmWorkDesk2");
+            desk.LoadData("");
+            DataTable tasks = (DataTable)Ui.Get<Control>(desk, "grdTask").GetType().GetProperty("DataSource").GetValue(Ui.Get<Control>(desk, "grdTask"), null);
+            Assert.Equal(new[] { "task-1", "task-2" }, tasks.Rows.Cast<DataRow>().Select(r => (string)r["task_id"]).OrderBy(s => s));
+            TreeNode top = Ui.Get<TreeView>(desk, "trvList").Nodes[0];
+            TreeNode hq = top.Nodes.Cast<TreeNode>().Single(n => n.Text == "HQ");
+            Assert.Contains("SALES", hq.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Contains("sales", hq.Nodes.Cast<TreeNode>().Single(n => n.Text == "SALES").Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.StartsWith("待审报价单", Ui.Get<Control>(desk, "lblUnconfirmQuote").Text);
+            Assert.StartsWith("本月报价", Ui.Get<Control>(desk, "lblQuotation").Text);
+            desk.Close();
+        }
+
+        // A new schedule for two actors is stored as one row per actor; an empty title is refused.
+        [Fact]
+        public void ScheduleIsAddedForEachActorAndNeedsATitle()
+        {
+            Ui.Login("user-admin");
+            Form list = Ui.Open("wd.Schedule", "actor=user-sales");
+            string title = "Plan " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var texts = Ui.Dialogs(() => Ui.Click(list, "btnNew"),
+                f => Ui.Later(f, () =>
+                {
+                    Ui.Click(f, "btnOk");
+                    Ui.Get<Control>(f, "txtTitle").Text = title;
+                    Ui.Get<CLookUpEdit>(f, "lueActorMulti").KeyValue = "user-admin;user-sales";
+                    Ui.Click(f, "btnOk");
+                }),
+                Ui.Answer(DialogResult.OK));
+            Assert.Contains(texts, t => t.Contains("主题不能为空"));
+            DataTable rows = Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "schedule_title", title);
+            Assert.Equal(new[] { "user-admin", "user-sales" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["actor_id"]).OrderBy(s => s));
+
+            // searching by actor finds the sales clerk's copy only
+            DataSet found = ((PrivoVik.BaseData.Common.IBizScheduleOperator)CApp.CreateObject("PrivoVik.BaseData.Server.CBizScheduleOperator"))
+                .SearchSchedule("title|" + title + ";actor|user-sales;pageindex|1;pagesize|30;");
+            Assert.Single(found.Tables[0].Rows);
+            Assert.Equal(1, Convert.ToInt32(found.Tables[1].Rows[0][0]));
+            list.Close();
+        }
+
+        // A task runs new -> started -> completed; starting twice is refused.
+        [Fact]
+        public void TaskIsStartedThenCompleted()
+        {
+            Ui.Login("user-admin");
+            IBizBase tasks = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsTask");
+            DataSet ds = tasks.SelectById("task-1");
+            DataRow task = ds.Tables[0].Rows[0];
+            task["task_id"] = "task-life";
+            task["task_status"] = "0";
+            ds.AcceptChanges();
+            task.SetAdded();
+            tasks.Update(ds);
+
+            FrmTaskView view = new FrmTaskView();
+            DateTime started = DateTime.Today.AddHours(9);
+            var texts = Ui.Dialogs(() => view.ViewTask("task-life"),
+                f => Ui.Later(f, () =>
+                {
+                    Ui.Click(view, "btnStart");
+                    Ui.Click(view, "btnStart");
+                    Ui.Click(view, "btnComplete");
+                    view.Close();
+                }),
+                f => { Ui.Get<CDateEdit>(f, "dteActualStart").Value = started; Ui.Later(f, () => Ui.Click(f, "btnOk")); },
+                Ui.Answer(DialogResult.OK),
+                f => { Ui.Get<CDateEdit>(f, "dteActualComplete").Value = started.AddHours(2); Ui.Later(f, () => Ui.Click(f, "btnOk")); });
+            DataRow saved = tasks.SelectById("task-life").Tables[0].Rows[0];
+            Assert.Equal("2", saved["task_status"]);
+            Assert.Equal(started, saved["actual_start_date"]);
+            Assert.Contains(texts, t => t.Contains("不能再开始"));
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace PrivoVik.Tests.DevExpress
+{
+    public class EditorTests
+    {
+        // DataBindings.Add("EditValue", ...) works both ways: the editor shows the current row (also after
+        // the position moves), typed text and code-set values reach the row when the form validates, and a
+        // lookup shows the DisplayMember of the ValueMember key it holds.
+        [Fact]
+        public void EditValueBindsBothWaysAndLookupShowsDisplayMember()
+        {
+            DataTable t = new DataTable("t");
+            t.Columns.Add("name", typeof(string));
+            t.Columns.Add("code", typeof(int));
+            t.Rows.Add("abc", 2);
+            t.Rows.Add("xyz", 1);
+            DataTable codes = new DataTable("codes");
+            codes.Columns.Add("id", typeof(int));
+            codes.Columns.Add("text", typeof(string));
+            codes.Rows.Add(1, "One");
+            codes.Rows.Add(2, "Two");
+            using(Form form = new Form())
+            {
+                TextEdit name = new TextEdit();
+                LookUpEdit code = new LookUpEdit { Top = 30 };
+                code.Properties.DataSource = codes;
+                code.Properties.ValueMember = "id";
+                code.Properties.DisplayMember = "text";
+                form.Controls.AddRange(new Control[] { name, code });
+                form.Show();
+                name.DataBindings.Add("EditValue", t, "name");
+                code.DataBindings.Add("EditValue", t, "code");
+                Application.DoEvents();
+                Assert.Equal("abc", name.Text);
+                Assert.Equal("Two", code.Text);
+
+                name.MaskBox.Text = "typed";
+                Assert.Equal("typed", name.EditValue);
+                code.EditValue = 1;
+                Assert.Equal("One", code.Text);
+                form.ValidateChildren();
+                Assert.Equal("typed", t.Rows[0]["name"]);
+                Assert.Equal(1, t.Rows[0]["code"]);
+
+                form.BindingContext[t].Position = 1;
+                Assert.Equal("xyz", name.Text);
+                Assert.Equal("One", code.Text);
+            }
+        }
+    }
+}

@@ -1,0 +1,194 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using PrivoVik.Tests.BaseData;
+using Xunit;
+
+namespace PrivoVik.Tests.Finance
+{
+    /// <summary>
+    /// The header/detail lists of payments, invoices and costs (014): confirming posts to the orders' payables or
+    /// receivables, unconfirming takes it back, and only unconfirmed documents are deleted.
+    /// </summary>
+    [Collection("BaseData")]
+    public class ListTests
+    {
+        /// <summary>A document (header and one line) written straight to the store; returns the header id.</summary>
+        internal static string NewDoc(string header, string detail, string key, object[] head, object[] line)
+        {
+            PrivoVik.Common.IBizBase biz = Ui.Proxy("PrivoVik.Finance.Server.CBiz" + Class(header));
+            DataSet ds = biz.SelectById("none");
+            string id = Guid.NewGuid().ToString();
+            DataRow h = ds.Tables[0].NewRow();
+            h[key] = id;
+            for (int i = 0; i < head.Length; i += 2) h[(string)head[i]] = head[i + 1];
+            ds.Tables[0].Rows.Add(h);
+            biz.Update(ds);
+            if (detail != null)
+            {
+                PrivoVik.Common.IBizBase lines = Ui.Proxy("PrivoVik.Finance.Server.CBiz" + Class(detail));
+                DataSet dl = lines.SelectById("none");
+                DataRow d = dl.Tables[0].NewRow();
+                d[dl.Tables[0].PrimaryKey[0]] = Guid.NewGuid().ToString();
+                d[key] = id;
+                for (int i = 0; i < line.Length; i += 2) d[(string)line[i]] = line[i + 1];
+                dl.Tables[0].Rows.Add(d);
+                lines.Update(dl);
+            }
+            return id;
+        }
+
+        private static string Class(string table)
+        {
+            return string.Concat(table.Split('_').Select(p => char.ToUpper(p[0]) + p.Substring(1)));
+        }
+
+        private static string Act(Form list, GridView view, string key, string id, string button, params Action<Form>[] answers)
+        {
+            SlipTests.Tick(view, key, id);
+            return string.Join("|", Ui.Dialogs(() => Ui.Click(list, button), answers.Length == 0 ? new[] { Ui.Answer(DialogResult.OK) } : answers));
+        }
+
+        private static decimal Po(string poId, string column)
+        {
+            object v = SlipTests.Row("PrivoVik.SCM.Server.CBizScmPoHeader", poId)[column];
+            return v is DBNull ? 0m : Convert.ToDecimal(v);
+        }
+
+        // A confirmed purchase payment adds to the order's paid amount (and is listed in the history); a
+        // confirmed one is not deleted; unconfirmed again it gives the amount back and can be deleted.
+        [Fact]
+        public void PurchasePaymentConfirmPostsToThePayable()
+        {
+            Ui.Login("user-admin");
+            decimal paid = Po("po-fi-2", "payed_amount");
+            string id = NewDoc("fi_pay_purcharse", "fi_pay_purcharse_detail", "pay_purcharse_id",
+                new object[] { "pay_purcharse_no", "PP-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "supp-1", "invoice_date", DateTime.Today, "confirmed", "F" },
+                new object[] { "po_id", "po-fi-2", "po_no", "PO-FI-002", "paying_amount", 3000m });
+            Form list = Ui.Open("fi.PayPurcharseList");
+            GridView view = Ui.Get<GridView>(list, "grvInvoice");
+            Assert.Contains("审核成功", Act(list, view, "pay_purcharse_id", id, "btnConfirm"));
+            Assert.Equal(paid + 3000m, Po("po-fi-2", "payed_amount"));
+            Assert.Contains("未审核", Act(list, view, "pay_purcharse_id", id, "btnDelete"));
+
+            Form history = Ui.Open("fi.PayPurcharseHistory");
+            Assert.Contains(Enumerable.Range(0, Ui.Get<GridView>(history, "grvInvoice").RowCount), i => Ui.Get<GridView>(history, "grvInvoice").GetDataRow(i)["pay_purcharse_id"].ToString() == id);
+            history.Close();
+
+            Assert.Contains("撤销审核成功", Act(list, view, "pay_purcharse_id", id, "btnCancelConfirm"));
+            Assert.Equal(paid, Po("po-fi-2", "payed_amount"));
+            Act(list, view, "pay_purcharse_id", id, "btnDelete", Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK));
+            Assert.Empty(Ui.Proxy("PrivoVik.Finance.Server.CBizFiPayPurcharse").SelectById(id).Tables[0].Rows);
+            list.Close();
+        }
+
+        // A confirmed purchase invoice adds to the order's invoiced amount and finishes it when all is invoiced.
+        [Fact]
+        public void PurchaseInvoiceConfirmPostsTheInvoicedAmount()
+        {
+            Ui.Login("user-admin");
+            string id = NewDoc("fi_po_invoice", "fi_po_invoice_detail", "po_invoice_id",
+                new object[] { "po_invoice_no", "PI-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "supp-1", "invoice_date", DateTime.Today, "confirmed", "F" },
+                new object[] { "po_id", "po-fi-2", "po_no", "PO-FI-002", "total_amount", 8000m });
+            Form list = Ui.Open("fi.POPurcharseInvoiceList");
+            GridView view = Ui.Get<GridView>(list, "grvInvoice");
+            Assert.Contains("审核成功", Act(list, view, "po_invoice_id", id, "btnConfirm"));
+            Assert.Equal(8000m, Po("po-fi-2", "has_invoice_amount"));
+            Assert.Equal("T", SlipTests.Row("PrivoVik.SCM.Server.CBizScmPoHeader", "po-fi-2")["invoice_finish_flag"]);
+            Assert.Contains("撤销审核成功", Act(list, view, "po_invoice_id", id, "btnCancelConfirm"));
+            Assert.Equal(0m, Po("po-fi-2", "has_invoice_amount"));
+            list.Close();
+        }
+
+        // A freight payment is charged to the sales order of its lines when confirmed, and then cannot be deleted.
+        [Fact]
+        public void FreightPaymentConfirmChargesTheOrder()
+        {
+            Ui.Login("user-admin");
+            string id = NewDoc("fi_pay_freight", "fi_pay_freight_detail", "pay_freight_id",
+                new object[] { "pay_freight_no", "PF-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "other-1", "pay_date", DateTime.Today, "check_state", "" },
+                new object[] { "so_no", "SO-FI-002", "freight_invoice_no", "FR-FI-001", "invoice_no", "INV-FI-002", "paying_amount", 300m, "currency", "USD" });
+            Form list = Ui.Open("fi.PayFreightList");
+            GridView view = Ui.Get<GridView>(list, "grvInvoice");
+            Assert.Contains("审核成功", Act(list, view, "pay_freight_id", id, "btnConfirm"));
+            Assert.Equal(300m, SlipTests.Postings(id).Single()["amount"]);
+            Assert.Contains("未审核", Act(list, view, "pay_freight_id", id, "btnDelete"));
+            Assert.Contains("撤销审核成功", Act(list, view, "pay_freight_id", id, "btnCancelConfirm"));
+            Assert.Empty(SlipTests.Postings(id));
+            list.Close();
+        }
+
+        // Payment applications and freight invoices are confirmed and unconfirmed from their lists.
+        [Fact]
+        public void ApplicationsAndFreightInvoicesAreConfirmedFromTheirLists()
+        {
+            Ui.Login("user-admin");
+            string apply = NewDoc("fi_apply_pay", "fi_apply_pay_detail", "apply_pay_id",
+                new object[] { "apply_pay_no", "AP-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "supp-1", "apply_date", DateTime.Today, "confirmed", "F" },
+                new object[] { "po_id", "po-fi-2", "po_no", "PO-FI-002", "apply_pay_amount", 1000m });
+            Form list = Ui.Open("fi.ApplyPayList");
+            GridView view = Ui.Get<GridView>(list, "grvBill");
+            Assert.Contains("审核成功", Act(list, view, "apply_pay_id", apply, "btnConfirm"));
+            Assert.Equal("T", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", apply)["confirmed"]);
+            list.Close();
+
+            string invoice = NewDoc("fi_freight_invoice", "fi_freight_invoice_detail", "freight_invoice_id",
+                new object[] { "freight_invoice_no", "FI-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "other-1", "invoice_date", DateTime.Today, "check_state", "" },
+                new object[] { "so_no", "SO-FI-002", "amount", 200m });
+            list = Ui.Open("fi.POFreightInvoiceList");
+            view = Ui.Get<GridView>(list, "grvInvoice");
+            Assert.Contains("审核成功", Act(list, view, "freight_invoice_id", invoice, "btnConfirm"));
+            Assert.Equal("T", SlipTests.Row("PrivoVik.Finance.Server.CBizFiFreightInvoice", invoice)["check_state"]);
+            Assert.Contains("撤销审核成功", Act(list, view, "freight_invoice_id", invoice, "btnCancelConfirm"));
+            list.Close();
+        }
+
+        // Order costs are checked from their list; a checked cost is not deleted.
+        [Fact]
+        public void OrderCostIsCheckedAndKept()
+        {
+            Ui.Login("user-admin");
+            string id = NewDoc("fi_order_cost", null, "cost_id",
+                new object[] { "cost_no", "CO-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "cust_id", "cust-2", "date", DateTime.Today, "amount", 100m, "cost_finish_flag", "F" }, null);
+            Form list = Ui.Open("fi.OrderCostList");
+            GridView view = Ui.Get<GridView>(list, "grvHeader");
+            Assert.Contains("审核成功", Act(list, view, "cost_id", id, "btnConfirm"));
+            Assert.Equal("user-admin", SlipTests.Row("PrivoVik.Finance.Server.CBizFiOrderCost", id)["check_user_id"]);
+            Assert.Contains("未审核", Act(list, view, "cost_id", id, "btnDelete"));
+            list.Close();
+        }
+    
+        // A new order cost takes the picked shipment's customer, bill and rake-off and a cost number; another cost
+        // with the same number is refused.
+        [Fact]
+        public void OrderCostTakesThePickedShipmentAndAUniqueNumber()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.OrderCostEdit", "action=NEW");
+            Ui.Dialogs(() => Ui.Call(edit, "btnSelectShipNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-001");
+                Ui.Click(f, "btnOk");
+            }));
+            DataRow cost = Ui.Get<DataRow>(edit, "CurrentRow");
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ui.Answer(DialogResult.OK)).Single());
+            DataRow stored = SlipTests.Row("PrivoVik.Finance.Server.CBizFiOrderCost", (string)cost["cost_id"]);
+            Assert.Equal("cust-1", stored["cust_id"]);
+            Assert.Equal("BL-FI-001", stored["bill_no"]);
+            Assert.Equal(100m, stored["amount"]);
+            Assert.NotEqual("", stored["cost_no"].ToString());
+            Ui.Dialogs(() => edit.Close(), Ui.Answer(DialogResult.No));
+
+            Form second = Ui.Open("fi.OrderCostEdit", "action=NEW");
+            DataRow copy = Ui.Get<DataRow>(second, "CurrentRow");
+            Ui.Get<Control>(second, "txtCostNo").Text = (string)stored["cost_no"];
+            SlipTests.Commit(second);
+            copy["cust_id"] = "cust-2";
+            Ui.Dialogs(() => Ui.Click(second, "btnSave"), Ui.Answer(DialogResult.OK));
+            Assert.Empty(Ui.Proxy("PrivoVik.Finance.Server.CBizFiOrderCost").SelectById((string)copy["cost_id"]).Tables[0].Rows);
+            Ui.Dialogs(() => second.Close(), Ui.Answer(DialogResult.No));
+        }
+    }
+}

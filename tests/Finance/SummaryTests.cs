@@ -1,0 +1,113 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using PrivoVik.Tests.BaseData;
+using Xunit;
+
+namespace PrivoVik.Tests.Finance
+{
+    /// <summary>The receivable and payable summaries, AR accounting and the two queries (014).</summary>
+    [Collection("BaseData")]
+    public class SummaryTests
+    {
+        private static DataRow Find(GridView view, string column, string value)
+        {
+            DocumentTests.Focus(view, column, value);
+            return view.GetFocusedDataRow();
+        }
+
+        /// <summary>The force-finish dialog: OK without a reason (refused by a message), then with one.</summary>
+        private static Action<Form>[] Reason(string reason)
+        {
+            return new Action<Form>[]
+            {
+                f => Ui.Later(f, () =>
+                {
+                    Ui.Click(f, "btnOk");
+                    ((TextBox)f.Controls[3]).Text = reason;
+                    Ui.Click(f, "btnOk");
+                }),
+                Ui.Answer(DialogResult.OK)
+            };
+        }
+
+        // The customer's open receivable leads to its orders; a slip generated for an order carries what the order
+        // still owes; forcing an order finished (with a reason) is stored on the order and noted.
+        [Fact]
+        public void ReceivableSummaryDrillsDownGeneratesSlipAndForcesFinish()
+        {
+            Ui.Login("user-admin");
+            Form summary = Ui.Open("fi.AccountRecSummary");
+            GridView customers = Ui.Get<GridView>(summary, "grvCust");
+            Find(customers, "cust_id", "cust-2");
+            Ui.Call(summary, "grvCust_DoubleClick", null, EventArgs.Empty);
+            GridView orders = Ui.Get<GridView>(summary, "grvSoNo");
+            DataRow order = Find(orders, "so_no", "SO-FI-002");
+            Assert.Equal(5000m, order["so_amount"]);
+
+            Ui.Click(summary, "btnGenerateSlip");
+            DataRow line = PrivoVik.Finance.Client.FrmFiSlipEdit.mDsSlip.Tables["fi_slip_detail"].Rows.Cast<DataRow>().Single();
+            Assert.Equal("SO-FI-002", line["so_no"]);
+            Assert.Equal(order["so_unrec_amount"], line["cur_unreceive_amount"]);
+
+            order["Selected"] = true;
+            Assert.Contains("请输入原因!", Ui.Dialogs(() => Ui.Click(summary, "btnCostFinish"), Reason("客户破产")));
+            DataRow stored = SlipTests.Row("PrivoVik.SaleOrder.Server.CBizSoHeader", "so-fi-2");
+            Assert.Equal("T", stored["receive_finish_flag"]);
+            Assert.Contains("客户破产", stored["force_finish_note"].ToString());
+            summary.Close();
+        }
+
+        // AR accounting lists each customer's receivable with its balance, and drills down to the orders.
+        [Fact]
+        public void ArAccountingListsBalancesAndOrders()
+        {
+            Ui.Login("user-admin");
+            Form ar = Ui.Open("fi.ARAccounting");
+            DataRow cust = Find(Ui.Get<GridView>(ar, "customerArGrid"), "cust_id", "cust-1");
+            Assert.Equal(10000m, cust["ar_amount"]);
+            Assert.Equal((decimal)cust["ar_amount"] - (decimal)cust["received_amount"], cust["accounts_balance"]);
+            Ui.Call(ar, "grvCust_DoubleClick", null, EventArgs.Empty);
+            Assert.Equal("SO-FI-001", Find(Ui.Get<GridView>(ar, "grvSoNo"), "so_no", "SO-FI-001")["so_no"]);
+            ar.Close();
+        }
+
+        // The payable summary leads from the supplier to its orders; forcing an order's payment finished stores it.
+        [Fact]
+        public void PayableSummaryForcesPaymentFinished()
+        {
+            Ui.Login("user-admin");
+            Form summary = Ui.Open("fi.AccountPaySummary");
+            Find(Ui.Get<GridView>(summary, "grvSupplier"), "supplier_id", "supp-1");
+            Ui.Call(summary, "grvSupplier_DoubleClick", null, EventArgs.Empty);
+            DataRow order = Find(Ui.Get<GridView>(summary, "grvPoNo"), "po_id", "po-fi-1");
+            Assert.Equal(20000m - (decimal)order["payed_amount"], order["unpay_amount"]);
+            order["Selected"] = true;
+            Assert.Contains("请输入原因!", Ui.Dialogs(() => Ui.Click(summary, "btnCostFinish"), Reason("尾款放弃")));
+            Assert.Equal("T", SlipTests.Row("PrivoVik.SCM.Server.CBizScmPoHeader", "po-fi-1")["pay_finish_flag"]);
+            summary.Close();
+        }
+
+        // The sale query totals each order's receivable; the purchase pay status lists the supplier's orders.
+        [Fact]
+        public void QueriesTotalOrdersAndPurchasePayments()
+        {
+            Ui.Login("user-admin");
+            Form sale = Ui.Open("fi.SaleQueryTotal");
+            Control query = Ui.Find<Control>(sale, "ctlSaleQueryTotal");
+            Ui.Call(query, "btnTotal_Click", null, EventArgs.Empty);
+            DataRow total = Find(Ui.Get<GridView>(query, "grvOrderDetail"), "so_no", "SO-FI-001");
+            Assert.Equal((decimal)total["ysje"] - (decimal)total["hxje"], total["wsje"]);
+            sale.Close();
+
+            Form status = Ui.Open("fi.PurchasePayStatus");
+            Control pay = Ui.Find<Control>(status, "uctlPurchasePayStatus");
+            Ui.Get<Control>(pay, "txtPoNO").Text = "PO-FI-00";
+            Ui.Call(pay, "btnSearch_Click", null, EventArgs.Empty);
+            Assert.Equal(2, Ui.Get<GridView>(pay, "grvList").RowCount);
+            status.Close();
+        }
+    }
+}

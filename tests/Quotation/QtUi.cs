@@ -1,0 +1,95 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using PrivoVik.Client.Common.Client;
+using PrivoVik.Common;
+using PrivoVik.Tests.BaseData;
+using Xunit;
+
+namespace PrivoVik.Tests.Quotation
+{
+    /// <summary>
+    /// The quotation tests' start, as the program's: a seeded user's session (Ui.Login), the menu and permission
+    /// lists FrmConsole writes to MenuSolution/ at login, and one main window whose NavigateForm opens the screens
+    /// (frmMainForm.Run: class from the menu item's parameter, Init(parameter), LoadData(parameter;args)).
+    /// </summary>
+    internal static class QtUi
+    {
+        private static bool m_started;
+        private static frmMainForm m_main;
+
+        public static void Login(string userId = "user-admin")
+        {
+            // the screens' background workers report back on the UI thread, as under Application.Run
+            if (!(System.Threading.SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Ui.Login(userId);
+            // a fresh start reads the user's permissions (and, once, the menu lists) again
+            Fresh(typeof(CPermissionUtil), "m_dsOwnPermission", "m_alOwnPermission");
+            if (m_started)
+                return;
+            m_started = true;
+            Directory.CreateDirectory(CApp.StartupPath + "MenuSolution");
+            Ui.Proxy("PrivoVik.BaseData.Server.CBizBsMenuitem").Select("").WriteXml(CApp.StartupPath + "MenuSolution/StandardMenuitems.xml", XmlWriteMode.WriteSchema);
+            Ui.Proxy("PrivoVik.Permission.Server.CBizBsPermission").Select("").WriteXml(CApp.StartupPath + "MenuSolution/StandardPermissions.xml");
+            Fresh(typeof(CPermissionUtil), "m_dsPermissionAll", "m_htControlPermission");
+            Fresh(typeof(CMenuCollection), "m_dsMenu", "m_htMenu", "m_htMenuInfo");
+        }
+
+        private static void Fresh(Type type, params string[] fields)
+        {
+            foreach (string f in fields)
+                type.GetField(f, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+        }
+
+        public static frmMainForm Main
+        {
+            get
+            {
+                if (m_main == null || m_main.IsDisposed || m_main.InvokeRequired)
+                {
+                    m_main = new frmMainForm();
+                    m_main.Show();
+                }
+                return m_main;
+            }
+        }
+
+        /// <summary>The screen of a menu item opened through the main window (the open one reloaded with args).</summary>
+        public static frmBase Open(string menuId, string args = "", params Action<Form>[] dialogs)
+        {
+            Login(CApp.CurrentSession == null || string.IsNullOrEmpty(CApp.CurrentSession.UserId) ? "user-admin" : CApp.CurrentSession.UserId);
+            Ui.Dialogs(() => Main.NavigateForm(menuId, args), dialogs);
+            Application.DoEvents();
+            return (frmBase)Ui.Get<Hashtable>(Main, "htForm")[menuId];
+        }
+
+        /// <summary>Closes every screen of the main window (without the questions CanClose would ask).</summary>
+        public static void CloseAll()
+        {
+            foreach (Form f in new ArrayList(Ui.Get<Hashtable>(Main, "htForm").Values))
+                f.Dispose();
+            Ui.Get<Hashtable>(Main, "htForm").Clear();
+            Ui.Get<Hashtable>(Main, "htTabPage").Clear();
+        }
+
+        public static void Wait(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Assert.True(done(), "timed out");
+        }
+
+        public static DataRow Row(string proxy, object id)
+        {
+            DataTable t = Ui.Proxy("PrivoVik.Quotation.Server." + proxy).SelectById(id).Tables[0];
+            return t.Rows.Count == 0 ? null : t.Rows[0];
+        }
+    }
+}

@@ -1,0 +1,160 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Client.Common.Client;
+using PrivoVik.SCM.Client;
+using PrivoVik.Tests.BaseData;
+using Xunit;
+
+namespace PrivoVik.Tests.SCM
+{
+	/// <summary>The purchasing screens (039) opened from their menu items against the in-process stand-in.</summary>
+	[Collection("SCM")]
+	public class PurchaseTests
+	{
+		private static DataRow Header(Form frm, string table)
+		{
+			return Ui.Get<DataSet>(frm, table == "scm_po_header" ? "dsPo" : "dsQp").Tables[table].Rows[0];
+		}
+
+		private static void Supplier(DataRow header, string id, string name)
+		{
+			header["supplier_id"] = id;
+			header["supplier_name"] = name;
+			header.EndEdit();
+		}
+
+		[Fact]
+		public void PurchaseOrderIsSavedWithNumberAndTotalsThenReopened()
+		{
+			Ui.Login();
+			FrmPurchaseOrderEdit frm = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=new;");
+			DataRow po = frm.drwCurrentPo;
+			// the supplier picked in FrmSupplierSelect fills the contact fields from its record
+			Ui.Dialogs(() => Ui.Call(frm, "SelectSupplier"), f =>
+			{
+				((FrmSupplierSelect)f).supplierid = "supp-1";
+				((FrmSupplierSelect)f).suppliername = "宁波明辉工艺品厂";
+				f.DialogResult = DialogResult.OK;
+			});
+			Assert.Equal("宁波明辉工艺品厂", Ui.Get<DevExpress.XtraEditors.ButtonEdit>(frm, "btnSelectSuNo").EditValue);
+			Assert.Equal("000-0000000", Ui.Get<Control>(frm, "txtSupplierTel").Text);
+			foreach (decimal q in new[] { 10m, 5m })
+			{
+				Ui.Click(frm, "btnNewSkuList");
+				DataRow line = frm.dsPo.Tables["scm_po_sku"].Rows.Cast<DataRow>().Last();
+				line["materials"] = "Granite";
+				line["price"] = 3m;
+				line["quantity"] = q;
+				line["subjoin_amount"] = 1m;
+			}
+			Assert.True(frm.SaveData());
+			Assert.StartsWith("SCMO", (string)po["po_no"]);
+			string id = frm.CurrentPoId;
+			frm.Close();
+
+			FrmPurchaseOrderEdit again = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=edit;poid=" + id + ";");
+			Assert.Equal(15m, Convert.ToDecimal(again.drwCurrentPo["total_quantity"]));
+			// amount = price x quantity + extra costs: 31 + 16
+			Assert.Equal(47m, Convert.ToDecimal(again.drwCurrentPo["amount"]));
+			Assert.Equal(2, again.dsPo.Tables["scm_po_sku"].Rows.Count);
+			again.Close();
+		}
+
+		[Fact]
+		public void PurchaseOrderWithoutSupplierIsRefused()
+		{
+			Ui.Login();
+			FrmPurchaseOrderEdit frm = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=new;");
+			bool saved = true;
+			var texts = Ui.Dialogs(() => saved = frm.SaveData(), Ui.Answer(DialogResult.OK));
+			Assert.False(saved);
+			Assert.Contains("请选择供应商！", texts);
+			Ui.Dialogs(() => frm.Close(), Ui.Answer(DialogResult.Yes));
+		}
+
+		[Fact]
+		public void PurchaseOrderListConfirmsPushesLinesAndRefusesDeletingConfirmed()
+		{
+			Ui.Login();
+			FrmPurchaseOrderList list = (FrmPurchaseOrderList)Ui.Open("scm.Po.PurchaseOrderList", "confirm=F;");
+			DataRow row = list.dtList.Rows.Cast<DataRow>().Single(r => (string)r["po_no"] == "SCMO26010002");
+			Assert.DoesNotContain(list.dtList.Rows.Cast<DataRow>(), r => (string)r["confirmed"] == "T");
+			row["Selected"] = true;
+			list.ConfirmSelected(true);
+			Assert.Equal("T", Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", "po-2").Rows[0]["confirmed"]);
+			Assert.Equal("P1", Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", "po-2").Rows[0]["freight_status"]);
+
+			list.Filter = "po_no|SCMO26010002;";
+			list.SearchData();
+			list.dtList.Rows[0]["Selected"] = true;
+			var texts = Ui.Dialogs(() => list.DeleteSelected(), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK));
+			Assert.Contains(texts, t => t.Contains("cannot be deleted"));
+			Assert.Equal(1, list.dtList.Rows.Count);
+
+			list.dtList.Rows[0]["Selected"] = true;
+			list.ConfirmSelected(false);
+			Assert.Equal("F", Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", "po-2").Rows[0]["confirmed"]);
+			Assert.Equal(DBNull.Value, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", "po-2").Rows[0]["freight_status"]);
+			list.Close();
+		}
+
+		[Fact]
+		public void QueryPriceIsSavedLockedAndListedThenUnlocked()
+		{
+			Ui.Login();
+			FrmQueryPriceEdit frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=new;");
+			DataRow qp = Header(frm, "scm_qp_header");
+			Supplier(qp, "supp-2", "深圳华力电子有限公司");
+			Ui.Click(frm, "btnAddSkuList");
+			DataRow line = Ui.Get<DataSet>(frm, "dsQp").Tables["scm_qp_sku"].Rows[0];
+			line["materials"] = "Marble";
+			line["main_uom"] = "PC";
+			line["price"] = 4m;
+			line["min_quantity"] = 3m;
+			Assert.True(frm.SaveData());
+			string no = (string)qp["qp_no"];
+			Assert.StartsWith("QP", no);
+			Ui.Click(frm, "btnLock");
+			Assert.Equal("T", Header(frm, "scm_qp_header")["locked"]);
+			frm.Close();
+
+			FrmQueryPriceList list = (FrmQueryPriceList)Ui.Open("scm.qp.QueryPriceList", "cust=supp-2;");
+			Assert.Contains(list.dtList.Rows.Cast<DataRow>(), r => (string)r["qp_no"] == no);
+			Assert.DoesNotContain(list.dtList.Rows.Cast<DataRow>(), r => (string)r["supplier_id"] != "supp-2");
+			list.Filter = "qp_no|" + no + ";";
+			list.SearchData();
+			list.dtList.Rows[0]["Selected"] = true;
+			list.ConfirmSelected(false);
+			Assert.Equal("F", list.dtList.Rows[0]["locked"]);
+			list.Close();
+		}
+
+		[Fact]
+		public void PriceCompareHistoryAndReportReadThePurchases()
+		{
+			Ui.Login();
+			PrivoVik.SCM.Common.IBizQueryPriceOperator op = (PrivoVik.SCM.Common.IBizQueryPriceOperator)PrivoVik.Common.CApp.CreateObject("PrivoVik.SCM.Server.CBizQueryPriceOperator");
+			// current prices come from saved query prices, history from the imported opening data
+			DataTable current = op.SearchQpSku("materials|Ceramic;pageindex|1;pagesize|50;").Tables[0];
+			Assert.Equal("QP26010001", current.Rows.Cast<DataRow>().Single()["qp_no"]);
+			Assert.Equal(14m, op.SearchQpSku2("materials|Ceramic;pageindex|1;pagesize|50;").Tables[0].Rows[0]["price"]);
+
+			frmBase history = Ui.Open("scm.PurchaseHistory");
+			DataTable rows = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(history, "grdSCM").DataSource;
+			Assert.Contains(rows.Rows.Cast<DataRow>(), r => (string)r["order_no"] == "SCMO26010001" && (string)r["supplier_name"] == "宁波明辉工艺品厂");
+			history.Close();
+
+			ctlPurchaseTotal total = new ctlPurchaseTotal();
+			total.Supplier = "宁波明辉";
+			total.SearchData();
+			DataRow sum = total.dtList.Rows.Cast<DataRow>().Single();
+			Assert.True((int)sum["po_count"] >= 1);
+			Assert.True((decimal)sum["amount"] >= 1500m);
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "scm-total.xls");
+			total.Export(file);
+			Assert.True(new System.IO.FileInfo(file).Length > 0);
+		}
+	}
+}
