@@ -100,12 +100,19 @@ namespace PrivoVik.BaseData.Client
 			{
 				grdCost.EndEdit();
 				BindingContext[grdCost.DataSource].EndCurrentEdit();
-				foreach (DataRow row in m_table.Rows)
-					if (row.RowState != DataRowState.Deleted && row["cost_name_cn"].ToString().Trim() == "" && row["cost_code"].ToString().Trim() == "")
+				// blank lines (left by the grid's new-row line) are dropped; a line with figures needs a name
+				foreach (DataRow row in m_table.Select("", "", DataViewRowState.CurrentRows))
+				{
+					if (row["cost_name_cn"].ToString().Trim() != "" || row["cost_code"].ToString().Trim() != "")
+						continue;
+					if (row["quantity"] == DBNull.Value && row["price"] == DBNull.Value && row["amount"] == DBNull.Value)
+						row.Delete();
+					else
 					{
 						CMsgUtil.ShowMessage("费用名称不能为空!");
 						return;
 					}
+				}
 			}
 			decimal sum = 0;
 			foreach (DataRow row in m_table.Rows)

@@ -70,6 +70,15 @@ namespace PrivoVik.Client.Controls
         }
 
         [DefaultValue(true)]
+        /// <summary>
+        /// An empty date reads as the mask's placeholder text, as the masked editor's did.
+        /// </summary>
+        public override string Text
+        {
+            get { string text = base.Text; return m_IsNull && string.IsNullOrEmpty(text) ? "____-__-__" : text; }
+            set { base.Text = value; }
+        }
+
         public bool IsNull
         {
             get { return m_IsNull; }

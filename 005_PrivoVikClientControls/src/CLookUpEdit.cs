@@ -26,6 +26,9 @@ namespace PrivoVik.Client.Controls
 	/// </summary>
 	public class CLookUpEdit : DevExpress.XtraEditors.ButtonEdit
 	{
+		/// <summary>The key under which the values typed here are remembered (set by designers).</summary>
+		public string CurMemory { get; set; }
+
 
 		//*******************************************************
 		#region 静态构造函数

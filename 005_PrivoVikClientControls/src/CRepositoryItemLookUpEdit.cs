@@ -22,6 +22,9 @@ namespace PrivoVik.Client.Controls
     [UserRepositoryItem("Register")]
     public class CRepositoryItemLookUpEdit : RepositoryItemButtonEdit
     {
+        /// <summary>The key under which the values typed here are remembered (set by designers).</summary>
+        public string MemoryType { get; set; }
+
         internal const string EditorName = "CLookUpEdit";
 
         private bool m_EnableInput = false;

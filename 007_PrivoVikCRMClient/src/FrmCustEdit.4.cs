@@ -293,7 +293,7 @@ namespace PrivoVik.CRM.Client
             }
             // The date box only adds a criterion when its text differs from the literal
             // "____-__-__" mask text.
-            if (this.dteModifieTime.EditValue.ToString() != "____-__-__")
+            if ((this.dteModifieTime.EditValue ?? "____-__-__").ToString() != "____-__-__")
             {
                 m_filter = m_filter + "modifer_datetime|" + this.dteModifieTime.EditValue.ToString() + ";";
             }

@@ -644,7 +644,7 @@ namespace PrivoVik.CRM.Client
             this.txtProduct.Properties.MaxLength = 2000;
             this.txtProduct.Properties.MemoryType = "Product";
             this.txtProduct.Properties.MultiLine = true;
-            this.txtProduct.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.Replace;
+            this.txtProduct.Properties.SetValueType = PrivoVik.Client.Common.Client.ESetValueType.NameOnly;
             // 
             // txtCustAlias
             // 

@@ -167,7 +167,7 @@ namespace PrivoVik.CRM.Client
             }
             // The date editor shows its mask text when no date is chosen, and only then is the
             // date filter left out.
-            if (dteModifieTime.EditValue.ToString() != "____-__-__")
+            if ((dteModifieTime.EditValue ?? "____-__-__").ToString() != "____-__-__")
             {
                 m_filter = m_filter + "modifer_datetime|" + dteModifieTime.EditValue.ToString() + ";";
             }

@@ -28,7 +28,7 @@ namespace PrivoVik.EmailManage.Client
         private CDsEmEmail mEmailSet = new CDsEmEmail();
         public bool  theAddStateSend=true;
         private IBizBase mBizLinkman;
-        private CDsCrmLinkman mLinkmanSet;
+        private PrivoVik.EmailManage.Common.CDsCrmLinkman mLinkmanSet;
         private string _TmpPath = Path.GetTempPath();
         string imgFileStr = "";
         private ImageList mImg;

@@ -276,7 +276,7 @@ namespace PrivoVik.EmailManage.Client
 
                 int totalRecords = 0;
 
-                DataSet ds = obj.Select(new string[] { "attachment_id" }, xml.GetXml(), ref totalRecords);
+                DataSet ds = obj.Select(new string[] { "attachment_id" }, xml.GetXml(), out totalRecords);
                 CDsBsAttachment attachments = new CDsBsAttachment();
                 attachments.Merge(ds);
 

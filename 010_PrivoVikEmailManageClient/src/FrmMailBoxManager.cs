@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using PrivoVik.EmailManage.Common;
 using PrivoVik.Common;
 using DevExpress.XtraGrid.Views.Grid;
-using PrivoVik.EmailManage.Client.Common;
 using PrivoVik.Client.Controls;
 
 namespace PrivoVik.EmailManage.Client

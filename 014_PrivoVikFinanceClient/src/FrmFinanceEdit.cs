@@ -28,6 +28,7 @@ namespace PrivoVik.Finance.Client
         private List<string[]> m_Required = new List<string[]>();
         private List<Control> m_Editors = new List<Control>();
         private int m_Field;
+        private bool m_Dirty;
 
         protected FrmFinanceEdit()
         {
@@ -185,6 +186,13 @@ namespace PrivoVik.Finance.Client
                     grvDetail.PopulateColumns();
                 }
             }
+            // Only what the user changes from here on makes closing ask to save.
+            m_Dirty = false;
+            foreach (DataTable t in Doc.Tables)
+            {
+                t.ColumnChanged += delegate { m_Dirty = true; };
+                t.RowDeleted += delegate { m_Dirty = true; };
+            }
             SetState();
         }
 
@@ -329,7 +337,7 @@ namespace PrivoVik.Finance.Client
         public override bool CanClose()
         {
             EndEdits();
-            if (Doc != null && Doc.HasChanges() && !IsReadOnly)
+            if (Doc != null && m_Dirty && Doc.HasChanges() && !IsReadOnly)
             {
                 DialogResult r = CMsgUtil.ShowQuestion("数据已修改，是否保存?", MessageBoxButtons.YesNoCancel);
                 if (r == DialogResult.Cancel) return false;

@@ -128,6 +128,7 @@ namespace PrivoVik.Report.Client
             // AddNew makes the new row Current, so the following writes fill that row. It stays an
             // uncommitted edit until EndEdit, and Cancel can discard it.
             this.dtsReport.AddNew();
+            this.dtsReport.Position = this.dtsReport.Count - 1; // Mono: AddNew leaves the position where it was
             (this.dtsReport.Current as DataRowView)[CDsRpReport.Field.report_id.ToString()] = CUtil.NewId();
             (this.dtsReport.Current as DataRowView)["user_id"] = CApp.CurrentSession.UserId;
             (this.dtsReport.Current as DataRowView)[CDsRpReport.Field.user_name.ToString()] = CApp.CurrentSession.UserName;

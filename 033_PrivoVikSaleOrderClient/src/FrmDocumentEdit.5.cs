@@ -16,11 +16,9 @@ namespace PrivoVik.SaleOrder.Client {
     using PrivoVik.Quotation.Common;
     using PrivoVik.Common;
     using PrivoVik.BaseData.Common;
-    using PrivoVik.BaseData.Common.Business;
     using PrivoVik.Product.Client;
 
     using PrivoVik.Client.Controls;
-    using PrivoVik.Client.Common.MDI;
     using PrivoVik.Client.Common.Client;
 
     public partial class FrmDocumentEdit : PrivoVik.Client.Common.Client.frmBase {

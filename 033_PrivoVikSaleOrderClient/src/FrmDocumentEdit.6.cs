@@ -8,15 +8,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Common;
 
-using PrivoVik.Client.UIInvoker;
 using PrivoVik.Client.Common.Client;
-using PrivoVik.Client.Query.Client;
 using PrivoVik.Client.Controls;
 using PrivoVik.SCM.Client;
 using PrivoVik.SaleOrder.Common;
 using PrivoVik.Product.Common;
-using Other = PrivoVik.Product.Common.Entity.OtherProduct;
-using MP = PrivoVik.Product.Common.Entity.MainProduct;
 using PrivoVik.BaseData.Common;
 using PrivoVik.Quotation.Client;
 

@@ -14,6 +14,7 @@ using PrivoVik.SaleOrder.Common;
 using PrivoVik.SCM.Common;
 using PrivoVik.BaseData.Common;
 using PrivoVik.BaseData.Client;
+using PrivoVik.Product.Client;
 
 namespace PrivoVik.SaleOrder.Client
 {

@@ -10,7 +10,6 @@ using PrivoVik.BaseData.Common;
 using PrivoVik.Product.Common;
 using DevExpress.XtraEditors.Controls;
 using PrivoVik.SaleOrder.Common;
-using PrivoVik.Quotation.Client.Utils;
 using PrivoVik.Product.Client;
 using PrivoVik.SCM.Client;
 using PrivoVik.Quotation.Client;

@@ -8,7 +8,6 @@ using DevExpress.Utils;
 
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using PrivoVik.Client.Common.Attribute;
 using PrivoVik.Common;
 
 using PrivoVik.Client.Common.Client;

@@ -111,7 +111,7 @@ namespace PrivoVik.SaleOrder.Client
                 {
                     m_dsSaleOrder = new CDsSoHeader();
                     m_dsSaleOrder.Merge(new CDsSoSku());
-                    m_dsSaleOrder.Merge(new CDsSoItem());
+                    m_dsSaleOrder.Merge(new PrivoVik.SaleOrder.Common.CDsSoItem());
                     m_dsSaleOrder.Merge(new CDsSoForecast());
                     m_dsSaleOrder.Merge(new CDsBsSkuBizCost());
                 }

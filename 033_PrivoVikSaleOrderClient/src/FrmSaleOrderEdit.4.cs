@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using PrivoVik.Common;
 using PrivoVik.Client.Common.Client;
 
-using PrivoVik.Client.Common.ClientEntry;
 using PrivoVik.SaleOrder.Common;
 using PrivoVik.BaseData.Common;
 using PrivoVik.Client.Controls;

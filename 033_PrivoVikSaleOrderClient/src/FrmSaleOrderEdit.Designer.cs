@@ -5,10 +5,7 @@ using System.ComponentModel;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.BaseData.Client;
 using PrivoVik.Common;
-using PrivoVik.Common.Client;
 using PrivoVik.Client.Controls;
-using PrivoVik.Client.Controls.Doften;
-using PrivoVik.Client.Controls.Com;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Designer;
 #endregion

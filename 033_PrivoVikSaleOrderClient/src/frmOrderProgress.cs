@@ -1302,7 +1302,7 @@ namespace PrivoVik.SaleOrder.Client
                 {
                     // Created by type name on first access and reused. A failed cast gives null,
                     // and creation is then tried again on the next access.
-                    m_bizQtHeader = CApp.CreateObject("PrivoVik.Stock.Server.CBizQtHeader") as IBizBase;
+                    m_bizQtHeader = CApp.CreateObject("PrivoVik.Quotation.Server.CBizQtHeader") as IBizBase;
                 }
                 return m_bizQtHeader;
             }

@@ -11,6 +11,7 @@ using PrivoVik.Client.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using PrivoVik.SCM.Common;
+using PrivoVik.Product.Client;
 namespace PrivoVik.SaleOrder.Client
 {
     public class FrmSaleOrderHistory : PrivoVik.Client.Common.Client.frmBase

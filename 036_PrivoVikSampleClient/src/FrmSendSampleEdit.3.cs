@@ -9,7 +9,6 @@ using DevExpress.Utils;
 using DevExpress.Data;
 
 using PrivoVik.Common;
-using PrivoVik.Client.Common.Print;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Sample.Common;
 using PrivoVik.BaseData.Common;

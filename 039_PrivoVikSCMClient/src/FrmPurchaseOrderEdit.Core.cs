@@ -450,7 +450,7 @@ namespace PrivoVik.SCM.Client
 			{
 				m_skuColumnChangedEnable = true;
 			}
-			AfterLoad();
+			AfterLoad(true);
 		}
 
 		/// <summary>Editors bound to the header show values the code set (the binding reads them back only on a refresh).</summary>
@@ -464,9 +464,12 @@ namespace PrivoVik.SCM.Client
 				row.AcceptChanges();
 		}
 
-		private void AfterLoad()
+		/// <summary>After a load or save (accepted: the data was just accepted, what the editors write back is no change).</summary>
+		private void AfterLoad(bool accepted = false)
 		{
 			RefreshBindings();
+			if (accepted && drwCurrentPo != null && drwCurrentPo.RowState == DataRowState.Modified)
+				drwCurrentPo.AcceptChanges();
 			FilterLines();
 			bool confirmed = IsConfirmed;
 			btnSave.Enabled = btnDelete.Enabled = btnConfirm.Enabled = !confirmed && !IsEmpty;
@@ -624,7 +627,7 @@ namespace PrivoVik.SCM.Client
 				CMsgUtil.ShowMessage(ex.Message);
 				return false;
 			}
-			AfterLoad();
+			AfterLoad(true);
 			return true;
 		}
 
@@ -632,7 +635,7 @@ namespace PrivoVik.SCM.Client
 		{
 			dsPo.RejectChanges();
 			if (IsEmpty) NewOrder();
-			else AfterLoad();
+			else AfterLoad(true);
 		}
 
 		private void RefreshData()

@@ -272,7 +272,7 @@ namespace PrivoVik.SCM.Client
 			{
 				skuColumnChangedEnable = headerColumnChangedEnable = true;
 			}
-			AfterLoad();
+			AfterLoad(true);
 		}
 
 		/// <summary>Editors bound to the header show values the code set (the binding reads them back only on a refresh).</summary>
@@ -286,9 +286,12 @@ namespace PrivoVik.SCM.Client
 				row.AcceptChanges();
 		}
 
-		private void AfterLoad()
+		/// <summary>After a load or save (accepted: the data was just accepted, what the editors write back is no change).</summary>
+		private void AfterLoad(bool accepted = false)
 		{
 			RefreshBindings();
+			if (accepted && drwCurrentQueryPrice != null && drwCurrentQueryPrice.RowState == DataRowState.Modified)
+				drwCurrentQueryPrice.AcceptChanges();
 			FilterLines();
 			bChanged = false;
 			if (!IsEmpty)
@@ -433,7 +436,7 @@ namespace PrivoVik.SCM.Client
 				CMsgUtil.ShowMessage(ex.Message);
 				return false;
 			}
-			AfterLoad();
+			AfterLoad(true);
 			return true;
 		}
 
@@ -441,7 +444,7 @@ namespace PrivoVik.SCM.Client
 		{
 			dsQp.RejectChanges();
 			if (IsEmpty) NewQueryPrcie();
-			else AfterLoad();
+			else AfterLoad(true);
 		}
 
 		private void RefreshData()

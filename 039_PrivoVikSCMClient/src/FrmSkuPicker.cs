@@ -15,8 +15,11 @@ namespace PrivoVik.SCM.Client
 		private readonly TextBox txtMaterials = new TextBox();
 		private readonly DataGridView grdSku = new DataGridView();
 		private DataTable m_dtSku;
+		private bool m_all;
+		/// <summary>True: the picker chooses projects (result in drwSkus), false: lines (result in drwSkusList).</summary>
 		public bool chkstatus;
 		public DataRow[] drwSkusList;
+		public DataRow[] drwSkus;
 
 		protected FrmSkuPicker(string title, string noLabel)
 		{
@@ -31,7 +34,7 @@ namespace PrivoVik.SCM.Client
 			btnSearch.Click += delegate { SearchData(); };
 			Button btnAll = new Button();
 			btnAll.Text = "全选";
-			btnAll.Click += delegate { checkall(chkstatus = !chkstatus); };
+			btnAll.Click += delegate { checkall(m_all = !m_all); };
 			top.Controls.AddRange(new Control[] { new Label { Text = noLabel, AutoSize = true }, txtNo, new Label { Text = "石种", AutoSize = true }, txtMaterials, btnSearch, btnAll });
 			FlowLayoutPanel bottom = new FlowLayoutPanel();
 			bottom.Dock = DockStyle.Bottom;
@@ -73,6 +76,7 @@ namespace PrivoVik.SCM.Client
 			string filter = "";
 			if (txtNo.Text.Trim() != "") filter += NoKey + "|" + txtNo.Text.Trim() + ";";
 			if (txtMaterials.Text.Trim() != "") filter += "materials|" + txtMaterials.Text.Trim() + ";";
+			filter += "project_type|" + (chkstatus ? "P" : "S") + ";";
 			DataSet ds = Search(filter + "pageindex|1;pagesize|500;");
 			m_dtSku = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
 			if (!m_dtSku.Columns.Contains("Selected"))
@@ -85,10 +89,12 @@ namespace PrivoVik.SCM.Client
 
 		protected abstract string NoKey { get; }
 
-		/// <summary>Clears the ticks (and the last choice) when chkstatus is false.</summary>
+		/// <summary>Clears the last choice and the found rows of the other mode (projects or lines, by chkstatus).</summary>
 		public void ChkStatus()
 		{
-			if (!chkstatus) drwSkusList = null;
+			drwSkusList = drwSkus = null;
+			m_dtSku = null;
+			grdSku.DataSource = null;
 		}
 
 		public void checkall(bool check)
@@ -102,10 +108,12 @@ namespace PrivoVik.SCM.Client
 		{
 			grdSku.EndEdit();
 			if (m_dtSku == null) return;
-			drwSkusList = m_dtSku.Select("Selected = true");
-			if (drwSkusList.Length == 0 && grdSku.CurrentRow != null && grdSku.CurrentRow.DataBoundItem is DataRowView)
-				drwSkusList = new DataRow[] { ((DataRowView)grdSku.CurrentRow.DataBoundItem).Row };
-			if (drwSkusList.Length == 0)
+			DataRow[] picked = m_dtSku.Select("Selected = true");
+			if (picked.Length == 0 && grdSku.CurrentRow != null && grdSku.CurrentRow.DataBoundItem is DataRowView)
+				picked = new DataRow[] { ((DataRowView)grdSku.CurrentRow.DataBoundItem).Row };
+			if (chkstatus) drwSkus = picked;
+			else drwSkusList = picked;
+			if (picked.Length == 0)
 			{
 				CMsgUtil.ShowMessage("请选择明细！");
 				return;
@@ -118,6 +126,12 @@ namespace PrivoVik.SCM.Client
 	public class FrmSelectQtSku : FrmSkuPicker
 	{
 		public FrmSelectQtSku() : base("选择报价单明细", "报价单号") { }
+
+		/// <summary>The order is kept by projects (true) or by lines only (false); the title says which.</summary>
+		public void VisableTbc(bool visible)
+		{
+			Text = visible ? "选择报价单工程/明细" : "选择报价单明细";
+		}
 		protected override string NoKey { get { return "qt_no"; } }
 		protected override DataSet Search(string filter)
 		{

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using PrivoVik.Common.Server;
 using PrivoVik.Common;
 using PrivoVik.CRM.Common;
 using PrivoVik.Client.Common.Client;

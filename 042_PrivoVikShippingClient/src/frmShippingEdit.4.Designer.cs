@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using PrivoVik.Client.Common.Interface;
-using PrivoVik.Client.Common.UserManage;
 using PrivoVik.Common;
 using PrivoVik.Product.Common;
 using PrivoVik.SCM.Common;
@@ -13,18 +11,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
-using PrivoVik.Shipping.Common.Manager;
 using PrivoVik.Client.Controls;
-using PrivoVik.Employee.Common;
 using PrivoVik.BaseData.Common;
 using PrivoVik.Client.Common;
-using PrivoVik.BaseData.Common.Logistics;
 using PrivoVik.Excel;
 using PrivoVik.Shipping.Common;
-using PrivoVik.Product.Common.Manager;
-using PrivoVik.Product.Common.Entity;
-using PrivoVik.BaseData.Common.Entity;
-using PrivoVik.Security.Common;
 namespace PrivoVik.Shipping.Client
 {
     public partial class frmShippingEdit : PrivoVik.Client.Common.Client.frmBase

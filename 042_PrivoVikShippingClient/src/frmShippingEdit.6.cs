@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Common;
-using PrivoVik.BaseData.Common.Models;
 using PrivoVik.Shipping.Common;
 using PrivoVik.BaseData.Common;
 using DevExpress.XtraGrid.Views.Grid;
@@ -17,7 +16,6 @@ using PrivoVik.Client.Controls;
 using PrivoVik.SaleOrder.Common;
 using PrivoVik.Finance.Common;
 using PrivoVik.SCM.Common;
-using PrivoVik.BaseData.Common.Biz;
 
 namespace PrivoVik.Shipping.Client
 {
@@ -27,6 +25,7 @@ namespace PrivoVik.Shipping.Client
     public partial class frmShippingEdit : frmBase
     {
         #region 属性
+#if SHIP_EDIT_TWIN // repeats FrmshippingEdit.4.cs; that copy is built
         
         /// <summary>
         /// 数据集-出货头表区域
@@ -56,13 +55,16 @@ namespace PrivoVik.Shipping.Client
         /// 客户业务逻辑
         /// </summary>
         private IBizBase bizCust { get { return BizBaseLocator.Create("CrmCustBiz"); } }
+#endif
         #endregion
 
         #region 私有方法
         /// <summary>
         /// Set by other code when a record is created. Refresh reads it once and then clears it.
         /// </summary>
+#if SHIP_EDIT_TWIN
         private bool IsNew = false;
+#endif
         private void changestile()
         {
             // The setting is read per office. Only the exact value "F" selects the named
@@ -170,7 +172,7 @@ namespace PrivoVik.Shipping.Client
             grvProject.FocusedRowChanged += new FocusedRowChangedEventHandler(grvProject_FocusedRowChanged);
 
             // Detail-row edits go to their own handler, separate from the header handlers below.
-            DsSmShipHeader.sm_ship_detail.ColumnChanged += new DataColumnChangeEventHandler(frmShippingDetail_ColumnChanged);
+            DsSmShipHeader.Tables["sm_ship_detail"].ColumnChanged += new DataColumnChangeEventHandler(frmShippingDetail_ColumnChanged);
             speInoviceAmount.KeyPress += new KeyPressEventHandler(speInoviceAmount_KeyPress);
 
             // InnerTable and sm_ship_header each have their own ColumnChanged handler, and both
@@ -178,7 +180,7 @@ namespace PrivoVik.Shipping.Client
             DsSmShipHeader.InnerTable.ColumnChanged += new DataColumnChangeEventHandler(InnerTable_ColumnChanged);
             // sm_ship_sku gets two ColumnChanged handlers, this one and SkuList_ColumnChanged
             // further down. They run in the order they are attached.
-            DsSmShipHeader.sm_ship_sku.ColumnChanged += new DataColumnChangeEventHandler(frmShippingEdit_ColumnChanged);
+            DsSmShipHeader.Tables["sm_ship_sku"].ColumnChanged += new DataColumnChangeEventHandler(frmShippingEdit_ColumnChanged);
 
             //发货联系人号回车
             lueOperateForwarderLinkman.Enter += new EventHandler(lueOperateForwarderLinkman_Enter);
@@ -188,8 +190,8 @@ namespace PrivoVik.Shipping.Client
             lueAppointFumigationLinkMan.Enter += new EventHandler(lueAppointFumigationLinkman_Enter);
             lueAppointCourierLinkMan.Enter +=new EventHandler(lueAppointCourierLinkMan_Enter);
 
-            this.DsSmShipHeader.sm_ship_header.ColumnChanged += new DataColumnChangeEventHandler(this.ShippingHeader_ColumnChanged);
-            this.DsSmShipHeader.sm_ship_sku.ColumnChanged += new DataColumnChangeEventHandler(this.SkuList_ColumnChanged);
+            this.DsSmShipHeader.Tables["sm_ship_header"].ColumnChanged += new DataColumnChangeEventHandler(this.ShippingHeader_ColumnChanged);
+            this.DsSmShipHeader.Tables["sm_ship_sku"].ColumnChanged += new DataColumnChangeEventHandler(this.SkuList_ColumnChanged);
             this.lkpCompany.KeyValueChanged += new EventHandler(this.lkpCompany_KeyValueChanged);
             this.mnuChangeHei.Click += new EventHandler(this.mnuChangeHei_Click);
             this.mnupratoExcel.Click += new EventHandler(this.mnupratoExcel_Click);
@@ -279,7 +281,9 @@ namespace PrivoVik.Shipping.Client
             }
         }
 
+#if SHIP_EDIT_TWIN
         private bool InnerTable_ColumnChangedEnable = false;
+#endif
         /// <summary>
         /// 数据集头表的改变事件
         /// </summary>

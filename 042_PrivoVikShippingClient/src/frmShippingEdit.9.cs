@@ -3,23 +3,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using PrivoVik.Client.CollapsiblePanelBar.Panel;
 
 using PrivoVik.Common;
 using PrivoVik.Client.Common;
 using PrivoVik.Client.Common.Client;
 
 using PrivoVik.Client.Controls;
-using PrivoVik.Client.Controls.ExileGrid;
-using PrivoVik.Client.Controls.ExileGrid.EnterController;
-using PrivoVik.Client.Controls.ExileGrid.ComboControls;
-using PrivoVik.Client.Controls.ExileGrid.EditControls;
-using PrivoVik.Client.Controls.ExileGrid.TextControls;
-using PrivoVik.Client.Controls.ExileGrid.OriginalForm;
-using PrivoVik.Client.Controls.XtraGrid;
 
 using PrivoVik.BaseData.Client;
-using PrivoVik.Library.SVBizUtil;
 
 using PrivoVik.Shipping.Common;
 using PrivoVik.SaleOrder.Common;
@@ -27,13 +18,9 @@ using PrivoVik.SaleOrder.Client;
 using PrivoVik.SCM.Client;
 
 using DevExpress.XtraGrid.Columns;
-using PrivoVik.Client.Controls.StatusBox;
 
-using PrivoVik.Shipping.Client.FrmPickUp;
-using PrivoVik.Client.Common.Interface;
 using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Product.Client;
-using PrivoVik.SCM.Common.Interface;
 namespace PrivoVik.Shipping.Client
 {
     public partial class frmShippingEdit : frmBase

@@ -10,7 +10,6 @@ using PrivoVik.Client.Common.Client;
 using PrivoVik.Common;
 
 using PrivoVik.Shipping.Common;
-using PrivoVik.Shipping.Client.Util;
 using PrivoVik.CRM.Common;
 using PrivoVik.Product.Client;
 using PrivoVik.BaseData.Client;

@@ -17,7 +17,6 @@ using PrivoVik.Client.Common.Client;
 using PrivoVik.Shipping.Common;
 using PrivoVik.BaseData.Common;
 using PrivoVik.BaseData.Client;
-using PrivoVik.SCM.Client.Report;
 using PrivoVik.SCM.Common;
 using PrivoVik.SaleOrder.Client;
 

@@ -15,7 +15,6 @@ using PrivoVik.SaleOrder.Common;
 using PrivoVik.Product.Client;
 using PrivoVik.CRM.Common;
 using PrivoVik.Client.Common.Client;
-using PrivoVik.Client.Controls.Control;
 using PrivoVik.Client.CollapsiblePanelBar;
 using PrivoVik.Client.Controls;
 using PrivoVik.Excel;

@@ -483,7 +483,7 @@ namespace PrivoVik.AppServer
 		}
 
 		/// <summary>
-		/// Fourteen labels for a user (officeid ""), an office (officeid = that office) or everyone ("all"):
+		/// Fourteen labels for a user (officeid ""), an office (officeid = userId = that office) or everyone ("all", or the top node's "Work Desk"):
 		/// potential and co-operating customers, samples, quotations, sale and purchase orders this month,
 		/// customers followed this week/month, mails received/sent this week/month, potential and co-operating suppliers.
 		/// </summary>

@@ -688,7 +688,6 @@ namespace PrivoVik.AppServer
 				if (user != null)
 				{
 					r["modifer_ID"] = user.UserId;
-					r["modifer"] = user.UserCode;
 					r["modifer_name"] = user.UserName;
 				}
 				h.Rows.Add(r);

@@ -659,7 +659,8 @@ namespace PrivoVik.AppServer
 			foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => !Match(r, p, null, (k, v, row) =>
 				k == "cost_finish_flag" ? (bool?)(Text(row["pay_finish_flag"]) == v)
 				: k == "over_zero" ? (bool?)(v != "T" || Num(row["unpay_amount"]) > 0)
-				: k == "supplier_id" || k == "currency" || k == "po_id" ? (bool?)(Text(row[k]) == v)
+				: k == "supplier_id" ? (bool?)(Text(row[k]) == v || Text(row["supplier_name"]) == v)
+				: k == "currency" || k == "po_id" ? (bool?)(Text(row[k]) == v)
 				: k == "sign_date_begin" || k == "sign_date_end" ? (bool?)Test(row, k.Replace("_begin", "_from").Replace("_end", "_to"), v)
 				: k == "suffix" ? (bool?)Text(row["po_no"]).EndsWith(v, StringComparison.OrdinalIgnoreCase) : null)).ToList())
 				t.Rows.Remove(r);
@@ -757,7 +758,8 @@ namespace PrivoVik.AppServer
 						po == null ? 0m : Num(po["amount"]) - Num(po["payed_amount"]), approve, Num(d["approve_payed_amount"]), unpaid);
 				}
 			foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => !Match(r, p, null, (k, v, row) =>
-				k == "pay_finish_flag" ? (bool?)true : k == "supplier_id" || k == "currency" || k == "po_id" ? (bool?)(Text(row[k]) == v) : null)).ToList())
+				k == "pay_finish_flag" ? (bool?)true : k == "supplier_id" ? (bool?)(Text(row[k]) == v || Text(row["supplier_name"]) == v)
+				: k == "currency" || k == "po_id" ? (bool?)(Text(row[k]) == v) : null)).ToList())
 				t.Rows.Remove(r);
 			return Paged(t, new Dictionary<string, string>());
 		}

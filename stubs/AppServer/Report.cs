@@ -22,12 +22,38 @@ namespace PrivoVik.AppServer
 				.OrderBy(r => r["idx"] is int ? (int)r["idx"] : 0).ToList();
 		}
 
-		/// <summary>"" = every permitted report (the templates admin); else the one report with that report_id.</summary>
+		/// <summary>
+		/// "" = the list of every permitted report for the templates admin, without the template content and schema
+		/// (FrmReport adds a "content" column for a new template); else the whole row of that report_id.
+		/// </summary>
 		[Serves("CBizRpReport::GetReportDataByPermission")]
 		public static DataSet GetReportDataByPermission(Call c)
 		{
 			string id = c.Str("filter") ?? "";
-			return Crud.Result(c.Store["rp_report"], Permitted(c).Where(r => id == "" || id == r["report_id"] as string).ToList(), null);
+			DataSet ds = Crud.Result(c.Store["rp_report"], Permitted(c).Where(r => id == "" || id == r["report_id"] as string).ToList(), null);
+			if (id == "")
+			{
+				ds.Tables[0].Columns.Remove("content");
+				ds.Tables[0].Columns.Remove("xmlschema");
+			}
+			return ds;
+		}
+
+		/// <summary>
+		/// The generic update, with the column default the designer relies on: a new template that carries no
+		/// ismatrix is stored as "False" (not a matrix report).
+		/// </summary>
+		[Serves("CBizRpReport::Update")]
+		public static object Update(Call c)
+		{
+			DataSet ds = c["ds"] as DataSet;
+			if (ds != null)
+				foreach (DataTable t in ds.Tables)
+					if (t.Columns.Contains("ismatrix"))
+						foreach (DataRow r in t.Rows)
+							if (r.RowState == DataRowState.Added && string.IsNullOrEmpty(r["ismatrix"] as string))
+								r["ismatrix"] = "False";
+			return Crud.Run(c);
 		}
 
 		/// <summary>The permitted templates of a print location ("SaleOrder", "Quotation", ...), by idx.</summary>

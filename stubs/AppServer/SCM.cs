@@ -411,7 +411,7 @@ namespace PrivoVik.AppServer
 		}
 
 		/// <summary>
-		/// Quotation lines (qt_sku with qt_no of their quotation) by qt_no, materials, sku name, qt ids; the columns the
+		/// Quotation lines (qt_sku with qt_no of their quotation) by qt_no, materials, project_type (P projects, S lines), qt ids; the columns the
 		/// query-price editor copies from are all present. Paged.
 		/// </summary>
 		[Serves("CBizQueryPriceOperator::SearchQuoteSku")]
@@ -435,7 +435,8 @@ namespace PrivoVik.AppServer
 				DataRow h;
 				heads.TryGetValue(Text(s["qt_id"]), out h);
 				if (!Like(p, "qt_no", h == null ? "" : h["qt_no"]) || !Like(p, "materials", s["materials"]) || !Is(p, "qt_id", s["qt_id"])
-					|| !Is(p, "qt_sku_id", s["qt_sku_id"]) || (onlyLines && Text(s["project_type"]) == "P"))
+					|| !Is(p, "qt_sku_id", s["qt_sku_id"]) || !Is(p, "project_type", Text(s["project_type"]) == "" ? "S" : s["project_type"])
+					|| (onlyLines && Text(s["project_type"]) == "P"))
 					continue;
 				DataRow r = t.NewRow();
 				Fill(r, s);

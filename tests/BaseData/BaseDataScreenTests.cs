@@ -48,7 +48,8 @@ namespace PrivoVik.Tests.BaseData
             Assert.Null(fault);
             Assert.Empty(texts);
             Assert.True(screen.Visible);
-            screen.Close();
+            Ui.Close(screen);
+            Assert.True(screen.IsDisposed);
         }
 
         // A new code type is stored at once; an empty id and an id in use are refused.
@@ -74,7 +75,7 @@ namespace PrivoVik.Tests.BaseData
             Assert.Equal("重复", type["type_name"]);
             Assert.Equal("1", type["code_grand"].ToString());
             Assert.Contains(id, Ui.Get<TreeView>(codes, "trvType").Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Select(n => (string)n.Tag));
-            codes.Close();
+            Ui.Close(codes);
         }
 
         // A status type added from the tree is saved with the other definitions and read back.
@@ -96,7 +97,7 @@ namespace PrivoVik.Tests.BaseData
             DataSet defined = ((IBizStatusOperator)CApp.CreateObject("PrivoVik.BaseData.Server.CBizStatusOperator")).GetStatusDefine();
             Assert.Equal("sm_shipping", defined.Tables["bs_status_type"].Select("type_id='" + id + "'")[0]["table_name"]);
             Assert.NotEmpty(defined.Tables["bs_status_value"].Rows.Cast<DataRow>());
-            status.Close();
+            Ui.Close(status);
         }
 
         // A client machine is edited in its dialog (remark, disabled) and saved, then deleted.
@@ -119,14 +120,14 @@ namespace PrivoVik.Tests.BaseData
                 Ui.Click(f, "chkDisable");
                 Ui.Click(f, "btnSave");
                 Ui.Click(f, "btnClose");
-            }));
+            }), Ui.Answer(DialogResult.Yes));
             DataRow saved = clients.SelectById(id).Tables[0].Rows[0];
             Assert.Equal("财务室", saved["remark"]);
             Assert.Equal("T", saved["isdisable"]);
 
             Ui.Click(list, "btnDelete");
             Assert.Empty(clients.SelectById(id).Tables[0].Rows.Cast<DataRow>());
-            list.Close();
+            Ui.Close(list);
         }
 
         // The surcharge dialog of a quotation line: new lines belong to the line, amount = quantity x
@@ -146,18 +147,18 @@ namespace PrivoVik.Tests.BaseData
             List<string> texts = Ui.Dialogs(() => result = dialog.ShowDialog(),
                 f => Ui.Later(f, () =>
                 {
-                    DataView lines = (DataView)Ui.Find<DataGridView>(f, "grdCost").DataSource;
-                    DataRowView a = lines.AddNew();
+                    // lines as the grid adds them: a new row of the dialog's table, then its cells
+                    DataTable lines = all.Tables["bs_sku_biz_cost"];
+                    DataRow a = lines.NewRow();
                     a["cost_name_cn"] = "包装费";
                     a["quantity"] = 2m;
                     a["price"] = 3.5m;
-                    a.EndEdit();
-                    DataRowView b = lines.AddNew();
+                    lines.Rows.Add(a);
+                    DataRow b = lines.NewRow();
+                    lines.Rows.Add(b);
                     b["amount"] = 5m;
-                    b.EndEdit();
                     Ui.Click(f, "btnOk");
                     b["cost_name_cn"] = "运费";
-                    b.EndEdit();
                     Ui.Click(f, "btnOk");
                 }),
                 Ui.Answer(DialogResult.OK));
@@ -196,6 +197,95 @@ namespace PrivoVik.Tests.BaseData
             Assert.Equal("任务提醒: 客户回访", schedule["schedule_title"]);
             Assert.Equal("user-sales", schedule["actor_id"]);
             Assert.Empty(((IBizScheduleOperator)CApp.CreateObject("PrivoVik.BaseData.Server.CBizScheduleOperator")).SearchSchedule("bizType|bs.tasklist;bizId|task-1;").Tables[0].Rows.Cast<DataRow>());
+        }
+
+        // A rate is added under a home currency; a currency pair that has a rate already is refused.
+        [Fact]
+        public void RateIsAddedOncePerCurrencyPair()
+        {
+            Ui.Login("user-admin");
+            Form rates = Ui.Open("bs.Rate");
+            TreeView currencies = Ui.Get<TreeView>(rates, "Currency_treeView");
+            currencies.SelectedNode = currencies.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Name == "RMB");
+            List<string> texts = Ui.Dialogs(() => Ui.Click(rates, "btnNew"),
+                f => Ui.Later(f, () =>
+                {
+                    Ui.Get<Control>(f, "Original_comboBox").Text = "USD";
+                    Ui.Click(f, "bt_save");
+                    Ui.Get<Control>(f, "Original_comboBox").Text = "CAD";
+                    Ui.Get<RadioButton>(f, "rate_radio").Checked = true;
+                    Ui.Get<PrivoVik.Client.Controls.CSpinEdit>(f, "Rate_textBox").Value = 5.1m;
+                    Ui.Click(f, "bt_save");
+                }),
+                Ui.Answer(DialogResult.OK));
+            Assert.Equal(new[] { "原币已经存在, 请重新选择" }, texts);
+            DataRow rate = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsRate").Select("").Tables[0].Select("Foreign_currency='CAD'").Single();
+            Assert.Equal("RMB", rate["domestic_currency"]);
+            Assert.Equal(5.1m, Convert.ToDecimal(rate["change_rate"]));
+            Ui.Close(rates);
+        }
+
+        // The tasks list opened from the work desk shows the user's open tasks (principal, status 0 or 1).
+        [Fact]
+        public void TaskListShowsTheOpenTasksOfAPrincipal()
+        {
+            Ui.Login("user-admin");
+            Form list = Ui.Open("wd.Task", "principal=user-admin;task_status=0,1");
+            object source = Ui.Get<Control>(list, "grdList").GetType().GetProperty("DataSource").GetValue(Ui.Get<Control>(list, "grdList"), null);
+            DataTable shown = source is DataView ? ((DataView)source).ToTable() : (DataTable)source;
+            Assert.Contains("task-1", shown.Rows.Cast<DataRow>().Select(r => (string)r["task_id"]));
+            Assert.All(shown.Rows.Cast<DataRow>(), r =>
+            {
+                Assert.Equal("user-admin", r["principal_id"]);
+                Assert.Contains((string)r["task_status"], new[] { "0", "1" });
+            });
+            Ui.Close(list);
+        }
+
+        // A country entered in the grid is saved; deleting it afterwards only flags it as deleted.
+        [Fact]
+        public void CountryIsSavedThenSoftDeleted()
+        {
+            Ui.Login("user-admin");
+            Form countries = Ui.Open("bs.Country");
+            string name = NewName("国");
+            Ui.Click(countries, "btnNew");
+            DataTable grid = Ui.Get<DataSet>(countries, "dsCountry").Tables["bs_country"];
+            DataRow added = grid.Select("", "", DataViewRowState.Added).Single();
+            added["country_name"] = name;
+            added["country_name_en"] = "Testland";
+            added["country_2code"] = "TL";
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(countries, "btnSave"), Ui.Answer(DialogResult.OK)));
+            IBizBase proxy = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsCountry");
+            DataRow saved = proxy.SelectByField("country_name", name).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("F", saved["deleted"]);
+
+            var view = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(countries, "grvCountry");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => (string)view.GetDataRow(h)["country_name"] == name);
+            Ui.Click(countries, "btnDelete");
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(countries, "btnSave"), Ui.Answer(DialogResult.OK)));
+            Assert.Equal("T", proxy.SelectByField("country_name", name).Tables[0].Rows[0]["deleted"]);
+            Ui.Close(countries);
+        }
+
+        // An office that still has users is not deleted.
+        [Fact]
+        public void OfficeWithUsersIsNotDeleted()
+        {
+            Ui.Login("user-admin");
+            Form offices = Ui.Open("bs.Office");
+            PrivoVik.Client.Controls.XTreeView tree = Ui.Get<PrivoVik.Client.Controls.XTreeView>(offices, "trvOffice");
+            Stack<TreeNode> todo = new Stack<TreeNode>(tree.Nodes.Cast<TreeNode>());
+            while (todo.Count > 0 && tree.SelectedNode == null)
+            {
+                TreeNode n = todo.Pop();
+                if ("off-sales".Equals(((PrivoVik.Client.Controls.XTreeNode)n).Value)) tree.SelectedNode = n;
+                foreach (TreeNode c in n.Nodes) todo.Push(c);
+            }
+            List<string> texts = Ui.Dialogs(() => Ui.Click(offices, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK));
+            Assert.Contains("组织业务部存在用户,无法直接删除!", texts);
+            Assert.Single(Ui.Proxy("PrivoVik.BaseData.Server.CBizBsOffice").SelectById("off-sales").Tables[0].Rows.Cast<DataRow>());
+            Ui.Close(offices);
         }
 
         // The shared folders are read into a tree of Folder nodes, each child knowing its parent.

@@ -109,6 +109,25 @@ namespace PrivoVik.Tests.BaseData
         /// <summary>Faults of the actions run by Later, reported by Dialogs.</summary>
         private static readonly List<string> Errors = new List<string>();
 
+        /// <summary>
+        /// Closes a screen. A "save changes?" question is answered No: under Mono the bindings write their
+        /// (unchanged) values back when the screen is left, so a screen only looked at may ask.
+        /// </summary>
+        public static void Close(Form screen)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 30;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Modal && f.Visible && f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic) != null)
+                        f.DialogResult = DialogResult.No;
+            };
+            timer.Start();
+            try { screen.Close(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         public static Action<Form> Answer(DialogResult result)
         {
             return f => f.DialogResult = result;

@@ -64,7 +64,7 @@ namespace PrivoVik.Tests.BaseData
             Assert.Equal("off-hq", user["office_id"]);
             Assert.Equal(new[] { "role-sales" }, Ui.Rows("PrivoVik.Permission.Server.CBizBsRoleUser", "user_id", (string)user["user_id"])
                 .Rows.Cast<DataRow>().Select(r => (string)r["role_id"]));
-            users.Close();
+            Ui.Close(users);
         }
 
         // A role added under an office and saved appears in the tree; ticking a function for it and
@@ -89,7 +89,7 @@ namespace PrivoVik.Tests.BaseData
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(roles, "btnSave"), Ui.Answer(DialogResult.OK)));
             Assert.Equal(new[] { "bs.Codedict" }, Ui.Rows("PrivoVik.Permission.Server.CBizBsRolePermission", "role_id", roleId)
                 .Rows.Cast<DataRow>().Select(r => (string)r["permission_id"]));
-            roles.Close();
+            Ui.Close(roles);
         }
 
         // A role's data rights on a table of a module: the query right, a filter stored as criteria and
@@ -139,7 +139,7 @@ namespace PrivoVik.Tests.BaseData
             Assert.Single(saved.Tables["bs_data_right_filter"].Rows.Cast<DataRow>().Where(r => (string)r["field_id"] == "fld-user-code"));
             Assert.Contains("tel", Ui.Rows("PrivoVik.Permission.Server.CBizBsDataRightRoleColumn", "role_id", "role-admin")
                 .Rows.Cast<DataRow>().Select(r => (string)r["column_name"]));
-            roles.Close();
+            Ui.Close(roles);
         }
     }
 }

@@ -19,10 +19,7 @@ namespace PrivoVik.Tests.BaseData
         public void WorkDeskLoadsTasksTreeAndFigures()
         {
             Ui.Login("user-admin");
-            FrmWorkDesk2 desk = (FrmWorkDesk2)CApp.CreateObject("PrivoVik.BaseData.Client.FrmWorkDesk2");
-            desk.Show();
-            desk.Init("class=PrivoVik.BaseData.Client.FrmWorkDesk2");
-            desk.LoadData("");
+            FrmWorkDesk2 desk = (FrmWorkDesk2)Ui.Open("wd.WorkDesk");
             DataTable tasks = (DataTable)Ui.Get<Control>(desk, "grdTask").GetType().GetProperty("DataSource").GetValue(Ui.Get<Control>(desk, "grdTask"), null);
             Assert.Equal(new[] { "task-1", "task-2" }, tasks.Rows.Cast<DataRow>().Select(r => (string)r["task_id"]).OrderBy(s => s));
             TreeNode top = Ui.Get<TreeView>(desk, "trvList").Nodes[0];
@@ -31,7 +28,7 @@ namespace PrivoVik.Tests.BaseData
             Assert.Contains("sales", hq.Nodes.Cast<TreeNode>().Single(n => n.Text == "SALES").Nodes.Cast<TreeNode>().Select(n => n.Text));
             Assert.StartsWith("待审报价单", Ui.Get<Control>(desk, "lblUnconfirmQuote").Text);
             Assert.StartsWith("本月报价", Ui.Get<Control>(desk, "lblQuotation").Text);
-            desk.Close();
+            Ui.Close(desk);
         }
 
         // A new schedule for two actors is stored as one row per actor; an empty title is refused.
@@ -59,7 +56,7 @@ namespace PrivoVik.Tests.BaseData
                 .SearchSchedule("title|" + title + ";actor|user-sales;pageindex|1;pagesize|30;");
             Assert.Single(found.Tables[0].Rows);
             Assert.Equal(1, Convert.ToInt32(found.Tables[1].Rows[0][0]));
-            list.Close();
+            Ui.Close(list);
         }
 
         // A task runs new -> started -> completed; starting twice is refused.

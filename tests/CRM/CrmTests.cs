@@ -16,6 +16,13 @@ namespace PrivoVik.Tests.CRM
     {
         private static readonly Action<Form> Ok = Ui.Answer(DialogResult.OK);
 
+        /// <summary>Enters a value into an editor of the form, as typing does.</summary>
+        private static void Type(Control form, string editor, object value, params Action<Form>[] dialogs)
+        {
+            global::DevExpress.XtraEditors.BaseEdit e = Ui.Find<global::DevExpress.XtraEditors.BaseEdit>(form, editor);
+            Ui.Dialogs(() => { e.Focus(); Application.DoEvents(); e.EditValue = value; }, dialogs);
+        }
+
         [Fact]
         public void EveryCrmScreenOpensFromItsMenu()
         {
@@ -37,7 +44,7 @@ namespace PrivoVik.Tests.CRM
         {
             frmBase list = CrmUi.Open("crm.All.List");
             Ui.Click(list, "btnRefresh");
-            DataTable t = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
+            DataTable t = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
             Assert.True(t.Rows.Count >= 3);
             Assert.Equal("潜在客户", t.Select("cust_id='cust-2'")[0]["cust_type"]);
 
@@ -49,16 +56,255 @@ namespace PrivoVik.Tests.CRM
             Assert.Equal("2", CrmUi.Cust("cust-2")["cust_type"]);
             Assert.Equal("admin", CrmUi.Cust("cust-3")["cooperator_apply_user_code"]);
 
-            t = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
+            t = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
             CrmUi.Tick(t, "cust-2", "cust-3");
             Ui.Dialogs(() => { Ui.Call(list, "ApproveToCooperate"); CrmUi.Wait(list); }, Ok);
             Assert.Equal("3", CrmUi.Cust("cust-2")["cust_type"]);
 
-            t = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
+            t = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
             CrmUi.Tick(t, "cust-3");
             Ui.Dialogs(() => { Ui.Call(list, "ChangeLatency"); CrmUi.Wait(list); }, Ok);
             Assert.Equal("1", CrmUi.Cust("cust-3")["cust_type"]);
             list.Close();
+        }
+
+        // The customer editor: a new customer gets its number from the bill sequence, is saved with its chief
+        // linkman and a history entry, and reads back after reopening; a second customer with the same alias
+        // is refused.
+        [Fact]
+        public void NewCustomerIsNumberedSavedAndReloaded()
+        {
+            frmBase edit = CrmUi.Open("crm.All.New", "action=new");
+            Type(edit, "txtName", "Baltic Trade OU", Ok);
+            Type(edit, "txtAlias", "BALTIC");
+            DataRow cust = Ui.Get<DataRow>(edit, "drwCurrentCust");
+            string id = cust["cust_id"].ToString();
+            Assert.Equal(new[] { "Save succeed" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+
+            DataRow saved = CrmUi.Cust(id);
+            Assert.Equal("Baltic Trade OU", saved["cust_name"]);
+            Assert.StartsWith("CUST" + DateTime.Now.ToString("yyMM"), saved["cust_number"].ToString());
+            Assert.NotEmpty(Ui.Rows("PrivoVik.BaseData.Server.CBizBsHistoryList", "bill_ID", id).Rows.Cast<DataRow>());
+
+            frmBase again = CrmUi.Open("crm.All.Edit", "action=edit;custid=" + id + ";");
+            Assert.Equal("BALTIC", Ui.Get<DataRow>(again, "drwCurrentCust")["cust_alias"]);
+            Assert.Single(Ui.Get<DataSet>(again, "dsCust").Tables["crm_linkman"].Rows.Cast<DataRow>());
+
+            Ui.Dialogs(() => Ui.Call(edit, "NewCust"));
+            DataRow twin = Ui.Get<DataRow>(edit, "drwCurrentCust");
+            twin["cust_name"] = "Baltic Copy";
+            twin["cust_alias"] = "baltic";
+            var texts = Ui.Dialogs(() => Assert.False((bool)Ui.Call(edit, "_SaveData")), Ok);
+            Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmCustInfo", "cust_name", "Baltic Copy").Rows.Cast<DataRow>());
+        }
+
+        private static DataTable Rows(frmBase list)
+        {
+            return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
+        }
+
+        private static Action<Form> Pick(string combo, object value)
+        {
+            return f => { ((ComboBox)Ui.Find<Control>(f, combo)).SelectedValue = value; ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick(); };
+        }
+
+        private static Action<Form> Reason(string text)
+        {
+            return f => { Ui.Find<Control>(f, "txtReason").Text = text; ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick(); };
+        }
+
+        // The customer list's bulk actions on the ticked rows: group, owner, blacklist, soft delete and restore
+        // (shown in the deleted view), and permanent delete of the customer with its linkmen.
+        [Fact]
+        public void BulkActionsChangeTheTickedCustomers()
+        {
+            frmBase list = CrmUi.Open("crm.All.List");
+            Ui.Click(list, "btnRefresh");
+            CrmUi.Tick(Rows(list), "cust-1");
+            Ui.Dialogs(() => Ui.Call(list, "SetOwner"), Pick("cboOffice", "off-hq"), Ok);
+            Assert.Equal("admin", CrmUi.Cust("cust-1")["relate_user_code"]);
+            Assert.Equal("T", CrmUi.Cust("cust-1")["cust_allot"]);
+
+            Ui.Dialogs(() => Ui.Call(list, "SetBlack", "T"), Reason("pays late"), Ok);
+            Assert.Equal("T", CrmUi.Cust("cust-1")["is_black"]);
+            Assert.Contains("pays late", CrmUi.Cust("cust-1")["to_black_reason"].ToString());
+
+            Ui.Dialogs(() => { Ui.Click(list, "btnRefresh"); });
+            CrmUi.Tick(Rows(list), "cust-5");
+            Ui.Dialogs(() => Ui.Call(list, "DeleteCust"), Reason("duplicate"), Ok);
+            Assert.Equal("T", CrmUi.Cust("cust-5")["deleted"]);
+            Ui.Dialogs(() => { Ui.Click(list, "mnuViewDeleted"); CrmUi.Wait(list); });
+            Assert.Contains("cust-5", Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()));
+            Assert.DoesNotContain("cust-3", Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()));
+            CrmUi.Tick(Rows(list), "cust-5");
+            Ui.Dialogs(() => Ui.Call(list, "RevertCust"), Reason("not a duplicate"), Ok);
+            Assert.Equal("F", CrmUi.Cust("cust-5")["deleted"]);
+
+            Ui.Dialogs(() => { Ui.Click(list, "mnuViewDeleted"); CrmUi.Wait(list); });
+            CrmUi.Tick(Rows(list), "cust-5");
+            Ui.Dialogs(() => Ui.Call(list, "DelCom"), Ok, Ok);
+            Assert.Null(CrmUi.Cust("cust-5"));
+            Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmLinkman", "cust_id", "cust-5").Rows.Cast<DataRow>());
+        }
+
+        // Customer groups: groups are added under the tree's nodes and saved; a group whose subgroup holds a
+        // customer is not deleted, an unused one is.
+        [Fact]
+        public void GroupInUseIsNotDeleted()
+        {
+            frmBase form = CrmUi.Open("crm.Group");
+            TreeView tree = Ui.Find<TreeView>(form, "trvGroup");
+            var grid = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvGroup");
+            Func<string, int> handle = name => Enumerable.Range(0, grid.RowCount).First(h => grid.GetDataRow(h)["group_name"].ToString() == name);
+            DataTable groups = Ui.Get<PrivoVik.Common.CDataSetBase>(form, "dsGroup").InnerTable;
+
+            tree.SelectedNode = tree.Nodes[0];
+            foreach (string name in new[] { "Asia", "Korea" })
+            {
+                Ui.Call(form, "NewData");
+                groups.Rows[groups.Rows.Count - 1]["group_name"] = name;
+            }
+            Ui.Dialogs(() => Ui.Call(form, "SaveData"), Ok);
+            string asia = groups.Select("group_name='Asia'")[0]["group_id"].ToString();
+            tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => (string)n.Tag == asia);
+            Ui.Call(form, "NewData");
+            groups.Rows[groups.Rows.Count - 1]["group_name"] = "Japan";
+            Ui.Dialogs(() => Ui.Call(form, "SaveData"), Ok);
+            string japan = Ui.Rows("PrivoVik.CRM.Server.CBizCrmGroup", "group_name", "Japan").Rows[0]["group_id"].ToString();
+
+            DataSet cust = Ui.Proxy("PrivoVik.CRM.Server.CBizVwCrmCust").SelectById("cust-3");
+            cust.Tables[0].Rows[0]["cust_group"] = japan;
+            Ui.Proxy("PrivoVik.CRM.Server.CBizVwCrmCust").Update(cust);
+
+            tree.SelectedNode = tree.Nodes[0];
+            grid.FocusedRowHandle = handle("Asia");
+            Assert.Equal(new[] { "Can no del group p!" }, Ui.Dialogs(() => Ui.Call(form, "DeleteData"), Ok));
+            grid.FocusedRowHandle = handle("Korea");
+            Ui.Call(form, "DeleteData");
+            Ui.Dialogs(() => Ui.Call(form, "SaveData"), Ok);
+            Assert.Single(Ui.Rows("PrivoVik.CRM.Server.CBizCrmGroup", "group_name", "Asia").Rows.Cast<DataRow>());
+            Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmGroup", "group_name", "Korea").Rows.Cast<DataRow>());
+        }
+
+        // The supplier editor: a new supplier is saved and reloads; a second one with the same alias is refused.
+        [Fact]
+        public void SupplierIsSavedAndAliasMustBeFree()
+        {
+            frmBase edit = CrmUi.Open("scm.Supplier.Edit", "action=new");
+            Type(edit, "txtName", "Yiwu Bright Crafts");
+            Type(edit, "txtAlias", "BRIGHT");
+            string id = Ui.Get<DataRow>(edit, "drwCurrentSupplier")["cust_id"].ToString();
+            Assert.Equal(new[] { "电话不能为空。\r\n" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+            Assert.Null(CrmUi.Cust(id));
+            Type(edit, "txtTel", "0579-85550000");
+            Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+            Assert.Equal("T", CrmUi.Cust(id)["is_supplier"]);
+            Assert.Equal("BRIGHT", Ui.Get<DataRow>(edit, "drwCurrentSupplier")["cust_alias"]);
+
+            Ui.Dialogs(() => Ui.Call(edit, "NewSupplier"));
+            Type(edit, "txtName", "Bright Copy");
+            Type(edit, "txtAlias", "bright");
+            Type(edit, "txtTel", "0579-85550001");
+            Assert.Equal(new[] { "供应商简称已经存在,请更换!" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+            Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmCustInfo", "cust_name", "Bright Copy").Rows.Cast<DataRow>());
+        }
+
+        // A partner (forwarder) and its freight rates: the editor lists the partner's rates, adds one and saves it,
+        // and the freight search finds it by port.
+        [Fact]
+        public void PartnerFreightRatesAreAddedAndSearched()
+        {
+            frmBase edit = CrmUi.Open("crm.OtherCust", "action=edit;custid=other-1;");
+            Assert.Equal("Ningbo Ocean Forwarding Co.", Ui.Get<DataRow>(edit, "drwCurrentCust")["cust_name"]);
+            Ui.Call(edit, "_SearchData", "");
+            DataTable rates = Ui.Get<PrivoVik.Common.CDataSetBase>(edit, "dsTransportationData").InnerTable;
+            Assert.Equal(2, rates.Rows.Count);
+            Ui.Call(edit, "AddNewRow");
+            DataRow rate = rates.Rows[rates.Rows.Count - 1];
+            rate["start_port"] = "SHANGHAI";
+            rate["end_port"] = "ROTTERDAM";
+            rate["shipping_company"] = "CMA CGM";
+            Ui.Dialogs(() => Ui.Call(edit, "SaveTransportation"), Ok);
+
+            DataSet found = ((PrivoVik.CRM.Common.IBizOtherCustOperator)CApp.CreateObject("PrivoVik.CRM.Server.CBizOtherCustOperator"))
+                .SearchTransportation("end_port|ROTTERDAM;pageindex|1;pagesize|30;");
+            Assert.Equal("CMA CGM", found.Tables[0].Rows.Cast<DataRow>().Single()["shipping_company"]);
+            Assert.Equal("other-1", found.Tables[0].Rows[0]["cust_id"]);
+        }
+
+        // The linkman list searches through its filter dialog; the contact summary counts a customer's records;
+        // a customer of the public pool is assigned to an owner and leaves the pool.
+        [Fact]
+        public void LinkmenContactsAndPublicPool()
+        {
+            frmBase linkmen = CrmUi.Open("crm.Linkman");
+            Ui.Dialogs(() => Ui.Call(linkmen, "SearchData"), f => { Ui.Find<Control>(f, "txt_email").Text = "atlantic-home"; ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick(); });
+            DataTable found = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(linkmen, "grdLinkman").DataSource;
+            Assert.Equal(new[] { "John Miller", "Mary Brown" }, found.Rows.Cast<DataRow>().Select(r => r["linkman_name"].ToString()).OrderBy(n => n).ToArray());
+            Assert.Equal("Atlantic Home Goods Inc.", found.Rows[0]["cust_name"]);
+
+            frmBase sum = CrmUi.Open("crm.ContactManage");
+            DataTable sums = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(sum, "grdContactList").DataSource;
+            Assert.Equal(1, Convert.ToInt32(sums.Select("cust_id='cust-1'")[0]["contact_sum"]));
+            Assert.Equal("Price list", sums.Select("cust_id='cust-1'")[0]["contact_title"]);
+
+            frmBase pool = CrmUi.Open("crm.OpenCust");
+            DataTable open = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(pool, "grdOpenCust").DataSource;
+            Assert.Equal(new[] { "cust-4" }, open.Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()).ToArray());
+            CrmUi.Tick(open, "cust-4");
+            Ui.Dialogs(() => Ui.Call(pool, "SetOwner"), Pick("cboOffice", "off-sales"), Ok);
+            Assert.Equal("sales", CrmUi.Cust("cust-4")["relate_user_code"]);
+            Assert.Equal("F", CrmUi.Cust("cust-4")["is_force_cust"]);
+            Ui.Call(pool, "_SearchData", "");
+            Assert.Empty(((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(pool, "grdOpenCust").DataSource).Rows.Cast<DataRow>());
+        }
+
+        // Merge: the ticked customer is the main one; the chosen duplicate's linkmen move to it and the
+        // duplicate is marked merged and deleted.
+        [Fact]
+        public void DuplicateCustomerIsMergedIntoTheTickedOne()
+        {
+            frmBase list = CrmUi.Open("crm.All.List");
+            Ui.Click(list, "btnRefresh");
+            CrmUi.Tick(Rows(list), "cust-3");
+            Action<Form> choose(string id) => f =>
+            {
+                Ui.Find<PrivoVik.Client.Controls.CLookUpEdit>(f, "lueCust").KeyValue = id;
+                ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick();
+            };
+            Ui.Dialogs(() => Ui.Call(list, "btnCustCat_Click", null, EventArgs.Empty), choose("cust-6"), Ok);
+            Assert.Equal("cust-3", Ui.Rows("PrivoVik.CRM.Server.CBizCrmLinkman", "linkman_id", "lm-7").Rows[0]["cust_id"]);
+            DataRow merged = CrmUi.Cust("cust-6");
+            Assert.Equal("T", merged["merged"]);
+            Assert.Equal("cust-3", merged["merge_tag_cust_id"]);
+        }
+
+        // Import (server side; the client's own reading goes through the OleDb Jet/ACE providers, absent on Mono):
+        // the sheet's rows become latent customers with their main linkman, a name that exists is rejected.
+        [Fact]
+        public void ImportTakesNewCustomersAndRejectsKnownNames()
+        {
+            Ui.Login("user-admin");
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet("CustInfo");
+            string[][] cells = { new[] { "客户名称", "国家", "联系人", "邮箱" }, new[] { "Rhein Handel GmbH", "DE", "Hans", "h@x.example" },
+                new[] { "Lyon Maison SARL", "FR", "Claire Petit", "claire@lyon-maison.example" } };
+            for (int r = 0; r < cells.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < cells[r].Length; c++)
+                    row.CreateCell(c).SetCellValue(cells[r][c]);
+            }
+            var bytes = new System.IO.MemoryStream();
+            book.Write(bytes);
+            DataSet result = ((PrivoVik.CRM.Common.IBizCustOperator)CApp.CreateObject("PrivoVik.CRM.Server.CBizCustOperator"))
+                .ImportCust(Convert.ToBase64String(bytes.ToArray()), "CustInfo");
+            Assert.Equal(2, result.Tables[1].Rows[0]["xlsrow"]);
+            Assert.Equal(1, result.Tables[3].Rows[0][0]);
+            string id = result.Tables[2].Rows[0]["custid"].ToString();
+            Assert.Equal("Lyon Maison SARL", CrmUi.Cust(id)["cust_name"]);
+            Assert.Equal("1", CrmUi.Cust(id)["cust_type"]);
+            Assert.Equal("claire@lyon-maison.example", Ui.Rows("PrivoVik.CRM.Server.CBizCrmLinkman", "cust_id", id).Rows[0]["email"]);
         }
     }
 }

@@ -26,6 +26,7 @@ namespace PrivoVik.Tests.Core
         public LoopbackServer(Func<byte[], byte[]> handler)
         {
             m_handler = handler;
+            Pool.Drain();   // connections pooled for an earlier server
             m_listener.Start();
             IConfigSection section = CConfig.ConfigFiles["AppServer"]["AppServer"];
             m_oldPort = (string)section[CApp.AppServerName, "TcpPort"];

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
 
-namespace PrivoVik.Tests.DevExpress
+namespace PrivoVik.Tests.DevExpressReplacement
 {
     public class EditorTests
     {

@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
-namespace PrivoVik.Tests.DevExpress
+namespace PrivoVik.Tests.DevExpressReplacement
 {
     public class GridTests
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using Xunit;
 
-namespace PrivoVik.Tests.DevExpress
+namespace PrivoVik.Tests.DevExpressReplacement
 {
     public class NavBarTests
     {

@@ -190,5 +190,51 @@ namespace PrivoVik.Tests.Finance
             Assert.Empty(Ui.Proxy("PrivoVik.Finance.Server.CBizFiOrderCost").SelectById((string)copy["cost_id"]).Tables[0].Rows);
             Ui.Dialogs(() => second.Close(), Ui.Answer(DialogResult.No));
         }
+    
+        // The edit screens the lists open load the document (header and lines) named in their args.
+        [Theory]
+        [InlineData("fi.ApplyPayEdit", "apply_pay_id=ap-fi-1", "DsFiApplyPay", "fi_apply_pay_detail")]
+        [InlineData("fi.PayPurcharseEdit", "pay_purcharse_id={pp}", "DsFiPayPurcharse", "fi_pay_purcharse_detail")]
+        [InlineData("fi.PayFreightEdit", "pay_freight_id={pf}", "dsFiPayFreight", "fi_pay_freight_detail")]
+        [InlineData("fi.POPurcharseInvoiceEdit", "po_invoice_id=poi-fi-1", "DsPoInvoice", "fi_po_invoice_detail")]
+        [InlineData("fi.POFreightInvoiceEdit", "freight_invoice_id=fri-fi-1", "DsFiFreightInvoice", "fi_freight_invoice_detail")]
+        public void EditScreensLoadTheirDocument(string menu, string args, string set, string lines)
+        {
+            Ui.Login("user-admin");
+            if (args.Contains("{pp}"))
+                args = args.Replace("{pp}", NewDoc("fi_pay_purcharse", "fi_pay_purcharse_detail", "pay_purcharse_id", new object[] { "supplier_id", "supp-1" }, new object[] { "po_id", "po-fi-2" }));
+            if (args.Contains("{pf}"))
+                args = args.Replace("{pf}", NewDoc("fi_pay_freight", "fi_pay_freight_detail", "pay_freight_id", new object[] { "supplier_id", "other-1" }, new object[] { "so_no", "SO-FI-001" }));
+            Form edit = Ui.Open(menu, "action=edit;" + args);
+            DataSet ds = Ui.Get<DataSet>(edit, set);
+            string id = args.Substring(args.IndexOf('=') + 1);
+            Assert.Equal(id, ds.Tables[0].Rows[0][0].ToString());
+            Assert.Single(ds.Tables[lines].Rows);
+            Ui.Dialogs(() => edit.Close(), Ui.Answer(DialogResult.No));
+        }
+    
+        // An application for payment takes the supplier's contracts from the picker (each only once), is numbered
+        // when saved and confirmed from its screen.
+        [Fact]
+        public void PaymentApplicationPicksContractsOnceAndIsConfirmed()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.ApplyPayEdit", "action=new");
+            var supplier = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(edit, "lueSupplier");
+            supplier.KeyValue = "supp-1";
+            Action<Form> pick = f => Ui.Later(f, () => { DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "po_no", "PO-FI-002"); Ui.Click(f, "btnOk"); });
+            Ui.Call(edit, "btnAddDetail_Click", null, EventArgs.Empty);
+            Ui.Dialogs(() => Ui.Call(edit, "btnPoNo_Click", null, EventArgs.Empty), pick);
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ui.Answer(DialogResult.OK)).Single());
+            Ui.Call(edit, "btnAddDetail_Click", null, EventArgs.Empty);
+            Assert.Contains("不能重复加载", Ui.Dialogs(() => Ui.Call(edit, "btnPoNo_Click", null, EventArgs.Empty), pick, Ui.Answer(DialogResult.OK)).Single());
+            DataSet ds = Ui.Get<DataSet>(edit, "DsFiApplyPay");
+            string id = ds.Tables["fi_apply_pay"].Rows[0]["apply_pay_id"].ToString();
+            Assert.Equal("PO-FI-002", Ui.Rows("PrivoVik.Finance.Server.CBizFiApplyPayDetail", "apply_pay_id", id).Rows.Cast<DataRow>().Single()["po_no"]);
+            Assert.NotEqual("", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["apply_pay_no"].ToString());
+            Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(edit, "btnConfirm"), Ui.Answer(DialogResult.OK)).Single());
+            Assert.Equal("T", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["confirmed"]);
+            Ui.Dialogs(() => edit.Close(), Ui.Answer(DialogResult.No));
+        }
     }
 }

@@ -86,6 +86,7 @@ namespace PrivoVik.Tests.Product
             sku.Tables[0].Rows.Add(r0);
             Ui.Proxy("PrivoVik.Product.Server.CBizBsSku").Update(sku);
             Ui.Dialogs(() => Ui.Click(list, "btnFind"), Ui.Answer(DialogResult.OK));
+            Assert.Contains("请选择产品", string.Join("|", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK))));
             Shown(list).Select("sku_id = '" + id + "'")[0]["Selected"] = true;
             Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK));
             Assert.Empty(Skus("sku_id", id).Rows);
@@ -144,6 +145,11 @@ namespace PrivoVik.Tests.Product
             QtUi.Main.AddForm(again, "optype=edit;skuid=" + second, true);
             Assert.Equal(copy["sku_code"], Current(again)["sku_code"]);
             Assert.Equal(2, Ui.Get<DataSet>(again, "SkuAttriSet").Tables[0].Rows.Count);
+            // another SKU's code is refused by the server; nothing is saved
+            Current(again)["sku_code"] = saved["sku_code"];
+            Assert.Contains("已存在", string.Join("|", Ui.Dialogs(() => Ui.Click(again, "btnSave"), Ui.Answer(DialogResult.OK))));
+            Assert.Equal(copy["sku_code"], Skus("sku_id", second).Rows[0]["sku_code"]);
+            Current(again)["sku_code"] = copy["sku_code"];
             Current(again)["materials"] = "钠钙玻璃";
             // a per-SKU formula needs its result column
             Ui.Click(again, "btnAddExpres");

@@ -72,8 +72,8 @@ namespace PrivoVik.Tests.Quotation
 
             // reopened through the list's edit: the lines come back
             Form list = QtUi.Open("qt.QuotationList", "cust=cust-2");
-            QtUi.Wait(() => Ui.Get<DevExpress.XtraGrid.GridControl>(list, "grdQuotation").DataSource != null);
-            var grv = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvHeader");
+            QtUi.Wait(() => Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdQuotation").DataSource != null);
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvHeader");
             grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["qt_id"] == qtId);
             Ui.Click(list, "btnEdit");
             Form edit = Application.OpenForms.Cast<Form>().OfType<PrivoVik.Quotation.Client.FrmQuotationEdit>().Last();
@@ -143,6 +143,40 @@ namespace PrivoVik.Tests.Quotation
             Assert.Null(QtUi.Row("CBizQtHeader", qtId));
             Assert.Empty(Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", qtId).Rows);
             frm.Dispose();
+            QtUi.CloseAll();
+        }
+        [Fact]
+        public void LineSupplierIsPickedFromTheSupplierList()
+        {
+            QtUi.Login();
+            Form frm = Edit(Saved("cust-1", "Granite", 10m));
+            Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList").FocusedRowHandle = 0;
+            string picked = null;
+            Ui.Dialogs(() => Ui.Call(frm, "btnInvoice_Click", frm, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                Ui.Click(f, "btnSearch");
+                Ui.Click(f, "btnOk");
+                picked = (string)f.GetType().GetField("suppliername").GetValue(f);
+            }));
+            Assert.False(string.IsNullOrEmpty(picked));
+            Assert.Equal(picked, Data(frm).Tables["qt_sku"].Rows[0]["supplier_name"]);
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+        [Fact]
+        public void LinesAreAddedFromTheSkuPicker()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
+            Ui.Dialogs(() => Ui.Call(frm, "AddSkuBySelect"), f => Ui.Later(f, () =>
+            {
+                Ui.Call(f, "GetData", "");
+                Ui.Get<DataSet>(f, "mSkuSet").Tables[0].Rows.Find("sku-1")["selected"] = true;
+                Ui.Click(f, "btnOk");
+            }));
+            DataRow line = Data(frm).Tables["qt_sku"].Rows.Cast<DataRow>().Single();
+            Assert.Equal("P", line["project_type"]);
+            Assert.Equal("Ceramic vase", line["sku_name_en"]);
             QtUi.CloseAll();
         }
     }

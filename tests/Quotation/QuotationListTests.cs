@@ -15,7 +15,7 @@ namespace PrivoVik.Tests.Quotation
     {
         private static DataTable Loaded(Form list)
         {
-            QtUi.Wait(() => Ui.Get<DevExpress.XtraGrid.GridControl>(list, "grdQuotation").DataSource != null);
+            QtUi.Wait(() => Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdQuotation").DataSource != null);
             Application.DoEvents();
             return Ui.Get<DataSet>(list, "ds").Tables[0];
         }

@@ -35,7 +35,7 @@ namespace PrivoVik.Tests.Quotation
         {
             QtUi.Login();
             Form list = QtUi.Open("so.SchemeList", "forbidden_flag=0");
-            DataTable shown = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "grdQuotation").DataSource;
+            DataTable shown = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdQuotation").DataSource;
             Assert.Contains(shown.Rows.Cast<DataRow>(), r => (string)r["scheme_no"] == "S001");
             Assert.DoesNotContain(shown.Rows.Cast<DataRow>(), r => (string)r["scheme_no"] == "S002");
 
@@ -72,7 +72,7 @@ namespace PrivoVik.Tests.Quotation
         {
             QtUi.Login();
             Form list = QtUi.Open("pr.SpecModelList", "spec_name=600x600");
-            DataTable shown = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "grdQuotation").DataSource;
+            DataTable shown = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdQuotation").DataSource;
             Assert.Equal(new[] { "600x600x20" }, shown.Rows.Cast<DataRow>().Select(r => (string)r["spec_name"]).ToArray());
 
             Form frm = QtUi.Open("pr.SpecModel", "action=new");

@@ -26,7 +26,7 @@ namespace PrivoVik.Tests.Report
         /// <summary>A seeded user's session, with the menu and permission lists FrmConsole writes at login.</summary>
         private static void Login()
         {
-            Login();
+            Ui.Login();
             Directory.CreateDirectory(CApp.StartupPath + "MenuSolution");
             Ui.Proxy("PrivoVik.BaseData.Server.CBizBsMenuitem").Select("").WriteXml(CApp.StartupPath + "MenuSolution/StandardMenuitems.xml", XmlWriteMode.WriteSchema);
             Ui.Proxy("PrivoVik.Permission.Server.CBizBsPermission").Select("").WriteXml(CApp.StartupPath + "MenuSolution/StandardPermissions.xml");
@@ -40,7 +40,10 @@ namespace PrivoVik.Tests.Report
 
         private static void Enter(Form f, string editor, object value)
         {
-            ((DevExpress.XtraEditors.BaseEdit)Ui.Get<object>(f, editor)).EditValue = value;
+            // typed, then the field is left (its binding writes the value to the row)
+            DevExpress.XtraEditors.BaseEdit e = (DevExpress.XtraEditors.BaseEdit)Ui.Get<object>(f, editor);
+            e.EditValue = value;
+            e.DataBindings["EditValue"].WriteValue();
         }
 
         [Fact]
@@ -56,6 +59,7 @@ namespace PrivoVik.Tests.Report
             Ui.Call(f, "Add");
             string id = (string)((DataRowView)list.Current)["report_id"];
             Enter(f, "txtReportCode", "T-SO");
+            Enter(f, "txtReportName", "");
             List<string> texts = Ui.Dialogs(() => Ui.Call(f, "Save"), Ui.Answer(DialogResult.OK));
             Assert.Contains("模板名称必须填写", texts[0]);
             Assert.Null(Report(id));
@@ -77,6 +81,13 @@ namespace PrivoVik.Tests.Report
             Assert.Equal("SaleOrder", saved["location_cd"]);
             Assert.StartsWith("[~header(row=2-40)~][~groupheader(row=6,growtype=Normal~)~]", Encoding.Default.GetString((byte[])Report(id)["content"]));
             Assert.Equal("报价单", Report("rp-qt-1")["report_name"]);
+
+            // its designer starts from an empty workbook (the directive text is no workbook yet)
+            Ui.Get<BindingSource>(f, "dtsReport").Position = Ui.Get<BindingSource>(f, "dtsReport").IndexOf(saved);
+            Ui.Click(f, "btnRptEdit");
+            FrmReportDesign design = Application.OpenForms.OfType<FrmReportDesign>().Single();
+            Assert.Equal("", Ui.Get<UctlOfficeEditor>(design.Designer, "uctlOfficeEditor1").getthepath);
+            design.Dispose();
             f.Dispose();
         }
 
@@ -86,12 +97,16 @@ namespace PrivoVik.Tests.Report
             Login();
             Form f = null;
             Assert.Empty(Ui.Dialogs(() => f = Ui.Open("rp.ReportType")));
+            // the code and name are typed and OK pressed (from the dialog's own loop, so a message it shows can be answered)
             Action<Form> fill(string code, string name, bool cancel) => d =>
             {
                 Ui.Find<TextBox>(d, "txtTypeId").Text = code;
                 Ui.Find<TextBox>(d, "txtTypeName").Text = name;
-                Ui.Find<Button>(d, "btnOK").PerformClick();
-                if (cancel) d.DialogResult = DialogResult.Cancel;
+                Ui.Later(d, () =>
+                {
+                    Ui.Find<Button>(d, "btnOK").PerformClick();
+                    if (cancel) d.DialogResult = DialogResult.Cancel;
+                });
             };
             Assert.Empty(Ui.Dialogs(() => Ui.Call(f, "NewType"), fill("rpt-fin", "财务报表", false)));
             Assert.Equal("财务报表", Ui.Rows("PrivoVik.Report.Server.CBizRpReportType", "type_id", "rpt-fin").Rows[0]["type_name"]);

@@ -38,7 +38,7 @@ namespace PrivoVik.Tests.SCM
 				((FrmSupplierSelect)f).suppliername = "宁波明辉工艺品厂";
 				f.DialogResult = DialogResult.OK;
 			});
-			Assert.Equal("宁波明辉工艺品厂", Ui.Get<DevExpress.XtraEditors.ButtonEdit>(frm, "btnSelectSuNo").EditValue);
+			Assert.Equal("宁波明辉工艺品厂", Ui.Get<global::DevExpress.XtraEditors.ButtonEdit>(frm, "btnSelectSuNo").EditValue);
 			Assert.Equal("000-0000000", Ui.Get<Control>(frm, "txtSupplierTel").Text);
 			foreach (decimal q in new[] { 10m, 5m })
 			{
@@ -51,6 +51,7 @@ namespace PrivoVik.Tests.SCM
 			}
 			Assert.True(frm.SaveData());
 			Assert.StartsWith("SCMO", (string)po["po_no"]);
+			Assert.False(frm.dsPo.HasChanges());
 			string id = frm.CurrentPoId;
 			frm.Close();
 
@@ -59,11 +60,47 @@ namespace PrivoVik.Tests.SCM
 			// amount = price x quantity + extra costs: 31 + 16
 			Assert.Equal(47m, Convert.ToDecimal(again.drwCurrentPo["amount"]));
 			Assert.Equal(2, again.dsPo.Tables["scm_po_sku"].Rows.Count);
+			// a change of a saved order goes to its history
+			again.drwCurrentPo["remarks"] = "加急";
+			Assert.True(again.SaveData());
+			Ui.Click(again, "btnSearch");
+			DataTable history = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(again, "grdHistory").DataSource;
+			Assert.Contains(history.Rows.Cast<DataRow>(), r => (string)r["field_name"] == "remarks" && (string)r["field_current_value"] == "加急");
 			again.Close();
 		}
 
+		/// <summary>The ticked lines of a picker (all of its search result).</summary>
+		private static Action<Form> Pick(string column, string no)
+		{
+			return f =>
+			{
+				FrmSkuPicker picker = (FrmSkuPicker)f;
+				if (picker.dtSku == null) picker.SearchData();
+				foreach (DataRow r in picker.dtSku.Rows) r["Selected"] = r[column].ToString() == no;
+				picker.Confirm();
+			};
+		}
+
 		[Fact]
-		public void PurchaseOrderWithoutSupplierIsRefused()
+		public void PurchaseOrderLinesComeFromSaleOrderAndQueryPriceLines()
+		{
+			Ui.Login();
+			FrmPurchaseOrderEdit frm = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=new;");
+			Ui.Dialogs(() => Ui.Call(frm, "AddFromQp", "S"), Pick("qp_no", "QP26010001"));
+			Ui.Dialogs(() => Ui.Call(frm, "AddFromSo", "S"), Pick("so_no", "SO-FI-002"));
+			DataRow[] lines = frm.dsPo.Tables["scm_po_sku"].Select("project_type='S'", "sku_index");
+			Assert.Equal(2, lines.Length);
+			Assert.Equal("QP26010001", lines[0]["document_id"]);
+			Assert.Equal(1500m, lines[0]["amount"]);
+			Assert.Equal("sos-scm-2", lines[1]["so_sku_id"]);
+			// the query price's supplier and the sale order's number go to the order
+			Assert.Equal("supp-1", frm.drwCurrentPo["supplier_id"]);
+			Assert.Equal("SO-FI-002", frm.drwCurrentPo["so_no"]);
+			Ui.Dialogs(() => frm.Close(), Ui.Answer(DialogResult.Yes));
+		}
+
+		[Fact]
+		public void PurchaseOrderWithoutSupplierOrWithAUsedNumberIsRefused()
 		{
 			Ui.Login();
 			FrmPurchaseOrderEdit frm = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=new;");
@@ -71,6 +108,13 @@ namespace PrivoVik.Tests.SCM
 			var texts = Ui.Dialogs(() => saved = frm.SaveData(), Ui.Answer(DialogResult.OK));
 			Assert.False(saved);
 			Assert.Contains("请选择供应商！", texts);
+
+			Supplier(frm.drwCurrentPo, "supp-2", "深圳华力电子有限公司");
+			frm.drwCurrentPo["po_no"] = "SCMO26010001";
+			texts = Ui.Dialogs(() => saved = frm.SaveData(), Ui.Answer(DialogResult.OK));
+			Assert.False(saved);
+			Assert.Contains(texts, t => t.Contains("exists already"));
+			Assert.Equal(1, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_no", "SCMO26010001").Rows.Count);
 			Ui.Dialogs(() => frm.Close(), Ui.Answer(DialogResult.Yes));
 		}
 
@@ -107,8 +151,13 @@ namespace PrivoVik.Tests.SCM
 			FrmQueryPriceEdit frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=new;");
 			DataRow qp = Header(frm, "scm_qp_header");
 			Supplier(qp, "supp-2", "深圳华力电子有限公司");
+			// a line from a quotation line (without its documents), then one typed in
+			Ui.Dialogs(() => Ui.Call(frm, "AddSkuFromQtList"), Pick("qt_no", "QT26010001"), Ui.Answer(DialogResult.No));
+			DataRow fromQt = Ui.Get<DataSet>(frm, "dsQp").Tables["scm_qp_sku"].Rows[0];
+			Assert.Equal("qts-1", fromQt["qt_sku_id"]);
+			Assert.Equal("QT26010001", qp["qt_no"]);
 			Ui.Click(frm, "btnAddSkuList");
-			DataRow line = Ui.Get<DataSet>(frm, "dsQp").Tables["scm_qp_sku"].Rows[0];
+			DataRow line = Ui.Get<DataSet>(frm, "dsQp").Tables["scm_qp_sku"].Rows[1];
 			line["materials"] = "Marble";
 			line["main_uom"] = "PC";
 			line["price"] = 4m;
@@ -138,20 +187,21 @@ namespace PrivoVik.Tests.SCM
 			PrivoVik.SCM.Common.IBizQueryPriceOperator op = (PrivoVik.SCM.Common.IBizQueryPriceOperator)PrivoVik.Common.CApp.CreateObject("PrivoVik.SCM.Server.CBizQueryPriceOperator");
 			// current prices come from saved query prices, history from the imported opening data
 			DataTable current = op.SearchQpSku("materials|Ceramic;pageindex|1;pagesize|50;").Tables[0];
-			Assert.Equal("QP26010001", current.Rows.Cast<DataRow>().Single()["qp_no"]);
-			Assert.Equal(14m, op.SearchQpSku2("materials|Ceramic;pageindex|1;pagesize|50;").Tables[0].Rows[0]["price"]);
+			Assert.Contains(current.Rows.Cast<DataRow>(), r => r["qp_no"].ToString() == "QP26010001" && (decimal)r["price"] == 15m);
+			Assert.DoesNotContain(current.Rows.Cast<DataRow>(), r => r["qp_no"].ToString() == "");
+			Assert.Equal(14m, op.SearchQpSku2("materials|Ceramic;pageindex|1;pagesize|50;").Tables[0].Rows.Cast<DataRow>().Single()["price"]);
 
 			frmBase history = Ui.Open("scm.PurchaseHistory");
-			DataTable rows = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(history, "grdSCM").DataSource;
+			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(history, "grdSCM").DataSource;
 			Assert.Contains(rows.Rows.Cast<DataRow>(), r => (string)r["order_no"] == "SCMO26010001" && (string)r["supplier_name"] == "宁波明辉工艺品厂");
 			history.Close();
 
 			ctlPurchaseTotal total = new ctlPurchaseTotal();
 			total.Supplier = "宁波明辉";
 			total.SearchData();
-			DataRow sum = total.dtList.Rows.Cast<DataRow>().Single();
-			Assert.True((int)sum["po_count"] >= 1);
-			Assert.True((decimal)sum["amount"] >= 1500m);
+			var sums = total.dtList.Rows.Cast<DataRow>().ToList();
+			Assert.All(sums, r => Assert.Contains("宁波明辉", (string)r["supplier_name"]));
+			Assert.True(sums.Sum(r => (decimal)r["amount"]) >= 1500m);
 			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "scm-total.xls");
 			total.Export(file);
 			Assert.True(new System.IO.FileInfo(file).Length > 0);

@@ -1,0 +1,26 @@
+// Written for this project (the first commit has no resources): the images the sample screens read from
+// Properties.Resources, as blank 16x16 placeholders built in code.
+using System.Drawing;
+
+namespace PrivoVik.Sample.Client.Properties
+{
+    internal class Resources
+    {
+        private static Bitmap Blank()
+        {
+            return new Bitmap(16, 16);
+        }
+
+        internal static Bitmap Schedule { get { return Blank(); } }
+        internal static Bitmap 保存 { get { return Blank(); } }
+        internal static Bitmap 关闭3 { get { return Blank(); } }
+        internal static Bitmap 删除 { get { return Blank(); } }
+        internal static Bitmap 刷新 { get { return Blank(); } }
+        internal static Bitmap 取消 { get { return Blank(); } }
+        internal static Bitmap 复制 { get { return Blank(); } }
+        internal static Bitmap 审核 { get { return Blank(); } }
+        internal static Bitmap 打印 { get { return Blank(); } }
+        internal static Bitmap 撤消审核 { get { return Blank(); } }
+        internal static Bitmap 新增 { get { return Blank(); } }
+    }
+}

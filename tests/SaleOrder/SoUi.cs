@@ -1,0 +1,68 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Common;
+using PrivoVik.Tests.BaseData;
+using PrivoVik.Tests.Quotation;
+
+namespace PrivoVik.Tests.SaleOrder
+{
+    /// <summary>Sale-order test helpers: rows read back from the stand-in, orders added through the entity proxy.</summary>
+    internal static class SoUi
+    {
+        public static DataRow Row(string proxy, object id)
+        {
+            DataTable t = Ui.Proxy("PrivoVik.SaleOrder.Server." + proxy).SelectById(id).Tables[0];
+            return t.Rows.Count == 0 ? null : t.Rows[0];
+        }
+
+        /// <summary>A new order header (unapproved) of a customer, saved through CBizSoHeader; returns its id.</summary>
+        public static string AddOrder(string soNo, string cust, string signer = "user-sales", bool approved = false)
+        {
+            DataSet ds = new PrivoVik.SaleOrder.Common.CDsSoHeader();
+            DataRow r = ds.Tables[0].NewRow();
+            r["so_id"] = "so-t-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            r["so_no"] = soNo;
+            r["cust_id"] = cust;
+            r["cust_name"] = cust;
+            r["signer_id"] = signer;
+            r["signer_name"] = signer;
+            r["currency"] = "USD";
+            r["amount"] = 100m;
+            r["amount_rmb"] = 680m;
+            r["amount_usd"] = 100m;
+            r["sign_date"] = DateTime.Today;
+            r["can_purchase"] = approved ? "T" : "F";
+            r["lock"] = "F";
+            ds.Tables[0].Rows.Add(r);
+            Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSoHeader").Update(ds);
+            return (string)r["so_id"];
+        }
+
+        /// <summary>The rows a list screen shows once its background search has bound them.</summary>
+        public static DataTable Shown(Form list, string grid)
+        {
+            QtUi.Wait(() => Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, grid).DataSource is DataTable);
+            Application.DoEvents();
+            return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, grid).DataSource;
+        }
+
+        /// <summary>A value chosen in a lookup and the field left (the binding writes it to the row).</summary>
+        public static void Pick(Form frm, string lookup, string key)
+        {
+            PrivoVik.Client.Controls.CLookUpEdit lue = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(frm, lookup);
+            lue.KeyValue = key;
+            foreach (Binding b in lue.DataBindings)
+                b.WriteValue();
+            Application.DoEvents();
+        }
+
+        public static void Tick(DataTable rows, string soNo)
+        {
+            DataRow row = rows.Select("so_no = '" + soNo + "'")[0];
+            row["Selected"] = true;
+            row.EndEdit();
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Tests.BaseData;
+using PrivoVik.Tests.Quotation;
+using PrivoVik.Tests.SaleOrder;
+using PrivoVik.Client.Common.Client;
+using Xunit;
+
+namespace PrivoVik.Tests.Sample
+{
+    /// <summary>Send-sample list (ss.SampleList), editor (ss.Sample) and the office performance report.</summary>
+    [Collection("Quotation")]
+    public class SampleTests
+    {
+        private static DataSet Data(Form frm)
+        {
+            return Ui.Get<DataSet>(frm, "dsSample");
+        }
+
+        private static DataRow Row(string ssId)
+        {
+            DataTable t = Ui.Proxy("PrivoVik.Sample.Server.CBizSsHeader").SelectById(ssId).Tables[0];
+            return t.Rows.Count == 0 ? null : t.Rows[0];
+        }
+
+        [Fact]
+        public void NewSampleRefusesMissingFieldsThenSavesWithANumberAndReopens()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("ss.Sample", "action=new");
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("客户不能为空"));
+            SoUi.Pick(frm, "lueCust", "cust-1");
+            SoUi.Pick(frm, "lueQuoter", "user-sales");
+            SoUi.Pick(frm, "lueCurrency", "USD");
+            SoUi.Pick(frm, "lueCurrencyFreight", "USD");
+            SoUi.Pick(frm, "lueCurrencyGuarante", "USD");
+            DataRow header = Data(frm).Tables["ss_header"].Rows[0];
+            Assert.Equal("Atlantic Home Goods Inc.", header["cust_name"]);
+            Ui.Click(frm, "btnAddSku");
+            DataRow line = Data(frm).Tables["ss_sku"].Rows.Cast<DataRow>().Last();
+            line["materials"] = "G603";
+            line["quantity"] = 3m;
+            line["price"] = 5m;
+            line.EndEdit();
+            Ui.Type(Ui.Get<Control>(frm, "txtCustEmail"), "buyer@example.com");
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+            header = Data(frm).Tables["ss_header"].Rows[0];
+            string ssId = (string)header["ss_id"], ssNo = (string)header["ss_no"];
+            Assert.StartsWith("SS", ssNo);
+            Assert.Equal(1, Ui.Rows("PrivoVik.Sample.Server.CBizSsSku", "ss_id", ssId).Rows.Count);
+
+            Form again = new PrivoVik.Sample.Client.FrmSendSampleEdit();
+            QtUi.Main.AddForm(again, "action=edit;ssid=" + ssId + ";ssno=" + ssNo, true);
+            Assert.Equal(ssNo, Data(again).Tables["ss_header"].Rows[0]["ss_no"]);
+            Assert.Equal("G603", Data(again).Tables["ss_sku"].Rows[0]["materials"]);
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void EditorApprovesCopiesAndPrintsAStoredSample()
+        {
+            QtUi.Login();
+            Form frm = new PrivoVik.Sample.Client.FrmSendSampleEdit();
+            QtUi.Main.AddForm(frm, "action=edit;ssid=ss-2;ssno=SS26010002", true);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnConfirm"), Ui.Answer(DialogResult.OK)), t => t.Contains("审核成功"));
+            Assert.Equal("T", Row("ss-2")["confirmed"]);
+            // an approved sample can't be deleted
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnDelete"), Ui.Answer(DialogResult.OK)), t => t.Contains("不能删除"));
+            Ui.Dialogs(() => Ui.Click(frm, "btnUnconfirm"), Ui.Answer(DialogResult.OK));
+            Assert.Equal("F", Row("ss-2")["confirmed"]);
+
+            // print: the stored sample's data goes to the report preview (no "未找到相应数据")
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(frm, "btnPrint")));
+
+            Ui.Click(frm, "btnCopy");
+            DataRow copy = Data(frm).Tables["ss_header"].Rows[0];
+            Assert.Equal(DataRowState.Added, copy.RowState);
+            Assert.Equal("cust-2", copy["cust_id"]);
+            Assert.Equal(DBNull.Value, copy["ss_no"]);
+            Assert.Equal("G654", Data(frm).Tables["ss_sku"].Rows[0]["materials"]);
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void ListFiltersApprovesAndRefusesToDeleteAnApprovedSample()
+        {
+            QtUi.Login();
+            frmBase list = QtUi.Open("ss.SampleList", "cust=cust-2;confirm=F");
+            DataTable rows = SoUi.Shown(list, "grdList");
+            Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal("cust-2", r["cust_id"]));
+            Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal("F", r["confirmed"]));
+            Assert.Equal(rows.Rows.Count, Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcList").RecordCount);
+            var grv = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList");
+            grv.FocusedRowHandle = rows.Rows.IndexOf(rows.Select("ss_id = 'ss-2'")[0]);
+            Ui.Dialogs(() => Ui.Click(list, "btnConfirm"), Ui.Answer(DialogResult.Yes));
+            Assert.Equal("T", Row("ss-2")["confirmed"]);
+            Assert.Empty(SoUi.Shown(list, "grdList").Select("ss_id = 'ss-2'"));
+
+            // the work desk's link opens the same list with other keys: the approved sample, which can't be deleted
+            list = QtUi.Open("ss.SampleList", "cust=cust-2;confirm=T");
+            rows = SoUi.Shown(list, "grdList");
+            grv.FocusedRowHandle = rows.Rows.IndexOf(rows.Select("ss_id = 'ss-2'")[0]);
+            // open: the focused sample in its editor
+            Ui.Click(list, "btnOpen");
+            Form edit = (Form)Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm")["ss.Sample"];
+            Assert.Equal("SS26010002", Data(edit).Tables["ss_header"].Rows[0]["ss_no"]);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)), t => t.Contains("已审核"));
+            Assert.NotNull(Row("ss-2"));
+            Ui.Dialogs(() => Ui.Click(list, "btnUnconfirm"), Ui.Answer(DialogResult.Yes));
+            Assert.Equal("F", Row("ss-2")["confirmed"]);
+
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void OfficePerformanceSumsSamplesBySenderOffice()
+        {
+            QtUi.Login();
+            Form host = QtUi.Open("rp.SampleOfficePerformance");
+            var ctl = host.Controls.OfType<PrivoVik.Sample.Client.ctlOfficePerformance>().First();
+            Ui.Click(ctl, "btnSearch");
+            DataTable t = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(ctl, "grdList").DataSource;
+            DataRow sales = t.Select("office = '业务部'")[0];
+            Assert.Equal(24m, sales["amount"]);
+            Assert.Equal(30m, sales["freight"]);
+            QtUi.CloseAll();
+        }
+    }
+}
