@@ -866,10 +866,10 @@ namespace PrivoVik.BaseData.Client
             // Seconds and milliseconds are cut off on all three dates. For example, 14:37:42.500
             // becomes 14:37:00.000. This lets an entry created and started in the same minute pass
             // the creation-versus-start check below.
-            dteInput.Value = Convert.ToDateTime(dteInput.Value).AddSeconds(-Convert.ToDateTime(dteInput.Value).Second).AddMilliseconds(-Convert.ToDateTime(dteInput.Value).Millisecond);
-            dteStart.Value = Convert.ToDateTime(dteStart.Value).AddSeconds(-Convert.ToDateTime(dteStart.Value).Second).AddMilliseconds(-Convert.ToDateTime(dteStart.Value).Millisecond);
+            dteInput.Value = Convert.ToDateTime(dteInput.Value).AddSeconds(-Convert.ToDateTime(dteInput.Value).Second).AddTicks(-(Convert.ToDateTime(dteInput.Value).Ticks % TimeSpan.TicksPerSecond));
+            dteStart.Value = Convert.ToDateTime(dteStart.Value).AddSeconds(-Convert.ToDateTime(dteStart.Value).Second).AddTicks(-(Convert.ToDateTime(dteStart.Value).Ticks % TimeSpan.TicksPerSecond));
             if(dteEnd.Value!=null)
-                dteEnd.Value = Convert.ToDateTime(dteEnd.Value).AddSeconds(-Convert.ToDateTime(dteEnd.Value).Second).AddMilliseconds(-Convert.ToDateTime(dteEnd.Value).Millisecond);
+                dteEnd.Value = Convert.ToDateTime(dteEnd.Value).AddSeconds(-Convert.ToDateTime(dteEnd.Value).Second).AddTicks(-(Convert.ToDateTime(dteEnd.Value).Ticks % TimeSpan.TicksPerSecond));
             if (dteEnd.Value != null && Convert.ToDateTime(dteEnd.Value) < Convert.ToDateTime(dteStart.Value))
             {
                 CMsgUtil.ShowMessage(Client.Properties.Resources.earlierthanstartingtime.ToString() + "!");

@@ -174,7 +174,7 @@ namespace PrivoVik.Tests.BaseData
 
         // The schedules of a business record: one added from its dialog takes the record's id and the
         // title made from the record by the schedule config, and is listed for that record only.
-        [Fact(Skip = "FrmScheduleEdit refuses the new schedule in a fresh checkout (start earlier than creation time; issue 6)")]
+        [Fact]
         public void RecordSchedulesAreAddedAndListed()
         {
             Ui.Login("user-admin");

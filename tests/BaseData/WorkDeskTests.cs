@@ -32,7 +32,7 @@ namespace PrivoVik.Tests.BaseData
         }
 
         // A new schedule for two actors is stored as one row per actor; an empty title is refused.
-        [Fact(Skip = "in a fresh checkout the new schedule is refused: the creation time keeps its milliseconds and reads later than the trimmed start (issue 6)")]
+        [Fact]
         public void ScheduleIsAddedForEachActorAndNeedsATitle()
         {
             Ui.Login("user-admin");
