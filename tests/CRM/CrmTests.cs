@@ -147,6 +147,55 @@ namespace PrivoVik.Tests.CRM
             Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmLinkman", "cust_id", "cust-5").Rows.Cast<DataRow>());
         }
 
+        // The customer list: search through the filter, set the group and find it under the group's node,
+        // page through all, print and export the ticked rows, blacklist one and see it in the blacklist view.
+        [Fact]
+        public void ListSearchesGroupsPagesPrintsAndExports()
+        {
+            frmBase list = CrmUi.Open("crm.All.List");
+            Ui.Dialogs(() => { Ui.Call(list, "SearchData"); CrmUi.Wait(list); }, f => { Ui.Find<Control>(f, "txtName").Text = "Osaka"; ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick(); });
+            Assert.Equal(new[] { "cust-7" }, Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()).ToArray());
+            CrmUi.Tick(Rows(list), "cust-7");
+            Ui.Dialogs(() => Ui.Call(list, "SetCustGroup"), Pick("cboGroup", "cg-2"), Ok);
+            TreeView tree = Ui.Find<TreeView>(list, "trvGroup");
+            tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "cg-2");
+            Assert.Equal(new[] { "cust-7" }, Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()).ToArray());
+
+            CrmUi.Tick(Rows(list), "cust-7");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            Ui.Dialogs(() => Ui.Call(list, "OutputData"), CrmUi.File(file));
+            var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(file)).GetSheetAt(0);
+            Assert.Equal(1, sheet.LastRowNum);
+            Assert.Contains("Osaka Zakka K.K.", Enumerable.Range(0, sheet.GetRow(1).LastCellNum).Select(i => sheet.GetRow(1).GetCell(i)?.ToString()));
+
+            Ui.Call(list, "btnPrint_Click", null, EventArgs.Empty);
+            Form preview = CrmUi.Last<PrivoVik.Report.Client.FrmReportPreview>();
+            Ui.Click(preview, "btnPreview");
+            string text = Ui.Get<PrivoVik.Report.Client.ReportViewer>(preview, "DocViewer").ReportText;
+            Assert.Contains("Osaka Zakka K.K. ct-jp", text);
+            Assert.Contains("系统管理员", text);
+            preview.Close();
+
+            tree.SelectedNode = tree.Nodes[0];
+            var pager = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcCust");
+            pager.PageSize = 3;
+            Ui.Call(list, "pgcCust_PageClick", 1);
+            string[] first = Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()).ToArray();
+            Assert.True(first.Length == 3 && pager.RecordCount > 3, pager.RecordCount + " rows");
+            pager.PageIndex = 2;
+            Ui.Call(list, "pgcCust_PageClick", 2);
+            Assert.Empty(Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()).Intersect(first));
+
+            pager.PageSize = 30;
+            Ui.Call(list, "SearchDataByGroup");
+            CrmUi.Tick(Rows(list), "cust-7");
+            Ui.Dialogs(() => Ui.Call(list, "SetBlack", "T"), Reason("no reply"), Ok);
+            Ui.Dialogs(() => { Ui.Click(list, "mnuViewBlack"); CrmUi.Wait(list); });
+            Assert.Contains("cust-7", Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()));
+            Assert.All(Rows(list).Rows.Cast<DataRow>(), r => Assert.Equal("T", r["is_black"]));
+            Ui.Close(list);
+        }
+
         // Customer groups: groups are added under the tree's nodes and saved; a group whose subgroup holds a
         // customer is not deleted, an unused one is.
         [Fact]
@@ -184,6 +233,45 @@ namespace PrivoVik.Tests.CRM
             Ui.Dialogs(() => Ui.Call(form, "SaveData"), Ok);
             Assert.Single(Ui.Rows("PrivoVik.CRM.Server.CBizCrmGroup", "group_name", "Asia").Rows.Cast<DataRow>());
             Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmGroup", "group_name", "Korea").Rows.Cast<DataRow>());
+        }
+
+        // Supplier groups: a group is added and given to a ticked supplier from the supplier list (which then
+        // shows it under the group's node); the group in use is not deleted, an unused one is.
+        [Fact]
+        public void SupplierGroupIsSetAndCannotBeDeletedWhileUsed()
+        {
+            frmBase form = CrmUi.Open("scm.SupplierGroup");
+            TreeView tree = Ui.Find<TreeView>(form, "trvGroup");
+            var grid = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvGroup");
+            DataTable groups = Ui.Get<PrivoVik.Common.CDataSetBase>(form, "dsGroup").InnerTable;
+            tree.SelectedNode = tree.Nodes[0];
+            foreach (string name in new[] { "Traders", "Workshops" })
+            {
+                Ui.Call(form, "NewData");
+                groups.Rows[groups.Rows.Count - 1]["group_name"] = name;
+            }
+            Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Call(form, "SaveData"), Ok));
+            string traders = groups.Select("group_name='Traders'")[0]["group_id"].ToString();
+
+            frmBase list = CrmUi.Open("scm.Supplier.List");
+            Ui.Click(list, "btnRefresh");
+            CrmUi.Tick(Rows(list), "supp-2");
+            Assert.Equal(new[] { "设置客户组成功!" }, Ui.Dialogs(() => Ui.Call(list, "SetCustGroup"), Pick("cboGroup", traders), Ok));
+            Assert.Equal(traders, CrmUi.Cust("supp-2")["supplier_group"]);
+            TreeView suppliers = Ui.Find<TreeView>(list, "trvGroup");
+            suppliers.SelectedNode = suppliers.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == traders);
+            CrmUi.Wait(list);
+            Assert.Equal(new[] { "supp-2" }, Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()).ToArray());
+
+            Func<string, int> handle = name => Enumerable.Range(0, grid.RowCount).First(h => grid.GetDataRow(h)["group_name"].ToString() == name);
+            tree.SelectedNode = tree.Nodes[0];
+            grid.FocusedRowHandle = handle("Traders");
+            Assert.Equal(new[] { "该供应商组存在供应商，不能删除" }, Ui.Dialogs(() => Ui.Call(form, "DeleteData"), Ok));
+            grid.FocusedRowHandle = handle("Workshops");
+            Ui.Dialogs(() => Ui.Call(form, "DeleteData"), Ok);
+            Ui.Dialogs(() => Ui.Call(form, "SaveData"), Ok);
+            Assert.Single(Ui.Rows("PrivoVik.CRM.Server.CBizCrmSupplierGroup", "group_name", "Traders").Rows.Cast<DataRow>());
+            Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmSupplierGroup", "group_name", "Workshops").Rows.Cast<DataRow>());
         }
 
         // The supplier editor: a new supplier is saved and reloads; a second one with the same alias is refused.

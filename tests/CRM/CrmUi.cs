@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -63,6 +64,20 @@ namespace PrivoVik.Tests.CRM
         {
             foreach (DataRow r in t.Rows)
                 if (ids.Contains(r["cust_id"].ToString())) r["Selected"] = true;
+        }
+
+        /// <summary>Answers a file dialog (Mono's own dialog form) with the path: typed into its name box, then Save/Open.</summary>
+        public static Action<Form> File(string path)
+        {
+            return f => Ui.Later(f, () =>
+            {
+                List<Control> all = new List<Control>();
+                Action<Control> walk = null;
+                walk = c => { foreach (Control k in c.Controls) { all.Add(k); walk(k); } };
+                walk(f);
+                all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                all.OfType<Button>().First(b => new[] { "Save", "Open" }.Contains(b.Text.Replace("&", ""))).PerformClick();
+            });
         }
     }
 }
