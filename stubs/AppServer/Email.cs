@@ -174,38 +174,194 @@ namespace PrivoVik.AppServer
 			return id;
 		}
 
-		/// <summary>Sending delivers into the store: the sender's copy goes to Sent (a draft stays in Draft), and each
-		/// addressee that is an account here finds it unread in its Inbox. Answers a MailServiceResult.</summary>
+		private static readonly string[] Editable = { "Draft", "Outbox", "OutboxCheck", "TimingSendBox" };
+
+		/// <summary>Keeps a written mail (raw bytes) in a folder: a mail still being edited (a draft, in the outbox,
+		/// waiting for audit or its time) is replaced in place, any other origin (a reply) gets a new row.</summary>
+		private static DataRow Keep(Call c, object p, string location, string state)
+		{
+			Func<string, object> get = n => p.GetType().GetProperty(n).GetValue(p, null);
+			byte[] data = (byte[])get("MailContent");
+			string from = Convert.ToString(get("AddressFrom"));
+			Dictionary<string, string> h = Headers(data);
+			if (string.IsNullOrEmpty(from)) from = Addresses(h.ContainsKey("From") ? h["From"] : "").FirstOrDefault() ?? "";
+			DataRow m = c.Store["em_mime"].NewRow();
+			m["mime_id"] = Guid.NewGuid().ToString("N"); m["email_addr"] = from; m["mime_content"] = data; m["email_date"] = DateTime.Now;
+			c.Store["em_mime"].Rows.Add(m);
+			DataRow old = Row(c, "em_email", "email_id", Convert.ToString(get("OriginalId")));
+			if (old != null && Editable.Contains(Col(old, "location"))) old.Delete();
+			DataRow r = Row(c, "em_email", "email_id", Store1(c, from, (string)m["mime_id"], h, location, state, from));
+			if (r.Table.Columns.Contains("from_display_name")) r["from_display_name"] = from;
+			return r;
+		}
+
+		/// <summary>Each addressee (To, Cc) that is an account here finds the mail unread in its Inbox.</summary>
+		private static void Deliver(Call c, DataRow sent)
+		{
+			DataRow m = Row(c, "em_mime", "mime_id", Col(sent, "mime_id"));
+			Dictionary<string, string> h = Headers(m == null ? null : m["mime_content"] as byte[]);
+			HashSet<string> accounts = new HashSet<string>(c.Store["em_emailsetting"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Col(r, "email_address").ToLowerInvariant()));
+			foreach (string to in Addresses((h.ContainsKey("To") ? h["To"] : "") + "," + (h.ContainsKey("Cc") ? h["Cc"] : "")).Distinct(StringComparer.OrdinalIgnoreCase))
+				if (accounts.Contains(to.ToLowerInvariant())) Store1(c, to, Col(sent, "mime_id"), h, "Inbox", "UnRead", Col(sent, "from_addr"));
+			sent["location"] = "SentBox"; sent["state"] = "Sended"; sent["date"] = DateTime.Now;
+		}
+
+		private static object Result(object p, string mailId, string location)
+		{
+			object result = Activator.CreateInstance(p.GetType().Assembly.GetType("PrivoVik.EmailManage.Common.MailServiceResult"));
+			result.GetType().GetProperty("MailId").SetValue(result, mailId, null);
+			PropertyInfo loc = result.GetType().GetProperty("Location");
+			loc.SetValue(result, Enum.Parse(loc.PropertyType, location), null);
+			return result;
+		}
+
+		/// <summary>Saving keeps the mail in the folder the writer names (Draft, Outbox, OutboxCheck, TimingSendBox).</summary>
+		[Serves("CBizEmailOp::SaveMail")]
+		public static object SaveMail(Call c)
+		{
+			object p = c["parameter"];
+			string location = Convert.ToString(p.GetType().GetProperty("Location").GetValue(p, null));
+			DataRow r = Keep(c, p, location, location);
+			c.Store.Save();
+			return Result(p, Col(r, "email_id"), location);
+		}
+
+		/// <summary>Sending delivers into the store: the sender's copy goes to Sent, and each addressee that is an
+		/// account here finds it unread in its Inbox. Answers a MailServiceResult.</summary>
 		[Serves("CBizEmailOp::SendMail")]
 		public static object SendMail(Call c)
 		{
 			object p = c["parameter"];
-			Func<string, object> get = n => p.GetType().GetProperty(n).GetValue(p, null);
-			byte[] data = (byte[])get("MailContent");
-			string from = Convert.ToString(get("AddressFrom"));
-			string location = Convert.ToString(get("Location"));
-			Dictionary<string, string> h = Headers(data);
-			if (string.IsNullOrEmpty(from)) from = Addresses(h.ContainsKey("From") ? h["From"] : "").FirstOrDefault() ?? "";
-			DataTable mimes = c.Store["em_mime"];
-			DataRow m = mimes.NewRow();
-			string mimeId = Guid.NewGuid().ToString("N");
-			m["mime_id"] = mimeId; m["email_addr"] = from; m["mime_content"] = data; m["email_date"] = DateTime.Now;
-			mimes.Rows.Add(m);
-			bool draft = location == "Draft" || location == "DraftBox";
-			string mailId = Store1(c, from, mimeId, h, draft ? "Draft" : "SentBox", draft ? "Draft" : "Sended", from);
-			if (!draft)
+			DataRow r = Keep(c, p, "SentBox", "Sended");
+			Deliver(c, r);
+			c.Store.Save();
+			return Result(p, Col(r, "email_id"), "Sended");
+		}
+
+		private static DataSet SendFolder(Call c, IEnumerable<string> accounts, string location, string state)
+		{
+			DataSet ds = new DataSet();
+			DataTable t = ds.Tables.Add("EmailInfoResult");
+			t.Columns.Add("imagekey"); t.Columns.Add("emailaddr"); t.Columns.Add("info"); t.Columns.Add("emailcount", typeof(int));
+			foreach (string a in accounts)
 			{
-				HashSet<string> accounts = new HashSet<string>(c.Store["em_emailsetting"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Col(r, "email_address").ToLowerInvariant()));
-				foreach (string to in Addresses((h.ContainsKey("To") ? h["To"] : "") + "," + (h.ContainsKey("Cc") ? h["Cc"] : "")).Distinct(StringComparer.OrdinalIgnoreCase))
-					if (accounts.Contains(to.ToLowerInvariant())) Store1(c, to, mimeId, h, "Inbox", "UnRead", from);
+				List<DataRow> rows = c.Store["em_email"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Col(r, "deleted") != "T"
+					&& Col(r, "location") == location && (state == null || Col(r, "state") == state) && string.Equals(Col(r, "email_addr"), a, StringComparison.OrdinalIgnoreCase)).ToList();
+				foreach (DataRow r in rows) Deliver(c, r);
+				t.Rows.Add("Success", a, rows.Count + "", rows.Count);
 			}
 			c.Store.Save();
-			object result = Activator.CreateInstance(p.GetType().Assembly.GetType("PrivoVik.EmailManage.Common.MailServiceResult"));
-			result.GetType().GetProperty("MailId").SetValue(result, mailId, null);
-			PropertyInfo loc = result.GetType().GetProperty("Location");
-			loc.SetValue(result, Enum.Parse(loc.PropertyType, draft ? "Draft" : "Sended"), null);
-			return result;
+			return ds;
 		}
+
+		/// <summary>Sends the outbox of each account.</summary>
+		[Serves("CBizEmailOp::SendEmail")]
+		public static DataSet SendEmail(Call c) { return SendFolder(c, (string[])c["emailAddrs"], "Outbox", null); }
+
+		/// <summary>Sends the timed mail (the time stays on the client, so all of it) and the audited mail.</summary>
+		[Serves("CBizEmailOp::sendTimeEmail")]
+		public static object SendTimeEmail(Call c)
+		{
+			List<string> all = c.Store["em_emailsetting"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => Col(r, "email_address")).ToList();
+			SendFolder(c, all, "TimingSendBox", null);
+			SendFolder(c, all, "OutboxCheck", "Checked");
+			return null;
+		}
+
+		/// <summary>The user first; an administrator may switch to every other user's mail.</summary>
+		[Serves("CBizEmailOp::GetRelationUser")]
+		public static DataSet GetRelationUser(Call c)
+		{
+			string user = c.Str("UserId");
+			bool admin = c.Store["bs_role_user"].Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && Col(r, "user_id") == user && Col(r, "role_id") == "role-admin");
+			DataTable t = c.Store["bs_user"];
+			List<DataRow> rows = t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Col(r, "deleted") != "T" && (admin || Col(r, "user_id") == user))
+				.OrderBy(r => Col(r, "user_id") == user ? 0 : 1).ToList();
+			return Crud.Result(t, rows, new[] { "user_id", "user_code", "user_name" });
+		}
+
+		[Serves("CBizEmailOp::GetMailServerInfo")]
+		public static DataSet GetMailServerInfo(Call c)
+		{
+			DataRow r = Row(c, "em_emailsetting", "email_address", c.Str("mailAddr"));
+			return Crud.Result(c.Store["em_emailsetting"], r == null ? new List<DataRow>() : new List<DataRow> { r }, null);
+		}
+
+		/// <summary>Deletes a folder (its mail goes to the recycle bin) or empties one: mail moves to the recycle bin,
+		/// and emptying the recycle bin removes it for good. Answers how many mails were touched.</summary>
+		[Serves("CBizEmailOp::DeleteMailBox")]
+		public static object DeleteMailBox(Call c)
+		{
+			string box = c.Str("mailBox"), addr = c.Str("emailAddr"), id = c.Str("mailboxId");
+			bool bin = box == "RecycleBin" || box == "Deleted" || c.Str("del") == "T";
+			List<DataRow> mails = c.Store["em_email"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
+				&& string.Equals(Col(r, "email_addr"), addr, StringComparison.OrdinalIgnoreCase) && (bin ? Col(r, "deleted") == "T" : Col(r, "location") == box && Col(r, "deleted") != "T")).ToList();
+			foreach (DataRow r in mails) { if (bin) r.Delete(); else r["deleted"] = "T"; }
+			DataRow folder = string.IsNullOrEmpty(id) ? null : Row(c, "em_emailbox", "emailbox_id", id);
+			if (folder != null) folder.Delete();
+			c.Store.Save();
+			return mails.Count;
+		}
+
+		private static List<DataRow> Templets(Call c, string type, string addr)
+		{
+			return c.Store["em_email_templet"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Col(r, "templet_type") == type
+				&& (addr == null || string.Equals(Col(r, "email_addr"), addr, StringComparison.OrdinalIgnoreCase))).ToList();
+		}
+
+		/// <summary>The signatures of an account (templet_name, templet_content as RFC 822 bytes).</summary>
+		[Serves("CBizEmailOp::GetSerializeSign")]
+		public static DataSet GetSerializeSign(Call c) { return Crud.Result(c.Store["em_email_templet"], Templets(c, "sign", c.Str("emailAddr")), null); }
+
+		/// <summary>The default signature of an account (null when it has none).</summary>
+		[Serves("CBizEmailOp::GetSerializeSignByEmailAdd")]
+		public static byte[] GetSerializeSignByEmailAdd(Call c)
+		{
+			DataRow r = Templets(c, "sign", c.Str("emailAddr")).OrderBy(x => Col(x, "is_default") == "T" ? 0 : 1).FirstOrDefault();
+			return r == null ? null : r["templet_content"] as byte[];
+		}
+
+		[Serves("CBizEmailOp::GetSerializeStationeryById")]
+		public static byte[] GetSerializeStationeryById(Call c)
+		{
+			DataRow r = Row(c, "em_email_templet", "templet_id", c.Str("stId"));
+			return r == null ? null : r["templet_content"] as byte[];
+		}
+
+		/// <summary>The bytes of the n-th attachment of a stored mail, parsed by the mail library the client uses.</summary>
+		[Serves("CBizEmailOp::GetEmailAttach")]
+		public static byte[] GetEmailAttach(Call c)
+		{
+			DataRow m = Row(c, "em_mime", "mime_id", c.Str("mimeId"));
+			if (m == null) return null;
+			Type mime = Type.GetType("PrivoVik.Email.Mime.Mime, PrivoVik.EmailManage.Common", true);
+			object parsed = mime.GetMethod("Parse", new[] { typeof(byte[]) }).Invoke(null, new object[] { m["mime_content"] });
+			Array attachments = (Array)mime.GetProperty("Attachments").GetValue(parsed, null);
+			int i = Convert.ToInt32(c["attachIndex"]);
+			object part = i >= 0 && i < attachments.Length ? attachments.GetValue(i) : null;
+			return part == null ? null : (byte[])part.GetType().GetProperty("Data").GetValue(part, null);
+		}
+
+		/// <summary>Linkmen with an address (all, or the user's own), for address suggestions.</summary>
+		[Serves("BizCusLinkmanSelect::GetCusLinkman")]
+		public static DataSet GetCusLinkman(Call c)
+		{
+			DataTable t = c.Store["crm_linkman"];
+			List<DataRow> rows = t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Col(r, "email").Length > 0).ToList();
+			return Crud.Result(t, rows, new[] { "linkman_name", "email" });
+		}
+
+		/// <summary>The customer whose own or linkman address it is (null when none is).</summary>
+		[Serves("CBizEmailOp::GetCustomerName")]
+		public static DataTable GetCustomerName(Call c)
+		{
+			string a = c.Str("emailAddress");
+			DataRow l = c.Store["crm_linkman"].Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Addresses(Col(r, "email")).Contains(a, StringComparer.OrdinalIgnoreCase));
+			DataRow cust = Row(c, "crm_cust_info", "cust_id", l == null ? "" : Col(l, "cust_id"))
+				?? c.Store["crm_cust_info"].Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Addresses(Col(r, "email")).Contains(a, StringComparer.OrdinalIgnoreCase));
+			return cust == null ? null : Crud.Result(c.Store["crm_cust_info"], new List<DataRow> { cust }, new[] { "cust_id", "cust_name" }).Tables[0];
+		}
+
 		private static string s_progress = "0|0|0||false|0";
 		private static bool s_cancel;
 

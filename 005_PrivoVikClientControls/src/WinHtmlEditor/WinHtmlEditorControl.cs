@@ -36,12 +36,36 @@ namespace PrivoVik.Client.Controls.WinHtmlEditor
             m_TextBox.Dock = DockStyle.Fill;
             m_TextBox.BorderStyle = BorderStyle.None;
             m_TextBox.TextChanged += new EventHandler(TextBox_TextChanged);
-            m_TextBox.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };
+            m_TextBox.KeyDown += delegate(object s, KeyEventArgs e)
+            {
+                OnKeyDown(e);
+                if (KeyDown != null)
+                    KeyDown(this, new BodyKeyEventArgs(e.Shift, e.Alt, e.Control, e.KeyCode == Keys.Enter, (int)e.KeyCode));
+            };
             m_TextBox.DragEnter += delegate(object s, DragEventArgs e) { OnDragEnter(e); };
-            m_TextBox.DragOver += delegate(object s, DragEventArgs e) { OnDragOver(e); };
+            m_TextBox.DragOver += delegate(object s, DragEventArgs e)
+            {
+                OnDragOver(e);
+                if (DragOver == null)
+                    return;
+                Point screen = new Point(e.X, e.Y);
+                Point client = m_TextBox.PointToClient(screen);
+                MouseButtons buttons = ((e.KeyState & 1) != 0 ? MouseButtons.Left : MouseButtons.None) | ((e.KeyState & 2) != 0 ? MouseButtons.Right : MouseButtons.None);
+                DragOver(this, new BodyDragEventArgs(client, client, client, buttons, 0, (e.KeyState & 4) != 0, (e.KeyState & 32) != 0, (e.KeyState & 8) != 0, false));
+            };
             m_TextBox.DragDrop += delegate(object s, DragEventArgs e) { OnDragDrop(e); };
             Controls.Add(m_TextBox);
         }
+
+        /// <summary>
+        /// A key pressed in the body.
+        /// </summary>
+        public new event BodyKeyEventHandler KeyDown;
+
+        /// <summary>
+        /// Something dragged over the body (positions relative to the body).
+        /// </summary>
+        public new event BodyDragEventHandler DragOver;
 
         /// <summary>
         /// The document as a browser would hold it.
@@ -204,6 +228,10 @@ namespace PrivoVik.Client.Controls.WinHtmlEditor
             return WebUtility.HtmlEncode(text).Replace("\r\n", "\n").Replace("\n", "<br>");
         }
     }
+
+    public delegate void BodyKeyEventHandler(object sender, BodyKeyEventArgs e);
+
+    public delegate void BodyDragEventHandler(object sender, BodyDragEventArgs e);
 
     /// <summary>
     /// The document part of a browser that WinHtmlEditorControl gives its callers. Loading is
