@@ -129,6 +129,7 @@ namespace PrivoVik.BaseData.Client
                     return;
             }
             dtsBillSequence.AddNew();
+            dtsBillSequence.Position = dtsBillSequence.Count - 1; // Mono's AddNew leaves the position on the old row
             // AddNew moves Current to the added row, so drv is that new row.
             System.Data.DataRowView drv = this.dtsBillSequence.Current as System.Data.DataRowView;
             drv.BeginEdit();

@@ -292,6 +292,7 @@ namespace PrivoVik.BaseData.Client
         private void btnAdd_Click(object sender, EventArgs e)
         {
             this.dtsOffice.AddNew();
+            this.dtsOffice.Position = this.dtsOffice.Count - 1; // Mono's AddNew leaves the position on the old row
             //新增一条数据
             DataRowView crow = this.dtsOffice.Current as DataRowView;
             crow.BeginEdit();

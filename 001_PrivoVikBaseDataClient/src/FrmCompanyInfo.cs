@@ -344,6 +344,7 @@ namespace PrivoVik.BaseData.Client
         void btnNew_Click(object sender, EventArgs e)
         {
             this.dtsCompany.AddNew();
+            this.dtsCompany.Position = this.dtsCompany.Count - 1; // Mono's AddNew leaves the position on the old row
             DataRowView view = dtsCompany.Current as DataRowView;
             // The id is set at once because the tree keys nodes on company_id.
             view["company_id"] = CUtil.NewId();

@@ -342,6 +342,36 @@ namespace PrivoVik.AppServer
 			return new Regex("#+").Replace(no, m => next.ToString(CultureInfo.InvariantCulture).PadLeft(m.Length, '0'), 1);
 		}
 
+		// ---- CBizBsOffice, CBizBsCheck: entity calls with a database's rule ----
+
+		/// <summary>
+		/// Offices by a field, compared as the database does: an empty value finds the rows holding an empty text,
+		/// not those without a value (FrmBsOffice looks for the children of a new office, whose class id is empty).
+		/// </summary>
+		[Serves("CBizBsOffice::SelectByField")]
+		public static object SelectOfficeByField(Call c)
+		{
+			DataSet ds = (DataSet)Crud.Run(c);
+			if ("".Equals(c["fieldValue"]))
+				foreach (DataRow r in ds.Tables[0].Select(c.Str("fieldName") + " is null")) ds.Tables[0].Rows.Remove(r);
+			return ds;
+		}
+
+		/// <summary>Checkers are saved with the names of the salesperson and the checker (FrmCheck searches by them).</summary>
+		[Serves("CBizBsCheck::Update")]
+		public static object UpdateCheck(Call c)
+		{
+			DataSet ds = c["ds"] as DataSet;
+			if (ds != null && ds.Tables.Contains("bs_check"))
+				foreach (DataRow r in ds.Tables["bs_check"].Select("", "", DataViewRowState.Added | DataViewRowState.ModifiedCurrent))
+					foreach (string who in new[] { "op_user", "checker" })
+					{
+						DataRow user = First(c.Store["bs_user"], "user_id", Text(r[who + "_id"]));
+						r[who == "op_user" ? "op_user_name" : "checker_name"] = user == null ? DBNull.Value : user["user_name"];
+					}
+			return Crud.Run(c);
+		}
+
 		// ---- CBizServerUtil ----
 
 		[Serves("CBizServerUtil::GetServerTime")]
