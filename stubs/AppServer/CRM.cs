@@ -139,9 +139,9 @@ namespace PrivoVik.AppServer
 			on("trades", r => OneOf(r["cust_trades"], s));
 			on("product", r => Has(r["attention_product"], s));
 			on("courier_account", r => Has(r["courier_account"], s));
-			on("service_provider_type", r => s.Split(',').Any(v => Has(r["cust_property"], v)));
+			on("service_provider_type", r => s.Split(',').Any(v => Has(r["service_provider_type"], v) || Has(r["cust_property"], v)));
 			foreach (string flag in new[] { "is_forwarder", "is_courier", "is_custom_broker", "is_foreign_trader" })
-				on(flag, r => Flag(r[flag]) == (s == "T"));
+				on(flag, r => (s != "T" && s != "F") || Flag(r[flag]) == (s == "T"));  // a grayed box (no choice) restricts nothing
 			on("linkman", r => Has(r["linkman_name"], s) || Linkmen(store, Text(r["cust_id"])).Any(l => Has(l["linkman_name"], s)));
 			on("email", r => Has(r["email"], s) || Linkmen(store, Text(r["cust_id"])).Any(l => Has(l["email"], s)));
 			rows = rows.Where(r => InDates(r, "input_date", p, "input_date") && InDates(r, "cooperator_apply_date", p, "apply_date")

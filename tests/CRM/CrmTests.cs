@@ -297,6 +297,33 @@ namespace PrivoVik.Tests.CRM
             Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmCustInfo", "cust_name", "Bright Copy").Rows.Cast<DataRow>());
         }
 
+        // Other partners: the list's forwarder / yard menus search by the partner's service type; a new yard
+        // without a name is refused, with one it is saved, reopens, and the yard menu then finds it.
+        [Fact]
+        public void PartnersAreListedByServiceTypeAndSaved()
+        {
+            frmBase list = CrmUi.Open("crm.OtherCustList");
+            Func<string[]> ids = () => Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()).ToArray();
+            Ui.Click(list, "toolStripMenuItem1");
+            Assert.Equal(new[] { "other-1" }, ids());
+            Ui.Click(list, "toolStripMenuItem4");
+            Assert.Equal(new[] { "other-2" }, ids());
+
+            frmBase edit = CrmUi.Open("crm.OtherCust", "action=new");
+            Ui.Call(edit, "NewCust");
+            string id = Ui.Get<DataRow>(edit, "drwCurrentCust")["cust_id"].ToString();
+            Assert.Equal(new[] { "Server name null!\r\n" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+            Type(edit, "txtName", "Qingdao Harbour Yard");
+            Ui.Enter(Ui.Find<Control>(edit, "lueServiceProviderType"), "KeyValue", "YARD");
+            Assert.Equal(new[] { "Save succeed!" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+            Assert.Equal("T", CrmUi.Cust(id)["is_other_cust"]);
+
+            frmBase again = CrmUi.Open("crm.OtherCust", "action=edit;custid=" + id + ";");
+            Assert.Equal("Qingdao Harbour Yard", Ui.Get<DataRow>(again, "drwCurrentCust")["cust_name"]);
+            Ui.Click(list, "toolStripMenuItem2");
+            Assert.Equal(new[] { id }, ids());
+        }
+
         // A partner (forwarder) and its freight rates: the editor lists the partner's rates, adds one and saves it,
         // and the freight search finds it by port.
         [Fact]
