@@ -1,0 +1,160 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using PrivoVik.Tests.BaseData;
+using Xunit;
+
+namespace PrivoVik.Tests.Finance
+{
+    /// <summary>
+    /// The payment and invoice editors (014) as a user runs them: new from the menu, lines entered, a mistake
+    /// refused, saved, and read back after the screen is opened again.
+    /// </summary>
+    [Collection("BaseData")]
+    public class EditorTests
+    {
+        private static DataSet Reopen(ref Form edit, string menu, string args, string set)
+        {
+            Ui.Close(edit);
+            edit = Ui.Open(menu, "action=edit;" + args);
+            return Ui.Get<DataSet>(edit, set);
+        }
+
+        private static string Saved(Form edit)
+        {
+            return Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ui.Answer(DialogResult.OK)).Single();
+        }
+
+        // A purchase payment takes the supplier's approved applications; paying more than is unpaid is refused;
+        // saved, it is numbered and reopens with its line and total.
+        [Fact]
+        public void PurchasePaymentIsEnteredSavedAndReopened()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.PayPurcharseEdit", "action=new");
+            Ui.Click(edit, "btnAddInvoice");
+            Assert.Contains("请先选择供应商", Ui.Dialogs(() => Ui.Call(edit, "btnPoApplyPay_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK)).Single());
+            Ui.Enter(Ui.Get<Control>(edit, "lueSupplier"), "KeyValue", "supp-1");
+            Ui.Dialogs(() => Ui.Call(edit, "btnPoApplyPay_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "apply_pay_no", "AP-FI-001");
+                Ui.Click(f, "btnOk");
+            }));
+            GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
+            lines.FocusedRowHandle = 0;
+            Assert.Contains("不能大于未付款", Ui.Dialogs(() => lines.SetFocusedRowCellValue("paying_amount", 9000m), Ui.Answer(DialogResult.OK)).Single());
+            lines.SetFocusedRowCellValue("paying_amount", 1500m);
+            Assert.Contains("保存成功", Saved(edit));
+            string id = Ui.Get<DataSet>(edit, "DsFiPayPurcharse").Tables["fi_pay_purcharse"].Rows[0]["pay_purcharse_id"].ToString();
+
+            DataSet ds = Reopen(ref edit, "fi.PayPurcharseEdit", "pay_purcharse_id=" + id, "DsFiPayPurcharse");
+            DataRow head = ds.Tables["fi_pay_purcharse"].Rows[0], line = ds.Tables["fi_pay_purcharse_detail"].Rows.Cast<DataRow>().Single();
+            Assert.Equal("宁波明辉工艺品厂", head["supplier_name"]);
+            Assert.Equal(1500m, head["pay_amount"]);
+            Assert.NotEqual("", head["pay_purcharse_no"].ToString());
+            Assert.Equal("PO-FI-001", line["po_no"]);
+            Assert.Equal(3500m, line["remain_amount"]);
+            Ui.Close(edit);
+        }
+
+        // A freight payment needs its date; a line takes a confirmed freight invoice; saved, it reopens with it.
+        [Fact]
+        public void FreightPaymentIsEnteredSavedAndReopened()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.PayFreightEdit", "action=new");
+            Ui.Enter(Ui.Get<Control>(edit, "lueSupplier"), "KeyValue", "other-1");
+            Ui.Click(edit, "btnAddInvoice");
+            Ui.Dialogs(() => Ui.Call(edit, "btnFreightNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "freight_invoice_no", "FR-FI-001");
+                Ui.Click(f, "btnOk");
+            }));
+            GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
+            lines.FocusedRowHandle = 0;
+            lines.SetFocusedRowCellValue("paying_amount", 250m);
+            Ui.Enter(Ui.Get<Control>(edit, "dteInoviceDate"), "EditValue", null);
+            Assert.Contains("付款日期不能为空", Saved(edit));
+            Ui.Enter(Ui.Get<Control>(edit, "dteInoviceDate"), "EditValue", DateTime.Today);
+            Assert.Contains("保存成功", Saved(edit));
+            string id = Ui.Get<DataSet>(edit, "dsFiPayFreight").Tables["fi_pay_freight"].Rows[0]["pay_freight_id"].ToString();
+
+            DataSet ds = Reopen(ref edit, "fi.PayFreightEdit", "pay_freight_id=" + id, "dsFiPayFreight");
+            DataRow head = ds.Tables["fi_pay_freight"].Rows[0], line = ds.Tables["fi_pay_freight_detail"].Rows.Cast<DataRow>().Single();
+            Assert.Equal("Ningbo Ocean Forwarding Co.", head["supplier_name"]);
+            Assert.Equal(DateTime.Today, ((DateTime)head["pay_date"]).Date);
+            Assert.Equal("FR-FI-001", line["freight_invoice_no"]);
+            Assert.Equal(250m, line["paying_amount"]);
+            Ui.Close(edit);
+        }
+
+        // A purchase invoice needs its date and picks the supplier's open orders; saved, it reopens with its line.
+        [Fact]
+        public void PurchaseInvoiceIsEnteredSavedAndReopened()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.POPurcharseInvoiceEditNew", "action=new");
+            Ui.Click(edit, "btnAddInvoice");
+            Assert.Contains("请先选择供应商", Ui.Dialogs(() => Ui.Call(edit, "btnInvoice_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK)).Single());
+            Ui.Enter(Ui.Get<Control>(edit, "lueSupplier"), "KeyValue", "supp-1");
+            Ui.Dialogs(() => Ui.Call(edit, "btnInvoice_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                // the picker is given the editor's supplier; chosen again there (see NEEDS-014: the editor's
+                // supplier lookup gives back its name as key), it lists that supplier's orders
+                Ui.Enter(Ui.Get<Control>(f, "lueSupplier"), "KeyValue", "supp-1");
+                Ui.Click(f, "btnSearch");
+                DocumentTests.Focus(Ui.Get<GridView>(f, "grvPoNo"), "po_no", "PO-FI-002");
+                Ui.Call(f, "gridPoNo_GridDblClick", null, null);
+            }));
+            GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
+            lines.FocusedRowHandle = 0;
+            lines.SetFocusedRowCellValue("invoice_no", "VAT-T-1");
+            lines.SetFocusedRowCellValue("total_amount", 4000m);
+            Assert.Contains("开票日期不能为空", Saved(edit));
+            Ui.Enter(Ui.Get<Control>(edit, "dteInoviceDate"), "EditValue", DateTime.Today);
+            Assert.Contains("保存成功", Saved(edit));
+            string id = Ui.Get<DataSet>(edit, "DsPoInvoice").Tables["fi_po_invoice"].Rows[0]["po_invoice_id"].ToString();
+
+            DataSet ds = Reopen(ref edit, "fi.POPurcharseInvoiceEdit", "po_invoice_id=" + id, "DsPoInvoice");
+            DataRow head = ds.Tables["fi_po_invoice"].Rows[0], line = ds.Tables["fi_po_invoice_detail"].Rows.Cast<DataRow>().Single();
+            Assert.Equal("宁波明辉工艺品厂", head["supplier_name"]);
+            Assert.NotEqual("", head["po_invoice_no"].ToString());
+            Assert.Equal(4000m, head["invoice_amount"]);
+            Assert.Equal("PO-FI-002", line["po_no"]);
+            Ui.Close(edit);
+        }
+
+        // A freight invoice needs its date; a line takes a shipment (and the order's signer); saved, it reopens.
+        [Fact]
+        public void FreightInvoiceIsEnteredSavedAndReopened()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.POFreightInvoiceEdit", "action=new");
+            Ui.Enter(Ui.Get<Control>(edit, "lueSupplier"), "KeyValue", "other-1");
+            Ui.Click(edit, "btnAddInvoice");
+            Ui.Dialogs(() => Ui.Call(edit, "btnInvoiceNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-002");
+                Ui.Click(f, "btnOk");
+            }));
+            GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
+            lines.FocusedRowHandle = 0;
+            lines.SetFocusedRowCellValue("amount", 700m);
+            Assert.Contains("开票日期不能为空", Saved(edit));
+            Ui.Enter(Ui.Get<Control>(edit, "dteInoviceDate"), "EditValue", DateTime.Today);
+            Assert.Contains("保存成功", Saved(edit));
+            string id = Ui.Get<DataSet>(edit, "DsFiFreightInvoice").Tables["fi_freight_invoice"].Rows[0]["freight_invoice_id"].ToString();
+
+            DataSet ds = Reopen(ref edit, "fi.POFreightInvoiceEdit", "freight_invoice_id=" + id, "DsFiFreightInvoice");
+            DataRow head = ds.Tables["fi_freight_invoice"].Rows[0], line = ds.Tables["fi_freight_invoice_detail"].Rows.Cast<DataRow>().Single();
+            Assert.Equal("Ningbo Ocean Forwarding Co.", head["supplier_name"]);
+            Assert.NotEqual("", head["freight_invoice_no"].ToString());
+            Assert.Equal("SO-FI-002", line["so_no"]);
+            Assert.Equal("user-sales", line["signer_id"]);
+            Assert.Equal(700m, line["amount"]);
+            Ui.Close(edit);
+        }
+    }
+}
