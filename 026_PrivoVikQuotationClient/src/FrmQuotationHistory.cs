@@ -1629,9 +1629,9 @@ namespace PrivoVik.Quotation.Client
             if (this.ds != null)
             {
                 this.ds.Tables[0].TableName = "qt_sku";
-                // The grid is rebound here only after the background worker's completion handler
-                // has set flag1. Before that, the new result is held in ds but not shown.
-                if (this.flag1)
+                // The grid is rebound here unless the background worker (never started by this form)
+                // is running; its completion handler binds then.
+                if (this.flag1 || !this.backgroundWorker1.IsBusy)
                 {
                     this.grdList.DataSource = this.ds.Tables[0];
                 }

@@ -13,7 +13,7 @@ namespace PrivoVik.Tests.Quotation
     [Collection("Quotation")]
     public class HistoryTests
     {
-        [Fact(Skip = "the latest-price search finds no line for the customer yet (issue 11)")]
+        [Fact]
         public void HistoryListsEveryQuotedLineAndTheLatestPriceOfEachProduct()
         {
             QtUi.Login();
