@@ -98,6 +98,46 @@ namespace PrivoVik.Tests.CRM
             Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmCustInfo", "cust_name", "Baltic Copy").Rows.Cast<DataRow>());
         }
 
+        // The customer editor on a customer: a linkman (refused without a name), a contact record (refused without
+        // a title) and a call-in row are added and saved, and read back after reopening; the verify dialog lists
+        // the other customer with the same name; an attachment is uploaded; the quotations button opens the list.
+        [Fact]
+        public void EditorAddsLinkmanRecordCallInAttachmentAndVerifies()
+        {
+            frmBase edit = CrmUi.Open("crm.All.Edit", "action=edit;custid=cust-2;");
+            DataSet ds = Ui.Get<DataSet>(edit, "dsCust");
+            Action<Form> click = f => ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick();
+            Assert.Equal(new[] { "Name null!\r\n" }, Ui.Dialogs(() => Ui.Call(edit, "AddLinkman"),
+                f => Ui.Later(f, () => { click(f); Ui.Find<Control>(f, "txtName").Text = "Klaus Meyer"; Ui.Find<Control>(f, "txtEmail").Text = "klaus@rhein-handel.example"; click(f); }), Ok));
+            Assert.Equal(new[] { "Title ?" }, Ui.Dialogs(() => Ui.Call(edit, "AddRecord"),
+                f => Ui.Later(f, () => { click(f); Ui.Find<Control>(f, "txtTitle").Text = "Catalogue 2026"; click(f); }), Ok));
+            Ui.Call(edit, "AddCallIn");
+            ds.Tables["crm_cust_call_in"].Rows[0]["call_in_aim"] = "samples arrived";
+            Assert.Equal(new[] { "Save succeed" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+
+            frmBase again = CrmUi.Open("crm.All.Edit", "action=edit;custid=cust-2;");
+            DataSet back = Ui.Get<DataSet>(again, "dsCust");
+            Assert.Contains("Klaus Meyer", back.Tables["crm_linkman"].Rows.Cast<DataRow>().Select(r => r["linkman_name"].ToString()));
+            Assert.Equal("Catalogue 2026", back.Tables["crm_contact_record"].Rows.Cast<DataRow>().Single()["contact_title"]);
+            Assert.Equal("samples arrived", back.Tables["crm_cust_call_in"].Rows.Cast<DataRow>().Single()["call_in_aim"]);
+
+            DataTable twins = null;
+            Ui.Dialogs(() => Ui.Call(again, "btnVerify_Click", null, EventArgs.Empty),
+                f => Ui.Later(f, () => { Ui.Find<Control>(f, "txtcust_name").Text = "Thames Retail Ltd."; Ui.Find<Control>(f, "txttel").Text = ""; Ui.Click(f, "btnCheck"); f.Close(); }),
+                f => { twins = (DataTable)Ui.Find<global::DevExpress.XtraGrid.GridControl>(f, "grdCust").DataSource; f.Close(); });
+            Assert.Equal("cust-3", twins.Rows.Cast<DataRow>().Single()["cust_id"]);
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "price-list-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
+            System.IO.File.WriteAllText(file, "EUR prices");
+            var tabs = Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(again, "tbcCust");
+            tabs.SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(again, "tbpAttachment");
+            Ui.Dialogs(() => Ui.Call(Ui.Get<Control>(again, "ctlAttachment1"), "AddAttachment"), CrmUi.File(file));
+            Assert.Contains(System.IO.Path.GetFileName(file), Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "biz_id", "cust-2").Rows.Cast<DataRow>().Select(r => r["f_name"].ToString()));
+
+            Ui.Dialogs(() => Ui.Call(again, "btnPriceInfo_Click", null, EventArgs.Empty));
+            Assert.Equal("FrmQuotationList", Ui.Get<System.Collections.Hashtable>(CrmUi.Main, "htForm")["qt.QuotationList"].GetType().Name);
+        }
+
         private static DataTable Rows(frmBase list)
         {
             return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;

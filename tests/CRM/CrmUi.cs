@@ -24,7 +24,16 @@ namespace PrivoVik.Tests.CRM
             get
             {
                 Ui.Login("user-admin");
-                if (m_main == null || m_main.IsDisposed) { m_main = new frmMainForm(); m_main.Show(); }
+                if (m_main == null || m_main.IsDisposed)
+                {
+                    // the menu list that NavigateForm reads, as the start leaves it
+                    System.IO.Directory.CreateDirectory(CApp.StartupPath + "MenuSolution");
+                    Ui.Proxy("PrivoVik.BaseData.Server.CBizBsMenuitem").Select("").WriteXml(CApp.StartupPath + "MenuSolution/StandardMenuitems.xml", XmlWriteMode.WriteSchema);
+                    foreach (string f in new[] { "m_dsMenu", "m_htMenu", "m_htMenuInfo" })
+                        typeof(CMenuCollection).GetField(f, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+                    m_main = new frmMainForm();
+                    m_main.Show();
+                }
                 return m_main;
             }
         }
