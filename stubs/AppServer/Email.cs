@@ -26,6 +26,9 @@ namespace PrivoVik.AppServer
 			return p;
 		}
 
+		/// <summary>A string array as it arrives (string[], object[] or a list).</summary>
+		private static string[] Strings(object o) { return ((System.Collections.IEnumerable)o ?? new string[0]).Cast<object>().Select(Text).ToArray(); }
+
 		private static string Col(DataRow r, string c) { return r.Table.Columns.Contains(c) ? Text(r[c]) : ""; }
 
 		/// <summary>The mail the filter names: account (email), folder (location; Allbox: every folder but the
@@ -256,7 +259,7 @@ namespace PrivoVik.AppServer
 
 		/// <summary>Sends the outbox of each account.</summary>
 		[Serves("CBizEmailOp::SendEmail")]
-		public static DataSet SendEmail(Call c) { return SendFolder(c, (string[])c["emailAddrs"], "Outbox", null); }
+		public static DataSet SendEmail(Call c) { return SendFolder(c, Strings(c["emailAddrs"]), "Outbox", null); }
 
 		/// <summary>Sends the timed mail (the time stays on the client, so all of it) and the audited mail.</summary>
 		[Serves("CBizEmailOp::sendTimeEmail")]
@@ -389,7 +392,7 @@ namespace PrivoVik.AppServer
 				c.Store.Save();
 				return 1;
 			}
-			string[] addrs = (string[])c["emailAddrs"];
+			string[] addrs = Strings(c["emailAddrs"]);
 			DataSet ds = new DataSet();
 			DataTable t = ds.Tables.Add("EmailInfoResult");
 			t.Columns.Add("imagekey"); t.Columns.Add("emailaddr"); t.Columns.Add("info"); t.Columns.Add("emailcount", typeof(int));

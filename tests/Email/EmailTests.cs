@@ -25,5 +25,84 @@ namespace PrivoVik.Tests.Email
                 Ui.Close(form);
             }
         }
+
+        /// <summary>Selects the folder node of the account in the mail window's tree (the list loads it).</summary>
+        internal static void Folder(frmBase manage, string account, string tag)
+        {
+            PrivoVik.EmailManage.Client.EmailBoxList tree = Ui.Get<PrivoVik.EmailManage.Client.EmailBoxList>(manage, "emailBoxList1");
+            TreeNode top = tree.TreeNodes.Cast<TreeNode>().First(n => n.Name == account);
+            tree.SelectedNode = top;
+            if (tag != null) tree.SelectedNode = top.Nodes.Cast<TreeNode>().First(n => ((PrivoVik.EmailManage.Common.MailBoxTag)n.Tag).Tag == tag);
+            Application.DoEvents();
+        }
+
+        internal static DataTable List(frmBase manage)
+        {
+            PrivoVik.EmailManage.Client.UctlEmailList list = Ui.Get<PrivoVik.EmailManage.Client.UctlEmailList>(manage, "emailList");
+            return (DataTable)list.grdemail.DataSource;
+        }
+
+        internal static void Wait(Func<bool> done)
+        {
+            for (int i = 0; i < 1000 && !done(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            Assert.True(done());
+        }
+
+        // The mail window: the account's folders, the inbox with its unread count; receiving the account takes the
+        // message waiting for it, which then reads with its body.
+        [Fact]
+        public void MailWindowListsReceivesAndReads()
+        {
+            string drop = System.IO.Path.Combine(PrivoVik.AppServer.AppServer.ProgramFolder, "MailDrop", "admin@privovik.local");
+            System.IO.Directory.CreateDirectory(drop);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(drop, "1.eml"), "From: Ann <ann@nordic-design.example>\r\nTo: admin@privovik.local\r\n"
+                + "Subject: Price list request\r\nMIME-Version: 1.0\r\nContent-Type: text/plain; charset=utf-8\r\n\r\nPlease send your price list.\r\n");
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            Folder(manage, "admin@privovik.local", "Inbox");
+            Assert.Contains("Inquiry for ceramic vases", List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
+            Assert.Contains("(1)", Ui.Get<PrivoVik.EmailManage.Client.EmailBoxList>(manage, "emailBoxList1").SelectedNode.Text);
+
+            Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); Wait(() => !System.IO.File.Exists(System.IO.Path.Combine(drop, "1.eml"))); Wait(() => !Ui.Get<bool>(Ui.Get<object>(manage, "recieveProgressDialog"), "IsBusy")); });
+            Folder(manage, "admin@privovik.local", "Inbox");
+            DataTable t = List(manage);
+            int row = t.Rows.IndexOf(t.Select("subject = 'Price list request'")[0]);
+            PrivoVik.EmailManage.Client.UctlEmailList list = Ui.Get<PrivoVik.EmailManage.Client.UctlEmailList>(manage, "emailList");
+            Ui.Dialogs(() => list.grvEmail.FocusedRowHandle = list.grvEmail.GetRowHandle(row));
+            Assert.Contains("Please send your price list.", Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(Ui.Get<object>(manage, "emailShow1"), "browse").BodyText);
+            Ui.Close(manage);
+        }
+
+        internal static DataRow[] Mails(string account, string location)
+        {
+            return Ui.Rows("PrivoVik.EmailManage.Server.CBizEmEmail", "email_addr", account).Select("location = '" + location + "'");
+        }
+
+        // Writing from the mail window: a mail without addressee is refused; a draft is saved and saved again in
+        // place; sending puts it into Sent and into the addressee's inbox (an account here).
+        [Fact]
+        public void WrittenMailIsSavedAsDraftAndSent()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            Folder(manage, "admin@privovik.local", "Inbox");
+            Ui.Dialogs(() => Ui.Call(manage, "btnNewEmail_ButtonClick", null, EventArgs.Empty));
+            PrivoVik.EmailManage.Client.FrmSendEmail send = CrmUi.Last<PrivoVik.EmailManage.Client.FrmSendEmail>();
+            object writer = Ui.Get<object>(send, "EmailEditor");
+            Ui.Get<Control>(writer, "txtSubject").Text = "Samples of the new range";
+            Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(writer, "htmlEdit").BodyText = "The samples leave on Monday.";
+            var texts = Ui.Dialogs(() => Ui.Get<ToolStripSplitButton>(writer, "btnSend").PerformButtonClick(), Ui.Answer(DialogResult.OK));
+            Assert.Single(texts);
+            Assert.Empty(Mails("sales@privovik.local", "Inbox"));
+
+            Ui.Get<Control>(writer, "txtTo").Text = "sales@privovik.local";
+            Ui.Dialogs(() => Ui.Get<ToolStripItem>(writer, "toolSaveToDraft").PerformClick());
+            Ui.Dialogs(() => Ui.Get<ToolStripItem>(writer, "toolSaveToDraft").PerformClick());
+            Assert.Single(Mails("admin@privovik.local", "Draft").Where(r => (string)r["subject"] == "Samples of the new range"));
+
+            Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(writer, "btnSend").PerformButtonClick(); Wait(() => Mails("sales@privovik.local", "Inbox").Length == 1); });
+            Assert.Empty(Mails("admin@privovik.local", "Draft").Where(r => (string)r["subject"] == "Samples of the new range"));
+            Assert.Single(Mails("admin@privovik.local", "SentBox").Where(r => (string)r["subject"] == "Samples of the new range"));
+            Assert.Equal("UnRead", Mails("sales@privovik.local", "Inbox")[0]["state"]);
+            Ui.Close(manage);
+        }
     }
 }
