@@ -382,7 +382,7 @@ namespace PrivoVik.Sample.Client
                 if (confirm == true)
                 {
                     // The reminder is built only after the confirmation has been saved. Its alarm
-                    // is set one minute after confirming, and the row is only added to dsSchedule
+                    // is set one minute after confirming, and the row is saved with dsSchedule
                     // here.
                     DataRow drNew = this.dsSchedule.InnerTable.NewRow();
                     drNew["schedule_id"] = CUtil.NewId();
@@ -414,6 +414,8 @@ namespace PrivoVik.Sample.Client
                     }
                     drNew.EndEdit();
                     this.dsSchedule.InnerTable.Rows.Add(drNew);
+                    this.bizSchedule.Update(this.dsSchedule);
+                    this.dsSchedule.AcceptChanges();
                     CMsgUtil.ShowMessage("审核成功！");
                 }
                 else

@@ -146,6 +146,24 @@ namespace PrivoVik.Tests.Quotation
             QtUi.CloseAll();
         }
         [Fact]
+        public void PrintFillsTheQuotationTemplateWithTheSavedQuotation()
+        {
+            QtUi.Login();
+            string qtId = Saved("cust-1", "G603", 30m);
+            Form frm = Edit(qtId);
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(frm, "btnPrint")));
+            Form preview = Application.OpenForms.Cast<Form>().OfType<PrivoVik.Report.Client.FrmReportPreview>().Last();
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(preview, "btnPreview")));
+            string path = Ui.Get<PrivoVik.Report.Client.UctlOfficeEditor>(preview, "ExcelViewer").getthepath;
+            var s = new NPOI.HSSF.UserModel.HSSFWorkbook(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(path))).GetSheetAt(0);
+            Assert.Equal(QtUi.Row("CBizQtHeader", qtId)["qt_no"], PrivoVik.Tests.Report.ExcelReportTests.Text(s, 2, 1));
+            Assert.Equal("台面板", PrivoVik.Tests.Report.ExcelReportTests.Text(s, 3, 1));
+            Assert.Equal("60", PrivoVik.Tests.Report.ExcelReportTests.Text(s, 3, 4));
+            preview.Dispose();
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+        [Fact]
         public void LineSupplierIsPickedFromTheSupplierList()
         {
             QtUi.Login();

@@ -84,6 +84,57 @@ namespace PrivoVik.Tests.Sample
         }
 
         [Fact]
+        public void CopyTakesLinesFromSkusAndAnImportedSheetThenApprovesLocksAndRemindsThroughSchedules()
+        {
+            QtUi.Login();
+            Form frm = new PrivoVik.Sample.Client.FrmSendSampleEdit();
+            QtUi.Main.AddForm(frm, "action=edit;ssid=ss-2;ssno=SS26010002", true);
+            Ui.Click(frm, "btnCopy");
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddSkuBySelect"), f => Ui.Later(f, () =>
+            {
+                Ui.Call(f, "GetData", "");
+                Ui.Get<DataSet>(f, "mSkuSet").Tables[0].Rows.Find("sku-2")["selected"] = true;
+                Ui.Click(f, "btnOk");
+            }));
+            // the quotation lines' sheet (报价明细): columns by their captions, a unit only when it is a code
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet("报价明细");
+            string[][] cells = { new[] { "石种", "英文品名", "数量", "计量单位", "单价", "金额" }, new[] { "G682", "Granite slab", "4", "PCS", "7.5", "30" }, new[] { "G603", "Paver", "2", "BOX", "1", "2" } };
+            for (int r = 0; r < cells.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < cells[r].Length; c++)
+                    row.CreateCell(c).SetCellValue(cells[r][c]);
+            }
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ss-import-" + Guid.NewGuid().ToString("N") + ".xls");
+            using (var fs = System.IO.File.Create(path)) book.Write(fs);
+            Ui.Dialogs(() => Ui.Click(frm, "btnImportSku"), f => { Ui.Get<TextBox>(f, "txtFile").Text = path; Ui.Click(f, "btnOk"); });
+            Ui.Type(Ui.Get<Control>(frm, "txtCustEmail"), "buyer@example.com");
+            SoUi.Pick(frm, "lueQuoter", "user-sales");
+            SoUi.Pick(frm, "lueCurrencyGuarante", "USD");
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+            string ssId = (string)Data(frm).Tables["ss_header"].Rows[0]["ss_id"];
+            DataTable lines = Ui.Rows("PrivoVik.Sample.Server.CBizSsSku", "ss_id", ssId);
+            Assert.Equal("PCS", lines.Select("sku_name_en = 'Wooden photo frame'")[0]["main_uom"]);
+            DataRow slab = lines.Select("materials = 'G682'")[0];
+            Assert.Equal(new object[] { 4m, "PCS", 7.5m, 30m }, new[] { slab["quantity"], slab["main_uom"], slab["price"], slab["amount"] });
+            Assert.Equal(DBNull.Value, lines.Select("materials = 'G603' and sku_name_en = 'Paver'")[0]["main_uom"]);
+
+            // approve: a reminder for the quoter; lock: lines and unapprove closed until unlocked
+            Func<string, DataRow[]> reminders = type => Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "biz_id", ssId).Select("biz_type = '" + type + "'");
+            Ui.Dialogs(() => Ui.Click(frm, "btnConfirm"), Ui.Answer(DialogResult.OK));
+            Assert.Equal(Row(ssId)["quoter_id"], Assert.Single(reminders("qt.Quotation"))["actor_id"]);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "BtnLock"), Ui.Answer(DialogResult.OK)), t => t.Contains("锁定成功"));
+            Assert.Equal("T", Row(ssId)["lock"]);
+            Assert.False(Ui.Get<ToolStripItem>(frm, "btnAddSku").Enabled || Ui.Get<ToolStripItem>(frm, "btnUnconfirm").Enabled);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "BtnUnlock"), Ui.Answer(DialogResult.OK)), t => t.Contains("解锁成功"));
+            Assert.Equal("F", Row(ssId)["lock"]);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnAutoSchedule"), Ui.Answer(DialogResult.OK)), t => t.Contains("提醒成功"));
+            Assert.Single(reminders("ss.Sample"));
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void ListFiltersApprovesAndRefusesToDeleteAnApprovedSample()
         {
             QtUi.Login();
@@ -108,6 +159,8 @@ namespace PrivoVik.Tests.Sample
             Assert.Equal("SS26010002", Data(edit).Tables["ss_header"].Rows[0]["ss_no"]);
             Assert.Contains(Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)), t => t.Contains("已审核"));
             Assert.NotNull(Row("ss-2"));
+            rows = SoUi.Shown(list, "grdList");
+            grv.FocusedRowHandle = rows.Rows.IndexOf(rows.Select("ss_id = 'ss-2'")[0]);
             Ui.Dialogs(() => Ui.Click(list, "btnUnconfirm"), Ui.Answer(DialogResult.Yes));
             Assert.Equal("F", Row("ss-2")["confirmed"]);
 
