@@ -623,7 +623,7 @@ namespace PrivoVik.SaleOrder.Client
             }
             // "____-__-__" is the editor's text when the date mask is empty, which means no date
             // filter.
-            if (dteUpdatedate.EditValue.ToString() != "____-__-__")
+            if (dteUpdatedate.EditValue != null && dteUpdatedate.EditValue.ToString() != "____-__-__")
             {
                 m_filter = m_filter + "modifer_datetime" + "|" + dteUpdatedate.EditValue.ToString() + ";";
             }
