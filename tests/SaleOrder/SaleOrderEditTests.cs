@@ -45,5 +45,59 @@ namespace PrivoVik.Tests.SaleOrder
 
             QtUi.CloseAll();
         }
+        [Fact]
+        public void EditedNumberIsSavedReopenedAndShownInTheHistory()
+        {
+            QtUi.Login();
+            string no = "SOH" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string id = SoUi.AddOrder(no, "cust-1");
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            Ui.Type(Ui.Get<Control>(frm, "txtSoNo"), no + "X");
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+
+            frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            Assert.Equal(no + "X", Ui.Get<Control>(frm, "txtSoNo").Text);
+            Ui.Click(frm, "btnSearchHistory");
+            DataTable history = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(frm, "grdHistory").DataSource;
+            Assert.Contains(history.Select(), r => r["field_orignal_value"].ToString() == no && r["field_current_value"].ToString() == no + "X");
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void WholeOrderForecastIsEditedInItsDialogAndSavedWithTheOrder()
+        {
+            QtUi.Login();
+            string id = SoUi.AddOrder("SOP" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1");
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            Ui.Dialogs(() => Ui.Click(frm, "btnforecastAll"), f =>
+            {
+                DataRow r = ((PrivoVik.Quotation.Client.FrmForecast)f).dsforecast.Tables[0].Rows[0];
+                Assert.Equal(680m, Convert.ToDecimal(r["profit"]));   // 100 USD x 6.8, no costs yet
+                r["cost"] = 300m;
+                f.Close();
+            });
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+            DataRow saved = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoForecast", "so_id", id).Rows[0];
+            Assert.Equal(300m, Convert.ToDecimal(saved["cost"]));
+            Assert.Equal(380m, Convert.ToDecimal(saved["profit"]));
+        }
+
+        [Fact]
+        public void PrintFillsTheSaleOrderTemplateWithTheOrder()
+        {
+            QtUi.Login();
+            string no = "SOQ" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + SoUi.AddOrder(no, "cust-1", approved: true));
+            Ui.Dialogs(() => Ui.Click(frm, "btnPrint"));
+            Form preview = QtUi.Main.MdiChildren.Concat(Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm").Values.Cast<Form>())
+                .Single(f => f.GetType().Name == "FrmReportPreview");
+            Ui.Dialogs(() => Ui.Click(preview, "btnPreview"));
+            string path = Ui.Get<string>(Ui.Get<object>(preview, "ExcelViewer"), "getthepath");
+            NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(path))).GetSheetAt(0);
+            Assert.Contains(Enumerable.Range(0, sheet.LastRowNum + 1).Select(i => sheet.GetRow(i)).Where(r => r != null).SelectMany(r => r.Cells), c => c.ToString() == no);
+            QtUi.CloseAll();
+        }
     }
 }

@@ -17,7 +17,7 @@ namespace PrivoVik.Tests.SaleOrder
             return t.Rows.Count == 0 ? null : t.Rows[0];
         }
 
-        /// <summary>A new order header (unapproved) of a customer, saved through CBizSoHeader; returns its id.</summary>
+        /// <summary>A new order (unapproved, one line of 100) of a customer, saved through CBizSoHeader; returns its id.</summary>
         public static string AddOrder(string soNo, string cust, string signer = "user-sales", bool approved = false)
         {
             DataSet ds = new PrivoVik.SaleOrder.Common.CDsSoHeader();
@@ -29,6 +29,9 @@ namespace PrivoVik.Tests.SaleOrder
             r["signer_id"] = signer;
             r["signer_name"] = signer;
             r["currency"] = "USD";
+            r["pay_term"] = "TT";
+            r["price_term"] = "FOB";
+            r["rate_to_rmb"] = 6.8m;
             r["amount"] = 100m;
             r["amount_rmb"] = 680m;
             r["amount_usd"] = 100m;
@@ -37,6 +40,17 @@ namespace PrivoVik.Tests.SaleOrder
             r["lock"] = "F";
             ds.Tables[0].Rows.Add(r);
             Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSoHeader").Update(ds);
+            DataSet lines = new PrivoVik.SaleOrder.Common.CDsSoSku();
+            DataRow l = lines.Tables[0].NewRow();
+            l["so_sku_id"] = r["so_id"] + "-1";
+            l["so_id"] = r["so_id"];
+            l["project_type"] = "S";
+            l["materials"] = "G603";
+            l["quantity"] = 10m;
+            l["price"] = 10m;
+            l["amount"] = 100m;
+            lines.Tables[0].Rows.Add(l);
+            Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSoSku").Update(lines);
             return (string)r["so_id"];
         }
 
