@@ -46,5 +46,26 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Null(SoUi.Row("CBizSoHeader", b));
             QtUi.CloseAll();
         }
+
+        [Fact]
+        public void ResetCheckerSetsTheSignersCheckerOnTickedOrdersOfOneSigner()
+        {
+            QtUi.Login();
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            string a = SoUi.AddOrder("SOC" + tag + "A", "cust-2"), b = SoUi.AddOrder("SOC" + tag + "B", "cust-2"), c = SoUi.AddOrder("SOC" + tag + "C", "cust-2", "user-admin");
+            Form list = QtUi.Open("so.SaleOrderList", "cust=cust-2");
+            DataTable rows = SoUi.Shown(list, "grdSaleOrder");
+            SoUi.Tick(rows, "SOC" + tag + "A");
+            SoUi.Tick(rows, "SOC" + tag + "C");
+            // two signers: refused
+            Assert.Contains("对不起，签约人不一致，请重新选择", Ui.Dialogs(() => Ui.Click(list, "btnReset"), Ui.Answer(DialogResult.OK)));
+            rows.Select("so_no = 'SOC" + tag + "C'")[0]["Selected"] = false;
+            SoUi.Tick(rows, "SOC" + tag + "B");
+            Ui.Dialogs(() => Ui.Click(list, "btnReset"), Ui.Answer(DialogResult.OK));
+            Assert.Equal("user-admin", SoUi.Row("CBizSoHeader", a)["checker_id"]);   // bs_check: user-sales is checked by user-admin
+            Assert.Equal("user-admin", SoUi.Row("CBizSoHeader", b)["checker_id"]);
+            Assert.Equal(DBNull.Value, SoUi.Row("CBizSoHeader", c)["checker_id"]);
+            QtUi.CloseAll();
+        }
     }
 }
