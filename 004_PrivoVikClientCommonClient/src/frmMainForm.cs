@@ -301,7 +301,7 @@ namespace PrivoVik.Client.Common.Client
                 ((frmBase)frmN).MainFrom = this;
                 ((frmBase)frmN).MenuName = menuInfo.MenuName;
                 //窗体初始化工作
-                ((frmBase)frmN).Init(menuInfo.Parameter);
+                ((frmBase)frmN).Init(menuInfo.Parameter + ";" + args); // as AddForm: Init sees the record asked for
                 ((frmBase)frmN).InitContorlBackColor(frmN);
                 ((frmBase)frmN).LoadData(menuInfo.Parameter + ";" + args);
             }

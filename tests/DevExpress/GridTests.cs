@@ -132,5 +132,26 @@ namespace PrivoVik.Tests.DevExpressReplacement
                 finally { File.Delete(file); }
             }
         }
+
+        [Fact]
+        public void ARowAddedThroughTheCurrencyManagerKeepsTheFocusAfterTheDelayedRefresh()
+        {
+            DataTable t = Table();
+            using(Form form = new Form())
+            {
+                GridColumn name, qty, ok;
+                GridView view = Bind(form, t, out name, out qty, out ok);
+                CurrencyManager cm = (CurrencyManager)form.BindingContext[t];
+                // as a screen's "new" does: add a row, move to it, then the message loop runs before the user types
+                cm.AddNew();
+                cm.Position = cm.Count - 1;
+                Application.DoEvents();
+                Assert.Equal(3, cm.Position);
+                Assert.Equal(3, view.FocusedRowHandle);
+                ((DataRowView)cm.Current)["name"] = "new";
+                Assert.Equal("new", view.GetFocusedDataRow()["name"]);
+                Assert.Equal("b", t.Rows[0]["name"]);
+            }
+        }
     }
 }

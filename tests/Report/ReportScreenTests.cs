@@ -54,10 +54,11 @@ namespace PrivoVik.Tests.Report
             Assert.Empty(Ui.Dialogs(() => f = Ui.Open("rp.Report")));
             BindingSource list = Ui.Get<BindingSource>(f, "dtsReport");
             Assert.Contains(list.Cast<DataRowView>(), v => (string)v["report_id"] == "rp-qt-1");
-            // (Add/Save are called without a message loop between them: the grid stand-in's posted refresh
-            // moves the binding back to the first row, see NEEDS-029.md)
             Ui.Call(f, "Add");
             string id = (string)((DataRowView)list.Current)["report_id"];
+            // the grid's delayed refresh (the message loop runs before the user types) keeps the new row
+            Application.DoEvents();
+            Assert.Equal(id, ((DataRowView)list.Current)["report_id"]);
             Enter(f, "txtReportCode", "T-SO");
             Enter(f, "txtReportName", "");
             List<string> texts = Ui.Dialogs(() => Ui.Call(f, "Save"), Ui.Answer(DialogResult.OK));
@@ -67,11 +68,13 @@ namespace PrivoVik.Tests.Report
 
             Assert.Empty(Ui.Dialogs(() => f = Ui.Open("rp.Report")));
             Ui.Call(f, "Add");
+            Application.DoEvents();
             id = (string)((DataRowView)Ui.Get<BindingSource>(f, "dtsReport").Current)["report_id"];
             Enter(f, "txtReportCode", "T-SO");
             Enter(f, "txtReportName", "测试合同");
             Enter(f, "lueTypeCd", "excel");
             Enter(f, "lueLocationCd", "SaleOrder");
+            Application.DoEvents();
             Ui.Call(f, "Save");
             f.Dispose();
 

@@ -121,11 +121,9 @@ namespace PrivoVik.Tests.Start
             }
         }
 
-        [Fact]
-        public void NavigateFormOpensTheMenuScreenInATabOnceAndClosingRemovesIt()
+        /// <summary>A menu item whose screen is a frmBase of this test assembly, under a permission the administrator has.</summary>
+        internal void EnsureTargetMenu()
         {
-            Assert.Equal(DialogResult.OK, Login("admin", "admin").DialogResult);
-            // A menu item whose screen is a frmBase of this test assembly, under a permission the administrator has.
             IBizBase menus = (IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsMenuitem");
             DataSet ds = menus.SelectById("test.Target");
             if (ds.Tables[0].Rows.Count == 0)
@@ -133,6 +131,13 @@ namespace PrivoVik.Tests.Start
                 ds.Tables[0].Rows.Add("test.Target", "导航目标", "Target", "wd.WorkDesk", "", "class=" + typeof(TargetForm).FullName + ";mode=view");
                 menus.Update(ds);
             }
+        }
+
+        [Fact]
+        public void NavigateFormOpensTheMenuScreenInATabOnceAndClosingRemovesIt()
+        {
+            Assert.Equal(DialogResult.OK, Login("admin", "admin").DialogResult);
+            EnsureTargetMenu();
 
             using (FrmConsole console = new FrmConsole())
             {
@@ -149,7 +154,7 @@ namespace PrivoVik.Tests.Start
                 Assert.Equal("test.Target", tabs.SelectedTab.Tag);
                 Assert.Same(console, target.MainFrom);
                 Assert.Equal("test.Target", target.MenuName);
-                Assert.Equal(new[] { "Init:class=" + typeof(TargetForm).FullName + ";mode=view", "Load:class=" + typeof(TargetForm).FullName + ";mode=view;id=7" }, target.Calls.ToArray());
+                Assert.Equal(new[] { "Init:class=" + typeof(TargetForm).FullName + ";mode=view;id=7", "Load:class=" + typeof(TargetForm).FullName + ";mode=view;id=7" }, target.Calls.ToArray());
 
                 // Navigating again brings the same screen forward with the new arguments.
                 source.NavigateForm("test.Target", "id=8");

@@ -191,6 +191,8 @@ namespace DevExpress.XtraGrid
 			ColumnView v = mainView as ColumnView;
 			if(v == null || syncingPosition || manager == null || manager.Position < 0) return;
 			int h = v.GetRowHandle(manager.Position);
+			// the manager may move to a row added before the view heard of it: map the rows again first
+			if(h < 0 && manager.Position < manager.Count) { v.RefreshData(); h = v.GetRowHandle(manager.Position); }
 			if(h >= 0 && h != v.FocusedRowHandle) v.FocusedRowHandle = h;
 		}
 		/// <summary>Moves the bound CurrencyManager to the focused row, so editors bound to the same source show it.</summary>

@@ -1,0 +1,133 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Client.Common.Client;
+using PrivoVik.Common;
+using PrivoVik.Tests.BaseData;
+using Xunit;
+
+namespace PrivoVik.Tests.Start
+{
+    /// <summary>The console's jobs after a login: navigation with arguments, schedule pop-ups, attachments.</summary>
+    [Collection("Start")]
+    public class JobsTests : IDisposable
+    {
+        public void Dispose()
+        {
+            new StartTests().Dispose();
+        }
+
+        private static FrmConsole Console()
+        {
+            Assert.Equal(DialogResult.OK, StartTests.Login("admin", "admin").DialogResult);
+            FrmConsole console = new FrmConsole();
+            console.Show();
+            return console;
+        }
+
+        private static DataRow Add(string proxy, params object[] fieldsAndValues)
+        {
+            IBizBase biz = Ui.Proxy("PrivoVik.BaseData.Server." + proxy);
+            DataSet ds = biz.SelectById("-");
+            DataRow row = ds.Tables[0].NewRow();
+            for (int i = 0; i < fieldsAndValues.Length; i += 2)
+                row[(string)fieldsAndValues[i]] = fieldsAndValues[i + 1];
+            ds.Tables[0].Rows.Add(row);
+            biz.Update(ds);
+            return row;
+        }
+
+        [Fact]
+        public void NavigatingToAMenuScreenWithAnEditActionOpensTheRecordAsked()
+        {
+            using (FrmConsole console = Console())
+            {
+                Assert.Empty(Ui.Dialogs(() => console.NavigateForm("qt.Quotation", "action=edit;qtid=qt-2")));
+                Form quotation = console.CurrentActiveForm;
+                Assert.Equal("qt-2", Ui.Get<DataRow>(quotation, "drwCurrentQuotation")["qt_id"]);
+                Assert.Equal("报价单号-QT260100...", quotation.Text);
+            }
+        }
+
+        [Fact]
+        public void DueSchedulesPopUpAtTheTimerTickOpenTheirBusinessAndCanBePostponed()
+        {
+            StartTests.Login("admin", "admin");
+            new StartTests().EnsureTargetMenu();
+            string[] ids = { CUtil.NewId(), CUtil.NewId() };
+            foreach (string id in ids)
+                Add("CBizBsSchedule", "schedule_id", id, "schedule_title", "提醒" + id, "start_date", DateTime.Now, "actor_id", "user-admin",
+                    "need_alarm", "T", "is_close", "F", "alarm_time", DateTime.Now.AddMinutes(-1), "biz_type", "test.Pop", "biz_id", "42");
+            if (Ui.Proxy("PrivoVik.BaseData.Server.CBizBsScheduleConfig").SelectById("test.Pop").Tables[0].Rows.Count == 0)
+                Add("CBizBsScheduleConfig", "config_id", "test.Pop", "open_type", "N", "open_parameter", "formname=test.Target;args=id|[bizId],from|pop");
+            typeof(CScheduleConfigUtil).GetField("m_CurrentConfig", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+
+            using (FrmConsole console = Console())
+            {
+                Timer timer = Ui.Get<Timer>(console, "timerPop");
+                Assert.True(timer.Enabled);
+                Assert.Equal(60000, timer.Interval);
+                Ui.Call(console, "timerPop_Tick", timer, EventArgs.Empty);
+                FrmSchedulePop[] pops = CSchedulePopUtil_Pops().Where(p => p != null && ids.Contains(Ui.Get<string>(p, "scheduleId"))).ToArray();
+                Assert.Equal(2, pops.Length);
+                Assert.Equal("提醒" + Ui.Get<string>(pops[0], "scheduleId"), Ui.Find<Label>(pops[0], "lblTitle").Text);
+
+                // postponed by the default 10 minutes: the next tick leaves it out
+                string later = Ui.Get<string>(pops[0], "scheduleId");
+                Ui.Click(pops[0], "lklRespite");
+                Assert.True((DateTime)Ui.Proxy("PrivoVik.BaseData.Server.CBizBsSchedule").SelectById(later).Tables[0].Rows[0]["alarm_time"] > DateTime.Now.AddMinutes(9));
+
+                // "view business" opens the configured screen with the record's id
+                Ui.Click(pops[1], "lklViewBiz");
+                TargetForm target = (TargetForm)console.CurrentActiveForm;
+                Assert.Contains("id=42;from=pop", target.Calls.Last());
+                Assert.True(pops.All(p => p.IsDisposed));
+
+                Ui.Call(console, "timerPop_Tick", timer, EventArgs.Empty);
+                Assert.DoesNotContain(CSchedulePopUtil_Pops(), p => p != null && Ui.Get<string>(p, "scheduleId") == later);
+                foreach (FrmSchedulePop p in CSchedulePopUtil_Pops().Where(p => p != null)) Ui.Click(p, "lklClose");
+            }
+        }
+
+        private static FrmSchedulePop[] CSchedulePopUtil_Pops()
+        {
+            return (FrmSchedulePop[])typeof(CSchedulePopUtil).GetProperty("frmPops", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null, null);
+        }
+
+        [Fact]
+        public void AttachmentsAreAddedListedOpenedAndDeleted()
+        {
+            using (FrmConsole console = Console())
+            {
+                console.NavigateForm("bs.Attachment", "");
+                Control ctl = Ui.Find<Control>(console.CurrentActiveForm, "ctlAttachment1");
+                ListView list = Ui.Find<ListView>(ctl, "lsvAttach");
+                string file = Path.Combine(Path.GetTempPath(), "附件" + CUtil.NewId() + ".txt");
+                File.WriteAllText(file, "报价说明");
+
+                // the user picks the file in the open dialog
+                ((OpenFileDialog)Ui.Get<object>(ctl, "dlgOpenFile")).FileName = file;
+                Ui.Dialogs(() => Ui.Click(ctl, "mnuAttachmentAdd"), f => f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick());
+                ListViewItem item = list.Items.Cast<ListViewItem>().Single(i => i.Text == Path.GetFileName(file));
+                DataTable rows = Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "attachment_id", (string)item.Tag);
+                Assert.Equal("share", rows.Rows[0]["biz_type"]);
+
+                // listed again after a reload; opened: the file comes down to the temp folder
+                Ui.Click(console.CurrentActiveForm, "btnRefresh");
+                item = list.Items.Cast<ListViewItem>().Single(i => i.Text == Path.GetFileName(file));
+                string opened = Path.Combine(Path.GetTempPath(), Path.GetFileName(file));
+                File.Delete(file);
+                list.FocusedItem = item;
+                ((PrivoVik.Client.Common.Client.ctlAttachment)ctl).ViewAttachment();
+                Assert.Equal("报价说明", File.ReadAllText(opened));
+
+                item.Selected = true;
+                Assert.Contains("你是否确认要删除附件？", Ui.Dialogs(() => Ui.Click(ctl, "mnuAttachmentDelete"), Ui.Answer(DialogResult.Yes)));
+                Assert.Empty(list.Items.Cast<ListViewItem>().Where(i => i.Text == Path.GetFileName(file)));
+                Assert.Empty(Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "attachment_id", (string)item.Tag).Rows);
+            }
+        }
+    }
+}
