@@ -66,6 +66,8 @@ namespace PrivoVik.BaseData.Client
 			if (table.Columns.Contains(valueMember))
 				foreach (DataRow row in table.Rows)
 					list.Rows.Add(row[valueMember], row[displayMember]);
+			// its own binding context: the list is filled at once, so menu args can pick from it before the dialog shows
+			box.BindingContext = new BindingContext();
 			box.DisplayMember = "text";
 			box.ValueMember = "value";
 			box.DataSource = list;

@@ -142,27 +142,41 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(company);
         }
 
-        // An office-level value set in the function config is what the program reads for that office; the
-        // company default stays for the others.
+        /// <summary>Selects the module node (permission id) under the tree node of that text: the company group or an office.</summary>
+        private static GridView Module(Form config, string under, string module)
+        {
+            TreeView tree = Ui.Get<TreeView>(config, "trvBizType");
+            TreeNode parent = tree.Nodes.Cast<TreeNode>().Concat(tree.Nodes[1].Nodes.Cast<TreeNode>()).Single(n => n.Text == under);
+            tree.SelectedNode = parent.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == module);
+            return Ui.Get<GridView>(config, "grvList");
+        }
+
+        private static void Value(GridView view, string configId, string value)
+        {
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => (string)view.GetDataRow(h)["config_id"] == configId);
+            Cells(view, "default_value", value);
+        }
+
+        // The company-level exchange rate also rewrites the RMB/USD rate; an office-level value is what the
+        // program reads for that office while the others keep the default; both show again after reopening.
         [Fact]
-        public void OfficeFunctionConfigIsSavedAndRead()
+        public void FunctionConfigIsSavedPerCompanyAndOffice()
         {
             Ui.Login("user-admin");
             Form config = Ui.Open("sys.FunctionConfig");
-            TreeView tree = Ui.Get<TreeView>(config, "trvBizType");
-            TreeNode hq = tree.Nodes[1].Nodes.Cast<TreeNode>().Single(n => n.Text == "HQ");
-            tree.SelectedNode = hq.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "grp.qt");
-            GridView view = Ui.Get<GridView>(config, "grvList");
-            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => (string)view.GetDataRow(h)["config_id"] == "qt.Profit");
-            Cells(view, "default_value", "15");
+            Value(Module(config, "企业级配置", "grp.qt"), "qt.ExchangeRate", "7");
+            Assert.Contains("保存成功.", Ui.Dialogs(() => Ui.Click(config, "btnSave"), Ui.Answer(DialogResult.OK)));
+            Value(Module(config, "HQ", "grp.qt"), "qt.Profit", "15");
             Assert.Contains("保存成功.", Ui.Dialogs(() => Ui.Click(config, "btnSave"), Ui.Answer(DialogResult.OK)));
             Ui.Close(config);
 
+            Assert.Equal("7", CFunctionConfigUtil.CurrentConfig["qt.ExchangeRate", "off-sales"]);
             Assert.Equal("15", CFunctionConfigUtil.CurrentConfig["qt.Profit", "off-hq"]);
             Assert.Equal("10", CFunctionConfigUtil.CurrentConfig["qt.Profit", "off-sales"]);
+            DataRow rate = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsRate").SelectById("rate-1").Tables[0].Rows[0];
+            Assert.Equal(700m, Convert.ToDecimal(rate["Local_currency_prices"]));
             config = Ui.Open("sys.FunctionConfig");
-            tree = Ui.Get<TreeView>(config, "trvBizType");
-            tree.SelectedNode = tree.Nodes[1].Nodes.Cast<TreeNode>().Single(n => n.Text == "HQ").Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "grp.qt");
+            Module(config, "HQ", "grp.qt");
             Assert.Equal("15", Ui.Get<DataSet>(config, "dsGridSource").Tables[0].Select("config_id='qt.Profit'").Single()["default_value"]);
             Ui.Close(config);
         }

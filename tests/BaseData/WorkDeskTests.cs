@@ -31,12 +31,16 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(desk);
         }
 
-        // A new schedule for two actors is stored as one row per actor; an empty title is refused.
+        // The list opened for an actor shows that actor's schedules; a new schedule for two actors is stored as
+        // one row per actor; an empty title is refused.
         [Fact]
         public void ScheduleIsAddedForEachActorAndNeedsATitle()
         {
             Ui.Login("user-admin");
             Form list = Ui.Open("wd.Schedule", "actor=user-sales");
+            var shown = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList");
+            Assert.NotEmpty(Enumerable.Range(0, shown.RowCount));
+            Assert.All(Enumerable.Range(0, shown.RowCount), h => Assert.Contains("user-sales", (string)shown.GetDataRow(h)["actor_id"]));
             string title = "Plan " + Guid.NewGuid().ToString("N").Substring(0, 6);
             var texts = Ui.Dialogs(() => Ui.Click(list, "btnNew"),
                 f => Ui.Later(f, () =>
@@ -57,6 +61,28 @@ namespace PrivoVik.Tests.BaseData
             Assert.Single(found.Tables[0].Rows);
             Assert.Equal(1, Convert.ToInt32(found.Tables[1].Rows[0][0]));
             Ui.Close(list);
+        }
+
+        // A completed task is closed, a new one cancelled, each with its date.
+        [Fact]
+        public void TaskIsClosedOrCancelled()
+        {
+            Ui.Login("user-admin");
+            IBizBase tasks = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsTask");
+            foreach (string[] c in new[] { new[] { "task-closed", "2", "btnCloseTask", "3", "close_date" }, new[] { "task-cancelled", "0", "btnCancel", "4", "cancel_date" } })
+            {
+                DataSet ds = tasks.SelectById("task-1");
+                ds.Tables[0].Rows[0]["task_id"] = c[0];
+                ds.Tables[0].Rows[0]["task_status"] = c[1];
+                ds.AcceptChanges();
+                ds.Tables[0].Rows[0].SetAdded();
+                tasks.Update(ds);
+                FrmTaskView view = new FrmTaskView();
+                Ui.Dialogs(() => view.ViewTask(c[0]), f => Ui.Later(f, () => { Ui.Click(view, c[2]); view.Close(); }), Ui.Answer(DialogResult.Yes));
+                DataRow saved = tasks.SelectById(c[0]).Tables[0].Rows[0];
+                Assert.Equal(c[3], saved["task_status"]);
+                Assert.Equal(DateTime.Today, ((DateTime)saved[c[4]]).Date);
+            }
         }
 
         // A task runs new -> started -> completed; starting twice is refused.
