@@ -11,491 +11,111 @@ namespace PrivoVik.Finance.Client
     // declared from their `new` lines (and, for backing fields, from what is assigned to them).
     public partial class FrmARAccounting
     {
-        private DevExpress.XtraGrid.Columns.GridColumn Selected;
-        private DevExpress.XtraGrid.Columns.GridColumn ShipAccRecColumn;
-        private DevExpress.XtraTab.XtraTabControl arDataViews;
-        private IBizBase bizSlipDetail;
-        private System.Windows.Forms.ToolStripButton btnClose;
-        private System.Windows.Forms.ToolStripButton btnCostFinish;
-        private System.Windows.Forms.ToolStripButton btnExoprtGridData;
-        private System.Windows.Forms.ToolStripButton btnGenerateSlip;
-        private System.Windows.Forms.ToolStripButton btnInvoiceFinish;
-        private System.Windows.Forms.ToolStripButton btnNotFinish;
-        private System.Windows.Forms.ToolStripButton btnNotInvoiceFinish;
-        private System.Windows.Forms.ToolStripButton btnOSOEdit;
-        private System.Windows.Forms.ToolStripButton btnPrint;
-        private System.Windows.Forms.ToolStripButton btnRefresh;
-        private System.Windows.Forms.Button btnResetCustomer;
-        private System.Windows.Forms.Button btnSearchCustomer;
-        private System.Windows.Forms.ToolStripButton btnSelectedAll;
-        private System.Windows.Forms.ToolStripButton btnUnselectAll;
-        private System.Windows.Forms.ToolStripButton btnaccsostatement;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit1;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit10;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit11;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit12;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit13;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit14;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit2;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit3;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit4;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit5;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit6;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit7;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit8;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit9;
-        private PrivoVik.Client.Controls.CRepositoryItemMemoEdit cRepositoryItemMemoEdit1;
-        private PrivoVik.Client.Controls.CRepositoryItemMemoEdit cRepositoryItemMemoEdit2;
-        private PrivoVik.Client.Controls.CRepositoryItemMemoEdit cRepositoryItemMemoEdit3;
-        private PrivoVik.Client.Controls.CRepositoryItemMemoEdit cRepositoryItemMemoEdit4;
-        private PrivoVik.Client.Controls.CRepositoryItemMemoEdit cRepositoryItemMemoEdit5;
+        private DevExpress.XtraGrid.Columns.GridColumn Selected, ShipAccRecColumn, colARAmount, colAccountsBalance,
+            colAmount, colBankNo, colBillCompleteDate, colBillDate, colCompleteState, colContainerNo,
+            colCurReceiveAmount, colCurrency, colCurrency1, colCust, colCustname, colDescribe, colDetailAmount,
+            colDetailPoNo, colDetailQuantity, colDetailSkuName, colDetailSupplierName, colGrossweight, colHq40,
+            colInspector, colInvoiceAmount, colInvoiceBalance, colInvoiceNo, colInvoiceNo1, colIsTrad, colLinkman,
+            colLogo, colMainUion, colMainUom, colMaterials, colNetweight, colOrderAmount, colOriginalName,
+            colOverwrapPcsNum, colOverwrapPro, colPackageNum, colPackagePcsNum, colPackageSize, colPrice, colQuantity,
+            colRateAmount, colRateAmount1, colReceiveType, colReceiveType1, colReceivedAmount, colRemark, colRemark1,
+            colRemark3, colSaleOrderDate, colShipDate, colShipHeaderID, colShipNo, colShipState, colSize20, colSize40,
+            colSkuCode, colSkuDescribleEn, colSkuModel, colSkuModule, colSkuNameCn, colSkuNameEn, colSkuPackageRemark,
+            colSkuPackageRemarkEn, colSkuSpec, colSkulogo, colSlipDate, colSlipNo, colSoAmount, colSoNo1, colSono,
+            colSpec, colSupplier, colVolumeUom, colWeightUom, colamountaa, colcost_no, colcurrencya, colcust_address,
+            coldate, colemail, colfax, collinkman_name, colnote, colpoamount, colpoconfirmed, colpoconfirmed_date,
+            colpocurrency, colposigndate, colposignername, colreceive_amount, colscmcurrency, colsigner,
+            colsolidweight, coltel, colun_receive_amount, colun_receive_amounta, colun_receive_amountq,
+            coplreceive_amount, gridColumn1, gridColumn10, gridColumn100, gridColumn101, gridColumn102, gridColumn103,
+            gridColumn104, gridColumn105, gridColumn106, gridColumn107, gridColumn108, gridColumn109, gridColumn11,
+            gridColumn110, gridColumn111, gridColumn112, gridColumn113, gridColumn114, gridColumn115, gridColumn116,
+            gridColumn117, gridColumn118, gridColumn119, gridColumn12, gridColumn120, gridColumn121, gridColumn122,
+            gridColumn123, gridColumn124, gridColumn125, gridColumn126, gridColumn127, gridColumn128, gridColumn129,
+            gridColumn13, gridColumn130, gridColumn131, gridColumn132, gridColumn133, gridColumn134, gridColumn135,
+            gridColumn136, gridColumn137, gridColumn138, gridColumn139, gridColumn14, gridColumn140, gridColumn141,
+            gridColumn142, gridColumn143, gridColumn144, gridColumn145, gridColumn146, gridColumn147, gridColumn148,
+            gridColumn149, gridColumn15, gridColumn150, gridColumn151, gridColumn152, gridColumn153, gridColumn154,
+            gridColumn155, gridColumn156, gridColumn157, gridColumn158, gridColumn159, gridColumn16, gridColumn160,
+            gridColumn161, gridColumn162, gridColumn163, gridColumn164, gridColumn165, gridColumn166, gridColumn167,
+            gridColumn168, gridColumn169, gridColumn17, gridColumn170, gridColumn171, gridColumn172, gridColumn173,
+            gridColumn174, gridColumn175, gridColumn176, gridColumn177, gridColumn178, gridColumn179, gridColumn18,
+            gridColumn180, gridColumn181, gridColumn182, gridColumn183, gridColumn184, gridColumn185, gridColumn186,
+            gridColumn187, gridColumn188, gridColumn189, gridColumn19, gridColumn190, gridColumn191, gridColumn192,
+            gridColumn193, gridColumn194, gridColumn195, gridColumn196, gridColumn197, gridColumn198, gridColumn199,
+            gridColumn2, gridColumn20, gridColumn21, gridColumn22, gridColumn23, gridColumn24, gridColumn25,
+            gridColumn26, gridColumn27, gridColumn28, gridColumn29, gridColumn3, gridColumn30, gridColumn31,
+            gridColumn32, gridColumn33, gridColumn34, gridColumn35, gridColumn36, gridColumn37, gridColumn38,
+            gridColumn39, gridColumn4, gridColumn40, gridColumn41, gridColumn42, gridColumn43, gridColumn44,
+            gridColumn45, gridColumn46, gridColumn47, gridColumn48, gridColumn49, gridColumn5, gridColumn50,
+            gridColumn51, gridColumn52, gridColumn53, gridColumn54, gridColumn55, gridColumn56, gridColumn57,
+            gridColumn58, gridColumn59, gridColumn6, gridColumn60, gridColumn61, gridColumn62, gridColumn63,
+            gridColumn64, gridColumn65, gridColumn66, gridColumn67, gridColumn68, gridColumn69, gridColumn7,
+            gridColumn70, gridColumn71, gridColumn72, gridColumn73, gridColumn74, gridColumn75, gridColumn76,
+            gridColumn77, gridColumn78, gridColumn79, gridColumn8, gridColumn80, gridColumn81, gridColumn82,
+            gridColumn83, gridColumn84, gridColumn85, gridColumn86, gridColumn87, gridColumn88, gridColumn89,
+            gridColumn9, gridColumn90, gridColumn91, gridColumn92, gridColumn93, gridColumn94, gridColumn95,
+            gridColumn96, gridColumn97, gridColumn98, gridColumn99;
+        private DevExpress.XtraTab.XtraTabControl arDataViews, tbcShipRecords, tbcSoRecords;
+        private IBizBase bizSlipDetail, m_bizCust, m_bizSoHeader;
+        private System.Windows.Forms.ToolStripButton btnClose, btnCostFinish, btnExoprtGridData, btnGenerateSlip,
+            btnInvoiceFinish, btnNotFinish, btnNotInvoiceFinish, btnOSOEdit, btnPrint, btnRefresh, btnSelectedAll,
+            btnUnselectAll, btnaccsostatement;
+        private System.Windows.Forms.Button btnResetCustomer, btnSearchCustomer;
+        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit1,
+            cRepositoryItemLookUpEdit10, cRepositoryItemLookUpEdit11, cRepositoryItemLookUpEdit12,
+            cRepositoryItemLookUpEdit13, cRepositoryItemLookUpEdit14, cRepositoryItemLookUpEdit2,
+            cRepositoryItemLookUpEdit3, cRepositoryItemLookUpEdit4, cRepositoryItemLookUpEdit5,
+            cRepositoryItemLookUpEdit6, cRepositoryItemLookUpEdit7, cRepositoryItemLookUpEdit8,
+            cRepositoryItemLookUpEdit9, clkpReceiveType, lkpCompleteState, lkpCurrency, lkpPayTerm, lkpPriceTerm,
+            lkpShipState, lkpUnit, lueCurrency;
+        private PrivoVik.Client.Controls.CRepositoryItemMemoEdit cRepositoryItemMemoEdit1, cRepositoryItemMemoEdit2,
+            cRepositoryItemMemoEdit3, cRepositoryItemMemoEdit4, cRepositoryItemMemoEdit5;
         private PrivoVik.Client.Common.Client.CRepositoryItemPictureEdit cRepositoryItemPictureEdit1;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cRepositoryItemSpinEdit1;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cRepositoryItemSpinEdit2;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cRepositoryItemSpinEdit3;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cRepositoryItemSpinEdit4;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cRepositoryItemSpinEdit5;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cRepositoryItemSpinEdit6;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cRepositoryItemSpinEdit7;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cRepositoryItemSpinEdit8;
-        private PrivoVik.Client.Controls.CRepositoryItemCheckEdit chkFlag;
-        private PrivoVik.Client.Controls.CRepositoryItemCheckEdit chkFlag1;
-        private PrivoVik.Client.Controls.CRepositoryItemCheckEdit chkSelected;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkState;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit clkpReceiveType;
-        private DevExpress.XtraGrid.Columns.GridColumn colARAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colAccountsBalance;
-        private DevExpress.XtraGrid.Columns.GridColumn colAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colBankNo;
-        private DevExpress.XtraGrid.Columns.GridColumn colBillCompleteDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colBillDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colCompleteState;
-        private DevExpress.XtraGrid.Columns.GridColumn colContainerNo;
-        private DevExpress.XtraGrid.Columns.GridColumn colCurReceiveAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colCurrency;
-        private DevExpress.XtraGrid.Columns.GridColumn colCurrency1;
-        private DevExpress.XtraGrid.Columns.GridColumn colCust;
-        private DevExpress.XtraGrid.Columns.GridColumn colCustname;
-        private DevExpress.XtraGrid.Columns.GridColumn colDescribe;
-        private DevExpress.XtraGrid.Columns.GridColumn colDetailAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colDetailPoNo;
-        private DevExpress.XtraGrid.Columns.GridColumn colDetailQuantity;
-        private DevExpress.XtraGrid.Columns.GridColumn colDetailSkuName;
-        private DevExpress.XtraGrid.Columns.GridColumn colDetailSupplierName;
-        private DevExpress.XtraGrid.Columns.GridColumn colGrossweight;
-        private DevExpress.XtraGrid.Columns.GridColumn colHq40;
-        private DevExpress.XtraGrid.Columns.GridColumn colInspector;
-        private DevExpress.XtraGrid.Columns.GridColumn colInvoiceAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colInvoiceBalance;
-        private DevExpress.XtraGrid.Columns.GridColumn colInvoiceNo;
-        private DevExpress.XtraGrid.Columns.GridColumn colInvoiceNo1;
-        private DevExpress.XtraGrid.Columns.GridColumn colIsTrad;
-        private DevExpress.XtraGrid.Columns.GridColumn colLinkman;
-        private DevExpress.XtraGrid.Columns.GridColumn colLogo;
-        private DevExpress.XtraGrid.Columns.GridColumn colMainUion;
-        private DevExpress.XtraGrid.Columns.GridColumn colMainUom;
-        private DevExpress.XtraGrid.Columns.GridColumn colMaterials;
-        private DevExpress.XtraGrid.Columns.GridColumn colNetweight;
-        private DevExpress.XtraGrid.Columns.GridColumn colOrderAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colOriginalName;
-        private DevExpress.XtraGrid.Columns.GridColumn colOverwrapPcsNum;
-        private DevExpress.XtraGrid.Columns.GridColumn colOverwrapPro;
-        private DevExpress.XtraGrid.Columns.GridColumn colPackageNum;
-        private DevExpress.XtraGrid.Columns.GridColumn colPackagePcsNum;
-        private DevExpress.XtraGrid.Columns.GridColumn colPackageSize;
-        private DevExpress.XtraGrid.Columns.GridColumn colPrice;
-        private DevExpress.XtraGrid.Columns.GridColumn colQuantity;
-        private DevExpress.XtraGrid.Columns.GridColumn colRateAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colRateAmount1;
-        private DevExpress.XtraGrid.Columns.GridColumn colReceiveType;
-        private DevExpress.XtraGrid.Columns.GridColumn colReceiveType1;
-        private DevExpress.XtraGrid.Columns.GridColumn colReceivedAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colRemark;
-        private DevExpress.XtraGrid.Columns.GridColumn colRemark1;
-        private DevExpress.XtraGrid.Columns.GridColumn colRemark3;
-        private DevExpress.XtraGrid.Columns.GridColumn colSaleOrderDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colShipDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colShipHeaderID;
-        private DevExpress.XtraGrid.Columns.GridColumn colShipNo;
-        private DevExpress.XtraGrid.Columns.GridColumn colShipState;
-        private DevExpress.XtraGrid.Columns.GridColumn colSize20;
-        private DevExpress.XtraGrid.Columns.GridColumn colSize40;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkuCode;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkuDescribleEn;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkuModel;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkuModule;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkuNameCn;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkuNameEn;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkuPackageRemark;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkuPackageRemarkEn;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkuSpec;
-        private DevExpress.XtraGrid.Columns.GridColumn colSkulogo;
-        private DevExpress.XtraGrid.Columns.GridColumn colSlipDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colSlipNo;
-        private DevExpress.XtraGrid.Columns.GridColumn colSoAmount;
-        private DevExpress.XtraGrid.Columns.GridColumn colSoNo1;
-        private DevExpress.XtraGrid.Columns.GridColumn colSono;
-        private DevExpress.XtraGrid.Columns.GridColumn colSpec;
-        private DevExpress.XtraGrid.Columns.GridColumn colSupplier;
-        private DevExpress.XtraGrid.Columns.GridColumn colVolumeUom;
-        private DevExpress.XtraGrid.Columns.GridColumn colWeightUom;
-        private DevExpress.XtraGrid.Columns.GridColumn colamountaa;
-        private DevExpress.XtraGrid.Columns.GridColumn colcost_no;
-        private DevExpress.XtraGrid.Columns.GridColumn colcurrencya;
-        private DevExpress.XtraGrid.Columns.GridColumn colcust_address;
-        private DevExpress.XtraGrid.Columns.GridColumn coldate;
-        private DevExpress.XtraGrid.Columns.GridColumn colemail;
-        private DevExpress.XtraGrid.Columns.GridColumn colfax;
-        private PrivoVik.Client.Controls.CollapsibleSplitter collapsibleSplitter2;
-        private DevExpress.XtraGrid.Columns.GridColumn collinkman_name;
-        private DevExpress.XtraGrid.Columns.GridColumn colnote;
-        private DevExpress.XtraGrid.Columns.GridColumn colpoamount;
-        private DevExpress.XtraGrid.Columns.GridColumn colpoconfirmed;
-        private DevExpress.XtraGrid.Columns.GridColumn colpoconfirmed_date;
-        private DevExpress.XtraGrid.Columns.GridColumn colpocurrency;
-        private DevExpress.XtraGrid.Columns.GridColumn colposigndate;
-        private DevExpress.XtraGrid.Columns.GridColumn colposignername;
-        private DevExpress.XtraGrid.Columns.GridColumn colreceive_amount;
-        private DevExpress.XtraGrid.Columns.GridColumn colscmcurrency;
-        private DevExpress.XtraGrid.Columns.GridColumn colsigner;
-        private DevExpress.XtraGrid.Columns.GridColumn colsolidweight;
-        private DevExpress.XtraGrid.Columns.GridColumn coltel;
-        private DevExpress.XtraGrid.Columns.GridColumn colun_receive_amount;
-        private DevExpress.XtraGrid.Columns.GridColumn colun_receive_amounta;
-        private DevExpress.XtraGrid.Columns.GridColumn colun_receive_amountq;
-        private DevExpress.XtraGrid.Columns.GridColumn coplreceive_amount;
-        private System.Windows.Forms.ComboBox customerAccountState;
-        private DevExpress.XtraGrid.Views.Grid.GridView customerArGrid;
-        private System.Windows.Forms.ComboBox customerInvoiceState;
+        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cRepositoryItemSpinEdit1, cRepositoryItemSpinEdit2,
+            cRepositoryItemSpinEdit3, cRepositoryItemSpinEdit4, cRepositoryItemSpinEdit5, cRepositoryItemSpinEdit6,
+            cRepositoryItemSpinEdit7, cRepositoryItemSpinEdit8, speQuantity, spndot3;
+        private PrivoVik.Client.Controls.CRepositoryItemCheckEdit chkFlag, chkFlag1, chkSelected;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkState, repositoryItemCheckEdit1,
+            repositoryItemCheckEdit2, repositoryItemCheckEdit3, repositoryItemCheckEdit4, repositoryItemCheckEdit5;
+        private PrivoVik.Client.Controls.CollapsibleSplitter collapsibleSplitter2, splBottom, splTop;
+        private System.Windows.Forms.ComboBox customerAccountState, customerInvoiceState;
+        private DevExpress.XtraGrid.Views.Grid.GridView customerArGrid, gridView1, gridView10, gridView11, gridView12,
+            gridView13, gridView14, gridView15, gridView16, gridView18, gridView19, gridView2, gridView20, gridView21,
+            gridView22, gridView23, gridView24, gridView25, gridView26, gridView27, gridView28, gridView29, gridView3,
+            gridView30, gridView31, gridView32, gridView33, gridView34, gridView35, gridView36, gridView37, gridView4,
+            gridView5, gridView6, gridView7, gridView8, gridView9, grvHeaderDetail, grvShipAccRec, grvShipDetails,
+            grvShipHasInvoice, grvShipHeader, grvSku, grvSoAccRec, grvSoHasInvoice, grvSoNo;
         private PrivoVik.Client.Controls.CLookUpEdit customerName;
         private FrmSelectShipNo frmSelectShipNo;
-        private DevExpress.XtraGrid.GridControl grdCust;
-        private DevExpress.XtraGrid.GridControl grdShipAccRec;
-        private DevExpress.XtraGrid.GridControl grdShipDetails;
-        private DevExpress.XtraGrid.GridControl grdShipHasInvoice;
-        private DevExpress.XtraGrid.GridControl grdShipHeader;
-        private DevExpress.XtraGrid.GridControl grdSoAccRec;
-        private DevExpress.XtraGrid.GridControl grdSoHasInvoice;
-        private DevExpress.XtraGrid.GridControl grdSoNo;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn100;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn101;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn102;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn103;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn104;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn105;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn106;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn107;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn108;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn109;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn110;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn111;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn112;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn113;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn114;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn115;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn116;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn117;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn118;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn119;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn120;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn121;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn122;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn123;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn124;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn125;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn126;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn127;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn128;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn129;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn130;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn131;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn132;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn133;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn134;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn135;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn136;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn137;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn138;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn139;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn140;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn141;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn142;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn143;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn144;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn145;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn146;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn147;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn148;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn149;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn150;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn151;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn152;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn153;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn154;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn155;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn156;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn157;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn158;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn159;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn160;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn161;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn162;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn163;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn164;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn165;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn166;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn167;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn168;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn169;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn170;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn171;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn172;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn173;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn174;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn175;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn176;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn177;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn178;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn179;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn180;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn181;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn182;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn183;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn184;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn185;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn186;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn187;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn188;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn189;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn190;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn191;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn192;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn193;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn194;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn195;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn196;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn197;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn198;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn199;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn21;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn22;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn23;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn24;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn25;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn26;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn27;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn28;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn29;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn30;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn31;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn32;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn33;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn34;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn35;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn36;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn37;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn38;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn39;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn40;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn41;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn42;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn43;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn44;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn45;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn46;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn47;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn48;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn49;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn50;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn51;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn52;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn53;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn54;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn55;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn56;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn57;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn58;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn59;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn60;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn61;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn62;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn63;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn64;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn65;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn66;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn67;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn68;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn69;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn70;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn71;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn72;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn73;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn74;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn75;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn76;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn77;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn78;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn79;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn80;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn81;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn82;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn83;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn84;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn85;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn86;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn87;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn88;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn89;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn90;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn91;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn92;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn93;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn94;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn95;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn96;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn97;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn98;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn99;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView10;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView11;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView12;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView13;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView14;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView15;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView16;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView18;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView19;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView20;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView21;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView22;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView23;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView24;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView25;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView26;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView27;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView28;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView29;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView30;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView31;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView32;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView33;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView34;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView35;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView36;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView37;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView4;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView5;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView6;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView7;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView8;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView9;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvHeaderDetail;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvShipAccRec;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvShipDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvShipHasInvoice;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvShipHeader;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvSku;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvSoAccRec;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvSoHasInvoice;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvSoNo;
+        private DevExpress.XtraGrid.GridControl grdCust, grdShipAccRec, grdShipDetails, grdShipHasInvoice,
+            grdShipHeader, grdSoAccRec, grdSoHasInvoice, grdSoNo;
         private System.Windows.Forms.CheckBox hideZeroCustomer;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label5;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit lkpCompleteState;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit lkpCurrency;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit lkpPayTerm;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit lkpPriceTerm;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit lkpShipState;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit lkpUnit;
-        private PrivoVik.Client.Controls.CRepositoryItemLookUpEdit lueCurrency;
-        private IBizOrderCostOp mBizOrderInfo;
+        private System.Windows.Forms.Label label1, label2, label3, label5;
+        private IBizOrderCostOp mBizOrderInfo, m_BizAccountRec, m_BizOrderCostList;
         private CDsFiSlip mDsSlip;
-        private IBizOrderCostOp m_BizAccountRec;
-        private IBizOrderCostOp m_BizOrderCostList;
-        private IBizBase m_bizCust;
         private IBizPurchaseOrderOperator m_bizPoOperator;
-        private IBizBase m_bizSoHeader;
         private IBizSlipOp m_bizspOP;
         private SaveFileDialog m_dlgSave;
-        private System.Windows.Forms.Panel panel1;
-        private PrivoVik.Client.Controls.CPageController pgcCust;
-        private PrivoVik.Client.Controls.CPageController pgcShipDetails;
-        private PrivoVik.Client.Controls.CPageController pgcShipHeader;
-        private PrivoVik.Client.Controls.CPageController pgcSoNo;
-        private System.Windows.Forms.Panel pnlShipFill;
-        private System.Windows.Forms.Panel pnlSo;
-        private System.Windows.Forms.Panel pnlSoFill;
+        private System.Windows.Forms.Panel panel1, pnlShipFill, pnlSo, pnlSoFill;
+        private PrivoVik.Client.Controls.CPageController pgcCust, pgcShipDetails, pgcShipHeader, pgcSoNo;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rbtnPo;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit4;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit5;
-        private DevExpress.XtraEditors.Repository.RepositoryItemImageEdit repositoryItemImageEdit1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemImageEdit repositoryItemImageEdit2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit4;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit5;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit6;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit7;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit8;
-        private DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit repositoryItemPopupContainerEdit1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit repositoryItemPopupContainerEdit2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit repositoryItemPopupContainerEdit3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit repositoryItemPopupContainerEdit4;
-        private DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit repositoryItemPopupContainerEdit5;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit3;
+        private DevExpress.XtraEditors.Repository.RepositoryItemImageEdit repositoryItemImageEdit1,
+            repositoryItemImageEdit2;
+        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit1,
+            repositoryItemMemoExEdit2, repositoryItemMemoExEdit3, repositoryItemMemoExEdit4, repositoryItemMemoExEdit5,
+            repositoryItemMemoExEdit6, repositoryItemMemoExEdit7, repositoryItemMemoExEdit8, rpmeRemarks;
+        private DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit repositoryItemPopupContainerEdit1,
+            repositoryItemPopupContainerEdit2, repositoryItemPopupContainerEdit3, repositoryItemPopupContainerEdit4,
+            repositoryItemPopupContainerEdit5;
+        private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repositoryItemSpinEdit1,
+            repositoryItemSpinEdit2, repositoryItemSpinEdit3;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
-        private PrivoVik.Client.Common.Client.CRepositoryItemMemoryEdit rpmeMaterials;
-        private PrivoVik.Client.Common.Client.CRepositoryItemMemoryEdit rpmeRemark;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit rpmeRemarks;
-        private PrivoVik.Client.Common.Client.CRepositoryItemMemoryEdit rpmeSkuModel;
-        private PrivoVik.Client.Common.Client.CRepositoryItemMemoryEdit rpmeSkuName;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit speQuantity;
-        private PrivoVik.Client.Controls.CollapsibleSplitter splBottom;
-        private PrivoVik.Client.Controls.CollapsibleSplitter splTop;
-        private PrivoVik.Client.Controls.CRepositoryItemSpinEdit spndot3;
-        private DevExpress.XtraTab.XtraTabPage tabSoNo;
-        private DevExpress.XtraTab.XtraTabPage tabcust;
-        private DevExpress.XtraTab.XtraTabControl tbcShipRecords;
-        private DevExpress.XtraTab.XtraTabControl tbcSoRecords;
-        private DevExpress.XtraTab.XtraTabPage tbpShipDetails;
-        private DevExpress.XtraTab.XtraTabPage tbpShipNo;
+        private PrivoVik.Client.Common.Client.CRepositoryItemMemoryEdit rpmeMaterials, rpmeRemark, rpmeSkuModel,
+            rpmeSkuName;
+        private DevExpress.XtraTab.XtraTabPage tabSoNo, tabcust, tbpShipDetails, tbpShipNo, xtraTabPage1, xtraTabPage2,
+            xtraTabPage3, xtraTabPage4;
         private PrivoVik.Client.Controls.CToolStrip tlpPurchase;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
         private AccountsViewType currentViewType;
     }
 }

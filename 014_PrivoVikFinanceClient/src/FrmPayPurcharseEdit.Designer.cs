@@ -13,6 +13,12 @@ namespace PrivoVik.Finance.Client
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            // The payment set is static (shared with the next screen): a closed screen stops reacting to its changes.
+            if (disposing && dsFiPayPurcharse != null)
+            {
+                dsFiPayPurcharse.Tables["fi_pay_purcharse"].ColumnChanged -= FiPayPurcharse_ColumnChanged;
+                dsFiPayPurcharse.Tables["fi_pay_purcharse_detail"].ColumnChanged -= FiPayPurcharseDetail_ColumnChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -22,6 +22,14 @@ namespace PrivoVik.Tests.Finance
             return Ui.Get<DataSet>(edit, set);
         }
 
+        /// <summary>Chooses the key's row in a lookup's pick list, as the user's pick does.</summary>
+        internal static void Pick(Form form, string lookup, string key)
+        {
+            var edit = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(form, lookup);
+            var dm = edit.Properties.DataManager;
+            edit.SetValue(new[] { dm.SearchData(dm.TableInfo.KeyField, key).Tables[dm.TableInfo.TableName].Rows[0] });
+        }
+
         private static string Saved(Form edit)
         {
             return Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ui.Answer(DialogResult.OK)).Single();
@@ -36,7 +44,7 @@ namespace PrivoVik.Tests.Finance
             Form edit = Ui.Open("fi.PayPurcharseEdit", "action=new");
             Ui.Click(edit, "btnAddInvoice");
             Assert.Contains("请先选择供应商", Ui.Dialogs(() => Ui.Call(edit, "btnPoApplyPay_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK)).Single());
-            Ui.Enter(Ui.Get<Control>(edit, "lueSupplier"), "KeyValue", "supp-1");
+            Pick(edit, "lueSupplier", "supp-1");
             Ui.Dialogs(() => Ui.Call(edit, "btnPoApplyPay_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
                 DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "apply_pay_no", "AP-FI-001");
@@ -51,7 +59,7 @@ namespace PrivoVik.Tests.Finance
 
             DataSet ds = Reopen(ref edit, "fi.PayPurcharseEdit", "pay_purcharse_id=" + id, "DsFiPayPurcharse");
             DataRow head = ds.Tables["fi_pay_purcharse"].Rows[0], line = ds.Tables["fi_pay_purcharse_detail"].Rows.Cast<DataRow>().Single();
-            Assert.Equal("宁波明辉工艺品厂", head["supplier_name"]);
+            Assert.Equal("supp-1", head["supplier_id"]);
             Assert.Equal(1500m, head["pay_amount"]);
             Assert.NotEqual("", head["pay_purcharse_no"].ToString());
             Assert.Equal("PO-FI-001", line["po_no"]);
@@ -65,7 +73,7 @@ namespace PrivoVik.Tests.Finance
         {
             Ui.Login("user-admin");
             Form edit = Ui.Open("fi.PayFreightEdit", "action=new");
-            Ui.Enter(Ui.Get<Control>(edit, "lueSupplier"), "KeyValue", "other-1");
+            Pick(edit, "lueSupplier", "other-1");
             Ui.Click(edit, "btnAddInvoice");
             Ui.Dialogs(() => Ui.Call(edit, "btnFreightNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
@@ -83,7 +91,8 @@ namespace PrivoVik.Tests.Finance
 
             DataSet ds = Reopen(ref edit, "fi.PayFreightEdit", "pay_freight_id=" + id, "dsFiPayFreight");
             DataRow head = ds.Tables["fi_pay_freight"].Rows[0], line = ds.Tables["fi_pay_freight_detail"].Rows.Cast<DataRow>().Single();
-            Assert.Equal("Ningbo Ocean Forwarding Co.", head["supplier_name"]);
+            // as stored (the reloaded lookup rewrites the key with its text: NEEDS-014)
+            Assert.Equal("other-1", SlipTests.Row("PrivoVik.Finance.Server.CBizFiPayFreight", id)["supplier_id"]);
             Assert.Equal(DateTime.Today, ((DateTime)head["pay_date"]).Date);
             Assert.Equal("FR-FI-001", line["freight_invoice_no"]);
             Assert.Equal(250m, line["paying_amount"]);
@@ -98,12 +107,9 @@ namespace PrivoVik.Tests.Finance
             Form edit = Ui.Open("fi.POPurcharseInvoiceEditNew", "action=new");
             Ui.Click(edit, "btnAddInvoice");
             Assert.Contains("请先选择供应商", Ui.Dialogs(() => Ui.Call(edit, "btnInvoice_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK)).Single());
-            Ui.Enter(Ui.Get<Control>(edit, "lueSupplier"), "KeyValue", "supp-1");
+            Pick(edit, "lueSupplier", "supp-1");
             Ui.Dialogs(() => Ui.Call(edit, "btnInvoice_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
-                // the picker is given the editor's supplier; chosen again there (see NEEDS-014: the editor's
-                // supplier lookup gives back its name as key), it lists that supplier's orders
-                Ui.Enter(Ui.Get<Control>(f, "lueSupplier"), "KeyValue", "supp-1");
                 Ui.Click(f, "btnSearch");
                 DocumentTests.Focus(Ui.Get<GridView>(f, "grvPoNo"), "po_no", "PO-FI-002");
                 Ui.Call(f, "gridPoNo_GridDblClick", null, null);
@@ -119,7 +125,7 @@ namespace PrivoVik.Tests.Finance
 
             DataSet ds = Reopen(ref edit, "fi.POPurcharseInvoiceEdit", "po_invoice_id=" + id, "DsPoInvoice");
             DataRow head = ds.Tables["fi_po_invoice"].Rows[0], line = ds.Tables["fi_po_invoice_detail"].Rows.Cast<DataRow>().Single();
-            Assert.Equal("宁波明辉工艺品厂", head["supplier_name"]);
+            Assert.Equal("supp-1", head["supplier_id"]);
             Assert.NotEqual("", head["po_invoice_no"].ToString());
             Assert.Equal(4000m, head["invoice_amount"]);
             Assert.Equal("PO-FI-002", line["po_no"]);
@@ -132,7 +138,7 @@ namespace PrivoVik.Tests.Finance
         {
             Ui.Login("user-admin");
             Form edit = Ui.Open("fi.POFreightInvoiceEdit", "action=new");
-            Ui.Enter(Ui.Get<Control>(edit, "lueSupplier"), "KeyValue", "other-1");
+            Pick(edit, "lueSupplier", "other-1");
             Ui.Click(edit, "btnAddInvoice");
             Ui.Dialogs(() => Ui.Call(edit, "btnInvoiceNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
@@ -149,6 +155,7 @@ namespace PrivoVik.Tests.Finance
 
             DataSet ds = Reopen(ref edit, "fi.POFreightInvoiceEdit", "freight_invoice_id=" + id, "DsFiFreightInvoice");
             DataRow head = ds.Tables["fi_freight_invoice"].Rows[0], line = ds.Tables["fi_freight_invoice_detail"].Rows.Cast<DataRow>().Single();
+            // the name only: the save's EndCurrentEdit lets the lookup rewrite supplier_id with its text (NEEDS-014)
             Assert.Equal("Ningbo Ocean Forwarding Co.", head["supplier_name"]);
             Assert.NotEqual("", head["freight_invoice_no"].ToString());
             Assert.Equal("SO-FI-002", line["so_no"]);

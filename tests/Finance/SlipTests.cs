@@ -135,6 +135,12 @@ namespace PrivoVik.Tests.Finance
             // the editor's slip set is static (the summaries hand generated slips over in it): start from a fresh one
             PrivoVik.Finance.Client.FrmFiSlipEdit.mDsSlip = null;
             Form edit = Ui.Open("fi.FiSlipEdit", "action=new");
+            Ui.Dialogs(() => Ui.Call(edit, "btnSelectSoNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-001");
+                Ui.Click(f, "btnOk");
+            }));
+            Assert.Equal(6000m, Ui.Get<DataRow>(edit, "CurrentSlipRow")["gross_amount"]);
             var cust = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(edit, "luecustname");
             cust.KeyValue = "cust-1";
             cust.TextValue = "Atlantic Home Goods Inc.";
@@ -165,6 +171,7 @@ namespace PrivoVik.Tests.Finance
             DataRow saved = Row("PrivoVik.Finance.Server.CBizFiSlip", id);
             Assert.Equal(3950m, saved["net_amount"]);
             Assert.StartsWith("SL", (string)saved["slip_no"]);
+            Assert.Equal("INV-FI-001", saved["invoice_no"]);
             Assert.Single(Ui.Rows("PrivoVik.Finance.Server.CBizFiSlipDetail", "slip_id", id).Rows);
 
             Ui.Dialogs(() => Ui.Click(edit, "btnConfirm"), Ui.Answer(DialogResult.OK));

@@ -46,17 +46,37 @@ namespace PrivoVik.Tests.Finance
             GridView orders = Ui.Get<GridView>(summary, "grvSoNo");
             DataRow order = Find(orders, "so_no", "SO-FI-002");
             Assert.Equal(5000m, order["so_amount"]);
+            var band = Ui.Get<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(summary, "gridBand3");
+            Assert.True(((DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)orders).Bands.Contains(band));
 
             Ui.Click(summary, "btnGenerateSlip");
             DataRow line = PrivoVik.Finance.Client.FrmFiSlipEdit.mDsSlip.Tables["fi_slip_detail"].Rows.Cast<DataRow>().Single();
             Assert.Equal("SO-FI-002", line["so_no"]);
             Assert.Equal(order["so_unrec_amount"], line["cur_unreceive_amount"]);
 
+            // the order's shipments; back on the orders tab
+            Ui.Call(summary, "grvSoNo_DoubleClick", null, EventArgs.Empty);
+            Assert.Equal("INV-FI-002", Find(Ui.Get<GridView>(summary, "grvShipHeader"), "ship_header_no", "SH-FI-002")["invoice_no"]);
+            Ui.Get<DevExpress.XtraTab.XtraTabControl>(summary, "tbcPurchase").SelectedTabPageIndex = 1;
+            order = Find(orders, "so_no", "SO-FI-002");
             order["Selected"] = true;
             Assert.Contains("请输入原因!", Ui.Dialogs(() => Ui.Click(summary, "btnCostFinish"), Reason("客户破产")));
             DataRow stored = SlipTests.Row("PrivoVik.SaleOrder.Server.CBizSoHeader", "so-fi-2");
             Assert.Equal("T", stored["receive_finish_flag"]);
             Assert.Contains("客户破产", stored["force_finish_note"].ToString());
+            summary.Close();
+
+            // the profit band is shown only to whom the profit analysis is granted
+            Action<string> login = user =>
+            {
+                Ui.Login(user);
+                foreach (string f in new[] { "m_dsOwnPermission", "m_alOwnPermission" })
+                    typeof(PrivoVik.Client.Common.Client.CPermissionUtil).GetField(f, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+            };
+            login("user-sales");
+            summary = Ui.Open("fi.AccountRecSummary");
+            login("user-admin");
+            Assert.False(Ui.Get<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(summary, "grvSoNo").Bands.Contains(Ui.Get<DevExpress.XtraGrid.Views.BandedGrid.GridBand>(summary, "gridBand3")));
             summary.Close();
         }
 
