@@ -38,6 +38,11 @@ namespace PrivoVik.Tests.Finance
             }
         }
 
+        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
         internal static DataRow Row(string proxy, string id)
         {
             return Ui.Proxy(proxy).SelectById(id).Tables[0].Rows[0];
@@ -97,6 +102,11 @@ namespace PrivoVik.Tests.Finance
             GridView view = Ui.Get<GridView>(list, "grvslip");
             Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => Ui.Later(f, () => { Ui.Get<Control>(f, "txtslip_no").Text = no; Ui.Click(f, "btnOK"); }));
             Assert.Equal(2, view.RowCount);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".xls");
+            Ui.Get<SaveFileDialog>(list, "dlgSave").FileName = file;
+            Ui.Dialogs(() => Ui.Click(list, "btnExport"), f => Ui.Later(f, () => All(f).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick()));
+            Assert.True(new System.IO.FileInfo(file).Length > 0);
+            System.IO.File.Delete(file);
 
             Tick(view, "slip_id", free);
             Assert.Contains("已认领", Ui.Dialogs(() => Ui.Click(list, "btnClaimConfirm"), Ui.Answer(DialogResult.OK)).Single());
