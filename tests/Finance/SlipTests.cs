@@ -38,6 +38,11 @@ namespace PrivoVik.Tests.Finance
             }
         }
 
+        private static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
         internal static DataRow Row(string proxy, string id)
         {
             return Ui.Proxy(proxy).SelectById(id).Tables[0].Rows[0];
@@ -97,6 +102,11 @@ namespace PrivoVik.Tests.Finance
             GridView view = Ui.Get<GridView>(list, "grvslip");
             Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => Ui.Later(f, () => { Ui.Get<Control>(f, "txtslip_no").Text = no; Ui.Click(f, "btnOK"); }));
             Assert.Equal(2, view.RowCount);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".xls");
+            Ui.Get<SaveFileDialog>(list, "dlgSave").FileName = file;
+            Ui.Dialogs(() => Ui.Click(list, "btnExport"), f => Ui.Later(f, () => All(f).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick()));
+            Assert.True(new System.IO.FileInfo(file).Length > 0);
+            System.IO.File.Delete(file);
 
             Tick(view, "slip_id", free);
             Assert.Contains("已认领", Ui.Dialogs(() => Ui.Click(list, "btnClaimConfirm"), Ui.Answer(DialogResult.OK)).Single());
@@ -135,6 +145,12 @@ namespace PrivoVik.Tests.Finance
             // the editor's slip set is static (the summaries hand generated slips over in it): start from a fresh one
             PrivoVik.Finance.Client.FrmFiSlipEdit.mDsSlip = null;
             Form edit = Ui.Open("fi.FiSlipEdit", "action=new");
+            Ui.Dialogs(() => Ui.Call(edit, "btnSelectSoNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-001");
+                Ui.Click(f, "btnOk");
+            }));
+            Assert.Equal(6000m, Ui.Get<DataRow>(edit, "CurrentSlipRow")["gross_amount"]);
             var cust = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(edit, "luecustname");
             cust.KeyValue = "cust-1";
             cust.TextValue = "Atlantic Home Goods Inc.";
@@ -165,6 +181,7 @@ namespace PrivoVik.Tests.Finance
             DataRow saved = Row("PrivoVik.Finance.Server.CBizFiSlip", id);
             Assert.Equal(3950m, saved["net_amount"]);
             Assert.StartsWith("SL", (string)saved["slip_no"]);
+            Assert.Equal("INV-FI-001", saved["invoice_no"]);
             Assert.Single(Ui.Rows("PrivoVik.Finance.Server.CBizFiSlipDetail", "slip_id", id).Rows);
 
             Ui.Dialogs(() => Ui.Click(edit, "btnConfirm"), Ui.Answer(DialogResult.OK));
