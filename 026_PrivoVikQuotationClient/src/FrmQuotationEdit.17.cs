@@ -142,7 +142,7 @@ namespace PrivoVik.Quotation.Client
 
             // "____-__-__" is the editor's text when no date was entered, so no date filter is
             // added.
-            if (this.dteModifieTime.EditValue.ToString() != "____-__-__")
+            if (this.dteModifieTime.Text != "____-__-__")
             {
                 m_filter = m_filter + "modifer_datetime|" + this.dteModifieTime.EditValue.ToString() + ";";
             }

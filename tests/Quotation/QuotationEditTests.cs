@@ -163,6 +163,75 @@ namespace PrivoVik.Tests.Quotation
             frm.Dispose();
             QtUi.CloseAll();
         }
+        /// <summary>A workbook with one sheet of these rows (the first the captions) in the temp folder.</summary>
+        internal static string Sheet(string name, params string[][] cells)
+        {
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet(name);
+            for (int r = 0; r < cells.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < cells[r].Length; c++)
+                    row.CreateCell(c).SetCellValue(cells[r][c]);
+            }
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N") + ".xls");
+            using (var fs = System.IO.File.Create(path)) book.Write(fs);
+            return path;
+        }
+
+        [Fact]
+        public void LinesAreImportedFromASheetCopiedAndSaved()
+        {
+            QtUi.Login();
+            string qtId = Saved("cust-2", "G603", 10m);
+            Form frm = Edit(qtId);
+            string path = Sheet("产品", new[] { "序号", "石种", "客户石种", "厚度", "宽度", "长度", "数量", "计量单位", "中文品名", "FOB报价单价" },
+                new[] { "2", "G654", "Padang Dark", "20", "300", "600", "8", "PCS", "台阶板", "15" },
+                new[] { "", "", "", "", "", "", "", "", "空行", "" });
+            Assert.Contains("导入完成！", Ui.Dialogs(() => Ui.Click(frm, "btnImportSkuList"), f => { Ui.Get<TextBox>(f, "txtFile").Text = path; Ui.Click(f, "btnOk"); }, Ui.Answer(DialogResult.OK)));
+            DataTable lines = Data(frm).Tables["qt_sku"];
+            DataRow imported = lines.Select("materials = 'G654'").Single();
+            Assert.Equal(new object[] { "Padang Dark", 8m, "PCS", 15m }, new[] { imported["materials_en"], imported["quantity"], imported["main_uom"], imported["price"] });
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList");
+            grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => grv.GetDataRow(i) == imported);
+            Ui.Click(frm, "btnCopySkuList");
+            Assert.Equal(2, lines.Select("materials = 'G654'").Length);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
+            DataTable saved = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", qtId);
+            Assert.Equal(3, saved.Rows.Count);
+            Assert.Equal(2, saved.Select("materials = 'G654' and sku_name_cn = '台阶板'").Length);
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void RemindersGoToTheReviewerAndQuoterAndTheChangeLogShowsTheSavedChange()
+        {
+            QtUi.Login();
+            string qtId = Saved("cust-1", "G664", 12m);
+            Form frm = Edit(qtId);
+            // no reviewer chosen: refused
+            Assert.Contains("请选择指定审核人", Ui.Dialogs(() => Ui.Click(frm, "btnautocg"), Ui.Answer(DialogResult.OK)));
+            DataRow header = Data(frm).Tables["qt_header"].Rows[0];
+            header["designated_reviewers_id"] = "user-sales";
+            header["price_term"] = "CIF";
+            header.EndEdit();
+            Assert.Contains("提醒成功", Ui.Dialogs(() => Ui.Click(frm, "btnautocg"), Ui.Answer(DialogResult.OK)));
+            // remind purchasing: saved first, then a reminder to the quoter
+            Assert.Equal(new[] { "提醒成功" }, Ui.Dialogs(() => Ui.Click(frm, "btnautoyw"), Ui.Answer(DialogResult.OK)));
+            Assert.Equal("CIF", QtUi.Row("CBizQtHeader", qtId)["price_term"]);
+            DataTable reminders = Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "biz_id", qtId);
+            Assert.Equal("user-sales", reminders.Select("schedule_content = '请审核报价'").Single()["actor_id"]);
+            Assert.Equal("user-admin", reminders.Select("schedule_content = '请采购报价'").Single()["actor_id"]);
+            frm.Dispose();
+            // reopened: the change log tab lists the saved change
+            frm = Edit(qtId);
+            DataTable log = Ui.Get<DataSet>(frm, "dsHistorylist").Tables[0];
+            Assert.Equal("user-sales", log.Select("field_name = 'designated_reviewers_id'").Single()["field_current_value"]);
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+
         [Fact]
         public void LineSupplierIsPickedFromTheSupplierList()
         {

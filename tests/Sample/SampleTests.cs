@@ -97,17 +97,8 @@ namespace PrivoVik.Tests.Sample
                 Ui.Click(f, "btnOk");
             }));
             // the quotation lines' sheet (报价明细): columns by their captions, a unit only when it is a code
-            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
-            var sheet = book.CreateSheet("报价明细");
-            string[][] cells = { new[] { "石种", "英文品名", "数量", "计量单位", "单价", "金额" }, new[] { "G682", "Granite slab", "4", "PCS", "7.5", "30" }, new[] { "G603", "Paver", "2", "BOX", "1", "2" } };
-            for (int r = 0; r < cells.Length; r++)
-            {
-                var row = sheet.CreateRow(r);
-                for (int c = 0; c < cells[r].Length; c++)
-                    row.CreateCell(c).SetCellValue(cells[r][c]);
-            }
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ss-import-" + Guid.NewGuid().ToString("N") + ".xls");
-            using (var fs = System.IO.File.Create(path)) book.Write(fs);
+            string path = QuotationEditTests.Sheet("报价明细", new[] { "石种", "英文品名", "数量", "计量单位", "单价", "金额" },
+                new[] { "G682", "Granite slab", "4", "PCS", "7.5", "30" }, new[] { "G603", "Paver", "2", "BOX", "1", "2" });
             Ui.Dialogs(() => Ui.Click(frm, "btnImportSku"), f => { Ui.Get<TextBox>(f, "txtFile").Text = path; Ui.Click(f, "btnOk"); });
             Ui.Type(Ui.Get<Control>(frm, "txtCustEmail"), "buyer@example.com");
             SoUi.Pick(frm, "lueQuoter", "user-sales");
