@@ -741,6 +741,9 @@ namespace PrivoVik.Quotation.Client
             this.btnImportSku.Click += new EventHandler(btnImportSku_Click);
             this.btnOutputSkuList.Click += new EventHandler(btnOutputSkuList_Click);
             this.btnPrice.Click += new EventHandler(btnPrice_Click);
+            // the forecast handlers have no button in the designer pieces: added to the line toolbar
+            this.cToolStrip1.Items.Add("整单预测", null, btnforecastAll_Click).Name = "btnforecastAll";
+            this.cToolStrip1.Items.Add("明细预测", null, btnforecastSku_Click).Name = "btnforecastSku";
             this.mnupratoExcel.Click += new EventHandler(mnupratoExcel_Click);
 
             //tbcQuotation - btnSearch

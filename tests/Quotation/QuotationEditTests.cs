@@ -233,6 +233,51 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
+        public void CurrencyTakesItsRateAndTheForecastWritesItsRateBack()
+        {
+            QtUi.Login();
+            string qtId = Saved("cust-3", "G682", 30m);
+            Form frm = Edit(qtId);
+            DataRow header = Data(frm).Tables["qt_header"].Rows[0];
+            Pick(frm, "lueCurrency", "EUR");
+            Assert.Equal(7.4m, header["rate_to_rmb"]);
+            DataRow forecast = null;
+            Ui.Dialogs(() => Ui.Get<ToolStrip>(frm, "cToolStrip1").Items["btnforecastAll"].PerformClick(), f => Ui.Later(f, () =>
+            {
+                forecast = Ui.Get<DataSet>(f, "dsforecast").Tables[0].Rows[0];
+                forecast["Rmb_rate"] = 7.5m;
+                Ui.Click(f, "btnUpdateRate");
+            }));
+            // profit = amount x rate - cost - work charge - ocean shipping x rate - charge
+            Assert.Equal(60m, forecast["amount"]);
+            Assert.Equal(60m * 7.5m - (decimal)forecast["cost"] - (decimal)forecast["WorkCharge"] - (decimal)forecast["OceanShipping"] * 7.5m - (decimal)forecast["charge"], forecast["profit"]);
+            Assert.Equal(7.5m, header["rate_to_rmb"]);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
+            Assert.Equal(new object[] { "EUR", 7.5m }, new[] { QtUi.Row("CBizQtHeader", qtId)["currency"], QtUi.Row("CBizQtHeader", qtId)["rate_to_rmb"] });
+            Assert.Equal(forecast["profit"], Ui.Rows("PrivoVik.Quotation.Server.CBizQtForecast", "qt_id", qtId).Rows[0]["profit"]);
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void LinksOpenThePriceHistoryAndThePriceCompareOfTheFocusedLine()
+        {
+            QtUi.Login();
+            Form frm = Edit(Saved("cust-1", "Wood", 1.2m));
+            QtUi.Main.AddForm(frm, null, false);
+            Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList").FocusedRowHandle = 0;
+            Ui.Click(frm, "btnQuoteHistoryList");
+            var forms = Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm");
+            DataTable history = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>((Form)forms["qt.QuotationHistory"], "grdList").DataSource;
+            Assert.NotEmpty(history.Rows);
+            Assert.All(history.Rows.Cast<DataRow>(), r => Assert.Equal(new object[] { "cust-1", "Wood" }, new[] { r["cust_id"], r["materials"] }));
+            Ui.Dialogs(() => Ui.Click(frm, "btnQueryPriceList"));
+            Assert.IsType<PrivoVik.SCM.Client.FrmQueryPriceCompare>(forms["scm.qp.QueryPriceCompare"]);
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void LineSupplierIsPickedFromTheSupplierList()
         {
             QtUi.Login();
