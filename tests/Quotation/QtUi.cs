@@ -86,6 +86,17 @@ namespace PrivoVik.Tests.Quotation
             Assert.True(done(), "timed out");
         }
 
+        /// <summary>The SKU picker's answer: every SKU listed, this one ticked, OK.</summary>
+        public static Action<Form> PickSku(string skuId)
+        {
+            return f => Ui.Later(f, () =>
+            {
+                Ui.Call(f, "GetData", "");
+                Ui.Get<DataSet>(f, "mSkuSet").Tables[0].Rows.Find(skuId)["selected"] = true;
+                Ui.Click(f, "btnOk");
+            });
+        }
+
         public static DataRow Row(string proxy, object id)
         {
             DataTable t = Ui.Proxy("PrivoVik.Quotation.Server." + proxy).SelectById(id).Tables[0];

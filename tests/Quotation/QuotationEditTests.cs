@@ -260,7 +260,7 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
-        public void LinksOpenThePriceHistoryAndThePriceCompareOfTheFocusedLine()
+        public void LinksOpenThePriceHistoryThePriceCompareAndAQueryPriceRequest()
         {
             QtUi.Login();
             Form frm = Edit(Saved("cust-1", "Wood", 1.2m));
@@ -273,6 +273,9 @@ namespace PrivoVik.Tests.Quotation
             Assert.All(history.Rows.Cast<DataRow>(), r => Assert.Equal(new object[] { "cust-1", "Wood" }, new[] { r["cust_id"], r["materials"] }));
             Ui.Dialogs(() => Ui.Click(frm, "btnQueryPriceList"));
             Assert.IsType<PrivoVik.SCM.Client.FrmQueryPriceCompare>(forms["scm.qp.QueryPriceCompare"]);
+            // a query-price request for the quotation: a new query-price form
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddQueryPrice"));
+            Assert.Single(Application.OpenForms.OfType<PrivoVik.SCM.Client.FrmQueryPriceEdit>());
             frm.Dispose();
             QtUi.CloseAll();
         }
@@ -300,12 +303,7 @@ namespace PrivoVik.Tests.Quotation
         {
             QtUi.Login();
             Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
-            Ui.Dialogs(() => Ui.Call(frm, "AddSkuBySelect"), f => Ui.Later(f, () =>
-            {
-                Ui.Call(f, "GetData", "");
-                Ui.Get<DataSet>(f, "mSkuSet").Tables[0].Rows.Find("sku-1")["selected"] = true;
-                Ui.Click(f, "btnOk");
-            }));
+            Ui.Dialogs(() => Ui.Call(frm, "AddSkuBySelect"), QtUi.PickSku("sku-1"));
             DataRow line = Data(frm).Tables["qt_sku"].Rows.Cast<DataRow>().Single();
             Assert.Equal("P", line["project_type"]);
             Assert.Equal("Ceramic vase", line["sku_name_en"]);

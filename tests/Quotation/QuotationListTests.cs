@@ -81,6 +81,26 @@ namespace PrivoVik.Tests.Quotation
 
             Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK));
             Assert.Empty(Ui.Proxy("PrivoVik.Quotation.Server.CBizQtHeader").SelectById(extra["qt_id"]).Tables[0].Rows);
+
+            // paging: two a page, the next page holds the next ones
+            QtUi.CloseAll();
+            for (int i = 0; i < 3; i++)
+                QuotationEditTests.Saved("cust-3", "G" + i, 1m);
+            list = QtUi.Open("qt.QuotationList", "cust=cust-3");
+            rows = Loaded(list);
+            var pgc = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcQuotation");
+            pgc.PageSize = 2;
+            Func<string, string[]> page = button =>
+            {
+                Ui.Click(pgc, button);
+                QtUi.Wait(() => !Ui.Get<BackgroundWorker>(list, "backgroundWorker1").IsBusy);
+                Application.DoEvents();
+                return Ui.Get<DataSet>(list, "ds").Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["qt_id"]).ToArray();
+            };
+            string[] first = page("btnFirst"), second = page("btnNext");
+            Assert.Equal(new[] { 2, 2 }, new[] { pgc.PageIndex, first.Length });
+            Assert.NotEmpty(second);
+            Assert.Empty(first.Intersect(second));
             QtUi.CloseAll();
         }
     }

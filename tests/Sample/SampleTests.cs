@@ -90,12 +90,7 @@ namespace PrivoVik.Tests.Sample
             Form frm = new PrivoVik.Sample.Client.FrmSendSampleEdit();
             QtUi.Main.AddForm(frm, "action=edit;ssid=ss-2;ssno=SS26010002", true);
             Ui.Click(frm, "btnCopy");
-            Ui.Dialogs(() => Ui.Click(frm, "btnAddSkuBySelect"), f => Ui.Later(f, () =>
-            {
-                Ui.Call(f, "GetData", "");
-                Ui.Get<DataSet>(f, "mSkuSet").Tables[0].Rows.Find("sku-2")["selected"] = true;
-                Ui.Click(f, "btnOk");
-            }));
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddSkuBySelect"), QtUi.PickSku("sku-2"));
             // the quotation lines' sheet (报价明细): columns by their captions, a unit only when it is a code
             string path = QuotationEditTests.Sheet("报价明细", new[] { "石种", "英文品名", "数量", "计量单位", "单价", "金额" },
                 new[] { "G682", "Granite slab", "4", "PCS", "7.5", "30" }, new[] { "G603", "Paver", "2", "BOX", "1", "2" });
@@ -154,6 +149,17 @@ namespace PrivoVik.Tests.Sample
             grv.FocusedRowHandle = rows.Rows.IndexOf(rows.Select("ss_id = 'ss-2'")[0]);
             Ui.Dialogs(() => Ui.Click(list, "btnUnconfirm"), Ui.Answer(DialogResult.Yes));
             Assert.Equal("F", Row("ss-2")["confirmed"]);
+
+            // paging: one a page, the next page another sample
+            QtUi.CloseAll();
+            list = QtUi.Open("ss.SampleList", "");
+            var pgc = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcList");
+            pgc.PageSize = 1;
+            Ui.Click(pgc, "btnFirst");
+            DataRow first = SoUi.Shown(list, "grdList").Rows.Cast<DataRow>().Single();
+            Ui.Click(pgc, "btnNext");
+            Assert.NotEqual(first["ss_id"], SoUi.Shown(list, "grdList").Rows.Cast<DataRow>().Single()["ss_id"]);
+            Assert.True(pgc.RecordCount >= 2);
 
             QtUi.CloseAll();
         }
