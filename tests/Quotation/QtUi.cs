@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Common;
@@ -84,6 +85,15 @@ namespace PrivoVik.Tests.Quotation
                 System.Threading.Thread.Sleep(10);
             }
             Assert.True(done(), "timed out");
+        }
+
+        /// <summary>Runs an export whose file the owner's dlgSave asks for: a new temp .xls, saved with the dialog's Save button.</summary>
+        public static string SaveAs(object owner, Action export)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xls");
+            Ui.Get<SaveFileDialog>(owner, "dlgSave").FileName = path;
+            Ui.Dialogs(export, f => f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick());
+            return path;
         }
 
         /// <summary>The SKU picker's answer: every SKU listed, this one ticked, OK.</summary>

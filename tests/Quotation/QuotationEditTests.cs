@@ -180,7 +180,7 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
-        public void LinesAreImportedFromASheetCopiedAndSaved()
+        public void LinesAreImportedFromASheetCopiedSavedAndExported()
         {
             QtUi.Login();
             string qtId = Saved("cust-2", "G603", 10m);
@@ -200,6 +200,9 @@ namespace PrivoVik.Tests.Quotation
             DataTable saved = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", qtId);
             Assert.Equal(3, saved.Rows.Count);
             Assert.Equal(2, saved.Select("materials = 'G654' and sku_name_cn = '台阶板'").Length);
+            // export: the lines grid into an .xls file
+            var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(QtUi.SaveAs(frm, () => Ui.Click(frm, "btnOutputSkuList")))).GetSheetAt(0);
+            Assert.Equal(2, Enumerable.Range(0, sheet.LastRowNum + 1).Count(r => sheet.GetRow(r) != null && sheet.GetRow(r).Cells.Any(c => c.ToString() == "G654")));
             frm.Dispose();
             QtUi.CloseAll();
         }

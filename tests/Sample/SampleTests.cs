@@ -38,6 +38,12 @@ namespace PrivoVik.Tests.Sample
             SoUi.Pick(frm, "lueCurrencyGuarante", "USD");
             DataRow header = Data(frm).Tables["ss_header"].Rows[0];
             Assert.Equal("Atlantic Home Goods Inc.", header["cust_name"]);
+            // filled in: the customer's chief linkman, the sender's office, the factory's details
+            Assert.Equal(new object[] { "lm-1", "john@atlantic-home.example" }, new[] { header["cust_linkman_id"], header["cust_email"] });
+            SoUi.Pick(frm, "lueSender", "user-sales");
+            Assert.Equal(new object[] { "off-sales", "sales@localhost" }, new[] { header["sender_office_id"], header["sender_email"] });
+            SoUi.Pick(frm, "lueSampleFactory", "supp-1");
+            Assert.Equal(new object[] { "宁波明辉工艺品厂", "000-0000000" }, new[] { header["ss_factory"], header["ss_tel"] });
             Ui.Click(frm, "btnAddSku");
             DataRow line = Data(frm).Tables["ss_sku"].Rows.Cast<DataRow>().Last();
             line["materials"] = "G603";
@@ -175,6 +181,10 @@ namespace PrivoVik.Tests.Sample
             DataRow sales = t.Select("office = '业务部'")[0];
             Assert.Equal(24m, sales["amount"]);
             Assert.Equal(30m, sales["freight"]);
+            // export: the grid's rows into the chosen .xls file
+            string path = QtUi.SaveAs(ctl, () => Ui.Click(ctl, "btnExport"));
+            var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(path)).GetSheetAt(0);
+            Assert.Contains(Enumerable.Range(0, sheet.LastRowNum + 1), r => sheet.GetRow(r) != null && sheet.GetRow(r).Cells.Any(c => c.ToString() == "业务部"));
             QtUi.CloseAll();
         }
     }
