@@ -1,7 +1,8 @@
 // The application-server stand-in written for this project: the non-entity calls of the quotation screens
 // (026): CBizQuotationOperator (list, confirm, lock, delete, change quoter, load/save of a quotation with its
 // lines, formulas, forecasts and extra costs, print data, price history, report), CBizTbSchemerOperator and
-// CBizSpecModelOperator. Entity calls (CBizQtSku, CBizTbScheme ...) go through the generic handler (Crud).
+// CBizSpecModelOperator, and the filter, paging and row helpers that Sample.cs shares. Entity calls (CBizQtSku,
+// CBizTbScheme ...) go through the generic handler (Crud).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,15 +15,15 @@ namespace PrivoVik.AppServer
 	{
 		private static readonly string[] QtTables = { "qt_header", "qt_sku", "qt_expres", "qt_forecast" };
 
-		private static string Text(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o, CultureInfo.InvariantCulture); }
+		internal static string Text(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o, CultureInfo.InvariantCulture); }
 
-		private static List<DataRow> Live(DataTable t)
+		internal static List<DataRow> Live(DataTable t)
 		{
 			return t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
 		}
 
 		/// <summary>"key|value;key|value" (CParamString) as a dictionary; empty values are left out.</summary>
-		private static Dictionary<string, string> Params(string filter)
+		internal static Dictionary<string, string> Params(string filter)
 		{
 			Dictionary<string, string> p = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 			foreach (string pair in (filter ?? "").Split(';'))
@@ -34,25 +35,25 @@ namespace PrivoVik.AppServer
 			return p;
 		}
 
-		private static bool Has(object text, string part)
+		internal static bool Has(object text, string part)
 		{
 			return Text(text).IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;
 		}
 
 		/// <summary>No filter value, or the column equals it (or one of its ","-separated values).</summary>
-		private static bool Is(Dictionary<string, string> p, string key, object value)
+		internal static bool Is(Dictionary<string, string> p, string key, object value)
 		{
 			string v;
 			return !p.TryGetValue(key, out v) || v.Split(',').Any(x => string.Equals(x.Trim(), Text(value), StringComparison.OrdinalIgnoreCase));
 		}
 
-		private static bool Like(Dictionary<string, string> p, string key, params object[] values)
+		internal static bool Like(Dictionary<string, string> p, string key, params object[] values)
 		{
 			string v;
 			return !p.TryGetValue(key, out v) || values.Any(x => Has(x, v));
 		}
 
-		private static bool InRange(Dictionary<string, string> p, string fromKey, string toKey, object value)
+		internal static bool InRange(Dictionary<string, string> p, string fromKey, string toKey, object value)
 		{
 			string s;
 			DateTime d;
@@ -64,7 +65,7 @@ namespace PrivoVik.AppServer
 		}
 
 		/// <summary>Rows sorted by "index_field" ("asc"/"desc" in "index_type"), else by the default column, newest first.</summary>
-		private static List<DataRow> Sort(List<DataRow> rows, Dictionary<string, string> p, string defaultField)
+		internal static List<DataRow> Sort(List<DataRow> rows, Dictionary<string, string> p, string defaultField)
 		{
 			string field, type;
 			if (!p.TryGetValue("index_field", out field) || rows.Count == 0 || !rows[0].Table.Columns.Contains(field))
@@ -75,7 +76,7 @@ namespace PrivoVik.AppServer
 			return sorted;
 		}
 
-		private static List<DataRow> Page(List<DataRow> rows, Dictionary<string, string> p)
+		internal static List<DataRow> Page(List<DataRow> rows, Dictionary<string, string> p)
 		{
 			int index, size;
 			string s;
@@ -85,7 +86,7 @@ namespace PrivoVik.AppServer
 			return rows.Skip((index - 1) * size).Take(size).ToList();
 		}
 
-		private static DataTable Count(DataSet ds, int total)
+		internal static DataTable Count(DataSet ds, int total)
 		{
 			DataTable count = ds.Tables.Add("total" + ds.Tables.Count);
 			count.Columns.Add("total", typeof(int));
@@ -93,13 +94,21 @@ namespace PrivoVik.AppServer
 			return count;
 		}
 
-		private static List<DataRow> ByIds(DataTable t, string column, IEnumerable<string> ids)
+		/// <summary>A "status" column: 已锁定, 已审核 or 未审核 by the lock and confirmed flags.</summary>
+		internal static void AddStatus(DataTable headers)
+		{
+			headers.Columns.Add("status", typeof(string));
+			foreach (DataRow r in headers.Rows)
+				r["status"] = Text(r["lock"]) == "T" ? "已锁定" : Text(r["confirmed"]) == "T" ? "已审核" : "未审核";
+		}
+
+		internal static List<DataRow> ByIds(DataTable t, string column, IEnumerable<string> ids)
 		{
 			HashSet<string> set = new HashSet<string>(ids, StringComparer.OrdinalIgnoreCase);
 			return Live(t).Where(r => set.Contains(Text(r[column]))).ToList();
 		}
 
-		private static string[] Ids(Call c, string name)
+		internal static string[] Ids(Call c, string name)
 		{
 			return (c.Str(name) ?? "").Split(new[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.Trim()).ToArray();
 		}
@@ -129,10 +138,7 @@ namespace PrivoVik.AppServer
 			int total = rows.Count;
 			rows = Page(Sort(rows, p, "qt_date"), p);
 			DataSet ds = Crud.Result(t, rows, null);
-			DataTable headers = ds.Tables[0];
-			headers.Columns.Add("status", typeof(string));
-			foreach (DataRow r in headers.Rows)
-				r["status"] = Text(r["lock"]) == "T" ? "已锁定" : Text(r["confirmed"]) == "T" ? "已审核" : "未审核";
+			AddStatus(ds.Tables[0]);
 			DataTable lines = c.Store["qt_sku"];
 			ds.Merge(Crud.Result(lines, ByIds(lines, "qt_id", rows.Select(r => Text(r["qt_id"]))), null).Tables[0]);
 			Count(ds, total);

@@ -4,68 +4,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.Linq;
+using static PrivoVik.AppServer.Quotation;
 
 namespace PrivoVik.AppServer
 {
 	public static class Sample
 	{
-		private static string Text(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o, CultureInfo.InvariantCulture); }
-
-		private static List<DataRow> Live(DataTable t)
-		{
-			return t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
-		}
-
-		/// <summary>"key|value;key|value" (CParamString) as a dictionary; empty values are left out.</summary>
-		private static Dictionary<string, string> Params(string filter)
-		{
-			Dictionary<string, string> p = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			foreach (string pair in (filter ?? "").Split(';'))
-			{
-				int bar = pair.IndexOf('|');
-				if (bar > 0 && pair.Substring(bar + 1).Trim().Length > 0)
-					p[pair.Substring(0, bar).Trim()] = pair.Substring(bar + 1).Trim();
-			}
-			return p;
-		}
-
-		/// <summary>No filter value, or the column equals it (or one of its ","-separated values).</summary>
-		private static bool Is(Dictionary<string, string> p, string key, object value)
-		{
-			string v;
-			return !p.TryGetValue(key, out v) || v.Split(',').Any(x => string.Equals(x.Trim(), Text(value), StringComparison.OrdinalIgnoreCase));
-		}
-
-		private static bool Like(Dictionary<string, string> p, string key, object value)
-		{
-			string v;
-			return !p.TryGetValue(key, out v) || Text(value).IndexOf(v, StringComparison.OrdinalIgnoreCase) >= 0;
-		}
-
-		private static bool InRange(Dictionary<string, string> p, string fromKey, string toKey, object value)
-		{
-			string s;
-			DateTime d;
-			if (p.TryGetValue(fromKey, out s) && DateTime.TryParse(s, out d) && (!(value is DateTime) || (DateTime)value < d.Date))
-				return false;
-			if (p.TryGetValue(toKey, out s) && DateTime.TryParse(s, out d) && (!(value is DateTime) || (DateTime)value >= d.Date.AddDays(1)))
-				return false;
-			return true;
-		}
-
-		private static List<DataRow> ByIds(DataTable t, string column, IEnumerable<string> ids)
-		{
-			HashSet<string> set = new HashSet<string>(ids, StringComparer.OrdinalIgnoreCase);
-			return Live(t).Where(r => set.Contains(Text(r[column]))).ToList();
-		}
-
-		private static string[] Ids(Call c, string name)
-		{
-			return (c.Str(name) ?? "").Split(new[] { ';', ',' }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.Trim()).ToArray();
-		}
-
 		/// <summary>One sample: tables ss_header and ss_sku by ss_id (the header table is empty when there is none).</summary>
 		private static DataSet ById(Store store, string id)
 		{
@@ -99,25 +44,9 @@ namespace PrivoVik.AppServer
 				&& InRange(p, "confirm_date_from", "confirm_date_to", r["confirmed_date"])
 				&& Is(p, "sender_office_id", r["sender_office_id"])).ToList();
 			int total = rows.Count;
-			string field, type, s;
-			if (!p.TryGetValue("index_field", out field) || !t.Columns.Contains(field))
-				field = "send_date";
-			rows = rows.OrderBy(r => r[field], Comparer<object>.Create(Crud.Compare)).ToList();
-			if (!p.TryGetValue("index_type", out type) || !type.Equals("asc", StringComparison.OrdinalIgnoreCase))
-				rows.Reverse();
-			int size, index;
-			if (p.TryGetValue("pagesize", out s) && int.TryParse(s, out size) && size > 0)
-			{
-				index = p.TryGetValue("pageindex", out s) && int.TryParse(s, out index) && index > 0 ? index : 1;
-				rows = rows.Skip((index - 1) * size).Take(size).ToList();
-			}
-			DataSet ds = Crud.Result(t, rows, null);
-			ds.Tables[0].Columns.Add("status", typeof(string));
-			foreach (DataRow r in ds.Tables[0].Rows)
-				r["status"] = Text(r["lock"]) == "T" ? "已锁定" : Text(r["confirmed"]) == "T" ? "已审核" : "未审核";
-			DataTable count = ds.Tables.Add("total");
-			count.Columns.Add("total", typeof(int));
-			count.Rows.Add(total);
+			DataSet ds = Crud.Result(t, Page(Sort(rows, p, "send_date"), p), null);
+			AddStatus(ds.Tables[0]);
+			Count(ds, total);
 			ds.AcceptChanges();
 			return ds;
 		}

@@ -90,7 +90,7 @@ namespace PrivoVik.Tests.Sample
         }
 
         [Fact]
-        public void CopyTakesLinesFromSkusAndAnImportedSheetThenApprovesLocksAndRemindsThroughSchedules()
+        public void CopyTakesLinesFromSkusAndAnImportedSheetThenApprovesLocksRemindsAndIsDeleted()
         {
             QtUi.Login();
             Form frm = new PrivoVik.Sample.Client.FrmSendSampleEdit();
@@ -123,6 +123,11 @@ namespace PrivoVik.Tests.Sample
             Assert.Equal("F", Row(ssId)["lock"]);
             Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnAutoSchedule"), Ui.Answer(DialogResult.OK)), t => t.Contains("提醒成功"));
             Assert.Single(reminders("ss.Sample"));
+            // withdrawn, it can be deleted, with its lines
+            Ui.Dialogs(() => Ui.Click(frm, "btnUnconfirm"), Ui.Answer(DialogResult.OK));
+            Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(frm, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
+            Assert.Null(Row(ssId));
+            Assert.Empty(Ui.Rows("PrivoVik.Sample.Server.CBizSsSku", "ss_id", ssId).Rows);
             QtUi.CloseAll();
         }
 
