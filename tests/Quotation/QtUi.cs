@@ -96,6 +96,14 @@ namespace PrivoVik.Tests.Quotation
             return path;
         }
 
+        /// <summary>The number of schedules the screen's schedule dialog (FrmRelateSchedule, from its btnSchedule) lists.</summary>
+        public static int Schedules(Form screen)
+        {
+            int listed = -1;
+            Ui.Dialogs(() => Ui.Click(screen, "btnSchedule"), f => { listed = Ui.Get<DataSet>(f, "dsSchedule").Tables[0].Rows.Count; f.DialogResult = DialogResult.Cancel; });
+            return listed;
+        }
+
         /// <summary>The SKU picker's answer: every SKU listed, this one ticked, OK.</summary>
         public static Action<Form> PickSku(string skuId)
         {

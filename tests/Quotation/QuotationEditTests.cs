@@ -226,6 +226,7 @@ namespace PrivoVik.Tests.Quotation
             DataTable reminders = Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "biz_id", qtId);
             Assert.Equal("user-sales", reminders.Select("schedule_content = '请审核报价'").Single()["actor_id"]);
             Assert.Equal("user-admin", reminders.Select("schedule_content = '请采购报价'").Single()["actor_id"]);
+            Assert.Equal(2, QtUi.Schedules(frm));
             frm.Dispose();
             // reopened: the change log tab lists the saved change
             frm = Edit(qtId);

@@ -123,6 +123,7 @@ namespace PrivoVik.Tests.Sample
             Assert.Equal("F", Row(ssId)["lock"]);
             Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnAutoSchedule"), Ui.Answer(DialogResult.OK)), t => t.Contains("提醒成功"));
             Assert.Single(reminders("ss.Sample"));
+            Assert.Equal(1, QtUi.Schedules(frm));
             // withdrawn, it can be deleted, with its lines
             Ui.Dialogs(() => Ui.Click(frm, "btnUnconfirm"), Ui.Answer(DialogResult.OK));
             Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(frm, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
