@@ -285,6 +285,35 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
+        public void AProjectQuotationKeepsSubLinesUnderTheirProject()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.Yes));   // priced by set: projects with sub-lines
+            Assert.Equal("T", Data(frm).Tables["qt_header"].Rows[0]["is_project"]);
+            Pick(frm, "lueCust", "cust-1");
+            Pick(frm, "lueQuoter", "user-admin");
+            var projects = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "SkuView2");
+            var lines = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList");
+            string[] ids = new string[2];
+            for (int p = 0; p < 2; p++)
+            {
+                Ui.Click(frm, "btnAddSku");
+                projects.FocusedRowHandle = p;
+                ids[p] = (string)projects.GetDataRow(p)["qt_sku_id"];
+                for (int i = 0; i <= p; i++)
+                    Line(frm, "P" + p, 1m, 10m);
+            }
+            projects.FocusedRowHandle = 0;
+            Application.DoEvents();
+            Assert.Equal(1, lines.RowCount);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
+            DataTable saved = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", (string)Data(frm).Tables["qt_header"].Rows[0]["qt_id"]);
+            Assert.Equal(new[] { 1, 2 }, ids.Select(id => saved.Select("project_type = 'S' and project_id = '" + id + "'").Length).ToArray());
+            Assert.Equal(2, saved.Select("project_type = 'P'").Length);
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void LineSupplierIsPickedFromTheSupplierList()
         {
             QtUi.Login();
