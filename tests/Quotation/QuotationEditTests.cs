@@ -180,7 +180,7 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
-        public void LinesAreImportedFromASheetCopiedSavedAndExported()
+        public void LinesAreImportedCopiedPastedSavedAndExported()
         {
             QtUi.Login();
             string qtId = Saved("cust-2", "G603", 10m);
@@ -196,9 +196,14 @@ namespace PrivoVik.Tests.Quotation
             grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => grv.GetDataRow(i) == imported);
             Ui.Click(frm, "btnCopySkuList");
             Assert.Equal(2, lines.Select("materials = 'G654'").Length);
+            // pasted from Excel in the template's column order (Mono's X11 clipboard carries no Chinese, so no caption row)
+            Clipboard.SetDataObject("1\tD-7\t12\tG682\tRusty\tKerb\tKerb stone\tMM\t1000\t150\t100\tFlamed\tFlamed\t5\tPCS\t-\r\n", true);
+            Ui.Dialogs(() => Ui.Click(frm, "mnupratoExcel"));
+            DataRow pasted = lines.Select("materials = 'G682' and sku_name_en = 'Kerb'").Single();
+            Assert.Equal(new object[] { 5m, "PCS", "1000" }, new[] { pasted["quantity"], pasted["main_uom"], pasted["length"] });
             Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
             DataTable saved = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", qtId);
-            Assert.Equal(3, saved.Rows.Count);
+            Assert.Equal(4, saved.Rows.Count);
             Assert.Equal(2, saved.Select("materials = 'G654' and sku_name_cn = '台阶板'").Length);
             // export: the lines grid into an .xls file
             var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(QtUi.SaveAs(frm, () => Ui.Click(frm, "btnOutputSkuList")))).GetSheetAt(0);
