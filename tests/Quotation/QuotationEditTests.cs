@@ -57,6 +57,8 @@ namespace PrivoVik.Tests.Quotation
             Assert.Equal("Rhein Handel GmbH", header["cust_name"]);
             Assert.Equal("user-sales", header["operation_id"]);          // from the customer's sales person
             Assert.Equal("off-hq", header["quoter_office_id"]);         // from the quoter
+            Pick(frm, "lueLinkman", "lm-3");
+            Assert.Equal("hans@rhein-handel.example", header["cust_email"]);   // from the linkman
             Line(frm, "G603", 10m, 12.5m);
             Line(frm, "G654", 4m, 20m);
             Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
