@@ -56,13 +56,19 @@ namespace PrivoVik.SaleOrder.Client
 
         protected T Add<T>(string label, T editor) where T : Control
         {
+            return Place(tlpFields, label, editor);
+        }
+
+        /// <summary>A label and its editor in the next cells of a layout (also the forecast editor's header).</summary>
+        internal static T Place<T>(TableLayoutPanel tlp, string label, T editor) where T : Control
+        {
             Label lbl = new Label();
             lbl.Text = label;
             lbl.AutoSize = true;
             lbl.Anchor = AnchorStyles.Left;
             editor.Width = editor is TextBox && ((TextBox)(object)editor).Multiline ? 360 : 220;
-            tlpFields.Controls.Add(lbl);
-            tlpFields.Controls.Add(editor);
+            tlp.Controls.Add(lbl);
+            tlp.Controls.Add(editor);
             return editor;
         }
 

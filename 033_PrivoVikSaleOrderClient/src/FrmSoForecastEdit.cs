@@ -17,6 +17,7 @@ namespace PrivoVik.SaleOrder.Client
         private TableLayoutPanel tlpHeader;
         private DataGridView grdDetail;
         private ToolStrip tlsForecast;
+        private ToolStripButton btnSave, btnDelete, btnClose;
         private TextBox txtForecastNo, txtSoNo, txtCustName, txtCurrency, txtRemark;
         private DateTimePicker dtpForecastDate;
         private NumericUpDown nudSoAmount, nudRate, nudAmountRmb, nudProfit, nudProfitRate;
@@ -37,9 +38,9 @@ namespace PrivoVik.SaleOrder.Client
             this.Text = "销售预测";
             this.Tag = "FrmSoForecastEdit";
             tlsForecast = new ToolStrip();
-            AddButton("保存", "btnSave", delegate { SaveData(); });
-            AddButton("删除", "btnDelete", delegate { DeleteData(); });
-            AddButton("关闭", "btnClose", delegate { this.Close(); });
+            btnSave = AddButton("保存", "btnSave", delegate { SaveData(); });
+            btnDelete = AddButton("删除", "btnDelete", delegate { DeleteData(); });
+            btnClose = AddButton("关闭", "btnClose", delegate { this.Close(); });
             tlpHeader = new TableLayoutPanel();
             tlpHeader.ColumnCount = 4;
             tlpHeader.AutoSize = true;
@@ -49,15 +50,13 @@ namespace PrivoVik.SaleOrder.Client
             txtSoNo = Field("销售单号", new TextBox());
             txtSoNo.Leave += delegate { FillFromOrder(); };
             txtCustName = Field("客户", new TextBox());
-            txtCustName.ReadOnly = true;
             txtCurrency = Field("币种", new TextBox());
-            txtCurrency.ReadOnly = true;
             nudSoAmount = Field("订单金额", Number());
             nudRate = Field("汇率", Number());
             nudAmountRmb = Field("人民币金额", Number());
             nudProfit = Field("预测利润", Number());
             nudProfitRate = Field("利润率%", Number());
-            nudAmountRmb.ReadOnly = nudProfit.ReadOnly = nudProfitRate.ReadOnly = true;
+            txtCustName.ReadOnly = txtCurrency.ReadOnly = nudAmountRmb.ReadOnly = nudProfit.ReadOnly = nudProfitRate.ReadOnly = true;
             txtRemark = Field("备注", new TextBox());
             lblState = Field("状态", new Label());
             grdDetail = new DataGridView();
@@ -67,12 +66,14 @@ namespace PrivoVik.SaleOrder.Client
             this.Controls.Add(tlsForecast);
         }
 
-        private void AddButton(string text, string tag, EventHandler click)
+        private ToolStripButton AddButton(string text, string tag, EventHandler click)
         {
             ToolStripButton btn = new ToolStripButton(text);
+            btn.Name = tag;
             btn.Tag = tag;
             btn.Click += click;
             tlsForecast.Items.Add(btn);
+            return btn;
         }
 
         private static NumericUpDown Number()
@@ -86,12 +87,7 @@ namespace PrivoVik.SaleOrder.Client
 
         private T Field<T>(string label, T editor) where T : Control
         {
-            Label lbl = new Label();
-            lbl.Text = label;
-            lbl.AutoSize = true;
-            tlpHeader.Controls.Add(lbl);
-            tlpHeader.Controls.Add(editor);
-            return editor;
+            return FrmSoDialog.Place(tlpHeader, label, editor);
         }
 
         private DataRow Header
@@ -118,8 +114,7 @@ namespace PrivoVik.SaleOrder.Client
         private void Open(string forecastId)
         {
             DataSet ds = bizSoOperator.GetSoForecastById(forecastId);
-            dsForecast = new CDsSoForecastHeader();
-            dsForecast.Merge(new CDsSoForecastDetail());
+            NewDataSet();
             if (ds != null) dsForecast.Merge(ds);
             if (Header == null)
             {
@@ -130,10 +125,21 @@ namespace PrivoVik.SaleOrder.Client
             ShowData();
         }
 
-        private void NewForecast()
+        /// <summary>An empty header and cost table; a cost line the user adds gets its ids.</summary>
+        private void NewDataSet()
         {
             dsForecast = new CDsSoForecastHeader();
             dsForecast.Merge(new CDsSoForecastDetail());
+            dsForecast.Tables["so_forecast_detail"].TableNewRow += delegate (object sender, DataTableNewRowEventArgs e)
+            {
+                e.Row["forecast_detail_id"] = CUtil.NewId();
+                e.Row["forecast_id"] = Header["forecast_id"];
+            };
+        }
+
+        private void NewForecast()
+        {
+            NewDataSet();
             DataRow h = dsForecast.Tables["so_forecast_header"].NewRow();
             h["forecast_id"] = CUtil.NewId();
             h["forecast_date"] = DateTime.Today;
@@ -209,8 +215,6 @@ namespace PrivoVik.SaleOrder.Client
             foreach (DataRow d in dsForecast.Tables["so_forecast_detail"].Rows)
             {
                 if (d.RowState == DataRowState.Deleted) continue;
-                if (d["forecast_detail_id"] is DBNull) d["forecast_detail_id"] = CUtil.NewId();
-                d["forecast_id"] = h["forecast_id"];
                 decimal rate = d["rate_to_rmb"] is DBNull ? nudRate.Value : Dec(d["rate_to_rmb"]);
                 d["amount_rmb"] = Dec(d["amount"]) * rate;
                 profit += d["inout"].ToString().ToUpper() == "I" ? Dec(d["amount_rmb"]) : -Dec(d["amount_rmb"]);

@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Tests.BaseData;
+using PrivoVik.Tests.Quotation;
+using Xunit;
+
+namespace PrivoVik.Tests.SaleOrder
+{
+    /// <summary>Sales history (so.SaleOrderHistory) and SO forecasts (so.SoForecastList, so.forecast).</summary>
+    [Collection("Quotation")]
+    public class SaleOrderHistoryForecastTests
+    {
+        [Fact]
+        public void HistoryFindsOrderLinesByMaterialAndNumberAndOpensTheOrder()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("so.SaleOrderHistory", "materials=G654");
+            DataTable rows = SoUi.Shown(frm, "grdList");
+            Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal("G654", r["materials"]));
+            Assert.Contains(rows.Select(), r => (string)r["so_no"] == "SO26010002");
+
+            Ui.Get<Control>(frm, "txtMaterials").Text = "";
+            Ui.Get<Control>(frm, "txtQtNo").Text = "SO26010001";
+            Ui.Click(frm, "btnSearch");
+            rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(frm, "grdList").DataSource;
+            Assert.Equal(new[] { "SO26010001" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["so_no"]).Distinct());
+
+            Ui.Click(frm, "btnEdit");
+            Form order = Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm").Values.Cast<Form>().Single(f => f.GetType().Name == "FrmSaleOrderEdit");
+            Assert.Equal("SO26010001", Ui.Get<DataSet>(order, "dsSaleOrder").Tables["so_header"].Rows[0]["so_no"]);
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void ForecastIsEnteredSavedListedApprovedAndThenRefusedForChanges()
+        {
+            QtUi.Login();
+            string no = "FC" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Form seeded = QtUi.Open("so.forecast", "action=edit;forecastid=fc-1");
+            Assert.Equal("fcd-1", Ui.Get<DataSet>(seeded, "dsForecast").Tables["so_forecast_detail"].Rows.Cast<DataRow>().Single()["forecast_detail_id"]);
+            QtUi.CloseAll();
+            Form list = QtUi.Open("so.SoForecastList");
+            Ui.Click(list, "btnAdd");
+            Form ed = Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm")["so.forecast"] as Form;
+            // no numbers: refused
+            Assert.Contains("预测单号和销售单号不能为空！", Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)));
+            Ui.Get<TextBox>(ed, "txtForecastNo").Text = no;
+            Ui.Get<TextBox>(ed, "txtSoNo").Text = "SO26010002";
+            Ui.Call(ed, "FillFromOrder");
+            DataTable costs = Ui.Get<DataSet>(ed, "dsForecast").Tables["so_forecast_detail"];
+            DataRow cost = costs.NewRow();
+            cost["cost_name"] = "采购成本";
+            cost["inout"] = "O";
+            cost["amount"] = 10000m;
+            cost["rate_to_rmb"] = 1m;
+            costs.Rows.Add(cost);
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(ed, "btnSave")));
+
+            Ui.Click(list, "btnRefresh");
+            DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdSoForecast").DataSource;
+            DataRow row = rows.Select("forecast_no = '" + no + "'").Single();
+            Assert.Equal("Rhein Handel GmbH", row["cust_name"]);
+            Assert.Equal(7000m, Convert.ToDecimal(row["profit"]));   // 2500 USD x 6.8 less 10000 RMB
+            row["Selected"] = true;
+            row.EndEdit();
+            Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(list, "btnConfirm"), Ui.Answer(DialogResult.OK)));
+
+            ed = QtUi.Open("so.forecast", "action=edit;forecastid=" + row["forecast_id"]);
+            Assert.Equal("SO26010002", Ui.Get<TextBox>(ed, "txtSoNo").Text);
+            Assert.Contains("已审核的预测不能修改！", Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+        }
+    }
+}
