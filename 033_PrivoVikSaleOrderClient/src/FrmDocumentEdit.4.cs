@@ -107,8 +107,8 @@ namespace PrivoVik.SaleOrder.Client {
                     xmlCriteria.Filters.Filters.Add(new CXmlFilter("ship_header_id", "?%" + frmSelectShipNo.ship_header_id + "%"));
                     int total = 0;
                     DataSet ds = bizDetail.Select(new string[] { "gross_weight", "weight", "weight_uom", "size_uom", "size",
-                                                                                      "ship_date", "marks","traffic_type ","pol_id","pol_name","pod_id",
-                                                                                      "pod_name","currency","rate_to_usd","rate_to_rmb","price_term","price_term_describle",
+                                                                                      "ship_date", "marks","traffic_type ","pol_id","pol_name",
+                                                                                      "currency","rate_to_usd","rate_to_rmb","price_term","price_term_describle",
                                                                                       "pay_term","pay_term_describle","remark"}, xmlCriteria.GetXml(0, 30), out total);
                     drwNew["gross_weight"] = ds.Tables[0].Rows[0]["gross_weight"];
                     drwNew["weight"] = ds.Tables[0].Rows[0]["weight"];

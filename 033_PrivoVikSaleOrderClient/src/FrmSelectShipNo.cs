@@ -128,7 +128,7 @@ namespace PrivoVik.SaleOrder.Client
             int detailcount;
             // Reuses the header criteria but without the page window passed to the header query,
             // so the port rows are not cut to the current page.
-            DataSet sp = bizShipDetail.Select(new string[] { "ship_header_id", "pol_id", "pol_name" }, xmlCriteria.GetXml(), out detailcount);
+            DataSet sp = bizShipDetail.Select(new string[] { "ship_header_id", "pol_id", "pol_name" }, new CXmlCriteria("sm_ship_detail").GetXml(), out detailcount);
             // The port columns are added after the header query so the grid and SelectSo can
             // always read pol_id and pol_name, even when no detail row matches.
             DataColumn colID = new DataColumn("pol_id", Type.GetType("System.String"));

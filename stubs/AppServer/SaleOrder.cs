@@ -56,11 +56,11 @@ namespace PrivoVik.AppServer
 			return !p.TryGetValue(key, out v) || columns.Any(c => Text(Col(r, c)).IndexOf(v, StringComparison.OrdinalIgnoreCase) >= 0);
 		}
 
-		/// <summary>A "T"/"F" filter on a flag column (no filter value: any).</summary>
+		/// <summary>A "T"/"F" (or a check box's "True"/"False") filter on a flag column (no filter value: any).</summary>
 		private static bool Flag(Dictionary<string, string> p, string key, DataRow r, string column)
 		{
 			string v;
-			return !p.TryGetValue(key, out v) || (v == "T") == (Text(Col(r, column)) == "T");
+			return !p.TryGetValue(key, out v) || (v == "T" || v == "True") == (Text(Col(r, column)) == "T");
 		}
 
 		private static bool InRange(Dictionary<string, string> p, string fromKey, string toKey, DataRow r, string column)
@@ -616,6 +616,8 @@ namespace PrivoVik.AppServer
 		{
 			DataTable t = c.Store["sm_doc_header"];
 			Dictionary<string, string> p = Params(c.Str("filters"));
+			// the filter names the mode: "docother" = settlement documents (doc_type 2), "other" = customs (1)
+			if (p.ContainsKey("doc_type")) p["doc_type"] = p["doc_type"] == "docother" ? "2" : p["doc_type"] == "other" ? "1" : p["doc_type"];
 			List<DataRow> rows = Live(t).Where(r => Like(p, "doc_no", r, "doc_no") && Like(p, "shipheaderno", r, "ship_header_no")
 				&& Like(p, "so_no", r, "so_no") && Like(p, "invoice_no", r, "invoice_no") && Is(p, "cust", r, "cust_id")
 				&& InRange(p, "invoice_date_from", "invoice_date_to", r, "invoice_date") && InRange(p, "sign_date_from", "sign_date_to", r, "sign_date")

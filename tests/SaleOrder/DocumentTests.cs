@@ -1,0 +1,61 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Tests.BaseData;
+using PrivoVik.Tests.Quotation;
+using Xunit;
+
+namespace PrivoVik.Tests.SaleOrder
+{
+    /// <summary>Customs and settlement documents: the list (sm.DocumentList) and the editor (sm.AddDocument).</summary>
+    [Collection("Quotation")]
+    public class DocumentTests
+    {
+        private static DataTable Shown(Form list)
+        {
+            return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdSaleOrder").DataSource;
+        }
+
+        [Fact]
+        public void DocumentFromAShipmentIsNumberedSavedListedAndApproved()
+        {
+            QtUi.Login();
+            Form list = QtUi.Open("sm.DocumentList");
+            // the list opens on the unapproved customs documents
+            Assert.DoesNotContain(Shown(list).Select(), r => (string)r["doc_no"] == "BG26010001");
+            int before = Shown(list).Rows.Count;
+
+            // Add: the shipment is chosen in FrmSelectShipNo
+            Ui.Dialogs(() => Ui.Click(list, "btnAdd"), f =>
+            {
+                var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList");
+                Ui.Click(f, "btnSearch");   // the dialog opens empty
+                grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["ship_header_id"] == "ship-so-1");
+                Ui.Click(f, "btnOk");
+            });
+            Form ed = (Form)Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm")["sm.AddDocument"];
+            DataRow h = Ui.Get<DataSet>(ed, "dsDoc").Tables["sm_doc_header"].Rows[0];
+            Assert.Equal("SO26010002", h["so_no"]);
+            // the number typed (the booked one doesn't reach the box under Mono, see the report): a taken one is refused
+            Control txtNo = Ui.Get<Control>(ed, "txtSoNo");
+            Ui.Type(txtNo, "BG26010001");
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("单号 重复"));
+            string docNo = "BGT" + Guid.NewGuid().ToString("N").Substring(0, 6), docId = (string)h["doc_id"];
+            Ui.Type(txtNo, docNo);
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)));
+
+            Ui.Click(list, "btnRefresh");
+            Assert.Equal(before + 1, Shown(list).Rows.Count);
+            DataRow row = Shown(list).Select("doc_id = '" + docId + "'").Single();
+            Assert.Equal("INV26010001", row["invoice_no"]);
+            row["Selected"] = true;
+            row.EndEdit();
+            Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(list, "btnConfirm"), Ui.Answer(DialogResult.OK)));
+            // an approved document can't be deleted
+            Assert.Contains("请先选择未审核的数据", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK)));
+            Assert.Equal("T", Ui.Rows("PrivoVik.SaleOrder.Server.CBizSmDocHeader", "doc_id", docId).Rows[0]["confirmed"]);
+            QtUi.CloseAll();
+        }
+    }
+}
