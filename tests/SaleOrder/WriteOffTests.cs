@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Client.Controls;
+using PrivoVik.Tests.BaseData;
+using PrivoVik.Tests.Quotation;
+using Xunit;
+
+namespace PrivoVik.Tests.SaleOrder
+{
+    /// <summary>Write-off numbers (so.WriteOffNo): buy a run of numbers, use one for an invoice's shipment.</summary>
+    [Collection("Quotation")]
+    public class WriteOffTests
+    {
+        private static Action<Form> Buy(int from)
+        {
+            return f =>
+            {
+                Ui.Get<TextBox>(f, "txtFrom").Text = from.ToString();
+                Ui.Get<CSpinEdit>(f, "spnNum").Value = 2;
+                Ui.Click(f, "btnOK");
+            };
+        }
+
+        [Fact]
+        public void BoughtNumbersAreListedAndOneIsUsedForTheInvoicesShipment()
+        {
+            QtUi.Login();
+            int from = new Random().Next(700000, 799990);
+            string no = from.ToString().PadLeft(9, '0');
+            Form frm = QtUi.Open("so.WriteOffNo");
+            Ui.Dialogs(() => Ui.Click(frm, "btnBuy"), Buy(from));
+            DataTable t = Ui.Get<DataSet>(frm, "dsWONo").Tables[0];
+            Assert.Equal("B", t.Select("allocation_no = '" + no + "'").Single()["allocation_status"]);
+            Assert.Single(t.Select("allocation_no = '" + (from + 1).ToString().PadLeft(9, '0') + "'"));
+            // the same numbers again: refused
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnBuy"), Buy(from), Ui.Answer(DialogResult.OK)), m => m != null && m.Contains("重复"));
+
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvList");
+            grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["allocation_no"] == no);
+            Ui.Dialogs(() => Ui.Click(frm, "btnUse"), f =>
+            {
+                Ui.Get<TextBox>(f, "txtSoNo").Text = "SO26010002";
+                Ui.Get<TextBox>(f, "txtInvoiceNo").Text = "INV26010001";
+                Ui.Click(f, "btnOK");
+            });
+            DataRow stored = Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", no).Rows[0];
+            Assert.Equal("U", stored["allocation_status"]);
+            Assert.Equal("INV26010001", stored["invoice_no"]);
+            Assert.Equal(no, Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipHeader").SelectById("ship-so-1").Tables[0].Rows[0]["allocation_no"]);
+            // a number in use can't be used again
+            Assert.Contains("核销单状态不是空白，不能再领用。", Ui.Dialogs(() => Ui.Click(frm, "btnUse"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+        }
+    }
+}
