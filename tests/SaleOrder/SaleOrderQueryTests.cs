@@ -1,0 +1,91 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Tests.BaseData;
+using PrivoVik.Tests.Quotation;
+using Xunit;
+
+namespace PrivoVik.Tests.SaleOrder
+{
+    /// <summary>Scout orders, order progress and the sale-order reports, each opened from its menu.</summary>
+    [Collection("Quotation")]
+    public class SaleOrderQueryTests
+    {
+        private static DataTable Grid(Control c, string grid)
+        {
+            return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(c, grid).DataSource;
+        }
+
+        [Fact]
+        public void ScoutOrdersShowTheChainOfAnOrderAndSearchByNumber()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("so.ScoutOrderList", "so_no=SO26010002");
+            DataRow so2 = Grid(frm, "grdScoutOrder").Select().Single(r => (string)r["so_no"] == "SO26010002");
+            Assert.Equal("ship-so-1", so2["ship_header_id"]);
+            Ui.Dialogs(() => Ui.Click(frm, "btnSearch"), f =>
+            {
+                Ui.Get<TextBox>(f, "txtSoNo").Text = "SO26010001";
+                Ui.Click(f, "btnOK");
+            });
+            DataRow so1 = Grid(frm, "grdScoutOrder").Select().Single();
+            Assert.Equal("QT26010001", so1["qt_no"].ToString().TrimEnd(';'));
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void ProgressListsOrderLinesAndTheShipmentsOfOne()
+        {
+            QtUi.Login();
+            string no = "SOG" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            SoUi.AddOrder(no, "cust-1");
+            Form frm = QtUi.Open("so.OrderProgress");
+            Assert.Contains(Grid(frm, "grdPurchase").Select(), r => (string)r["so_no"] == no);   // signed today: in the last six months
+
+            Ui.Get<Control>(frm, "txtsono").Text = "SO26010002";
+            Ui.Get<PrivoVik.Client.Controls.CDateEdit>(frm, "dteSignFrom").Value = null;
+            Ui.Click(frm, "btnSearch");
+            Assert.Equal("sos-2", Grid(frm, "grdPurchase").Select().Single()["so_sku_id"]);
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvPurchase");
+            grv.FocusedRowHandle = 0;
+            Ui.Call(frm, "grvPurchase_DoubleClick", grv, EventArgs.Empty);
+            Assert.Equal("SH26010001", Grid(frm, "grdsm").Select().Single()["ship_header_no"]);
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void PerformanceReportSumsTheApprovedOrdersBySalesman()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("rp.SaleOrderReport");
+            Ui.Click(frm, "lblSalesPerformance");
+            Control ctl = (Control)Ui.Get<Hashtable>(frm, "htControl")["PrivoVik.SaleOrder.Client.ctlSalesPerformance"];
+            Ui.Click(ctl, "btnReset");
+            Ui.Click(ctl, "btnSearch");
+            DataRow admin = Grid(ctl, "grdList").Select().Single(r => (string)r["sales"] == "admin");
+            Assert.True(Convert.ToDecimal(admin["amount_usd"]) >= 2500m);
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void DetailReportsListOrderAndDocumentLines()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("rp.SaleOrderDetail");
+            Control ctl = Ui.Get<Control>(frm, "ReportControl");
+            Ui.Get<Control>(ctl, "txtSoNo").Text = "SO26010002";
+            Ui.Click(ctl, "btnSearch");
+            DataRow line = Grid(ctl, "grdList").Select().Single();
+            Assert.Equal("G654", line["materials"]);
+            Assert.Equal(2500m, Convert.ToDecimal(line["amount"]));
+
+            frm = QtUi.Open("rp.DocumentSkuDetail");
+            ctl = Ui.Get<Control>(frm, "ReportControl");
+            Ui.Click(ctl, "btnSearch");
+            Assert.Contains(Grid(ctl, "grdList").Select(), r => (string)r["invoice_no"] == "INV26010001");
+            QtUi.CloseAll();
+        }
+    }
+}
