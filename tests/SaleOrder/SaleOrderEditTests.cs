@@ -99,5 +99,21 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Contains(Enumerable.Range(0, sheet.LastRowNum + 1).Select(i => sheet.GetRow(i)).Where(r => r != null).SelectMany(r => r.Cells), c => c.ToString() == no);
             QtUi.CloseAll();
         }
+
+        [Fact]
+        public void CopiedOrderIsSavedAsANewOrderWithItsLines()
+        {
+            QtUi.Login();
+            string id = SoUi.AddOrder("SOK" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1", approved: true);
+            Form frm = QtUi.Open("so.SaleOrder", "action=copy;soid=" + id);
+            DataRow header = Data(frm).Tables["so_header"].Rows[0];
+            Assert.Equal("F", header["can_purchase"]);
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+            string copy = (string)header["so_id"];
+            Assert.NotEqual(id, copy);
+            Assert.Equal("cust-1", SoUi.Row("CBizSoHeader", copy)["cust_id"]);
+            Assert.Equal(1, Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoSku", "so_id", copy).Rows.Count);
+            QtUi.CloseAll();
+        }
     }
 }
