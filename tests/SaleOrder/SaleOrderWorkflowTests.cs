@@ -83,7 +83,17 @@ namespace PrivoVik.Tests.SaleOrder
             // reopened, the next step reads the saved state: booking still needs the checked confirmation book
             frm = OpenOrder(id);
             Assert.Contains("订单确认书还未确认，不能审核。", Ui.Dialogs(() => Ui.Click(frm, "mnuCanPurchase"), Ok));
+            Ui.Dialogs(() => Ui.Click(frm, "mnuCustConfirm"), Step(null, null));
+            Ui.Dialogs(() => Ui.Click(frm, "mnuOrderConfirmed"), f => Ui.Click(f, "btnOK"));
+            Ui.Dialogs(() => Ui.Click(frm, "mnuIsCheck"), Step("核对无误", null));
+            Assert.Contains("审核完成，自动提醒业务员完成！", Ui.Dialogs(() => Ui.Click(frm, "mnuCanPurchase"), Step("可订舱", null), Ok));
             QtUi.CloseAll();
+            h = SoUi.Row("CBizSoHeader", id);
+            Assert.Equal("T", h["cust_confirm"]);
+            Assert.Equal("T", h["order_is_confirmed"]);
+            Assert.Equal("核对无误", h["is_check_content"]);
+            Assert.Equal("T", h["can_purchase"]);
+            Assert.Equal("可订舱", h["can_purchase_content"]);
         }
     }
 }
