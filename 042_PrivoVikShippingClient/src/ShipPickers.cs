@@ -217,7 +217,7 @@ namespace PrivoVik.Shipping.Client
 
 		public void SelectSoid(string shipHeaderId)
 		{
-			IBizShip biz = CApp.CreateObject("PrivoVik.Shipping.Server.CBizSmShipHeader") as IBizShip;
+			IBizShip biz = CApp.CreateObject("PrivoVik.Shipping.Server.CBizSmShipHeaderNew") as IBizShip;
 			Bind(First(biz.SearchShipInfo("ship_header_id|" + shipHeaderId + ";")));
 			ChkStatus1();
 		}

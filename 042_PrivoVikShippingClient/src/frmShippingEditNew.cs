@@ -117,6 +117,8 @@ namespace PrivoVik.Shipping.Client
 		{
 			dsShip = new CDsSmShipHeaderNew();
 			dsShip.Merge(new CDsSmShipSkuNew());
+			dsShip.Merge(new CDsSmShipListNew());
+			dsShip.Merge(new CDsSmShipBoxDetailNew());
 		}
 
 		private void Open(string shipHeaderId)
@@ -124,6 +126,8 @@ namespace PrivoVik.Shipping.Client
 			Empty();
 			dsShip.Merge(bizHeader.SelectById(shipHeaderId));
 			dsShip.Merge(bizSku.SelectByField("ship_header_id", shipHeaderId));
+			foreach (string box in new[] { "CBizSmShipListNew", "CBizSmShipBoxDetailNew" })
+				dsShip.Merge(((IBizBase)CApp.CreateObject("PrivoVik.Shipping.Server." + box)).SelectByField("ship_header_id", shipHeaderId));
 			dsShip.AcceptChanges();
 			if (Header == null)
 			{
@@ -268,7 +272,10 @@ namespace PrivoVik.Shipping.Client
 			}
 			FrmNewBox frm = new FrmNewBox(false, Header["ship_header_id"].ToString());
 			frm.DocumentType = Header["document_type"].ToString();
-			frm.ShowDialog();
+			frm.dt = Skus;
+			frm.dtBoxList = dsShip.Tables["sm_ship_list_new"];
+			frm.dtAllBoxSku = dsShip.Tables["sm_ship_box_detail_new"];
+			if (frm.ShowDialog() == DialogResult.OK) SaveData();
 		}
 
 		private void PrintData()

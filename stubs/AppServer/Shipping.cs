@@ -368,6 +368,16 @@ namespace PrivoVik.AppServer
 			return Delete(c, Verify, "shipment_id", c.Str("shipmentId"));
 		}
 
+		/// <summary>The extra costs of the inspection lines (no DataSet of their own): bs_sku_biz_cost.</summary>
+		[Serves("CBizSmShipVerifySkuCost::Select")]
+		[Serves("CBizSmShipVerifySkuCost::SelectById")]
+		[Serves("CBizSmShipVerifySkuCost::SelectByField")]
+		[Serves("CBizSmShipVerifySkuCost::Update")]
+		public static object VerifySkuCost(Call c)
+		{
+			return Crud.Run(c, "bs_sku_biz_cost");
+		}
+
 		[Serves("CBizSmShipVerifyHeader::GetPrintData")]
 		public static DataSet VerifyPrintData(Call c)
 		{
@@ -384,15 +394,22 @@ namespace PrivoVik.AppServer
 			List<DataRow> heads = Live(po).Where(r => soNo != null && Text(r["so_no"]).Split(',', ';').Any(n => n.Trim().Equals(soNo, StringComparison.OrdinalIgnoreCase))).ToList();
 			DataTable t = sku.Clone();
 			t.PrimaryKey = null;
-			foreach (string col in new[] { "po_no", "so_no", "supplier_id", "supplier_name" })
-				if (!t.Columns.Contains(col)) t.Columns.Add(col, typeof(string));
+			// the header columns the verify screen reads from a picked line (supplier_corporate, suppler_tel ... stay empty where the order has none)
+			string[] fromHead = { "po_no", "so_no", "supplier_id", "supplier_name", "sign_date", "supplier_corporate", "suppler_tel", "customer", "Country", "scene",
+				"construction_spot", "sumprice", "single_cai", "one_quantity", "package_num", "package_pcs_num", "piece", "picture_num", "receipt_date", "fume_price",
+				"pcs", "pcs_uom", "densitys", "heights_unit", "lengths_unit", "more_uom", "other_spec", "packing_instru", "sku_side_model_cn", "sku_side_model_en", "item" };
+			foreach (string col in fromHead)
+				if (!t.Columns.Contains(col)) t.Columns.Add(col, po.Columns.Contains(col) ? po.Columns[col].DataType : typeof(string));
+			foreach (string col in new[] { "pcs", "sumprice", "single_cai", "one_quantity", "package_num", "package_pcs_num", "piece", "fume_price", "densitys" })
+				if (t.Columns[col].DataType == typeof(string)) t.Columns[col].DefaultValue = "0";
 			foreach (DataRow h in heads)
 				foreach (DataRow s in Live(sku).Where(r => Text(r["po_id"]) == Text(h["po_id"])))
 				{
 					DataRow r = t.NewRow();
 					foreach (DataColumn col in sku.Columns) r[col.ColumnName] = s[col];
-					foreach (string col in new[] { "po_no", "so_no", "supplier_id", "supplier_name" })
+					foreach (string col in fromHead)
 						if (po.Columns.Contains(col) && Text(r[col]) == "") r[col] = h[col];
+					if (Text(r["sumprice"]) == "") r["sumprice"] = r["quantity"]; // the line's quantity for a single (S) line
 					t.Rows.Add(r);
 				}
 			DataSet ds = new DataSet();

@@ -1,0 +1,192 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PrivoVik.Client.Common.Client;
+using PrivoVik.Common;
+using PrivoVik.Tests.BaseData;
+using Xunit;
+
+namespace PrivoVik.Tests.Shipping
+{
+	/// <summary>The shipping screens (042) opened from their menu items against the in-process stand-in.</summary>
+	[Collection("Shipping")]
+	public class ShippingTests
+	{
+		private static DataSet OldShip(Form f)
+		{
+			return (DataSet)f.GetType().GetProperty("DsSmShipHeader", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f, null);
+		}
+
+		/// <summary>Ticks every row of a shipping picker and confirms it.</summary>
+		private static void PickAll(Form f)
+		{
+			Application.DoEvents();
+			foreach (DataRow r in ((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows) r["Selected"] = true;
+			Ui.Get<Button>(f, "btnOk").PerformClick();
+		}
+
+		[Fact]
+		public void OldShipmentFromSaleOrderIsSavedWithNumberThenListed()
+		{
+			Ui.Login();
+			Form frm = null;
+			// a new shipment starts with picking its sale order
+			Ui.Dialogs(() => frm = Ui.Open("sm.ShippingEdit", "action=new"), f =>
+			{
+				Ui.Call(f, "SearchData");
+				var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList");
+				for (int i = 0; i < grv.RowCount; i++) if ((string)grv.GetDataRow(i)["so_no"] == "SO26010001") grv.FocusedRowHandle = i;
+				Ui.Click(f, "btnOk");
+			});
+			DataSet ds = OldShip(frm);
+			DataRow head = ds.Tables["sm_ship_header"].Rows[0];
+			Assert.Equal("SO26010001", head["so_no"]);
+			Assert.Equal("Atlantic Home Goods Inc.", head["cust_name"]);
+			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"), PickAll);
+			Assert.True(ds.Tables["sm_ship_sku"].Rows.Count > 0);
+			// the booked number written into the row reaches the bound editor, so the save goes through
+			var texts = Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK));
+			Assert.DoesNotContain("出货单号不能为空", texts);
+			head = OldShip(frm).Tables["sm_ship_header"].Rows[0];
+			string no = (string)head["ship_header_no"];
+			Assert.Equal(no, Ui.Get<Control>(frm, "txtShipNo").Text);
+			Assert.Single(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipHeader", "ship_header_no", no).Rows);
+			Assert.Equal(OldShip(frm).Tables["sm_ship_sku"].Rows.Count, Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSku", "ship_header_id", (string)head["ship_header_id"]).Rows.Count);
+			Ui.Close(frm);
+
+			frmBase list = Ui.Open("sm.ShippingList");
+			Ui.Call(list, "_SearchData", "ship_header_no|" + no);
+			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
+			Assert.Equal(no, rows.Rows.Cast<DataRow>().Single()["ship_header_no"]);
+			Ui.Close(list);
+		}
+			/// <summary>A new-model shipment of the sale order with all its open lines, saved; returns the screen.</summary>
+		private static frmBase NewShipment(string soNo)
+		{
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=new;sono=" + soNo);
+			Ui.Dialogs(() => Ui.Call(frm, "AddSku"));
+			Assert.True(Ui.Get<DataSet>(frm, "dsShip").Tables["sm_ship_sku_new"].Rows.Count > 0);
+			Ui.Dialogs(() => Assert.True((bool)Ui.Call(frm, "SaveData")));
+			return frm;
+		}
+
+		private static DataRow NewHeader(Form frm) { return Ui.Get<DataSet>(frm, "dsShip").Tables["sm_ship_header_new"].Rows[0]; }
+
+		[Fact]
+		public void NewModelShipmentIsSavedAndReopened()
+		{
+			frmBase frm = NewShipment("SO26010001");
+			DataRow head = NewHeader(frm);
+			string id = (string)head["ship_header_id"], no = (string)head["ship_header_no"];
+			Assert.Equal("Atlantic Home Goods Inc.", head["cust_name"]);
+			Ui.Close(frm);
+			// refused without its sale order
+			frmBase empty = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=new");
+			Assert.Contains("销售单号不能为空！", Ui.Dialogs(() => Ui.Call(empty, "SaveData"), Ui.Answer(DialogResult.OK)));
+			Ui.Close(empty);
+
+			frmBase again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=edit;ship_header_id=" + id);
+			DataTable skus = Ui.Get<DataSet>(again, "dsShip").Tables["sm_ship_sku_new"];
+			Assert.Equal(no, NewHeader(again)["ship_header_no"]);
+			Assert.Equal(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSkuNew", "ship_header_id", id).Rows.Count, skus.Rows.Count);
+			Ui.Close(again);
+		}
+
+		[Fact]
+		public void VerifyIsSavedFromPurchaseLinesListedAndGeneratesShipment()
+		{
+			frmBase frm = null;
+			Ui.Dialogs(() => frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyEdit", "action=new"), f =>
+			{
+				Ui.Call(f, "SearchData");
+				var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList");
+				for (int i = 0; i < grv.RowCount; i++) if ((string)grv.GetDataRow(i)["so_no"] == "SO-FI-001") grv.FocusedRowHandle = i;
+				Ui.Click(f, "btnOk");
+			});
+			DataSet ds = Ui.Get<DataSet>(frm, "DsSmShipVerifyHeader");
+			Assert.Equal("SO-FI-001", ds.Tables["sm_ship_verify_header"].Rows[0]["so_no"]);
+			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem", false), PickAll);
+			Assert.Equal("pos-1", ds.Tables["sm_ship_verify_detail"].Rows[0]["po_sku_id"]);
+			Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK));
+			DataRow head = Ui.Get<DataSet>(frm, "DsSmShipVerifyHeader").Tables["sm_ship_verify_header"].Rows[0];
+			string id = (string)head["shipment_id"];
+			Assert.Single(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipVerifyDetail", "shipment_id", id).Rows);
+			Ui.Close(frm);
+
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyList");
+			Ui.Call(list, "_SearchData", "so_no|SO-FI-001");
+			DataSet rows = Ui.Get<DataSet>(list, "ds");
+			DataRow mine = rows.Tables["sm_ship_verify_header"].Rows.Cast<DataRow>().Single(r => (string)r["shipment_id"] == id);
+			mine["Selected"] = true;
+			Ui.Click(list, "btncreateship");
+			Form ship = Application.OpenForms.OfType<PrivoVik.Shipping.Client.frmShippingEditNew>().Last();
+			Assert.Equal("SO-FI-001", NewHeader(ship)["so_no"]);
+			Ui.Close(ship);
+			Ui.Close(list);
+		}
+
+		[Fact]
+		public void ClaimOnAShipmentIsSavedAndListed()
+		{
+			frmBase ship = NewShipment("SO26010002");
+			string shipId = (string)NewHeader(ship)["ship_header_id"];
+			Ui.Close(ship);
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimEdit", "action=new");
+			Ui.Dialogs(() => Ui.Call(frm, "txtInvoiceNo_ButtonClick", null, null), f =>
+			{
+				Ui.Call(f, "SearchData");
+				var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList");
+				for (int i = 0; i < grv.RowCount; i++) if ((string)grv.GetDataRow(i)["ship_header_id"] == shipId) grv.FocusedRowHandle = i;
+				Ui.Click(f, "btnOk");
+			});
+			DataSet ds = Ui.Get<DataSet>(frm, "DsSmClaimHeader");
+			Assert.Equal(shipId, ds.Tables["sm_claim_header"].Rows[0]["ship_id"]);
+			Ui.Dialogs(() => Ui.Call(frm, "AddSku"), PickAll);
+			Assert.True(ds.Tables["sm_claim_detail"].Rows.Count > 0);
+			Ui.Dialogs(() => Ui.Call(frm, "SaveData"), Ui.Answer(DialogResult.OK));
+			DataRow head = Ui.Get<DataSet>(frm, "DsSmClaimHeader").Tables["sm_claim_header"].Rows[0];
+			string no = (string)head["claim_header_no"];
+			Assert.False(string.IsNullOrEmpty(no));
+			Ui.Close(frm);
+
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimList");
+			Ui.Call(list, "_SearchData", "claim_header_no|" + no);
+			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
+			Assert.Equal(shipId, rows.Rows.Cast<DataRow>().Single()["ship_id"]);
+			Ui.Close(list);
+		}
+
+		[Fact]
+		public void ProgressProvidersVerifyUsersAndFinanceReportsRead()
+		{
+			frmBase progress = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShipProgress");
+			Ui.Call(progress, "SearchData");
+			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(progress, "grdPurchase").DataSource;
+			Assert.NotEmpty(rows.Rows);
+			Ui.Close(progress);
+
+			frmBase providers = PrivoVik.Tests.CRM.CrmUi.Open("sm.Serviceproviders");
+			Ui.Call(providers, "SearchData");
+			Assert.NotEmpty(((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(providers, "grdFreightRate").DataSource).Rows);
+			Ui.Close(providers);
+
+			frmBase users = PrivoVik.Tests.CRM.CrmUi.Open("sm.VerifyUser");
+			Ui.Call(users, "NewData");
+			DataRow u = Ui.Get<DataSet>(users, "dsBsVerifyUser").Tables[0].Rows.Cast<DataRow>().Last();
+			u["username"] = "质检员王";
+			Ui.Dialogs(() => Ui.Call(users, "SaveData"), Ui.Answer(DialogResult.OK));
+			Assert.Single(Ui.Rows("PrivoVik.Shipping.Server.CBizBsVerifyUser", "username", "质检员王").Rows);
+			Ui.Close(users);
+
+			foreach (string name in new[] { "ctlCustFactory", "ctlShipmentPlan", "ctlBOOKINGNOTICE", "ctlRECEIVABLESPAYABLES", "ctlProfit", "ctlMONTHBUSINESS", "ctlOutBusiness", "ctlHarbor" })
+			{
+				Control report = (Control)CApp.CreateObject("PrivoVik.Shipping.Client." + name);
+				Ui.Get<DateTimePicker>(report, "dtpFrom").Value = new DateTime(2026, 1, 1);
+				Ui.Call(report, "SearchData");
+				Assert.NotNull(Ui.Get<DataGridView>(report, "grdReport").DataSource);
+			}
+		}
+	}
+}
