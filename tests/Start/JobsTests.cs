@@ -129,5 +129,90 @@ namespace PrivoVik.Tests.Start
                 Assert.Empty(Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "attachment_id", (string)item.Tag).Rows);
             }
         }
+
+        [Fact]
+        public void AGridLayoutChangedByTheUserComesBackWhenTheScreenOpensAgain()
+        {
+            using (FrmConsole console = Console())
+            {
+                Directory.CreateDirectory(CApp.StartupPath + "GridStyle");
+                foreach (string f in Directory.GetFiles(CApp.StartupPath + "GridStyle", "*GridScreen*", SearchOption.AllDirectories)) File.Delete(f);
+                GridScreen first = new GridScreen();
+                console.AddForm(first, "", true);
+                Assert.Equal(0, first.Code.VisibleIndex);
+                first.Name2.VisibleIndex = 0;
+                first.Code.Width = 155;
+                first.Close();
+                Application.DoEvents();
+
+                GridScreen again = new GridScreen();
+                console.AddForm(again, "", true);
+                Assert.Equal(0, again.Name2.VisibleIndex);
+                Assert.Equal(1, again.Code.VisibleIndex);
+                Assert.Equal(155, again.Code.Width);
+                again.Close();
+            }
+        }
+
+        [Fact]
+        public void TheChartReportDrawsTheSearchedFiguresAsAPie()
+        {
+            using (FrmConsole console = Console())
+            {
+                console.NavigateForm("qt.QtReport", "");
+                Form report = console.CurrentActiveForm;
+                // both axes picked from their drop-downs
+                foreach (string axis in new[] { "luehz", "luezz" })
+                {
+                    DevExpress.XtraEditors.ComboBoxEdit box = Ui.Find<DevExpress.XtraEditors.ComboBoxEdit>(report, axis);
+                    box.SelectedIndex = 0;
+                    box.ShowPopup();
+                    box.ClosePopup();
+                }
+                Assert.Empty(Ui.Dialogs(() => Ui.Click(report, "btnOk")));
+
+                PrivoVik.ChartReport.Util.ChartReport chart = Ui.Get<PrivoVik.ChartReport.Util.ChartReport>(report, "chartReport");
+                DevExpress.XtraCharts.ChartControl control = Ui.Get<DevExpress.XtraCharts.ChartControl>(chart, "ObjChart");
+                DevExpress.XtraCharts.Series pie = control.Series.Cast<DevExpress.XtraCharts.Series>().Single();
+                Assert.IsType<DevExpress.XtraCharts.Pie3DSeriesView>(pie.View);
+                DataTable rows = (DataTable)control.DataSource;
+                Assert.True(rows.Rows.Count > 0);
+                var points = DevExpress.XtraCharts.Native.ChartDataHelper.GetPoints(rows, pie.ArgumentDataMember, pie.ValueDataMembersSerializable, null, null);
+                Assert.Equal(rows.Rows.Cast<DataRow>().Select(r => (string)r["cust_name"]), points.Select(p => p.Key));
+                Assert.Equal(rows.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["sumpiece"])), points.Select(p => p.Value));
+                using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(400, 300))
+                {
+                    control.Size = bmp.Size;
+                    control.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, 400, 300));
+                    // the slices are drawn in colours of their own
+                    var colours = new System.Collections.Generic.HashSet<int>();
+                    for (int x = 0; x < 400; x += 4) for (int y = 0; y < 300; y += 4) colours.Add(bmp.GetPixel(x, y).ToArgb());
+                    Assert.True(colours.Count > rows.Rows.Count + 2, colours.Count.ToString());
+                }
+            }
+        }
+    }
+
+    /// <summary>A screen with a grid whose layout the user may change (frmBase.SetGridStyle restores and keeps it).</summary>
+    public class GridScreen : frmBase
+    {
+        public DevExpress.XtraGrid.GridControl Grid = new DevExpress.XtraGrid.GridControl { Name = "grdList" };
+        public DevExpress.XtraGrid.Columns.GridColumn Code = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colCode", FieldName = "code", Visible = true, Width = 80 };
+        public DevExpress.XtraGrid.Columns.GridColumn Name2 = new DevExpress.XtraGrid.Columns.GridColumn { Name = "colName", FieldName = "name", Visible = true, Width = 80 };
+
+        public GridScreen()
+        {
+            Name = "GridScreen";
+            DevExpress.XtraGrid.Views.Grid.GridView view = new DevExpress.XtraGrid.Views.Grid.GridView { GridControl = Grid };
+            view.Columns.AddRange(new[] { Code, Name2 });
+            Grid.MainView = view;
+            Controls.Add(Grid);
+        }
+
+        public override void Init(string args)
+        {
+            base.Init(args);
+            SetGridStyle(Grid, true);
+        }
     }
 }

@@ -242,6 +242,7 @@ namespace DevExpress.XtraEditors
 				if(Closed != null) Closed(this, EventArgs.Empty);
 				Properties.RaiseClosed(this);
 				if(MaskBox.CanFocus) MaskBox.Focus();
+				if(e.AcceptValue) SelectAll(); // the chosen text stands selected, as in the original
 			}
 			finally { closing = false; lastCloseTick = Environment.TickCount; DestroyPopup(); }
 		}

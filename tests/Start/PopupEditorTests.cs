@@ -1,0 +1,104 @@
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using PrivoVik.Client.Common.Client;
+using PrivoVik.Common;
+using PrivoVik.Tests.BaseData;
+using Xunit;
+
+namespace PrivoVik.Tests.Start
+{
+    /// <summary>The phrase and picture pop-up editors (004) as grid cells of a screen use them, after a login.</summary>
+    [Collection("Start")]
+    public class PopupEditorTests : System.IDisposable
+    {
+        public void Dispose()
+        {
+            new StartTests().Dispose();
+        }
+
+        /// <summary>A screen's grid with one cell edited by the item; returns the open cell editor.</summary>
+        private static ButtonEdit Cell(Form form, RepositoryItem item, DataTable table)
+        {
+            Assert.Equal(DialogResult.OK, StartTests.Login("admin", "admin").DialogResult);
+            GridControl grid = new GridControl { Dock = DockStyle.Fill };
+            GridView view = new GridView();
+            GridColumn col = new GridColumn { FieldName = "v", Visible = true, ColumnEdit = item };
+            view.Columns.Add(col);
+            view.GridControl = grid;
+            grid.MainView = view;
+            grid.DataSource = table;
+            form.Controls.Add(grid);
+            form.Show();
+            view.FocusedColumn = col;
+            view.ShowEditor();
+            return (ButtonEdit)view.ActiveEditor;
+        }
+
+        [Fact]
+        public void ThePhrasePopupKeepsNewPhrasesAndPutsTheChosenOneIntoTheCell()
+        {
+            DataTable t = new DataTable();
+            t.Columns.Add("v");
+            t.Rows.Add("");
+            string type = "test." + CUtil.NewId();
+            using (Form form = new Form())
+            {
+                ButtonEdit edit = Cell(form, new CRepositoryItemMemoryEdit { MemoryType = type }, t);
+                Assert.IsType<CMemoryEdit>(edit);
+                edit.PerformClick(edit.Properties.Buttons[0]);
+                FrmMemoryPopup pop = Application.OpenForms.OfType<FrmMemoryPopup>().Single(f => f.Visible);
+
+                Ui.Click(pop, "btnAdd");
+                ((DataSet)Ui.Get<object>(pop, "dsMemory")).Tables[0].Rows[0]["mem_content"] = "FOB 上海";
+                Ui.Click(pop, "btnSave");
+                Assert.Equal("FOB 上海", Ui.Rows("PrivoVik.BaseData.Server.CBizBsMemory", "mem_type", type).Rows[0]["mem_content"]);
+
+                Ui.Click(pop, "btnConfirm");
+                Assert.False(pop.Visible);
+                ((GridView)((GridControl)form.Controls[0]).MainView).CloseEditor();
+                Assert.Equal("FOB 上海", t.Rows[0]["v"]);
+            }
+        }
+
+        [Fact]
+        public void ThePicturePopupStoresThePictureWithAPreviewAndWritesItsIdIntoTheCell()
+        {
+            DataTable t = new DataTable();
+            t.Columns.Add("v");
+            t.Rows.Add("");
+            string file = Path.Combine(Path.GetTempPath(), CUtil.NewId() + ".png");
+            using (Bitmap b = new Bitmap(120, 90)) { b.SetPixel(5, 5, Color.Red); b.Save(file); }
+            // the screen keeps its pictures in the item's DataSet and saves it with the record
+            CRepositoryItemPictureEdit item = new CRepositoryItemPictureEdit { Tag = new PrivoVik.BaseData.Common.CDsBsPicture() };
+            using (Form form = new Form())
+            {
+                ButtonEdit edit = Cell(form, item, t);
+                edit.PerformClick(edit.Properties.Buttons[0]);
+                FrmPicturePopup pop = Application.OpenForms.OfType<FrmPicturePopup>().Single(f => f.Visible);
+                Control pictures = Ui.Get<Control>(pop, "cPictureControl1");
+
+                // "load" in the picture's menu, and the file chosen in the open dialog
+                ((OpenFileDialog)Ui.Get<object>(pictures, "openFileDialog1")).FileName = file;
+                Ui.Dialogs(() => Ui.Click(pictures, "cmsbtnLoad"), f => f.Controls.OfType<Button>().Single(x => x.Text == "Open").PerformClick());
+                ((GridView)((GridControl)form.Controls[0]).MainView).CloseEditor();
+                string id = (string)t.Rows[0]["v"];
+                Assert.False(string.IsNullOrEmpty(id));
+                Assert.Equal("图片", item.GetDisplayText(null, id));
+
+                item.SavaData();
+                DataRow saved = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsPicture").SelectById(id).Tables[0].Rows[0];
+                Assert.Equal(File.ReadAllBytes(file), (byte[])saved["picture_content"]);
+                using (Image preview = Image.FromStream(new MemoryStream((byte[])saved["picture_content_cut"])))
+                    Assert.True(preview.Width <= 60 && preview.Height <= 60);
+            }
+        }
+    }
+}
