@@ -159,6 +159,9 @@ namespace PrivoVik.Tests.Report
             Assert.Equal(new[] { "G603", "G654" }, new[] { ExcelReportTests.Text(s, 3, 0), ExcelReportTests.Text(s, 4, 0) });
             Assert.Equal("=SUM(E4:E5)", ExcelReportTests.Text(s, 5, 4));
 
+            // the e-mail button (excel templates only) attaches the filled workbook (the mail writer is 010's)
+            Assert.True(Ui.Get<Control>(f, "btnEmail").Visible);
+            Assert.Equal(path, Ui.Call(f, "ExportFile"));
             List<string> texts = Ui.Dialogs(() => Ui.Click(f, "BtsaveFile"), Ui.Answer(DialogResult.OK));
             Assert.Contains("导出成功", texts[0]);
             DataRow att = PrivoVik.Tests.AppServer.AppServerHost.Use().Store["bs_attachment"].Rows.Cast<DataRow>().Single(r => r["biz_id"] as string == "qt-1" && r["biz_type"] as string == "qt");
@@ -168,6 +171,7 @@ namespace PrivoVik.Tests.Report
             Ui.Get<BindingSource>(f, "dtsReportTemp").Position = 1;
             Ui.Click(f, "btnPreview");
             Assert.Contains("报价单 QT26010001", Ui.Get<ReportViewer>(f, "DocViewer").ReportText);
+            Assert.False(Ui.Get<Control>(f, "btnEmail").Visible);
             f.Dispose();
         }
 
