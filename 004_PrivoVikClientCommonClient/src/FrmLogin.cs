@@ -229,7 +229,8 @@ namespace PrivoVik.Client.Common.Client
             KeyValuePair<string, string> server = (KeyValuePair<string, string>)this.cboServer.SelectedItem;
             string language = this.cboLanguage.SelectedItem == null ? "" : ((KeyValuePair<string, string>)this.cboLanguage.SelectedItem).Value;
             CApp.AppServerName = server.Key;
-            CApp.UrlString = server.Value;
+            // callers replace "Service.asmx" in it; Mono's installer host writes the URL in lower case
+            CApp.UrlString = System.Text.RegularExpressions.Regex.Replace(server.Value, @"service\.asmx$", "Service.asmx", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
             DataSet ds;
             string message;

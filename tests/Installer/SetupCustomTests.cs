@@ -36,6 +36,30 @@ namespace PrivoVik.Tests.Installer
 		}
 
 		[Fact]
+		public void TheLoginTakesTheInstalledServerAndFindsItsUpdateFolder()
+		{
+			string target = Install("appserver=http://127.0.0.1:20077/WebService/Service.asmx", "target={target}");
+			string url = new CConfigFile(Path.Combine(target, "ConfigCenter", "AppServer.config"))["Server", "Formal", "Value"];
+			PrivoVik.Tests.AppServer.AppServerHost.Use();
+			IConfigSection servers = CConfig.ConfigFiles["AppServer"]["Server"];
+			object shipped = servers["Formal", "Value"];
+			servers["Formal", "Value"] = url;
+			try
+			{
+				System.Windows.Forms.Form login = PrivoVik.Tests.Start.StartTests.Login("admin", "admin");
+				Assert.Equal(System.Windows.Forms.DialogResult.OK, login.DialogResult);
+				login.Dispose();
+				// the live update asks <service folder>/Download/ for its option log
+				Assert.Equal("http://127.0.0.1:20077/WebService/Download/", CApp.UrlString.Replace("Service.asmx", "Download/"), ignoreCase: true);
+			}
+			finally
+			{
+				servers["Formal", "Value"] = shipped;
+				new PrivoVik.Tests.Start.StartTests().Dispose();
+			}
+		}
+
+		[Fact]
 		public void InstallWithoutTheServerWritesNoFile()
 		{
 			string target = Install("target={target}");
