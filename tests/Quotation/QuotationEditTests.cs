@@ -57,6 +57,8 @@ namespace PrivoVik.Tests.Quotation
             Assert.Equal("Rhein Handel GmbH", header["cust_name"]);
             Assert.Equal("user-sales", header["operation_id"]);          // from the customer's sales person
             Assert.Equal("off-hq", header["quoter_office_id"]);         // from the quoter
+            Pick(frm, "lueLinkman", "lm-3");
+            Assert.Equal("hans@rhein-handel.example", header["cust_email"]);   // from the linkman
             Line(frm, "G603", 10m, 12.5m);
             Line(frm, "G654", 4m, 20m);
             Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
@@ -163,6 +165,161 @@ namespace PrivoVik.Tests.Quotation
             frm.Dispose();
             QtUi.CloseAll();
         }
+        /// <summary>A workbook with one sheet of these rows (the first the captions) in the temp folder.</summary>
+        internal static string Sheet(string name, params string[][] cells)
+        {
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet(name);
+            for (int r = 0; r < cells.Length; r++)
+            {
+                var row = sheet.CreateRow(r);
+                for (int c = 0; c < cells[r].Length; c++)
+                    row.CreateCell(c).SetCellValue(cells[r][c]);
+            }
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N") + ".xls");
+            using (var fs = System.IO.File.Create(path)) book.Write(fs);
+            return path;
+        }
+
+        [Fact]
+        public void LinesAreImportedCopiedPastedSavedAndExported()
+        {
+            QtUi.Login();
+            string qtId = Saved("cust-2", "G603", 10m);
+            Form frm = Edit(qtId);
+            string path = Sheet("产品", new[] { "序号", "石种", "客户石种", "厚度", "宽度", "长度", "数量", "计量单位", "中文品名", "FOB报价单价" },
+                new[] { "2", "G654", "Padang Dark", "20", "300", "600", "8", "PCS", "台阶板", "15" },
+                new[] { "", "", "", "", "", "", "", "", "空行", "" });
+            Assert.Contains("导入完成！", Ui.Dialogs(() => Ui.Click(frm, "btnImportSkuList"), f => { Ui.Get<TextBox>(f, "txtFile").Text = path; Ui.Click(f, "btnOk"); }, Ui.Answer(DialogResult.OK)));
+            DataTable lines = Data(frm).Tables["qt_sku"];
+            DataRow imported = lines.Select("materials = 'G654'").Single();
+            Assert.Equal(new object[] { "Padang Dark", 8m, "PCS", 15m }, new[] { imported["materials_en"], imported["quantity"], imported["main_uom"], imported["price"] });
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList");
+            grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => grv.GetDataRow(i) == imported);
+            Ui.Click(frm, "btnCopySkuList");
+            Assert.Equal(2, lines.Select("materials = 'G654'").Length);
+            // pasted from Excel in the template's column order (Mono's X11 clipboard carries no Chinese, so no caption row)
+            Clipboard.SetDataObject("1\tD-7\t12\tG682\tRusty\tKerb\tKerb stone\tMM\t1000\t150\t100\tFlamed\tFlamed\t5\tPCS\t-\r\n", true);
+            Ui.Dialogs(() => Ui.Click(frm, "mnupratoExcel"));
+            DataRow pasted = lines.Select("materials = 'G682' and sku_name_en = 'Kerb'").Single();
+            Assert.Equal(new object[] { 5m, "PCS", "1000" }, new[] { pasted["quantity"], pasted["main_uom"], pasted["length"] });
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
+            DataTable saved = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", qtId);
+            Assert.Equal(4, saved.Rows.Count);
+            Assert.Equal(2, saved.Select("materials = 'G654' and sku_name_cn = '台阶板'").Length);
+            // export: the lines grid into an .xls file
+            var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(QtUi.SaveAs(frm, () => Ui.Click(frm, "btnOutputSkuList")))).GetSheetAt(0);
+            Assert.Equal(2, Enumerable.Range(0, sheet.LastRowNum + 1).Count(r => sheet.GetRow(r) != null && sheet.GetRow(r).Cells.Any(c => c.ToString() == "G654")));
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void RemindersGoToTheReviewerAndQuoterAndTheChangeLogShowsTheSavedChange()
+        {
+            QtUi.Login();
+            string qtId = Saved("cust-1", "G664", 12m);
+            Form frm = Edit(qtId);
+            // no reviewer chosen: refused
+            Assert.Contains("请选择指定审核人", Ui.Dialogs(() => Ui.Click(frm, "btnautocg"), Ui.Answer(DialogResult.OK)));
+            DataRow header = Data(frm).Tables["qt_header"].Rows[0];
+            header["designated_reviewers_id"] = "user-sales";
+            header["price_term"] = "CIF";
+            header.EndEdit();
+            Assert.Contains("提醒成功", Ui.Dialogs(() => Ui.Click(frm, "btnautocg"), Ui.Answer(DialogResult.OK)));
+            // remind purchasing: saved first, then a reminder to the quoter
+            Assert.Equal(new[] { "提醒成功" }, Ui.Dialogs(() => Ui.Click(frm, "btnautoyw"), Ui.Answer(DialogResult.OK)));
+            Assert.Equal("CIF", QtUi.Row("CBizQtHeader", qtId)["price_term"]);
+            DataTable reminders = Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "biz_id", qtId);
+            Assert.Equal("user-sales", reminders.Select("schedule_content = '请审核报价'").Single()["actor_id"]);
+            Assert.Equal("user-admin", reminders.Select("schedule_content = '请采购报价'").Single()["actor_id"]);
+            Assert.Equal(2, QtUi.Schedules(frm));
+            frm.Dispose();
+            // reopened: the change log tab lists the saved change
+            frm = Edit(qtId);
+            DataTable log = Ui.Get<DataSet>(frm, "dsHistorylist").Tables[0];
+            Assert.Equal("user-sales", log.Select("field_name = 'designated_reviewers_id'").Single()["field_current_value"]);
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void CurrencyTakesItsRateAndTheForecastWritesItsRateBack()
+        {
+            QtUi.Login();
+            string qtId = Saved("cust-3", "G682", 30m);
+            Form frm = Edit(qtId);
+            DataRow header = Data(frm).Tables["qt_header"].Rows[0];
+            Pick(frm, "lueCurrency", "EUR");
+            Assert.Equal(7.4m, header["rate_to_rmb"]);
+            DataRow forecast = null;
+            Ui.Dialogs(() => Ui.Get<ToolStrip>(frm, "cToolStrip1").Items["btnforecastAll"].PerformClick(), f => Ui.Later(f, () =>
+            {
+                forecast = Ui.Get<DataSet>(f, "dsforecast").Tables[0].Rows[0];
+                forecast["Rmb_rate"] = 7.5m;
+                Ui.Click(f, "btnUpdateRate");
+            }));
+            // profit = amount x rate - cost - work charge - ocean shipping x rate - charge
+            Assert.Equal(60m, forecast["amount"]);
+            Assert.Equal(60m * 7.5m - (decimal)forecast["cost"] - (decimal)forecast["WorkCharge"] - (decimal)forecast["OceanShipping"] * 7.5m - (decimal)forecast["charge"], forecast["profit"]);
+            Assert.Equal(7.5m, header["rate_to_rmb"]);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
+            Assert.Equal(new object[] { "EUR", 7.5m }, new[] { QtUi.Row("CBizQtHeader", qtId)["currency"], QtUi.Row("CBizQtHeader", qtId)["rate_to_rmb"] });
+            Assert.Equal(forecast["profit"], Ui.Rows("PrivoVik.Quotation.Server.CBizQtForecast", "qt_id", qtId).Rows[0]["profit"]);
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void LinksOpenThePriceHistoryThePriceCompareAndAQueryPriceRequest()
+        {
+            QtUi.Login();
+            Form frm = Edit(Saved("cust-1", "Wood", 1.2m));
+            QtUi.Main.AddForm(frm, null, false);
+            Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList").FocusedRowHandle = 0;
+            Ui.Click(frm, "btnQuoteHistoryList");
+            var forms = Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm");
+            DataTable history = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>((Form)forms["qt.QuotationHistory"], "grdList").DataSource;
+            Assert.NotEmpty(history.Rows);
+            Assert.All(history.Rows.Cast<DataRow>(), r => Assert.Equal(new object[] { "cust-1", "Wood" }, new[] { r["cust_id"], r["materials"] }));
+            Ui.Dialogs(() => Ui.Click(frm, "btnQueryPriceList"));
+            Assert.IsType<PrivoVik.SCM.Client.FrmQueryPriceCompare>(forms["scm.qp.QueryPriceCompare"]);
+            // a query-price request for the quotation: a new query-price form
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddQueryPrice"));
+            Assert.Single(Application.OpenForms.OfType<PrivoVik.SCM.Client.FrmQueryPriceEdit>());
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void AProjectQuotationKeepsSubLinesUnderTheirProject()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.Yes));   // priced by set: projects with sub-lines
+            Assert.Equal("T", Data(frm).Tables["qt_header"].Rows[0]["is_project"]);
+            Pick(frm, "lueCust", "cust-1");
+            Pick(frm, "lueQuoter", "user-admin");
+            var projects = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "SkuView2");
+            var lines = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList");
+            string[] ids = new string[2];
+            for (int p = 0; p < 2; p++)
+            {
+                Ui.Click(frm, "btnAddSku");
+                projects.FocusedRowHandle = p;
+                ids[p] = (string)projects.GetDataRow(p)["qt_sku_id"];
+                for (int i = 0; i <= p; i++)
+                    Line(frm, "P" + p, 1m, 10m);
+            }
+            projects.FocusedRowHandle = 0;
+            Application.DoEvents();
+            Assert.Equal(1, lines.RowCount);
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
+            DataTable saved = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", (string)Data(frm).Tables["qt_header"].Rows[0]["qt_id"]);
+            Assert.Equal(new[] { 1, 2 }, ids.Select(id => saved.Select("project_type = 'S' and project_id = '" + id + "'").Length).ToArray());
+            Assert.Equal(2, saved.Select("project_type = 'P'").Length);
+            QtUi.CloseAll();
+        }
+
         [Fact]
         public void LineSupplierIsPickedFromTheSupplierList()
         {
@@ -186,12 +343,7 @@ namespace PrivoVik.Tests.Quotation
         {
             QtUi.Login();
             Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
-            Ui.Dialogs(() => Ui.Call(frm, "AddSkuBySelect"), f => Ui.Later(f, () =>
-            {
-                Ui.Call(f, "GetData", "");
-                Ui.Get<DataSet>(f, "mSkuSet").Tables[0].Rows.Find("sku-1")["selected"] = true;
-                Ui.Click(f, "btnOk");
-            }));
+            Ui.Dialogs(() => Ui.Call(frm, "AddSkuBySelect"), QtUi.PickSku("sku-1"));
             DataRow line = Data(frm).Tables["qt_sku"].Rows.Cast<DataRow>().Single();
             Assert.Equal("P", line["project_type"]);
             Assert.Equal("Ceramic vase", line["sku_name_en"]);

@@ -38,6 +38,12 @@ namespace PrivoVik.Tests.Sample
             SoUi.Pick(frm, "lueCurrencyGuarante", "USD");
             DataRow header = Data(frm).Tables["ss_header"].Rows[0];
             Assert.Equal("Atlantic Home Goods Inc.", header["cust_name"]);
+            // filled in: the customer's chief linkman, the sender's office, the factory's details
+            Assert.Equal(new object[] { "lm-1", "john@atlantic-home.example" }, new[] { header["cust_linkman_id"], header["cust_email"] });
+            SoUi.Pick(frm, "lueSender", "user-sales");
+            Assert.Equal(new object[] { "off-sales", "sales@localhost" }, new[] { header["sender_office_id"], header["sender_email"] });
+            SoUi.Pick(frm, "lueSampleFactory", "supp-1");
+            Assert.Equal(new object[] { "宁波明辉工艺品厂", "000-0000000" }, new[] { header["ss_factory"], header["ss_tel"] });
             Ui.Click(frm, "btnAddSku");
             DataRow line = Data(frm).Tables["ss_sku"].Rows.Cast<DataRow>().Last();
             line["materials"] = "G603";
@@ -84,30 +90,16 @@ namespace PrivoVik.Tests.Sample
         }
 
         [Fact]
-        public void CopyTakesLinesFromSkusAndAnImportedSheetThenApprovesLocksAndRemindsThroughSchedules()
+        public void CopyTakesLinesFromSkusAndAnImportedSheetThenApprovesLocksRemindsAndIsDeleted()
         {
             QtUi.Login();
             Form frm = new PrivoVik.Sample.Client.FrmSendSampleEdit();
             QtUi.Main.AddForm(frm, "action=edit;ssid=ss-2;ssno=SS26010002", true);
             Ui.Click(frm, "btnCopy");
-            Ui.Dialogs(() => Ui.Click(frm, "btnAddSkuBySelect"), f => Ui.Later(f, () =>
-            {
-                Ui.Call(f, "GetData", "");
-                Ui.Get<DataSet>(f, "mSkuSet").Tables[0].Rows.Find("sku-2")["selected"] = true;
-                Ui.Click(f, "btnOk");
-            }));
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddSkuBySelect"), QtUi.PickSku("sku-2"));
             // the quotation lines' sheet (报价明细): columns by their captions, a unit only when it is a code
-            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
-            var sheet = book.CreateSheet("报价明细");
-            string[][] cells = { new[] { "石种", "英文品名", "数量", "计量单位", "单价", "金额" }, new[] { "G682", "Granite slab", "4", "PCS", "7.5", "30" }, new[] { "G603", "Paver", "2", "BOX", "1", "2" } };
-            for (int r = 0; r < cells.Length; r++)
-            {
-                var row = sheet.CreateRow(r);
-                for (int c = 0; c < cells[r].Length; c++)
-                    row.CreateCell(c).SetCellValue(cells[r][c]);
-            }
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ss-import-" + Guid.NewGuid().ToString("N") + ".xls");
-            using (var fs = System.IO.File.Create(path)) book.Write(fs);
+            string path = QuotationEditTests.Sheet("报价明细", new[] { "石种", "英文品名", "数量", "计量单位", "单价", "金额" },
+                new[] { "G682", "Granite slab", "4", "PCS", "7.5", "30" }, new[] { "G603", "Paver", "2", "BOX", "1", "2" });
             Ui.Dialogs(() => Ui.Click(frm, "btnImportSku"), f => { Ui.Get<TextBox>(f, "txtFile").Text = path; Ui.Click(f, "btnOk"); });
             Ui.Type(Ui.Get<Control>(frm, "txtCustEmail"), "buyer@example.com");
             SoUi.Pick(frm, "lueQuoter", "user-sales");
@@ -131,6 +123,12 @@ namespace PrivoVik.Tests.Sample
             Assert.Equal("F", Row(ssId)["lock"]);
             Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnAutoSchedule"), Ui.Answer(DialogResult.OK)), t => t.Contains("提醒成功"));
             Assert.Single(reminders("ss.Sample"));
+            Assert.Equal(1, QtUi.Schedules(frm));
+            // withdrawn, it can be deleted, with its lines
+            Ui.Dialogs(() => Ui.Click(frm, "btnUnconfirm"), Ui.Answer(DialogResult.OK));
+            Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(frm, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
+            Assert.Null(Row(ssId));
+            Assert.Empty(Ui.Rows("PrivoVik.Sample.Server.CBizSsSku", "ss_id", ssId).Rows);
             QtUi.CloseAll();
         }
 
@@ -164,6 +162,17 @@ namespace PrivoVik.Tests.Sample
             Ui.Dialogs(() => Ui.Click(list, "btnUnconfirm"), Ui.Answer(DialogResult.Yes));
             Assert.Equal("F", Row("ss-2")["confirmed"]);
 
+            // paging: one a page, the next page another sample
+            QtUi.CloseAll();
+            list = QtUi.Open("ss.SampleList", "");
+            var pgc = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcList");
+            pgc.PageSize = 1;
+            Ui.Click(pgc, "btnFirst");
+            DataRow first = SoUi.Shown(list, "grdList").Rows.Cast<DataRow>().Single();
+            Ui.Click(pgc, "btnNext");
+            Assert.NotEqual(first["ss_id"], SoUi.Shown(list, "grdList").Rows.Cast<DataRow>().Single()["ss_id"]);
+            Assert.True(pgc.RecordCount >= 2);
+
             QtUi.CloseAll();
         }
 
@@ -178,6 +187,10 @@ namespace PrivoVik.Tests.Sample
             DataRow sales = t.Select("office = '业务部'")[0];
             Assert.Equal(24m, sales["amount"]);
             Assert.Equal(30m, sales["freight"]);
+            // export: the grid's rows into the chosen .xls file
+            string path = QtUi.SaveAs(ctl, () => Ui.Click(ctl, "btnExport"));
+            var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(path)).GetSheetAt(0);
+            Assert.Contains(Enumerable.Range(0, sheet.LastRowNum + 1), r => sheet.GetRow(r) != null && sheet.GetRow(r).Cells.Any(c => c.ToString() == "业务部"));
             QtUi.CloseAll();
         }
     }
