@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PrivoVik.Tests.SaleOrder
 {
-    /// <summary>Write-off numbers (so.WriteOffNo): buy a run of numbers, use one for an invoice's shipment.</summary>
+    /// <summary>Write-off numbers (so.WriteOffNo): buy a run of numbers, use one for an invoice's shipment, receive it back.</summary>
     [Collection("Quotation")]
     public class WriteOffTests
     {
@@ -51,6 +51,15 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal(no, Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipHeader").SelectById("ship-so-1").Tables[0].Rows[0]["allocation_no"]);
             // a number in use can't be used again
             Assert.Contains("核销单状态不是空白，不能再领用。", Ui.Dialogs(() => Ui.Click(frm, "btnUse"), Ui.Answer(DialogResult.OK)));
+
+            // received back (ticked, dated today by the dialog)
+            DataRow mine = t.Select("allocation_no = '" + no + "'").Single();
+            mine["Selected"] = true;
+            mine.EndEdit();
+            Assert.Contains("收回并自动提醒成功!", Ui.Dialogs(() => Ui.Click(frm, "btnReceiveBack"), f => Ui.Click(f, "btnOK"), Ui.Answer(DialogResult.OK)));
+            stored = Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", no).Rows[0];
+            Assert.Equal("R", stored["allocation_status"]);
+            Assert.Equal(DateTime.Today, stored["recieve_back_date"]);
             QtUi.CloseAll();
         }
     }
