@@ -130,8 +130,8 @@ namespace PrivoVik.Tests.Quotation
             Assert.Equal("F", QtUi.Row("CBizQtHeader", qtId)["confirmed"]);
             Assert.Equal("F", QtUi.Row("CBizQtHeader", qtId)["lock"]);
 
-            // copy (the list's copy: menu qt.Quotation with action=copy): new ids, same lines, a new number on save
-            Form copy = QtUi.Open("qt.Quotation", "action=copy;qtid=" + qtId, Ui.Answer(DialogResult.No));
+            // copy (the list's copy: menu qt.Quotation with action=copy; no new-quotation question first): new ids, same lines, a new number on save
+            Form copy = QtUi.Open("qt.Quotation", "action=copy;qtid=" + qtId);
             DataRow header = Data(copy).Tables["qt_header"].Rows[0];
             Assert.NotEqual(qtId, header["qt_id"]);
             Assert.Equal("G682", Data(copy).Tables["qt_sku"].Rows[0]["materials"]);
