@@ -90,7 +90,7 @@ namespace PrivoVik.Tests.Sample
         }
 
         [Fact]
-        public void CopyTakesLinesFromSkusAndAnImportedSheetThenApprovesLocksRemindsAndIsDeleted()
+        public void CopyTakesAnOrderAndLinesFromSkusAndAnImportedSheetThenApprovesLocksRemindsAndIsDeleted()
         {
             QtUi.Login();
             Form frm = new PrivoVik.Sample.Client.FrmSendSampleEdit();
@@ -101,11 +101,22 @@ namespace PrivoVik.Tests.Sample
             string path = QuotationEditTests.Sheet("报价明细", new[] { "石种", "英文品名", "数量", "计量单位", "单价", "金额" },
                 new[] { "G682", "Granite slab", "4", "PCS", "7.5", "30" }, new[] { "G603", "Paver", "2", "BOX", "1", "2" });
             Ui.Dialogs(() => Ui.Click(frm, "btnImportSku"), f => { Ui.Get<TextBox>(f, "txtFile").Text = path; Ui.Click(f, "btnOk"); });
+            // the sale order it belongs to, from the order picker
+            string soNo = null;
+            Ui.Dialogs(() => Ui.Click(frm, "btnSoNo"), f => Ui.Later(f, () =>
+            {
+                Ui.Call(f, "SearchData");
+                Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList").FocusedRowHandle = 0;
+                Ui.Click(f, "btnOk");
+                soNo = (string)f.GetType().GetField("soNo").GetValue(f);
+            }));
             Ui.Type(Ui.Get<Control>(frm, "txtCustEmail"), "buyer@example.com");
             SoUi.Pick(frm, "lueQuoter", "user-sales");
             SoUi.Pick(frm, "lueCurrencyGuarante", "USD");
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
             string ssId = (string)Data(frm).Tables["ss_header"].Rows[0]["ss_id"];
+            Assert.False(string.IsNullOrEmpty(soNo));
+            Assert.Equal(soNo, Row(ssId)["so_no"]);
             DataTable lines = Ui.Rows("PrivoVik.Sample.Server.CBizSsSku", "ss_id", ssId);
             Assert.Equal("PCS", lines.Select("sku_name_en = 'Wooden photo frame'")[0]["main_uom"]);
             DataRow slab = lines.Select("materials = 'G682'")[0];
