@@ -115,6 +115,14 @@ namespace PrivoVik.Tests.Sample
             SoUi.Pick(frm, "lueCurrencyGuarante", "USD");
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
             string ssId = (string)Data(frm).Tables["ss_header"].Rows[0]["ss_id"];
+            // an attachment: the chosen file uploaded for this sample
+            var att = Ui.Get<PrivoVik.Client.Common.Client.ctlAttachment>(frm, "ctlAttachment1");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
+            System.IO.File.WriteAllText(file, "sample photo");
+            Ui.Get<OpenFileDialog>(att, "dlgOpenFile").FileName = file;
+            Ui.Dialogs(() => Ui.Click(att, "mnuAttachmentAdd"), f => f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick());
+            DataRow upload = AppServer.AppServerHost.Use().Store["bs_attachment"].Rows.Cast<DataRow>().Single(r => r["biz_id"] as string == ssId);
+            Assert.Equal(new object[] { "SendSample", System.IO.Path.GetFileName(file) }, new[] { upload["biz_type"], upload["f_name"] });
             Assert.False(string.IsNullOrEmpty(soNo));
             Assert.Equal(soNo, Row(ssId)["so_no"]);
             DataTable lines = Ui.Rows("PrivoVik.Sample.Server.CBizSsSku", "ss_id", ssId);
