@@ -30,9 +30,9 @@ namespace PrivoVik.Tests.Email
         internal static void Folder(frmBase manage, string account, string tag)
         {
             PrivoVik.EmailManage.Client.EmailBoxList tree = Ui.Get<PrivoVik.EmailManage.Client.EmailBoxList>(manage, "emailBoxList1");
-            TreeNode top = tree.TreeNodes.Cast<TreeNode>().First(n => n.Name == account);
-            tree.SelectedNode = top;
-            if (tag != null) tree.SelectedNode = top.Nodes.Cast<TreeNode>().First(n => ((PrivoVik.EmailManage.Common.MailBoxTag)n.Tag).Tag == tag);
+            tree.SelectedNode = null;
+            tree.SelectedNode = All(tree.TreeNodes).First(n => n.Tag is PrivoVik.EmailManage.Common.MailBoxTag && ((PrivoVik.EmailManage.Common.MailBoxTag)n.Tag).Email == account
+                && (tag == null ? n.Parent == null : ((PrivoVik.EmailManage.Common.MailBoxTag)n.Tag).Tag == tag));
             Application.DoEvents();
         }
 
@@ -103,6 +103,43 @@ namespace PrivoVik.Tests.Email
             Assert.Single(Mails("admin@privovik.local", "SentBox").Where(r => (string)r["subject"] == "Samples of the new range"));
             Assert.Equal("UnRead", Mails("sales@privovik.local", "Inbox")[0]["state"]);
             Ui.Close(manage);
+        }
+
+        private static readonly Action<Form> Ok = Ui.Answer(DialogResult.OK);
+
+        // Linkman groups and the address book: a new group is saved; a linkman added in it is saved and found again;
+        // a linkman without an address is refused.
+        [Fact]
+        public void LinkmanGroupAndLinkmanAreSaved()
+        {
+            frmBase groups = CrmUi.Open("em.EmGroup");
+            TreeView tree = Ui.Get<TreeView>(groups, "trvGroup");
+            tree.SelectedNode = tree.Nodes[0];
+            Ui.Click(groups, "btnNew");
+            DataTable g = Ui.Get<DataSet>(groups, "dsGroup").Tables[0];
+            g.Rows[g.Rows.Count - 1]["group_name"] = "Trade fair 2026";
+            Ui.Dialogs(() => Ui.Click(groups, "btnSave"), Ok);
+            Ui.Close(groups);
+            DataRow group = Ui.Rows("PrivoVik.EmailManage.Server.CBizEmLinkmangroup", "belong_user_id", "user-admin").Select("group_name = 'Trade fair 2026'").Single();
+
+            frmBase book = CrmUi.Open("em.EmailLinkman");
+            TreeView bookTree = Ui.Get<TreeView>(book, "trvGroup");
+            bookTree.SelectedNode = All(bookTree.Nodes).First(n => Convert.ToString(n.Tag) == (string)group["group_id"]);
+            var texts = Ui.Dialogs(() => Ui.Click(book, "btnAdd"), f =>
+            {
+                Ui.Get<TextBox>(f, "txtName").Text = "Mia Berg";
+                Button ok = Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "OK");
+                Ui.Later(f, () => { ok.PerformClick(); Ui.Get<TextBox>(f, "txtEmail").Text = "mia@nordic-design.example"; ok.PerformClick(); });
+            }, Ok, Ok);
+            Assert.Equal(2, texts.Count);
+            DataRow man = Ui.Rows("PrivoVik.EmailManage.Server.CBizCrmLinkman", "email", "mia@nordic-design.example").Rows.Cast<DataRow>().Single();
+            Assert.Equal(group["group_id"], man["group_id"]);
+            Ui.Close(book);
+        }
+
+        private static System.Collections.Generic.IEnumerable<TreeNode> All(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes) { yield return n; foreach (TreeNode c in All(n.Nodes)) yield return c; }
         }
     }
 }
