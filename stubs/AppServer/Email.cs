@@ -184,7 +184,7 @@ namespace PrivoVik.AppServer
 		private static DataRow Keep(Call c, object p, string location, string state)
 		{
 			Func<string, object> get = n => p.GetType().GetProperty(n).GetValue(p, null);
-			byte[] data = (byte[])get("MailContent");
+			byte[] data = Attach((byte[])get("MailContent"), get("Attachment") as DataSet);
 			string from = Convert.ToString(get("AddressFrom"));
 			Dictionary<string, string> h = Headers(data);
 			if (string.IsNullOrEmpty(from)) from = Addresses(h.ContainsKey("From") ? h["From"] : "").FirstOrDefault() ?? "";
@@ -196,6 +196,25 @@ namespace PrivoVik.AppServer
 			DataRow r = Row(c, "em_email", "email_id", Store1(c, from, (string)m["mime_id"], h, location, state, from));
 			if (r.Table.Columns.Contains("from_display_name")) r["from_display_name"] = from;
 			return r;
+		}
+
+		/// <summary>The writer sends its files beside the message (CDsEmailAttach: filename, content): they join the kept message.</summary>
+		private static byte[] Attach(byte[] data, DataSet att)
+		{
+			DataRow[] rows = att == null || att.Tables.Count == 0 ? new DataRow[0] : att.Tables[0].Rows.Cast<DataRow>().Where(r => r["content"] is byte[]).ToArray();
+			if (rows.Length == 0) return data;
+			Type mt = Type.GetType("PrivoVik.Email.Mime.Mime, PrivoVik.EmailManage.Common", true);
+			object mime = mt.GetMethod("Parse", new[] { typeof(byte[]) }).Invoke(null, new object[] { data });
+			object main = mt.GetProperty("MainEntity").GetValue(mime, null);
+			object kids = main.GetType().GetProperty("ChildEntities").GetValue(main, null);
+			foreach (DataRow r in rows)
+			{
+				object e = kids.GetType().GetMethod("Add", Type.EmptyTypes).Invoke(kids, null);
+				Action<string, object> set = (n, v) => { FieldInfo f = e.GetType().GetField(n); f.SetValue(e, v is string && f.FieldType.IsEnum ? Enum.Parse(f.FieldType, (string)v) : v); };
+				set("ContentTypeString", "application/octet-stream"); set("ContentDisposition", "Attachment");
+				set("ContentDisposition_FileName", Convert.ToString(r["filename"])); set("ContentType_Name", Convert.ToString(r["filename"])); set("Data", r["content"]);
+			}
+			return (byte[])mt.GetMethod("Serialize").Invoke(mime, null);
 		}
 
 		/// <summary>Each addressee (To, Cc) that is an account here finds the mail unread in its Inbox.</summary>
@@ -342,7 +361,7 @@ namespace PrivoVik.AppServer
 			Array attachments = (Array)mime.GetProperty("Attachments").GetValue(parsed, null);
 			int i = Convert.ToInt32(c["attachIndex"]);
 			object part = i >= 0 && i < attachments.Length ? attachments.GetValue(i) : null;
-			return part == null ? null : (byte[])part.GetType().GetProperty("Data").GetValue(part, null);
+			return part == null ? null : (byte[])part.GetType().GetField("Data").GetValue(part);
 		}
 
 		/// <summary>Linkmen with an address (all, or the user's own), for address suggestions.</summary>
