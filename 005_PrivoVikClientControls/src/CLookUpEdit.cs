@@ -828,7 +828,9 @@ namespace PrivoVik.Client.Controls
 		/// </summary>
 		protected override void OnTextChanged(EventArgs e)
 		{
-            if (!CLookUpEdit_TextChangedEnable)
+            // The base also raises this when it shows the text of a value set by code (a binding's push of
+            // KeyValue); that is no typing, so it must not rewrite KeyValue.
+            if (!CLookUpEdit_TextChangedEnable || IsInternalTextChange)
             {
                 return;
             }

@@ -35,6 +35,16 @@ namespace PrivoVik.Tests.Finance
             return Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ui.Answer(DialogResult.OK)).Single();
         }
 
+        /// <summary>Changes the supplier's phone on the reopened document, saves it and reads the stored row.</summary>
+        private static DataRow SavedAgain(Form edit, string proxy, string id)
+        {
+            Ui.Enter(Ui.Get<Control>(edit, "txtSupplierTel"), "Text", "0574-8888");
+            Assert.Contains("保存成功", Saved(edit));
+            DataRow row = SlipTests.Row(proxy, id);
+            Assert.Equal("0574-8888", row["tel"]);
+            return row;
+        }
+
         // A purchase payment takes the supplier's approved applications; paying more than is unpaid is refused;
         // saved, it is numbered and reopens with its line and total.
         [Fact]
@@ -89,10 +99,13 @@ namespace PrivoVik.Tests.Finance
             Assert.Contains("保存成功", Saved(edit));
             string id = Ui.Get<DataSet>(edit, "dsFiPayFreight").Tables["fi_pay_freight"].Rows[0]["pay_freight_id"].ToString();
 
+            Assert.Equal("other-1", SlipTests.Row("PrivoVik.Finance.Server.CBizFiPayFreight", id)["supplier_id"]);
+
             DataSet ds = Reopen(ref edit, "fi.PayFreightEdit", "pay_freight_id=" + id, "dsFiPayFreight");
             DataRow head = ds.Tables["fi_pay_freight"].Rows[0], line = ds.Tables["fi_pay_freight_detail"].Rows.Cast<DataRow>().Single();
-            // as stored (the reloaded lookup rewrites the key with its text: NEEDS-014)
-            Assert.Equal("other-1", SlipTests.Row("PrivoVik.Finance.Server.CBizFiPayFreight", id)["supplier_id"]);
+            // the reloaded supplier lookup (free input, text bound) keeps the key, in the form and saved again
+            Assert.Equal("other-1", head["supplier_id"]);
+            Assert.Equal("other-1", SavedAgain(edit, "PrivoVik.Finance.Server.CBizFiPayFreight", id)["supplier_id"]);
             Assert.Equal(DateTime.Today, ((DateTime)head["pay_date"]).Date);
             Assert.Equal("FR-FI-001", line["freight_invoice_no"]);
             Assert.Equal(250m, line["paying_amount"]);
@@ -153,9 +166,12 @@ namespace PrivoVik.Tests.Finance
             Assert.Contains("保存成功", Saved(edit));
             string id = Ui.Get<DataSet>(edit, "DsFiFreightInvoice").Tables["fi_freight_invoice"].Rows[0]["freight_invoice_id"].ToString();
 
+            Assert.Equal("other-1", SlipTests.Row("PrivoVik.Finance.Server.CBizFiFreightInvoice", id)["supplier_id"]);
+
             DataSet ds = Reopen(ref edit, "fi.POFreightInvoiceEdit", "freight_invoice_id=" + id, "DsFiFreightInvoice");
             DataRow head = ds.Tables["fi_freight_invoice"].Rows[0], line = ds.Tables["fi_freight_invoice_detail"].Rows.Cast<DataRow>().Single();
-            // the name only: the save's EndCurrentEdit lets the lookup rewrite supplier_id with its text (NEEDS-014)
+            // the save's EndCurrentEdit and the reload leave the picked key in supplier_id, the name in supplier_name
+            Assert.Equal("other-1", SavedAgain(edit, "PrivoVik.Finance.Server.CBizFiFreightInvoice", id)["supplier_id"]);
             Assert.Equal("Ningbo Ocean Forwarding Co.", head["supplier_name"]);
             Assert.NotEqual("", head["freight_invoice_no"].ToString());
             Assert.Equal("SO-FI-002", line["so_no"]);

@@ -220,8 +220,7 @@ namespace PrivoVik.Tests.Finance
         {
             Ui.Login("user-admin");
             Form edit = Ui.Open("fi.ApplyPayEdit", "action=new");
-            var supplier = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(edit, "lueSupplier");
-            supplier.KeyValue = "supp-1";
+            EditorTests.Pick(edit, "lueSupplier", "supp-1");
             Action<Form> pick = f => Ui.Later(f, () => { DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "po_no", "PO-FI-002"); Ui.Click(f, "btnOk"); });
             Ui.Call(edit, "btnAddDetail_Click", null, EventArgs.Empty);
             Ui.Dialogs(() => Ui.Call(edit, "btnPoNo_Click", null, EventArgs.Empty), pick);
@@ -232,6 +231,7 @@ namespace PrivoVik.Tests.Finance
             string id = ds.Tables["fi_apply_pay"].Rows[0]["apply_pay_id"].ToString();
             Assert.Equal("PO-FI-002", Ui.Rows("PrivoVik.Finance.Server.CBizFiApplyPayDetail", "apply_pay_id", id).Rows.Cast<DataRow>().Single()["po_no"]);
             Assert.NotEqual("", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["apply_pay_no"].ToString());
+            Assert.Equal("supp-1", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["supplier_id"]);
             Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(edit, "btnConfirm"), Ui.Answer(DialogResult.OK)).Single());
             Assert.Equal("T", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["confirmed"]);
             Ui.Dialogs(() => edit.Close(), Ui.Answer(DialogResult.No));
