@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -30,6 +31,7 @@ namespace PrivoVik.Tests.CRM
                 "crm.ContactManage", "crm.OpenCust", "crm.Group", "crm.FreightRate", "scm.Supplier.List", "scm.Supplier.Edit", "scm.SupplierGroup" })
             {
                 frmBase form = null;
+                CrmUi.Shut(menu);
                 var texts = Ui.Dialogs(() => form = CrmUi.Open(menu));
                 Assert.True(texts.Count == 0, menu + ": " + string.Join("|", texts));
                 if (!menu.EndsWith("New") && !menu.EndsWith("Edit") && menu != "crm.OtherCust")
@@ -136,6 +138,21 @@ namespace PrivoVik.Tests.CRM
 
             Ui.Dialogs(() => Ui.Call(again, "btnPriceInfo_Click", null, EventArgs.Empty));
             Assert.Equal("FrmQuotationList", Ui.Get<System.Collections.Hashtable>(CrmUi.Main, "htForm")["qt.QuotationList"].GetType().Name);
+        }
+
+        // The customer editor's schedules: one added from its schedule dialog takes the customer's id and the
+        // title that the crm.custshow schedule config makes from the customer.
+        [Fact(Skip = "FrmScheduleEdit (001) at times refuses the new schedule (start earlier than creation time; the date editor's precision, issue 6); passes alone")]
+        public void EditorAddsAScheduleForTheCustomer()
+        {
+            frmBase edit = CrmUi.Open("crm.All.Edit", "action=edit;custid=cust-1;");
+            Ui.Dialogs(() => Ui.Call(edit, "btnRemind_Click", null, EventArgs.Empty),
+                f => Ui.Later(f, () => { Ui.Click(f, "btnAdd"); Ui.Click(f, "btnClose"); }),
+                f => { Ui.Enter(Ui.Get<Control>(f, "lueActorMulti"), "KeyValue", "user-sales"); Ui.Later(f, () => Ui.Click(f, "btnOk")); });
+            DataSet found = ((PrivoVik.BaseData.Common.IBizScheduleOperator)CApp.CreateObject("PrivoVik.BaseData.Server.CBizScheduleOperator")).SearchSchedule("bizType|crm.custshow;bizId|cust-1;");
+            DataRow schedule = found.Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("客户跟进: Atlantic Home Goods Inc.", schedule["schedule_title"]);
+            Assert.Equal("user-sales", schedule["actor_id"]);
         }
 
         private static DataTable Rows(frmBase list)
@@ -376,15 +393,28 @@ namespace PrivoVik.Tests.CRM
             Assert.Equal(2, rates.Rows.Count);
             Ui.Call(edit, "AddNewRow");
             DataRow rate = rates.Rows[rates.Rows.Count - 1];
-            rate["start_port"] = "SHANGHAI";
-            rate["end_port"] = "ROTTERDAM";
+            rate["start_port"] = "city-1";
+            rate["end_port"] = "city-6";
             rate["shipping_company"] = "CMA CGM";
             Ui.Dialogs(() => Ui.Call(edit, "SaveTransportation"), Ok);
 
             DataSet found = ((PrivoVik.CRM.Common.IBizOtherCustOperator)CApp.CreateObject("PrivoVik.CRM.Server.CBizOtherCustOperator"))
-                .SearchTransportation("end_port|ROTTERDAM;pageindex|1;pagesize|30;");
+                .SearchTransportation("end_port|city-6;pageindex|1;pagesize|30;");
             Assert.Equal("CMA CGM", found.Tables[0].Rows.Cast<DataRow>().Single()["shipping_company"]);
             Assert.Equal("other-1", found.Tables[0].Rows[0]["cust_id"]);
+        }
+
+        // Freight rates: the screen's search by start and end port lists the partners' matching rates.
+        [Fact]
+        public void FreightRatesAreSearchedByPort()
+        {
+            frmBase rates = CrmUi.Open("crm.FreightRate");
+            Ui.Enter(Ui.Find<Control>(rates, "lkpStartPort"), "KeyValue", "city-2");
+            Ui.Enter(Ui.Find<Control>(rates, "lkpEndPort"), "KeyValue", "city-5");
+            Ui.Dialogs(() => Ui.Call(rates, "SearchData"));
+            DataTable found = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(rates, "grdFreightRate").DataSource;
+            Assert.Equal(new[] { "tr-1" }, found.Rows.Cast<DataRow>().Select(r => r["transportation_id"].ToString()).ToArray());
+            Assert.Equal("COSCO", found.Rows[0]["shipping_company"]);
         }
 
         // The linkman list searches through its filter dialog; the contact summary counts a customer's records;
@@ -432,6 +462,26 @@ namespace PrivoVik.Tests.CRM
             DataRow merged = CrmUi.Cust("cust-6");
             Assert.Equal("T", merged["merged"]);
             Assert.Equal("cust-3", merged["merge_tag_cust_id"]);
+        }
+
+        // The customer list's import dialog: without a file it refuses; a workbook is then read through the OleDb
+        // Jet/ACE provider, which Mono lacks, so the error is shown and nothing is imported (README).
+        [Fact]
+        public void ImportDialogRefusesAMissingFileAndShowsTheProviderError()
+        {
+            frmBase list = CrmUi.Open("crm.All.List");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CustInfo-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".xls");
+            new NPOI.HSSF.UserModel.HSSFWorkbook().Write(System.IO.File.Create(file));
+            int before = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Select("").Tables[0].Rows.Count;
+            List<string> texts = Ui.Dialogs(() => Ui.Call(list, "ImportData"), f => Ui.Later(f, () =>
+            {
+                Ui.Click(f, "btnImport");
+                Ui.Find<Control>(f, "bteFilePath").Text = file;
+                Ui.Click(f, "btnImport");
+                f.Close();
+            }), Ok, Ok);
+            Assert.Equal(new[] { "Find file!", "OleDb is not implemented." }, texts);
+            Assert.Equal(before, Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Select("").Tables[0].Rows.Count);
         }
 
         // Import (server side; the client's own reading goes through the OleDb Jet/ACE providers, absent on Mono):

@@ -41,12 +41,20 @@ namespace PrivoVik.Tests.CRM
         public static frmBase Open(string menuId, string args = "")
         {
             frmMainForm main = Main;
+            Shut(menuId);
             DataRow row = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsMenuitem").SelectById(menuId).Tables[0].Rows[0];
             MethodInfo run = typeof(frmMainForm).GetMethod("Run", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(CMenuInfo), typeof(string) }, null);
             if (!(bool)run.Invoke(main, new object[] { new CMenuInfo(row), args }))
                 throw new InvalidOperationException("no permission for " + menuId);
             Application.DoEvents();
             return (frmBase)Ui.Get<Hashtable>(main, "htForm")[menuId];
+        }
+
+        /// <summary>Closes the menu's screen left open by an earlier step (a "save changes?" question answered No).</summary>
+        public static void Shut(string menuId)
+        {
+            Form open = Ui.Get<Hashtable>(Main, "htForm")[menuId] as Form;
+            if (open != null && !open.IsDisposed) Ui.Close(open);
         }
 
         /// <summary>The form the main window shows last (one opened by AddForm or NavigateForm).</summary>
