@@ -142,7 +142,7 @@ namespace PrivoVik.Tests.CRM
 
         // The customer editor's schedules: one added from its schedule dialog takes the customer's id and the
         // title that the crm.custshow schedule config makes from the customer.
-        [Fact(Skip = "FrmScheduleEdit (001) at times refuses the new schedule (start earlier than creation time; the date editor's precision, issue 6); passes alone")]
+        [Fact]
         public void EditorAddsAScheduleForTheCustomer()
         {
             frmBase edit = CrmUi.Open("crm.All.Edit", "action=edit;custid=cust-1;");

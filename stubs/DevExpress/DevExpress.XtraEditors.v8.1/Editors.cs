@@ -98,7 +98,7 @@ namespace DevExpress.XtraEditors
 		[Bindable(true)]
 		public bool Checked { get { return CheckState == CheckState.Checked; } set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; } }
 		[Bindable(true)]
-		public CheckState CheckState { get { return Properties.GetCheckState(EditValue); } set { if(CheckState != value) EditValue = Properties.GetValueByState(value); } }
+		public CheckState CheckState { get { return Properties.GetCheckState(EditValue); } set { object v = Properties.GetValueByState(value); if(CheckState != value || value == CheckState.Indeterminate && !Equals(EditValue, v)) EditValue = v; } }
 		public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; Invalidate(); } }
 		protected override void OnEditValueChanged()
 		{
