@@ -45,12 +45,20 @@ namespace PrivoVik.Tests.Quotation
             extra["lock"] = "F";
             extra["qt_date"] = DateTime.Now;
             seed.Tables[0].Rows.Add(extra);
+            DataRow done = seed.Tables[0].NewRow();
+            done.ItemArray = extra.ItemArray;
+            done["qt_id"] = extra["qt_id"] + "c";
+            done["qt_no"] = extra["qt_no"] + "C";
+            done["confirmed"] = "T";
+            seed.Tables[0].Rows.Add(done);
             Ui.Proxy("PrivoVik.Quotation.Server.CBizQtHeader").Update(seed);
 
             Form list = QtUi.Open("qt.QuotationList", "cust=cust-3");
             DataTable rows = Loaded(list);
             Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal("cust-3", r["cust_id"]));
             Assert.Contains(rows.Rows.Cast<DataRow>(), r => (string)r["qt_no"] == (string)extra["qt_no"]);
+            // the untouched three-state "confirmed" box filters nothing: confirmed ones are listed too
+            Assert.Contains(rows.Rows.Cast<DataRow>(), r => (string)r["qt_no"] == (string)done["qt_no"]);
             Assert.Equal(rows.Rows.Count, Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcQuotation").RecordCount);
             Assert.Equal("未审核", rows.Select("qt_no = '" + extra["qt_no"] + "'")[0]["status"]);
 
