@@ -59,10 +59,8 @@ namespace DevExpress.XtraEditors
 			properties.SetOwnerEdit(this);
 			BackColor = SystemColors.Window;
 			Size = DefaultSize;
-			DataBindings.CollectionChanged += delegate { BindingFollower.Watch(DataBindings); };
 		}
 		protected override Size DefaultSize { get { return new Size(100, 20); } }
-		protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); BindingFollower.Watch(DataBindings); }
 
 		/// <summary>The registered name of this editor; the Properties item is created from its registration.</summary>
 		[Browsable(false)] public virtual string EditorTypeName { get { return "BaseEdit"; } }
@@ -245,44 +243,6 @@ namespace DevExpress.XtraEditors
 		internal void ForwardKeyUp(KeyEventArgs e) { OnKeyUp(e); }
 		internal bool ForwardIsInputKey(Keys k) { return IsInputKey(k); }
 		protected override void Dispose(bool disposing) { if(disposing) Properties.SetOwnerEdit(null); base.Dispose(disposing); }
-	}
-
-	/// <summary>
-	/// Mono's CurrencyManager passes a changed row on to its bound controls only while it holds the row in
-	/// its own edit (so after EndCurrentEdit a value the code writes into the row never reaches the editor),
-	/// and Mono's BindingSource.AddNew leaves the position on the old row; .NET does both. Each manager an
-	/// editor binds through is given both once: its bindings re-read the current row when it changes, and
-	/// a row added by AddNew becomes the current one.
-	/// </summary>
-	static class BindingFollower
-	{
-		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<BindingManagerBase, object> watched = new System.Runtime.CompilerServices.ConditionalWeakTable<BindingManagerBase, object>();
-		public static void Watch(ControlBindingsCollection bindings)
-		{
-			foreach(Binding b in bindings)
-			{
-				CurrencyManager cm = b.BindingManagerBase as CurrencyManager;
-				object seen;
-				if(cm == null || watched.TryGetValue(cm, out seen)) continue;
-				watched.Add(cm, null);
-				bool busy = false;
-				cm.ListChanged += delegate(object s, ListChangedEventArgs e)
-				{
-					if(busy || e.NewIndex < 0 || e.NewIndex >= cm.Count) return;
-					busy = true;
-					try
-					{
-						System.Data.DataRowView row = cm.List[e.NewIndex] as System.Data.DataRowView;
-						if(e.ListChangedType == ListChangedType.ItemAdded && cm.List is BindingSource && row != null && row.IsNew && cm.Position != e.NewIndex)
-							cm.Position = e.NewIndex;
-						else if(e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == cm.Position)
-							foreach(Binding x in cm.Bindings)
-								if(x.ControlUpdateMode != ControlUpdateMode.Never) x.ReadValue();
-					}
-					finally { busy = false; }
-				};
-			}
-		}
 	}
 
 	/// <summary>The text box inside text editors.</summary>
