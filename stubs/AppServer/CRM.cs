@@ -10,31 +10,12 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using PrivoVik.Common;
+using static PrivoVik.AppServer.Rows;
 
 namespace PrivoVik.AppServer
 {
 	public static class CRM
 	{
-		private static string Text(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o, CultureInfo.InvariantCulture); }
-
-		/// <summary>"key|value;key|value" as a dictionary (keys without case); empty values are left out.</summary>
-		private static Dictionary<string, string> Params(string filter)
-		{
-			Dictionary<string, string> p = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			foreach (string pair in (filter ?? "").Split(';'))
-			{
-				int bar = pair.IndexOf('|');
-				if (bar > 0 && pair.Substring(bar + 1).Trim().Length > 0)
-					p[pair.Substring(0, bar).Trim()] = pair.Substring(bar + 1).Trim();
-			}
-			return p;
-		}
-
-		private static List<DataRow> Live(DataTable t)
-		{
-			return t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
-		}
-
 		private static bool Has(object value, string part)
 		{
 			return Text(value).IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;

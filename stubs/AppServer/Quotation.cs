@@ -8,32 +8,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using static PrivoVik.AppServer.Rows;
 
 namespace PrivoVik.AppServer
 {
 	public static class Quotation
 	{
 		private static readonly string[] QtTables = { "qt_header", "qt_sku", "qt_expres", "qt_forecast" };
-
-		internal static string Text(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o, CultureInfo.InvariantCulture); }
-
-		internal static List<DataRow> Live(DataTable t)
-		{
-			return t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
-		}
-
-		/// <summary>"key|value;key|value" (CParamString) as a dictionary; empty values are left out.</summary>
-		internal static Dictionary<string, string> Params(string filter)
-		{
-			Dictionary<string, string> p = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			foreach (string pair in (filter ?? "").Split(';'))
-			{
-				int bar = pair.IndexOf('|');
-				if (bar > 0 && pair.Substring(bar + 1).Trim().Length > 0)
-					p[pair.Substring(0, bar).Trim()] = pair.Substring(bar + 1).Trim();
-			}
-			return p;
-		}
 
 		internal static bool Has(object text, string part)
 		{

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using static PrivoVik.AppServer.Quotation;
+using static PrivoVik.AppServer.Rows;
 
 namespace PrivoVik.AppServer
 {
