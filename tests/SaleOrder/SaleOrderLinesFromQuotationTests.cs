@@ -1,0 +1,38 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Tests.BaseData;
+using PrivoVik.Tests.Quotation;
+using Xunit;
+
+namespace PrivoVik.Tests.SaleOrder
+{
+    /// <summary>Order editor (so.SaleOrder): lines taken from a quotation (FrmSelectQtSku).</summary>
+    [Collection("Quotation")]
+    public class SaleOrderLinesFromQuotationTests
+    {
+        [Fact]
+        public void QuotationLinesAreAddedToAnOrderAndSaved()
+        {
+            QtUi.Login();
+            string id = SoUi.AddOrder("SOL" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1");
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddSkuFromQt"), f => Ui.Later(f, () =>
+            {
+                Ui.Get<TextBox>(f, "txtNo").Text = "QT26010001";
+                Ui.Call(f, "SearchData");
+                Ui.Call(f, "checkall", true);
+                Ui.Call(f, "Confirm");
+            }), Ui.Answer(DialogResult.No));   // no quotation documents
+            Assert.StartsWith("QT26010001", Ui.Get<DataSet>(frm, "dsSaleOrder").Tables["so_header"].Rows[0]["qt_no"].ToString());
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+
+            DataRow[] lines = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoSku", "so_id", id).Select();
+            Assert.Equal(new[] { "Ceramic", "G603", "Wood" }, lines.Select(r => (string)r["materials"]).OrderBy(m => m));
+            Assert.Equal(100m, Convert.ToDecimal(lines.Single(r => (string)r["materials"] == "Ceramic")["cal_quantity"]));   // the quotation's quantity
+            Assert.StartsWith("QT26010001", SoUi.Row("CBizSoHeader", id)["qt_no"].ToString());
+        }
+    }
+}
