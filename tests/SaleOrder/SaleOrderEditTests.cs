@@ -105,7 +105,8 @@ namespace PrivoVik.Tests.SaleOrder
         {
             QtUi.Login();
             string id = SoUi.AddOrder("SOK" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1", approved: true);
-            Form frm = QtUi.Open("so.SaleOrder", "action=copy;soid=" + id);
+            // Init and LoadData both take the copy action, so LoadData first asks whether to keep the copy Init made
+            Form frm = QtUi.Open("so.SaleOrder", "action=copy;soid=" + id, Ui.Answer(DialogResult.No));
             DataRow header = Data(frm).Tables["so_header"].Rows[0];
             Assert.Equal("F", header["can_purchase"]);
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
