@@ -18,6 +18,9 @@ namespace PrivoVik.Tests.SCM
 			return Ui.Get<DataSet>(frm, table == "scm_po_header" ? "dsPo" : "dsQp").Tables[table].Rows[0];
 		}
 
+		/// <summary>Runs a step that must show no message.</summary>
+		private static void Quiet(Action step) { Assert.Empty(Ui.Dialogs(step)); }
+
 		private static void Supplier(DataRow header, string id, string name)
 		{
 			header["supplier_id"] = id;
@@ -205,6 +208,41 @@ namespace PrivoVik.Tests.SCM
 			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "scm-total.xls");
 			total.Export(file);
 			Assert.True(new System.IO.FileInfo(file).Length > 0);
+		}
+
+		[Fact]
+		public void ConfirmedOrderAndLockedQueryPriceAreNotDeletedUntilReleased()
+		{
+			Ui.Login();
+			FrmPurchaseOrderEdit po = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=new;");
+			Supplier(po.drwCurrentPo, "supp-1", "宁波明辉工艺品厂");
+			Quiet(() => Ui.Click(po, "btnNewSkuList"));
+			po.dsPo.Tables["scm_po_sku"].Rows.Cast<DataRow>().Last()["quantity"] = 2m;
+			Quiet(() => Assert.True(po.SaveData()));
+			string poId = po.CurrentPoId;
+			Quiet(() => Ui.Click(po, "btnConfirm"));
+			Assert.Equal("T", po.drwCurrentPo["confirmed"]);
+			Assert.Contains("采购单已审核，不能删除！", Ui.Dialogs(() => Ui.Call(po, "DeleteOrder"), Ui.Answer(DialogResult.OK)));
+			Assert.Single(Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", poId).Rows);
+			Quiet(() => Ui.Click(po, "btnUnconfirm"));
+			Ui.Dialogs(() => Ui.Call(po, "DeleteOrder"), Ui.Answer(DialogResult.Yes));
+			Assert.Empty(Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", poId).Rows);
+			Assert.Empty(Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", poId).Rows);
+			Ui.Dialogs(() => po.Close(), Ui.Answer(DialogResult.Yes));
+
+			FrmQueryPriceEdit qp = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=new;");
+			Supplier(Header(qp, "scm_qp_header"), "supp-2", "深圳华力电子有限公司");
+			Quiet(() => Ui.Click(qp, "btnAddSkuList"));
+			Ui.Get<DataSet>(qp, "dsQp").Tables["scm_qp_sku"].Rows[0]["materials"] = "Marble";
+			Quiet(() => Assert.True(qp.SaveData()));
+			string qpId = (string)Header(qp, "scm_qp_header")["qp_id"];
+			Quiet(() => Ui.Click(qp, "btnLock"));
+			Assert.Contains("询价单已锁定，不能删除！", Ui.Dialogs(() => Ui.Call(qp, "DeleteQueryPrice"), Ui.Answer(DialogResult.OK)));
+			Assert.Equal("T", Ui.Rows("PrivoVik.SCM.Server.CBizScmQpHeader", "qp_id", qpId).Rows[0]["locked"]);
+			Quiet(() => Ui.Click(qp, "btnUnlock"));
+			Ui.Dialogs(() => Ui.Call(qp, "DeleteQueryPrice"), Ui.Answer(DialogResult.Yes));
+			Assert.Empty(Ui.Rows("PrivoVik.SCM.Server.CBizScmQpHeader", "qp_id", qpId).Rows);
+			Ui.Dialogs(() => qp.Close(), Ui.Answer(DialogResult.Yes));
 		}
 	}
 }

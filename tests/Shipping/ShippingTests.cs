@@ -28,7 +28,7 @@ namespace PrivoVik.Tests.Shipping
 		}
 
 		[Fact]
-		public void OldShipmentTakesSaleOrderAndLinesAndListIsRead()
+		public void OldShipmentFromSaleOrderIsSavedWithNumberReopenedAndListed()
 		{
 			Ui.Login();
 			Form frm = null;
@@ -45,14 +45,25 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal("SO26010001", head["so_no"]);
 			Assert.Equal("Atlantic Home Goods Inc.", head["cust_name"]);
 			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"), PickAll);
-			Assert.True(ds.Tables["sm_ship_sku"].Rows.Count > 0);
+			int lines = ds.Tables["sm_ship_sku"].Rows.Count;
+			Assert.True(lines > 0);
+			// the booked number written into the row reaches the bound editor, so the save goes through
+			Assert.DoesNotContain("出货单号不能为空", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+			head = OldShip(frm).Tables["sm_ship_header"].Rows[0];
+			string no = (string)head["ship_header_no"], id = (string)head["ship_header_id"];
+			Assert.Equal(no, Ui.Get<Control>(frm, "txtShipNo").Text);
 			Ui.Close(frm);
 
-			// the old-model list reads the shipments of the order
+			frmBase again = Ui.Open("sm.ShippingEdit", "action=edit;ship_header_id=" + id + ";ship_header_no=" + no);
+			Assert.Equal("SO26010001", OldShip(again).Tables["sm_ship_header"].Rows[0]["so_no"]);
+			Assert.Equal(no, Ui.Get<Control>(again, "txtShipNo").Text);
+			Assert.Equal(lines, OldShip(again).Tables["sm_ship_sku"].Rows.Count);
+			Ui.Close(again);
+
 			frmBase list = Ui.Open("sm.ShippingList");
-			Ui.Call(list, "_SearchData", "so_no|SO-FI-001");
+			Ui.Call(list, "_SearchData", "ship_header_no|" + no);
 			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
-			Assert.Equal("SH-FI-001", rows.Rows.Cast<DataRow>().Single()["ship_header_no"]);
+			Assert.Equal(id, rows.Rows.Cast<DataRow>().Single()["ship_header_id"]);
 			Ui.Close(list);
 		}
 
@@ -89,7 +100,7 @@ namespace PrivoVik.Tests.Shipping
 		}
 
 		[Fact]
-		public void VerifyTakesSaleOrderAndPurchaseLines()
+		public void VerifyIsSavedFromPurchaseLinesReopenedAndGeneratesShipment()
 		{
 			frmBase frm = null;
 			Ui.Dialogs(() => frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyEdit", "action=new"), f =>
@@ -103,7 +114,24 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal("SO-FI-001", ds.Tables["sm_ship_verify_header"].Rows[0]["so_no"]);
 			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem", false), PickAll);
 			Assert.Equal("pos-1", ds.Tables["sm_ship_verify_detail"].Rows[0]["po_sku_id"]);
-			Ui.Dialogs(() => Ui.Close(frm));
+			Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+			string id = (string)Ui.Get<DataSet>(frm, "DsSmShipVerifyHeader").Tables["sm_ship_verify_header"].Rows[0]["shipment_id"];
+			Ui.Close(frm);
+
+			frmBase again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyEdit", "action=edit;shipment_id=" + id);
+			ds = Ui.Get<DataSet>(again, "DsSmShipVerifyHeader");
+			Assert.Equal("SO-FI-001", ds.Tables["sm_ship_verify_header"].Rows[0]["so_no"]);
+			Assert.Equal("pos-1", ds.Tables["sm_ship_verify_detail"].Rows.Cast<DataRow>().Single()["po_sku_id"]);
+			Ui.Close(again);
+
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyList");
+			Ui.Call(list, "_SearchData", "so_no|SO-FI-001");
+			Ui.Get<DataSet>(list, "ds").Tables["sm_ship_verify_header"].Rows.Cast<DataRow>().Single(r => (string)r["shipment_id"] == id)["Selected"] = true;
+			Ui.Click(list, "btncreateship");
+			Form ship = Application.OpenForms.OfType<PrivoVik.Shipping.Client.frmShippingEditNew>().Last();
+			Assert.Equal("SO-FI-001", NewHeader(ship)["so_no"]);
+			Ui.Close(ship);
+			Ui.Close(list);
 		}
 
 		[Fact]

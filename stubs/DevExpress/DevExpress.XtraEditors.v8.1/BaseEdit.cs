@@ -59,8 +59,10 @@ namespace DevExpress.XtraEditors
 			properties.SetOwnerEdit(this);
 			BackColor = SystemColors.Window;
 			Size = DefaultSize;
+			DataBindings.CollectionChanged += delegate { BindingFollower.Watch(DataBindings); };
 		}
 		protected override Size DefaultSize { get { return new Size(100, 20); } }
+		protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); BindingFollower.Watch(DataBindings); }
 
 		/// <summary>The registered name of this editor; the Properties item is created from its registration.</summary>
 		[Browsable(false)] public virtual string EditorTypeName { get { return "BaseEdit"; } }
@@ -243,6 +245,48 @@ namespace DevExpress.XtraEditors
 		internal void ForwardKeyUp(KeyEventArgs e) { OnKeyUp(e); }
 		internal bool ForwardIsInputKey(Keys k) { return IsInputKey(k); }
 		protected override void Dispose(bool disposing) { if(disposing) Properties.SetOwnerEdit(null); base.Dispose(disposing); }
+	}
+
+	/// <summary>
+	/// Mono's CurrencyManager passes a changed row on to its bound controls only while it holds the row in its
+	/// own edit, so after EndCurrentEdit a value the code writes into the current row (a booked number) never
+	/// reaches the control (.NET passes it on). Each manager an editor binds through is watched once: when its
+	/// current new or modified row (not in edit) changes, a bound control (of any kind) that still shows nothing
+	/// re-reads the row's value; controls showing a value, maybe unsaved input, are left alone.
+	/// </summary>
+	static class BindingFollower
+	{
+		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<BindingManagerBase, object> watched = new System.Runtime.CompilerServices.ConditionalWeakTable<BindingManagerBase, object>();
+		static bool Empty(object v) { return v == null || v == DBNull.Value || v as string == ""; }
+		public static void Watch(ControlBindingsCollection bindings)
+		{
+			foreach(Binding b in bindings)
+			{
+				CurrencyManager cm = b.BindingManagerBase as CurrencyManager;
+				object seen;
+				if(cm == null || watched.TryGetValue(cm, out seen)) continue;
+				watched.Add(cm, null);
+				bool busy = false;
+				cm.ListChanged += delegate(object s, ListChangedEventArgs e)
+				{
+					if(busy || e.ListChangedType != ListChangedType.ItemChanged || e.NewIndex != cm.Position || cm.Position < 0 || cm.Position >= cm.Count) return;
+					System.Data.DataRowView view = cm.Current as System.Data.DataRowView;
+					if(view == null || view.IsEdit || (view.Row.RowState != System.Data.DataRowState.Added && view.Row.RowState != System.Data.DataRowState.Modified)) return;
+					busy = true;
+					try
+					{
+						foreach(Binding x in cm.Bindings)
+						{
+							string field = x.BindingMemberInfo.BindingField;
+							PropertyDescriptor prop = x.Control == null ? null : TypeDescriptor.GetProperties(x.Control)[x.PropertyName];
+							if(prop == null || x.ControlUpdateMode == ControlUpdateMode.Never || !view.Row.Table.Columns.Contains(field)) continue;
+							if(Empty(prop.GetValue(x.Control)) && !Empty(view.Row[field])) x.ReadValue();
+						}
+					}
+					finally { busy = false; }
+				};
+			}
+		}
 	}
 
 	/// <summary>The text box inside text editors.</summary>
