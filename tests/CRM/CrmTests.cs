@@ -471,7 +471,8 @@ namespace PrivoVik.Tests.CRM
         {
             frmBase list = CrmUi.Open("crm.All.List");
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CustInfo-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".xls");
-            new NPOI.HSSF.UserModel.HSSFWorkbook().Write(System.IO.File.Create(file));
+            using (var stream = System.IO.File.Create(file))
+                new NPOI.HSSF.UserModel.HSSFWorkbook().Write(stream);
             int before = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Select("").Tables[0].Rows.Count;
             List<string> texts = Ui.Dialogs(() => Ui.Call(list, "ImportData"), f => Ui.Later(f, () =>
             {
