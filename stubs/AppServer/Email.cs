@@ -7,13 +7,12 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using static PrivoVik.AppServer.Rows;
 
 namespace PrivoVik.AppServer
 {
 	public static class Email
 	{
-		private static string Text(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o, CultureInfo.InvariantCulture); }
-
 		/// <summary>"key|value;key|value;" as a dictionary (keys without case).</summary>
 		private static Dictionary<string, string> Params(string filter)
 		{

@@ -45,28 +45,6 @@ namespace PrivoVik.AppServer
 			return true;
 		}
 
-		/// <summary>Rows sorted by "index_field" ("asc"/"desc" in "index_type"), else by the default column, newest first.</summary>
-		internal static List<DataRow> Sort(List<DataRow> rows, Dictionary<string, string> p, string defaultField)
-		{
-			string field, type;
-			if (!p.TryGetValue("index_field", out field) || rows.Count == 0 || !rows[0].Table.Columns.Contains(field))
-				field = defaultField;
-			bool desc = !p.TryGetValue("index_type", out type) || !type.Equals("asc", StringComparison.OrdinalIgnoreCase);
-			List<DataRow> sorted = rows.OrderBy(r => r[field], Comparer<object>.Create(Crud.Compare)).ToList();
-			if (desc) sorted.Reverse();
-			return sorted;
-		}
-
-		internal static List<DataRow> Page(List<DataRow> rows, Dictionary<string, string> p)
-		{
-			int index, size;
-			string s;
-			if (!p.TryGetValue("pagesize", out s) || !int.TryParse(s, out size) || size <= 0)
-				return rows;
-			index = p.TryGetValue("pageindex", out s) && int.TryParse(s, out index) && index > 0 ? index : 1;
-			return rows.Skip((index - 1) * size).Take(size).ToList();
-		}
-
 		internal static DataTable Count(DataSet ds, int total)
 		{
 			DataTable count = ds.Tables.Add("total" + ds.Tables.Count);

@@ -14,7 +14,7 @@ namespace PrivoVik.AppServer
 
 		internal static List<DataRow> Live(DataTable t)
 		{
-			return t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
+			return t == null ? new List<DataRow>() : t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
 		}
 
 		/// <summary>"key|value;key|value" (CParamString) as a dictionary; empty values are left out.</summary>
@@ -28,6 +28,29 @@ namespace PrivoVik.AppServer
 					p[pair.Substring(0, bar).Trim()] = pair.Substring(bar + 1).Trim();
 			}
 			return p;
+		}
+
+		/// <summary>Rows sorted by "index_field" ("asc"/"desc" in "index_type"), else by the default column, newest first.</summary>
+		internal static List<DataRow> Sort(List<DataRow> rows, Dictionary<string, string> p, string defaultField)
+		{
+			string field, type;
+			if (!p.TryGetValue("index_field", out field) || rows.Count == 0 || !rows[0].Table.Columns.Contains(field))
+				field = defaultField;
+			if (rows.Count == 0 || !rows[0].Table.Columns.Contains(field)) return rows;
+			bool desc = !p.TryGetValue("index_type", out type) || !type.Equals("asc", StringComparison.OrdinalIgnoreCase);
+			List<DataRow> sorted = rows.OrderBy(r => r[field], Comparer<object>.Create(Crud.Compare)).ToList();
+			if (desc) sorted.Reverse();
+			return sorted;
+		}
+
+		internal static List<DataRow> Page(List<DataRow> rows, Dictionary<string, string> p)
+		{
+			int index, size;
+			string s;
+			if (!p.TryGetValue("pagesize", out s) || !int.TryParse(s, out size) || size <= 0)
+				return rows;
+			index = p.TryGetValue("pageindex", out s) && int.TryParse(s, out index) && index > 0 ? index : 1;
+			return rows.Skip((index - 1) * size).Take(size).ToList();
 		}
 	}
 }

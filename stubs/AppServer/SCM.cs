@@ -9,18 +9,12 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using PrivoVik.Common;
+using static PrivoVik.AppServer.Rows;
 
 namespace PrivoVik.AppServer
 {
 	public static class SCM
 	{
-		private static string Text(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o, CultureInfo.InvariantCulture); }
-
-		private static List<DataRow> Live(DataTable t)
-		{
-			return t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
-		}
-
 		/// <summary>"key|value;key|value" as a dictionary; empty values are left out.</summary>
 		private static Dictionary<string, string> Params(Call c)
 		{

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using static PrivoVik.AppServer.Rows;
 
 namespace PrivoVik.AppServer
 {
@@ -16,26 +17,6 @@ namespace PrivoVik.AppServer
 	{
 		private static readonly string[] SoTables = { "so_header", "so_sku", "so_item", "so_forecast" };
 		private static readonly string[] DocTables = { "sm_doc_header", "sm_doc_sku" };
-
-		private static string Text(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o, CultureInfo.InvariantCulture); }
-
-		private static List<DataRow> Live(DataTable t)
-		{
-			return t == null ? new List<DataRow>() : t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
-		}
-
-		/// <summary>"key|value;key|value" (CParamString) as a dictionary; empty values are left out.</summary>
-		private static Dictionary<string, string> Params(string filter)
-		{
-			Dictionary<string, string> p = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			foreach (string pair in (filter ?? "").Split(';'))
-			{
-				int bar = pair.IndexOf('|');
-				if (bar > 0 && pair.Substring(bar + 1).Trim().Length > 0)
-					p[pair.Substring(0, bar).Trim()] = pair.Substring(bar + 1).Trim();
-			}
-			return p;
-		}
 
 		private static object Col(DataRow r, string column)
 		{
@@ -88,28 +69,6 @@ namespace PrivoVik.AppServer
 		{
 			decimal d;
 			return o == null || o is DBNull || !decimal.TryParse(Text(o), NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? 0m : d;
-		}
-
-		private static List<DataRow> Sort(List<DataRow> rows, Dictionary<string, string> p, string defaultField)
-		{
-			string field, type;
-			if (!p.TryGetValue("index_field", out field) || rows.Count == 0 || !rows[0].Table.Columns.Contains(field))
-				field = defaultField;
-			if (rows.Count == 0 || !rows[0].Table.Columns.Contains(field)) return rows;
-			bool desc = !p.TryGetValue("index_type", out type) || !type.Equals("asc", StringComparison.OrdinalIgnoreCase);
-			List<DataRow> sorted = rows.OrderBy(r => r[field], Comparer<object>.Create(Crud.Compare)).ToList();
-			if (desc) sorted.Reverse();
-			return sorted;
-		}
-
-		private static List<DataRow> Page(List<DataRow> rows, Dictionary<string, string> p)
-		{
-			int index, size;
-			string s;
-			if (!p.TryGetValue("pagesize", out s) || !int.TryParse(s, out size) || size <= 0)
-				return rows;
-			index = p.TryGetValue("pageindex", out s) && int.TryParse(s, out index) && index > 0 ? index : 1;
-			return rows.Skip((index - 1) * size).Take(size).ToList();
 		}
 
 		private static DataTable CountTable(int total)

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using static PrivoVik.AppServer.Rows;
 
 namespace PrivoVik.AppServer
 {
@@ -21,30 +22,10 @@ namespace PrivoVik.AppServer
 		private static readonly string[] Claim = { "sm_claim_header", "sm_claim_detail" };
 		private static readonly HashSet<string> PageKeys = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "pageindex", "pagesize", "index_field", "index_type" };
 
-		private static string Text(object o) { return o == null || o is DBNull ? "" : Convert.ToString(o, CultureInfo.InvariantCulture); }
-
 		private static decimal Dec(object o)
 		{
 			decimal d;
 			return decimal.TryParse(Text(o), NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : 0m;
-		}
-
-		private static List<DataRow> Live(DataTable t)
-		{
-			return t == null ? new List<DataRow>() : t.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
-		}
-
-		/// <summary>"key|value;key|value" as a dictionary; empty values are left out.</summary>
-		private static Dictionary<string, string> Params(string filter)
-		{
-			Dictionary<string, string> p = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-			foreach (string pair in (filter ?? "").Split(';'))
-			{
-				int bar = pair.IndexOf('|');
-				if (bar > 0 && pair.Substring(bar + 1).Trim().Length > 0)
-					p[pair.Substring(0, bar).Trim()] = pair.Substring(bar + 1).Trim();
-			}
-			return p;
 		}
 
 		/// <summary>
