@@ -544,6 +544,7 @@ namespace PrivoVik.SaleOrder.Client
             this.btnNew.Click += new EventHandler(btnNew_Click);
             this.btnDelete.Click += new EventHandler(btnDelete_Click);
             this.btnRefresh.Click += new EventHandler(btnRefresh_Click);
+            AddRefreshFromBizMenu();
             this.btnSave.Click += new EventHandler(btnSave_Click);
             this.btnCancle.Click += new EventHandler(btnCancle_Click);
             this.btnConfirm.Click += new EventHandler(btnConfirm_Click);

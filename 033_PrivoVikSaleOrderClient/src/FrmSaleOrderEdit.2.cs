@@ -698,7 +698,8 @@ namespace PrivoVik.SaleOrder.Client
                         }                        
                         this.SearchData(soId); break;
                     case "COPY":
-                        this.CopySaleOrder(soId);
+                        // LoadData, which gets the same arguments (frmMainForm.Run, AddForm), makes the copy
+                        //this.CopySaleOrder(soId);
                         break;
                 }
             }
@@ -765,6 +766,7 @@ namespace PrivoVik.SaleOrder.Client
             mnuCancelApplyConfirm.Click += new EventHandler(mnuCancelApplyConfirm_Click);
             mnuPurchaserConfirm.Click += new EventHandler(mnuPurchaserConfirm_Click);
             mnuCancelPurchaserConfirm.Click += new EventHandler(mnuCancelPurchaserConfirm_Click);
+            AddPurchaserMgrMenu();
             mnuViceManagerConfirm.Click += new EventHandler(mnuViceManagerConfirm_Click);
             mnuCancelViceManagerConfirm.Click += new EventHandler(mnuCancelViceManagerConfirm_Click);
             mnuManagerConfirm.Click += new EventHandler(mnuManagerConfirm_Click);

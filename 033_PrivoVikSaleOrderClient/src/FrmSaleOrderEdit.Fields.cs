@@ -1,5 +1,6 @@
 // Written for this project: the fields of FrmSaleOrderEdit that its pieces use but none declares (the backing
-// fields of its lazy properties, its state, and the 21 controls whose `new` lines are in its designer parts).
+// fields of its lazy properties, its state, and the 21 controls whose `new` lines are in its designer parts),
+// and the menu items of the purchasing manager's step.
 using System.Collections;
 using System.Data;
 using PrivoVik.BaseData.Common;
@@ -52,5 +53,24 @@ namespace PrivoVik.SaleOrder.Client
         private PrivoVik.Client.Controls.CLableMustInputMark cLableMustInputMark1, cLableMustInputMark2, cLableMustInputMark3;
         private System.Windows.Forms.Label label73, label126, label127, label129;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private System.Windows.Forms.ToolStripMenuItem mnuPurchaserMgrConfirm, mnuCancelPurchaserMgrConfirm;
+
+        /// <summary>
+        /// The purchasing manager's step, whose handlers (.14) no menu item reached: its two items after the
+        /// purchaser's in the assessment menu, and its group on the status page.
+        /// </summary>
+        private void AddPurchaserMgrMenu()
+        {
+            mnuPurchaserMgrConfirm = new System.Windows.Forms.ToolStripMenuItem("采购部主管审核");
+            mnuCancelPurchaserMgrConfirm = new System.Windows.Forms.ToolStripMenuItem("撤销采购部主管审核");
+            mnuPurchaserMgrConfirm.Name = (string)(mnuPurchaserMgrConfirm.Tag = "mnuPurchaserMgrConfirm");
+            mnuCancelPurchaserMgrConfirm.Name = (string)(mnuCancelPurchaserMgrConfirm.Tag = "mnuCancelPurchaserMgrConfirm");
+            int i = btnBizOperator.DropDownItems.IndexOf(mnuCancelPurchaserConfirm) + 1;
+            btnBizOperator.DropDownItems.Insert(i, mnuCancelPurchaserMgrConfirm);
+            btnBizOperator.DropDownItems.Insert(i, mnuPurchaserMgrConfirm);
+            mnuPurchaserMgrConfirm.Click += new System.EventHandler(mnuPurchaserMgrConfirm_Click);
+            mnuCancelPurchaserMgrConfirm.Click += new System.EventHandler(mnuCancelPurchaserMgrConfirm_Click);
+            groupBox3.Visible = true;
+        }
     }
 }

@@ -57,5 +57,35 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal("T", Ui.Rows("PrivoVik.SaleOrder.Server.CBizSmDocHeader", "doc_id", docId).Rows[0]["confirmed"]);
             QtUi.CloseAll();
         }
+
+        [Fact]
+        public void RefreshFromTheBusinessRereadsTheShipmentAndOrderAndIsSaved()
+        {
+            QtUi.Login();
+            // a customs document of the seeded shipment whose invoice and lines have drifted from it
+            string docId = "doc-t-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataSet doc = new PrivoVik.SaleOrder.Common.CDsSmDocHeader();
+            DataRow h = doc.Tables[0].NewRow();
+            h["doc_id"] = docId; h["doc_no"] = "BGR" + docId.Substring(6); h["doc_type"] = "1"; h["confirmed"] = "F";
+            h["ship_header_id"] = "ship-so-1"; h["so_no"] = "SO26010002"; h["invoice_no"] = "OLD"; h["cust_id"] = "cust-1";
+            doc.Tables[0].Rows.Add(h);
+            Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSmDocHeader").Update(doc);
+            DataSet sku = new PrivoVik.SaleOrder.Common.CDsSmDocSku();
+            DataRow l = sku.Tables[0].NewRow();
+            l["doc_sku_id"] = docId + "-1"; l["doc_id"] = docId; l["stone"] = "OLD";
+            sku.Tables[0].Rows.Add(l);
+            Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSmDocSku").Update(sku);
+
+            Form ed = QtUi.Open("sm.AddDocument", "action=edit;doc_type=1;docid=" + docId);
+            var refresh = (ToolStripDropDownButton)Ui.Get<ToolStrip>(ed, "tlpDocument").Items["btnRefreshFromBiz"];
+            Assert.Empty(Ui.Dialogs(() => refresh.DropDownItems["mnuRefreshFromBizAll"].PerformClick()));
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+
+            DataRow saved = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSmDocHeader", "doc_id", docId).Rows[0];
+            Assert.Equal("INV26010001", saved["invoice_no"]);
+            Assert.Equal("cust-2", saved["cust_id"]);
+            Assert.Equal("G654", Ui.Rows("PrivoVik.SaleOrder.Server.CBizSmDocSku", "doc_id", docId).Rows.Cast<DataRow>().Single()["stone"]);
+        }
     }
 }

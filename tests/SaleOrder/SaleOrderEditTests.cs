@@ -105,8 +105,7 @@ namespace PrivoVik.Tests.SaleOrder
         {
             QtUi.Login();
             string id = SoUi.AddOrder("SOK" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1", approved: true);
-            // Init and LoadData both take the copy action, so LoadData first asks whether to keep the copy Init made
-            Form frm = QtUi.Open("so.SaleOrder", "action=copy;soid=" + id, Ui.Answer(DialogResult.No));
+            Form frm = QtUi.Open("so.SaleOrder", "action=copy;soid=" + id);
             DataRow header = Data(frm).Tables["so_header"].Rows[0];
             Assert.Equal("F", header["can_purchase"]);
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
@@ -114,6 +113,38 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.NotEqual(id, copy);
             Assert.Equal("cust-1", SoUi.Row("CBizSoHeader", copy)["cust_id"]);
             Assert.Equal(1, Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoSku", "so_id", copy).Rows.Count);
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void LineCostsEditedInTheCostDialogAreSavedWithTheOrder()
+        {
+            QtUi.Login();
+            string id = SoUi.AddOrder("SOC" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1");
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            // the button of the line's surcharge cell (its editor stays open while the dialog runs)
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSku");
+            grv.FocusedRowHandle = 0;
+            grv.FocusedColumn = grv.Columns["subjoin_amount"];
+            grv.ShowEditor();
+            var cell = (global::DevExpress.XtraEditors.ButtonEdit)grv.ActiveEditor;
+            Ui.Dialogs(() => cell.PerformClick(cell.Properties.Buttons[0]), f => Ui.Later(f, () =>
+            {
+                DataTable costs = ((DataView)Ui.Get<DataGridView>(f, "grdCost").DataSource).Table;
+                DataRow cost = costs.NewRow();
+                cost["cost_name_cn"] = "包装";
+                cost["quantity"] = 2m;
+                cost["price"] = 15m;
+                costs.Rows.Add(cost);
+                Ui.Click(f, "btnOk");
+            }));
+            Assert.Equal(30m, Convert.ToDecimal(Data(frm).Tables["so_sku"].Rows[0]["subjoin_amount"]));
+            Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+            frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            DataRow line = Data(frm).Tables["so_sku"].Rows[0];
+            Assert.Equal(30m, Convert.ToDecimal(line["subjoin_amount"]));
+            Assert.Equal(30m, Convert.ToDecimal(Data(frm).Tables["bs_sku_biz_cost"].Select("biz_sku_id='" + line["so_sku_id"] + "'")[0]["amount"]));
             QtUi.CloseAll();
         }
     }

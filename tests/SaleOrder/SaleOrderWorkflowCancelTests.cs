@@ -30,6 +30,8 @@ namespace PrivoVik.Tests.SaleOrder
             Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
             Ui.Dialogs(() => Ui.Click(frm, "mnuApplyConfirm"), Step("请审核"));
             Ui.Dialogs(() => Ui.Click(frm, "mnuPurchaserConfirm"), Step("可生产"));
+            Assert.Contains("采购员主管未审核过，不能再审核。", Ui.Dialogs(() => Ui.Click(frm, "mnuCancelPurchaserMgrConfirm"), Ok));
+            Ui.Dialogs(() => Ui.Click(frm, "mnuPurchaserMgrConfirm"), Step("主管同意"));
             Ui.Dialogs(() => Ui.Click(frm, "mnuViceManagerConfirm"), Step("同意"));
             Ui.Dialogs(() => Ui.Click(frm, "mnuManagerConfirm"), Step("同意"));
 
@@ -50,13 +52,14 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Contains("副总经理已审核，不能撤销审核。", Ui.Dialogs(() => Ui.Click(frm, "mnuCancelPurchaserConfirm"), Ok));
             Ui.Dialogs(() => Ui.Click(frm, "mnuCancelManagerConfirm"), Yes);
             Ui.Dialogs(() => Ui.Click(frm, "mnuCancelViceManagerConfirm"), Yes);
+            Ui.Dialogs(() => Ui.Click(frm, "mnuCancelPurchaserMgrConfirm"), Yes);
             Assert.Contains("采购员已审核，不用撤销提交审核。", Ui.Dialogs(() => Ui.Click(frm, "mnuCancelApplyConfirm"), Ok));
             Ui.Dialogs(() => Ui.Click(frm, "mnuCancelPurchaserConfirm"), Yes);
             Ui.Dialogs(() => Ui.Click(frm, "mnuCancelApplyConfirm"), Yes);
             QtUi.CloseAll();
 
             h = SoUi.Row("CBizSoHeader", id);
-            foreach (string step in new[] { "manager_confirm", "vice_manager_confirm", "purchaser_confirm", "apply_confirm" })
+            foreach (string step in new[] { "manager_confirm", "vice_manager_confirm", "purchaser_mgr_confirm", "purchaser_confirm", "apply_confirm" })
             {
                 Assert.Equal("F", h[step]);
                 Assert.Equal(DBNull.Value, h[step + "_user_id"]);

@@ -62,6 +62,8 @@ namespace PrivoVik.Tests.SaleOrder
 
             Assert.Contains("提醒成功", Ui.Dialogs(() => Ui.Click(frm, "mnuApplyConfirm"), Step("请审核", "user-admin"), Ok));
             Assert.Contains("提醒成功", Ui.Dialogs(() => Ui.Click(frm, "mnuPurchaserConfirm"), Step("可生产", "user-sales"), Ok));
+            // the purchasing manager's step, from its item of the assessment menu
+            Ui.Dialogs(() => Ui.Get<ToolStripDropDownButton>(frm, "btnBizOperator").DropDownItems["mnuPurchaserMgrConfirm"].PerformClick(), Step("主管同意", null));
             Ui.Dialogs(() => Ui.Click(frm, "mnuViceManagerConfirm"), Step("同意", null));
             Ui.Dialogs(() => Ui.Click(frm, "mnuManagerConfirm"), Step("同意", null));
             Assert.Contains("提醒成功", Ui.Dialogs(() => Ui.Click(frm, "mnuSentContractToCust"), Step(null, "user-sales"), Ok));
@@ -72,6 +74,8 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal("请审核", h["apply_confirm_content"]);
             Assert.Equal("T", h["purchaser_confirm"]);
             Assert.Equal("user-admin", h["purchaser_confirm_user_id"]);
+            Assert.Equal("T", h["purchaser_mgr_confirm"]);
+            Assert.Equal("主管同意", h["purchaser_mgr_confirm_content"]);
             Assert.Equal("T", h["vice_manager_confirm"]);
             Assert.Equal("T", h["manager_confirm"]);
             Assert.Equal("T", h["sent_to_cust"]);

@@ -512,6 +512,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			object v = GetRowCellValue(h, col);
 			try { editor.EditValue = v; } catch(Exception) { }
 			editor.IsModified = false;
+			editModified = false;
+			editor.EditValueChanged += OnEditorValueChanged;
 			if(editor is CheckEdit) editor.EditValueChanged += OnCheckEditorChanged;
 			editor.KeyDown += OnEditorKeyDown;
 			editor.Leave += OnEditorLeave;
@@ -532,11 +534,16 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 		void OnEditorLeave(object sender, EventArgs e) { if(sender == activeEditor) CloseEditor(); }
 		void OnCheckEditorChanged(object sender, EventArgs e) { if(sender == activeEditor) PostEditor(); }
+		void OnEditorValueChanged(object sender, EventArgs e) { if(sender == activeEditor) editModified = true; }
+		bool editModified;
 
-		/// <summary>Writes the active editor's value to the row; false when ValidatingEditor refused it.</summary>
+		/// <summary>
+		/// Writes the active editor's value to the row once it changed (an editor left open while code changed
+		/// the cell does not write its stale value back); false when ValidatingEditor refused it.
+		/// </summary>
 		public override bool PostEditor()
 		{
-			if(activeEditor == null) return true;
+			if(activeEditor == null || !editModified) return true;
 			object v = activeEditor.EditValue;
 			if(ValidatingEditor != null)
 			{
@@ -552,6 +559,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				try { SetRowCellValue(editHandle, editColumn, v); rowModified = true; }
 				catch(Exception ex) { MessageBox.Show(ex.Message); return false; }
 			}
+			editModified = false;
 			return true;
 		}
 		public void HideEditor()
@@ -561,6 +569,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			activeEditor = null;
 			ed.KeyDown -= OnEditorKeyDown;
 			ed.EditValueChanged -= OnCheckEditorChanged;
+			ed.EditValueChanged -= OnEditorValueChanged;
 			ed.Leave -= OnEditorLeave;
 			if(ed.Parent != null) ed.Parent.Controls.Remove(ed);
 			if(HiddenEditor != null) HiddenEditor(this, EventArgs.Empty);
