@@ -208,6 +208,10 @@ namespace PrivoVik.Shipping.Client
 					if (Skus.Columns.Contains(c.ColumnName)) r[c.ColumnName] = src[c];
 				r["sm_ship_sku_id"] = CUtil.NewId();
 				r["ship_header_id"] = Header["ship_header_id"];
+				// pieces to pack (FrmNewBox): the order line's pieces, else its quantity; none packed yet
+				if (r["pcs"] == DBNull.Value) r["pcs"] = r["piece"] != DBNull.Value ? r["piece"] : r["quantity"];
+				r["finished_piece_count"] = 0;
+				r["surplus_piece_count"] = r["pcs"];
 				Skus.Rows.Add(r);
 				if (Header["cust_id"] == DBNull.Value && src.Table.Columns.Contains("cust_id"))
 				{
@@ -271,6 +275,9 @@ namespace PrivoVik.Shipping.Client
 				return;
 			}
 			FrmNewBox frm = new FrmNewBox(false, Header["ship_header_id"].ToString());
+			// the set is made before the dialog loads (its Load reads it); a new box starts with zero sizes, which adding goods reads
+			foreach (string col in new[] { "length", "width", "high", "net_weight", "area", "quantity" })
+				frm.DsSmList.Tables["sm_ship_list_new"].Columns[col].DefaultValue = 0m;
 			frm.DocumentType = Header["document_type"].ToString();
 			frm.dt = Skus;
 			frm.dtBoxList = dsShip.Tables["sm_ship_list_new"];

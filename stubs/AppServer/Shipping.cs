@@ -1,6 +1,6 @@
 // The application-server stand-in written for this project: the non-entity calls of the shipping screens (042):
 // CBizSmShipHeader / CBizSmShipHeaderNew (shipment lists, save, delete, SO lines open for shipping, print data,
-// shipment lines, ship progress), CBizSmShipVerifyHeader (inspection lists, save, delete, PO lines, service providers, print data),
+// shipment lines, ship progress, purchase-line states, receivables), CBizSmShipVerifyHeader (inspection lists, save, delete, PO lines, service providers, print data),
 // CBizSmClaimHeader (claims) and CBizShipFinance (finance reports over the shipments). Entity calls go through the
 // generic handler (Crud).
 using System;
@@ -172,14 +172,87 @@ namespace PrivoVik.AppServer
 		[Serves("CBizSmShipHeaderNew::SaveData")]
 		public static DataSet SaveShip(Call c)
 		{
-			return Save(c, IsNew(c) ? "sm_ship_header_new" : "sm_ship_header", "ship_header_id", "ship_header_no", "出货单号");
+			return PoLineStates(c, null, Save(c, IsNew(c) ? "sm_ship_header_new" : "sm_ship_header", "ship_header_id", "ship_header_no", "出货单号"));
+		}
+
+		/// <summary>
+		/// A purchase line (scm_po_sku) is in shipping (freight_status P2) while a live shipment or inspection line carries
+		/// its po_sku_id, and ready to ship again (P1) once none does; the rows of leaving (about to go) are not counted.
+		/// </summary>
+		private static T PoLineStates<T>(Call c, DataTable leaving, T result)
+		{
+			HashSet<string> carried = new HashSet<string>();
+			foreach (string name in new[] { "sm_ship_sku", "sm_ship_sku_new", "sm_ship_verify_detail" })
+			{
+				DataTable t = c.Store[name];
+				string key = t.PrimaryKey[0].ColumnName;
+				HashSet<string> gone = new HashSet<string>(leaving == null || !leaving.Columns.Contains(key) ? new string[0]
+					: leaving.Rows.Cast<DataRow>().Select(r => Text(r[key, r.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Default])));
+				foreach (DataRow r in Live(t)) if (!gone.Contains(Text(r[key]))) carried.Add(Text(r["po_sku_id"]));
+			}
+			foreach (DataRow r in Live(c.Store["scm_po_sku"]))
+				if (carried.Contains(Text(r["po_sku_id"]))) { if (Text(r["freight_status"]) != "P2") r["freight_status"] = "P2"; }
+				else if (Text(r["freight_status"]) == "P2") r["freight_status"] = "P1";
+			c.Store.Save();
+			return result;
+		}
+
+		/// <summary>Lines (dtList) taken out of a shipment or inspection of the orders poNo: their purchase lines are ready to ship again.</summary>
+		[Serves("CBizSmShipHeader::UpdatePoSkuState")]
+		[Serves("CBizSmShipHeaderNew::UpdatePoSkuState")]
+		[Serves("CBizSmShipVerifyHeader::UpdatePoSkuState")]
+		public static void UpdatePoSkuState(Call c)
+		{
+			PoLineStates(c, c["dtList"] as DataTable, 0);
+		}
+
+		/// <summary>
+		/// Receivables of a shipment (ship_header_no) on its sales orders (so_no, ","-joined): "addship" posts to each order
+		/// the amount of the shipment's lines of that order (fi_recemoney_item, remark "Ship"); "delship" takes them back.
+		/// </summary>
+		[Serves("CBizSmShipHeader::GenerateAccountRec")]
+		[Serves("CBizSmShipHeaderNew::GenerateAccountRec")]
+		public static void GenerateAccountRec(Call c)
+		{
+			Dictionary<string, string> p = Params(c.Str("filter"));
+			string no, op, sos;
+			p.TryGetValue("ship_header_no", out no);
+			p.TryGetValue("operate_type", out op);
+			p.TryGetValue("so_no", out sos);
+			DataTable items = c.Store["fi_recemoney_item"];
+			foreach (DataRow r in Live(items).Where(r => Text(r["ori_rece_id"]) == (no ?? "") && Text(r["remark"]) == "Ship")) r.Delete();
+			bool n = IsNew(c);
+			DataRow h = Live(c.Store[n ? "sm_ship_header_new" : "sm_ship_header"]).FirstOrDefault(r => Text(r["ship_header_no"]) == (no ?? ""));
+			if (op == "addship" && h != null)
+			{
+				List<DataRow> lines = Live(c.Store[n ? "sm_ship_sku_new" : "sm_ship_sku"]).Where(r => Text(r["ship_header_id"]) == Text(h["ship_header_id"])).ToList();
+				foreach (DataRow so in Live(c.Store["so_header"]).Where(r => (sos ?? "").Split(',').Any(x => x.Trim() != "" && x.Trim() == Text(r["so_no"]))))
+				{
+					HashSet<string> soSkus = new HashSet<string>(Live(c.Store["so_sku"]).Where(x => Text(x["so_id"]) == Text(so["so_id"])).Select(x => Text(x["so_sku_id"])));
+					decimal amount = lines.Where(l => soSkus.Contains(Text(l["so_sku_id"]))).Sum(l => Dec(l["amount"]));
+					if (amount == 0) continue;
+					DataRow r = items.NewRow();
+					r["receitem_id"] = Guid.NewGuid().ToString();
+					r["rece_id"] = r["ori_rece_id"] = no;
+					r["remark"] = "Ship";
+					r["order_no"] = so["so_no"];
+					r["amount"] = amount;
+					r["currency"] = so["currency"];
+					r["cust_id"] = so["cust_id"];
+					r["cust_name"] = so["cust_name"];
+					r["date"] = DateTime.Now;
+					r["inout_type"] = "1";
+					items.Rows.Add(r);
+				}
+			}
+			c.Store.Save();
 		}
 
 		[Serves("CBizSmShipHeader::DeleteShippingList")]
 		[Serves("CBizSmShipHeaderNew::DeleteShippingList")]
 		public static bool DeleteShip(Call c)
 		{
-			return Delete(c, IsNew(c) ? NewShip : OldShip, "ship_header_id", c.Str("shipHeaderId"));
+			return PoLineStates(c, null, Delete(c, IsNew(c) ? NewShip : OldShip, "ship_header_id", c.Str("shipHeaderId")));
 		}
 
 		[Serves("CBizSmShipHeader::GetPrintData")]
@@ -340,13 +413,13 @@ namespace PrivoVik.AppServer
 		[Serves("CBizSmShipVerifyHeader::SaveData")]
 		public static DataSet SaveVerify(Call c)
 		{
-			return Save(c, "sm_ship_verify_header", "shipment_id", "shipment_no", "验货单号");
+			return PoLineStates(c, null, Save(c, "sm_ship_verify_header", "shipment_id", "shipment_no", "验货单号"));
 		}
 
 		[Serves("CBizSmShipVerifyHeader::DeleteVerifyList")]
 		public static bool DeleteVerify(Call c)
 		{
-			return Delete(c, Verify, "shipment_id", c.Str("shipmentId"));
+			return PoLineStates(c, null, Delete(c, Verify, "shipment_id", c.Str("shipmentId")));
 		}
 
 		/// <summary>The extra costs of the inspection lines (no DataSet of their own): bs_sku_biz_cost.</summary>

@@ -58,12 +58,23 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal("SO26010001", OldShip(again).Tables["sm_ship_header"].Rows[0]["so_no"]);
 			Assert.Equal(no, Ui.Get<Control>(again, "txtShipNo").Text);
 			Assert.Equal(lines, OldShip(again).Tables["sm_ship_sku"].Rows.Count);
+			// audit posts the shipment's receivable to its sale order (fi.SmGenerateAccountRec), un-audit takes it back
+			Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(again, "btnCheck"), Ui.Answer(DialogResult.OK)));
+			DataRow rec = Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoneyItem", "ori_rece_id", no).Rows.Cast<DataRow>().Single();
+			Assert.Equal("SO26010001", rec["order_no"]);
+			Assert.Equal(OldShip(again).Tables["sm_ship_sku"].Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["amount"])), Convert.ToDecimal(rec["amount"]));
+			Assert.Contains("撤销审核成功", Ui.Dialogs(() => Ui.Click(again, "btnUnCheck"), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoneyItem", "ori_rece_id", no).Rows);
 			Ui.Close(again);
 
 			frmBase list = Ui.Open("sm.ShippingList");
 			Ui.Call(list, "_SearchData", "ship_header_no|" + no);
 			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
 			Assert.Equal(id, rows.Rows.Cast<DataRow>().Single()["ship_header_id"]);
+			rows.Rows[0]["Selected"] = true;
+			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipHeader", "ship_header_id", id).Rows);
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSku", "ship_header_id", id).Rows);
 			Ui.Close(list);
 		}
 
@@ -96,6 +107,19 @@ namespace PrivoVik.Tests.Shipping
 			DataTable skus = Ui.Get<DataSet>(again, "dsShip").Tables["sm_ship_sku_new"];
 			Assert.Equal(no, NewHeader(again)["ship_header_no"]);
 			Assert.Equal(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSkuNew", "ship_header_id", id).Rows.Count, skus.Rows.Count);
+			// a box packed with every line is saved with the shipment and read back
+			Ui.Dialogs(() => Ui.Call(again, "OpenBoxes"), box => Ui.Later(box, () =>
+			{
+				Ui.Type(Ui.Get<Control>(box, "txtboxno"), "BOX-1");
+				Ui.Click(box, "btnAddSku");
+				Ui.Click(box, "btnSave");
+			}), PickAll);
+			Ui.Close(again);
+			again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=edit;ship_header_id=" + id);
+			DataSet ds = Ui.Get<DataSet>(again, "dsShip");
+			Assert.Equal("BOX-1", ds.Tables["sm_ship_list_new"].Rows.Cast<DataRow>().Single()["box_no"]);
+			Assert.Equal(skus.Rows.Count, ds.Tables["sm_ship_box_detail_new"].Rows.Count);
+			Assert.All(ds.Tables["sm_ship_sku_new"].Rows.Cast<DataRow>(), r => Assert.Equal(0m, Convert.ToDecimal(r["surplus_piece_count"])));
 			Ui.Close(again);
 		}
 
@@ -117,6 +141,8 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
 			string id = (string)Ui.Get<DataSet>(frm, "DsSmShipVerifyHeader").Tables["sm_ship_verify_header"].Rows[0]["shipment_id"];
 			Ui.Close(frm);
+			Func<object> poState = () => Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_sku_id", "pos-1").Rows[0]["freight_status"];
+			Assert.Equal("P2", poState());
 
 			frmBase again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyEdit", "action=edit;shipment_id=" + id);
 			ds = Ui.Get<DataSet>(again, "DsSmShipVerifyHeader");
@@ -131,6 +157,10 @@ namespace PrivoVik.Tests.Shipping
 			Form ship = Application.OpenForms.OfType<PrivoVik.Shipping.Client.frmShippingEditNew>().Last();
 			Assert.Equal("SO-FI-001", NewHeader(ship)["so_no"]);
 			Ui.Close(ship);
+			// deleted from the list: its purchase line is ready to ship again
+			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipVerifyHeader", "shipment_id", id).Rows);
+			Assert.Equal("P1", poState());
 			Ui.Close(list);
 		}
 
