@@ -1041,16 +1041,23 @@ namespace PrivoVik.AppServer
 
 		// ---- Letters of credit ----
 
+		/// <summary>The finance copy of CBizLcList keeps so_lc_info; the shipping copy sm_lc_info with its sale orders (sm_lc_detail).</summary>
+		private static string Lc(Call c, bool detail)
+		{
+			bool ship = (c.TypeName ?? "").StartsWith("PrivoVik.Shipping.");
+			return detail ? (ship ? "sm_lc_detail" : null) : ship ? "sm_lc_info" : "so_lc_info";
+		}
+
 		[Serves("CBizLcList::SearchLcList")]
 		public static DataSet SearchLcList(Call c)
 		{
-			return List(c, c.Str("filters"), "so_lc_info", null, "lc_id", "issue_date", (k, v, r) =>
+			return List(c, c.Str("filters"), Lc(c, false), Lc(c, true), "lc_id", "issue_date", (k, v, r) =>
 				k == "check_status" ? (bool?)(Flag(r["check_status"]) == (v == "T")) : k == "cust_id" || k == "op_user_id" ? (bool?)(Text(r[k]) == v) : null);
 		}
 
 		private static void CheckLc(Call c, string ids, bool confirm)
 		{
-			foreach (DataRow r in ByIds(c.Store["so_lc_info"], "lc_id", Ids(ids)))
+			foreach (DataRow r in ByIds(c.Store[Lc(c, false)], "lc_id", Ids(ids)))
 			{
 				r["check_status"] = confirm ? "T" : "F";
 				r["check_user_id"] = confirm ? (object)User(c) : DBNull.Value;
@@ -1066,7 +1073,7 @@ namespace PrivoVik.AppServer
 		[Serves("CBizLcList::DeleteLclist")]
 		public static void DeleteLclist(Call c)
 		{
-			if (!DeleteUnconfirmed(c, c.Str("lcids"), "so_lc_info", null, "lc_id", "check_status"))
+			if (!DeleteUnconfirmed(c, c.Str("lcids"), Lc(c, false), Lc(c, true), "lc_id", "check_status"))
 				throw new CallException("已审核的信用证不能删除。");
 		}
 

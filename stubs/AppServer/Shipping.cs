@@ -1,7 +1,7 @@
 // The application-server stand-in written for this project: the non-entity calls of the shipping screens (042):
 // CBizSmShipHeader / CBizSmShipHeaderNew (shipment lists, save, delete, SO lines open for shipping, print data,
 // shipment lines, ship progress, purchase-line states, receivables), CBizSmShipVerifyHeader (inspection lists, save, delete, PO lines, service providers, print data),
-// CBizSmClaimHeader (claims) and CBizShipFinance (finance reports over the shipments). Entity calls go through the
+// CBizSmClaimHeader (claims), CBizLcList (letters of credit: one, sale-order amounts) and CBizShipFinance (finance reports over the shipments). Entity calls go through the
 // generic handler (Crud).
 using System;
 using System.Collections.Generic;
@@ -512,6 +512,23 @@ namespace PrivoVik.AppServer
 		public static DataSet ClaimPrintData(Call c)
 		{
 			return Record(c, Claim, "claim_header_id", Id(c, "claim_header_id"));
+		}
+
+		// ---- CBizLcList (shipping copy; its list, confirm and delete are served with the finance copy): letters of credit ----
+
+		/// <summary>A letter of credit: sm_lc_info and its sale orders (sm_lc_detail).</summary>
+		[Serves("CBizLcList::GetLcById")]
+		public static DataSet GetLcById(Call c)
+		{
+			return Record(c, new[] { "sm_lc_info", "sm_lc_detail" }, "lc_id", c.Str("lcid") ?? "");
+		}
+
+		/// <summary>The sale orders with their amount, currency and customer, which letters of credit are opened for.</summary>
+		[Serves("CBizLcList::GetSoAmount")]
+		public static DataSet GetSoAmount(Call c)
+		{
+			DataTable so = c.Store["so_header"];
+			return Crud.Result(so, Live(so), new[] { "so_id", "so_no", "cust_id", "cust_name", "currency", "amount" });
 		}
 
 		// ---- CBizShipFinance: shipping finance reports over the shipments (sm_ship_header) of date_from..date_to ----

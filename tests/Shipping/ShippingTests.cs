@@ -196,6 +196,51 @@ namespace PrivoVik.Tests.Shipping
 		}
 
 		[Fact]
+		public void LetterOfCreditForASaleOrderIsSavedReopenedListedConfirmedAndDeleted()
+		{
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.LcList");
+			ToolStripItemCollection bar = Ui.Get<ToolStrip>(list, "tlsLc").Items;
+			bar["btnAdd"].PerformClick();
+			Form edit = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.FrmSmLcEdit>();
+			string no = "LC-SM-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			foreach (string[] f in new[] { new[] { "lc_no", no }, new[] { "cust_name", "Atlantic Home Goods Inc." }, new[] { "issue_date", "2026-03-01" },
+				new[] { "valid_date", "2026-09-30" }, new[] { "currency", "USD" }, new[] { "amount", "1000" } })
+				PrivoVik.Tests.Finance.DocumentTests.Type(edit, f[0], f[1]);
+			Ui.Click(edit, "btnAddLine");
+			DataRow line = Ui.Get<DataSet>(edit, "Doc").Tables["sm_lc_detail"].Rows[0];
+			line["so_no"] = "SO26010001";
+			line["amount"] = 5000m;
+			// more than the order's amount (1200) is refused
+			Assert.Contains("不能超过订单金额", PrivoVik.Tests.Finance.DocumentTests.Save(edit));
+			line["amount"] = 1000m;
+			PrivoVik.Tests.Finance.DocumentTests.Saved(edit);
+			string id = Ui.Get<DataRow>(edit, "Header")["lc_id"].ToString();
+			Ui.Close(edit);
+
+			edit = PrivoVik.Tests.CRM.CrmUi.Open("sm.LcEdit", "action=edit;lcid=" + id);
+			Assert.Equal(no, Ui.Find<TextBox>(edit, "txtlc_no").Text);
+			line = Ui.Get<DataSet>(edit, "Doc").Tables["sm_lc_detail"].Rows.Cast<DataRow>().Single();
+			Assert.Equal("so-1", line["so_id"]);
+			Assert.Equal(1000m, line["amount"]);
+			Ui.Close(edit);
+
+			// listed by its sale order; confirmed it is kept from deletion, unconfirmed it is deleted with its lines
+			Action tick = () => Ui.Get<DataTable>(list, "dtLc").Rows.Cast<DataRow>().Single(r => (string)r["lc_id"] == id)["Selected"] = true;
+			Ui.Call(list, "SearchData", "so_no|SO26010001;");
+			tick();
+			Assert.Contains("审核成功", Ui.Dialogs(() => bar["btnConfirm"].PerformClick(), Ui.Answer(DialogResult.OK)));
+			Assert.Equal("T", Ui.Rows("PrivoVik.Shipping.Server.CBizSmLcInfo", "lc_id", id).Rows[0]["check_status"]);
+			tick();
+			Assert.Contains("请先选择未审核的数据", Ui.Dialogs(() => bar["btnDelete"].PerformClick(), Ui.Answer(DialogResult.OK)));
+			Assert.Contains("撤销审核成功", Ui.Dialogs(() => bar["btnUnconfirm"].PerformClick(), Ui.Answer(DialogResult.OK)));
+			tick();
+			Assert.Contains("删除成功", Ui.Dialogs(() => bar["btnDelete"].PerformClick(), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmLcInfo", "lc_id", id).Rows);
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmLcDetail", "lc_id", id).Rows);
+			Ui.Close(list);
+		}
+
+		[Fact]
 		public void ProgressProvidersVerifyUsersAndFinanceReportsRead()
 		{
 			frmBase progress = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShipProgress");
