@@ -54,10 +54,11 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal(no, Ui.Get<Control>(frm, "txtShipNo").Text);
 			Ui.Close(frm);
 
-			frmBase again = Ui.Open("sm.ShippingEdit", "action=edit;ship_header_id=" + id + ";ship_header_no=" + no);
+			frmBase again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEdit", "action=edit;ship_header_id=" + id + ";ship_header_no=" + no);
 			Assert.Equal("SO26010001", OldShip(again).Tables["sm_ship_header"].Rows[0]["so_no"]);
 			Assert.Equal(no, Ui.Get<Control>(again, "txtShipNo").Text);
 			Assert.Equal(lines, OldShip(again).Tables["sm_ship_sku"].Rows.Count);
+			Assert.Contains("出货单 " + no, Print(() => Ui.Click(again, "btnPrint"), "rp-sm-1"));
 			// audit posts the shipment's receivable to its sale order (fi.SmGenerateAccountRec), un-audit takes it back
 			Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(again, "btnCheck"), Ui.Answer(DialogResult.OK)));
 			DataRow rec = Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoneyItem", "ori_rece_id", no).Rows.Cast<DataRow>().Single();
@@ -90,6 +91,18 @@ namespace PrivoVik.Tests.Shipping
 
 		private static DataRow NewHeader(Form frm) { return Ui.Get<DataSet>(frm, "dsShip").Tables["sm_ship_header_new"].Rows[0]; }
 
+		/// <summary>Prints the shipment with the template of the shipping location; the text of the preview.</summary>
+		private static string Print(Action print, string template)
+		{
+			Ui.Dialogs(print);
+			Form preview = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Report.Client.FrmReportPreview>();
+			Ui.Get<ComboBox>(preview, "cmbReportTemp").SelectedValue = template;
+			Ui.Dialogs(() => Ui.Click(preview, "btnPreview"));
+			string text = Ui.Get<PrivoVik.Report.Client.ReportViewer>(preview, "DocViewer").ReportText;
+			Ui.Close(preview);
+			return text;
+		}
+
 		[Fact]
 		public void NewModelShipmentIsSavedAndReopened()
 		{
@@ -120,6 +133,7 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal("BOX-1", ds.Tables["sm_ship_list_new"].Rows.Cast<DataRow>().Single()["box_no"]);
 			Assert.Equal(skus.Rows.Count, ds.Tables["sm_ship_box_detail_new"].Rows.Count);
 			Assert.All(ds.Tables["sm_ship_sku_new"].Rows.Cast<DataRow>(), r => Assert.Equal(0m, Convert.ToDecimal(r["surplus_piece_count"])));
+			Assert.Contains("出货单(新) " + no, Print(() => Ui.Call(again, "PrintData"), "rp-sm-2"));
 			Ui.Close(again);
 		}
 
