@@ -146,7 +146,7 @@ namespace PrivoVik.Shipping.Client
 		protected override bool Accept() { drwsSo = Picked(); return drwsSo.Length > 0; }
 	}
 
-	/// <summary>A free allocation (write-off) number.</summary>
+	/// <summary>A free allocation (write-off) number: bought (status B), not used by a shipment yet.</summary>
 	public class FrmAllocationSelect : CShipPickForm
 	{
 		public string soId = "";
@@ -157,7 +157,7 @@ namespace PrivoVik.Shipping.Client
 		protected override void OnLoad(EventArgs e)
 		{
 			IBizRpAllocationEventOperator biz = CApp.CreateObject("PrivoVik.SaleOrder.Server.CBizRpAllocationEventOperator") as IBizRpAllocationEventOperator;
-			DataTable dt = First(biz.SearchWONo("pageindex|1;pagesize|1000;"));
+			DataTable dt = First(biz.SearchWONo("allocation_status|B;pageindex|1;pagesize|1000;"));
 			if (dt != null && dt.Columns.Contains("so_no"))
 				foreach (DataRow r in dt.Select("ISNULL(so_no,'')<>''")) dt.Rows.Remove(r);
 			Bind(dt);

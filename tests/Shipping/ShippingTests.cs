@@ -47,10 +47,19 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"), PickAll);
 			int lines = ds.Tables["sm_ship_sku"].Rows.Count;
 			Assert.True(lines > 0);
+			// a free allocation number is picked; saved, the shipment uses it, deleted, it is free again
+			Func<object> allocation = () => Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", "000000102").Rows[0]["allocation_status"];
+			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f =>
+			{
+				foreach (DataRow r in ((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows) r["Selected"] = (string)r["allocation_no"] == "000000102";
+				Ui.Get<Button>(f, "btnOk").PerformClick();
+			});
 			// the booked number written into the row reaches the bound editor, so the save goes through
 			Assert.DoesNotContain("出货单号不能为空", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
 			head = OldShip(frm).Tables["sm_ship_header"].Rows[0];
 			string no = (string)head["ship_header_no"], id = (string)head["ship_header_id"];
+			Assert.Equal("000000102", head["allocation_no"]);
+			Assert.Equal("U", allocation());
 			Assert.Equal(no, Ui.Get<Control>(frm, "txtShipNo").Text);
 			Ui.Close(frm);
 
@@ -59,6 +68,9 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal(no, Ui.Get<Control>(again, "txtShipNo").Text);
 			Assert.Equal(lines, OldShip(again).Tables["sm_ship_sku"].Rows.Count);
 			Assert.Contains("出货单 " + no, Print(() => Ui.Click(again, "btnPrint"), "rp-sm-1"));
+			// the operating forwarder is picked among the service providers
+			Ui.Dialogs(() => Ui.Click(again, "lueOperateForwarderName"), PickAll);
+			Assert.Equal("Ningbo Ocean Forwarding Co.", OldShip(again).Tables["sm_ship_header"].Rows[0]["operate_forwarder_name"]);
 			// audit posts the shipment's receivable to its sale order (fi.SmGenerateAccountRec), un-audit takes it back
 			Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(again, "btnCheck"), Ui.Answer(DialogResult.OK)));
 			DataRow rec = Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoneyItem", "ori_rece_id", no).Rows.Cast<DataRow>().Single();
@@ -76,6 +88,7 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
 			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipHeader", "ship_header_id", id).Rows);
 			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSku", "ship_header_id", id).Rows);
+			Assert.Equal("B", allocation());
 			Ui.Close(list);
 		}
 
@@ -92,9 +105,9 @@ namespace PrivoVik.Tests.Shipping
 		private static DataRow NewHeader(Form frm) { return Ui.Get<DataSet>(frm, "dsShip").Tables["sm_ship_header_new"].Rows[0]; }
 
 		/// <summary>Prints the shipment with the template of the shipping location; the text of the preview.</summary>
-		private static string Print(Action print, string template)
+		private static string Print(Action print, string template, params Action<Form>[] dialogs)
 		{
-			Ui.Dialogs(print);
+			Ui.Dialogs(print, dialogs);
 			Form preview = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Report.Client.FrmReportPreview>();
 			Ui.Get<ComboBox>(preview, "cmbReportTemp").SelectedValue = template;
 			Ui.Dialogs(() => Ui.Click(preview, "btnPreview"));
@@ -162,6 +175,11 @@ namespace PrivoVik.Tests.Shipping
 			ds = Ui.Get<DataSet>(again, "DsSmShipVerifyHeader");
 			Assert.Equal("SO-FI-001", ds.Tables["sm_ship_verify_header"].Rows[0]["so_no"]);
 			Assert.Equal("pos-1", ds.Tables["sm_ship_verify_detail"].Rows.Cast<DataRow>().Single()["po_sku_id"]);
+			// inspectors are picked among the verify users of their type; printed for the order's purchase numbers
+			Ui.Dialogs(() => Ui.Click(again, "btnSignerName"), PickAll);
+			Assert.Equal("王验货;李验货;", Ui.Get<Control>(again, "btnSignerName").Text);
+			string no = (string)ds.Tables["sm_ship_verify_header"].Rows[0]["shipment_no"];
+			Assert.Contains("验货单 " + no, Print(() => Ui.Click(again, "btnPrint"), "rp-sm-3", PickAll));
 			Ui.Close(again);
 
 			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyList");
