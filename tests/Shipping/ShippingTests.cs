@@ -218,6 +218,7 @@ namespace PrivoVik.Tests.Shipping
 			DataRow head = Ui.Get<DataSet>(frm, "DsSmClaimHeader").Tables["sm_claim_header"].Rows[0];
 			string no = (string)head["claim_header_no"];
 			Assert.False(string.IsNullOrEmpty(no));
+			Assert.Contains("索赔单 " + no, Print(() => Ui.Click(frm, "btnPrint"), "rp-sm-4"));
 			Ui.Close(frm);
 
 			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimList");
