@@ -47,23 +47,48 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"), PickAll);
 			int lines = ds.Tables["sm_ship_sku"].Rows.Count;
 			Assert.True(lines > 0);
+			// a free allocation number is picked; saved, the shipment uses it, deleted, it is free again
+			Func<object> allocation = () => Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", "000000102").Rows[0]["allocation_status"];
+			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f =>
+			{
+				foreach (DataRow r in ((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows) r["Selected"] = (string)r["allocation_no"] == "000000102";
+				Ui.Get<Button>(f, "btnOk").PerformClick();
+			});
 			// the booked number written into the row reaches the bound editor, so the save goes through
 			Assert.DoesNotContain("出货单号不能为空", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
 			head = OldShip(frm).Tables["sm_ship_header"].Rows[0];
 			string no = (string)head["ship_header_no"], id = (string)head["ship_header_id"];
+			Assert.Equal("000000102", head["allocation_no"]);
+			Assert.Equal("U", allocation());
 			Assert.Equal(no, Ui.Get<Control>(frm, "txtShipNo").Text);
 			Ui.Close(frm);
 
-			frmBase again = Ui.Open("sm.ShippingEdit", "action=edit;ship_header_id=" + id + ";ship_header_no=" + no);
+			frmBase again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEdit", "action=edit;ship_header_id=" + id + ";ship_header_no=" + no);
 			Assert.Equal("SO26010001", OldShip(again).Tables["sm_ship_header"].Rows[0]["so_no"]);
 			Assert.Equal(no, Ui.Get<Control>(again, "txtShipNo").Text);
 			Assert.Equal(lines, OldShip(again).Tables["sm_ship_sku"].Rows.Count);
+			Assert.Contains("出货单 " + no, Print(() => Ui.Click(again, "btnPrint"), "rp-sm-1"));
+			// the operating forwarder is picked among the service providers
+			Ui.Dialogs(() => Ui.Click(again, "lueOperateForwarderName"), PickAll);
+			Assert.Equal("Ningbo Ocean Forwarding Co.", OldShip(again).Tables["sm_ship_header"].Rows[0]["operate_forwarder_name"]);
+			// audit posts the shipment's receivable to its sale order (fi.SmGenerateAccountRec), un-audit takes it back
+			Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(again, "btnCheck"), Ui.Answer(DialogResult.OK)));
+			DataRow rec = Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoneyItem", "ori_rece_id", no).Rows.Cast<DataRow>().Single();
+			Assert.Equal("SO26010001", rec["order_no"]);
+			Assert.Equal(OldShip(again).Tables["sm_ship_sku"].Rows.Cast<DataRow>().Sum(r => Convert.ToDecimal(r["amount"])), Convert.ToDecimal(rec["amount"]));
+			Assert.Contains("撤销审核成功", Ui.Dialogs(() => Ui.Click(again, "btnUnCheck"), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoneyItem", "ori_rece_id", no).Rows);
 			Ui.Close(again);
 
 			frmBase list = Ui.Open("sm.ShippingList");
 			Ui.Call(list, "_SearchData", "ship_header_no|" + no);
 			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
 			Assert.Equal(id, rows.Rows.Cast<DataRow>().Single()["ship_header_id"]);
+			rows.Rows[0]["Selected"] = true;
+			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipHeader", "ship_header_id", id).Rows);
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSku", "ship_header_id", id).Rows);
+			Assert.Equal("B", allocation());
 			Ui.Close(list);
 		}
 
@@ -78,6 +103,18 @@ namespace PrivoVik.Tests.Shipping
 		}
 
 		private static DataRow NewHeader(Form frm) { return Ui.Get<DataSet>(frm, "dsShip").Tables["sm_ship_header_new"].Rows[0]; }
+
+		/// <summary>Prints the shipment with the template of the shipping location; the text of the preview.</summary>
+		private static string Print(Action print, string template, params Action<Form>[] dialogs)
+		{
+			Ui.Dialogs(print, dialogs);
+			Form preview = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Report.Client.FrmReportPreview>();
+			Ui.Get<ComboBox>(preview, "cmbReportTemp").SelectedValue = template;
+			Ui.Dialogs(() => Ui.Click(preview, "btnPreview"));
+			string text = Ui.Get<PrivoVik.Report.Client.ReportViewer>(preview, "DocViewer").ReportText;
+			Ui.Close(preview);
+			return text;
+		}
 
 		[Fact]
 		public void NewModelShipmentIsSavedAndReopened()
@@ -96,6 +133,20 @@ namespace PrivoVik.Tests.Shipping
 			DataTable skus = Ui.Get<DataSet>(again, "dsShip").Tables["sm_ship_sku_new"];
 			Assert.Equal(no, NewHeader(again)["ship_header_no"]);
 			Assert.Equal(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSkuNew", "ship_header_id", id).Rows.Count, skus.Rows.Count);
+			// a box packed with every line is saved with the shipment and read back
+			Ui.Dialogs(() => Ui.Call(again, "OpenBoxes"), box => Ui.Later(box, () =>
+			{
+				Ui.Type(Ui.Get<Control>(box, "txtboxno"), "BOX-1");
+				Ui.Click(box, "btnAddSku");
+				Ui.Click(box, "btnSave");
+			}), PickAll);
+			Ui.Close(again);
+			again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=edit;ship_header_id=" + id);
+			DataSet ds = Ui.Get<DataSet>(again, "dsShip");
+			Assert.Equal("BOX-1", ds.Tables["sm_ship_list_new"].Rows.Cast<DataRow>().Single()["box_no"]);
+			Assert.Equal(skus.Rows.Count, ds.Tables["sm_ship_box_detail_new"].Rows.Count);
+			Assert.All(ds.Tables["sm_ship_sku_new"].Rows.Cast<DataRow>(), r => Assert.Equal(0m, Convert.ToDecimal(r["surplus_piece_count"])));
+			Assert.Contains("出货单(新) " + no, Print(() => Ui.Call(again, "PrintData"), "rp-sm-2"));
 			Ui.Close(again);
 		}
 
@@ -117,11 +168,18 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
 			string id = (string)Ui.Get<DataSet>(frm, "DsSmShipVerifyHeader").Tables["sm_ship_verify_header"].Rows[0]["shipment_id"];
 			Ui.Close(frm);
+			Func<object> poState = () => Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_sku_id", "pos-1").Rows[0]["freight_status"];
+			Assert.Equal("P2", poState());
 
 			frmBase again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyEdit", "action=edit;shipment_id=" + id);
 			ds = Ui.Get<DataSet>(again, "DsSmShipVerifyHeader");
 			Assert.Equal("SO-FI-001", ds.Tables["sm_ship_verify_header"].Rows[0]["so_no"]);
 			Assert.Equal("pos-1", ds.Tables["sm_ship_verify_detail"].Rows.Cast<DataRow>().Single()["po_sku_id"]);
+			// inspectors are picked among the verify users of their type; printed for the order's purchase numbers
+			Ui.Dialogs(() => Ui.Click(again, "btnSignerName"), PickAll);
+			Assert.Equal("王验货;李验货;", Ui.Get<Control>(again, "btnSignerName").Text);
+			string no = (string)ds.Tables["sm_ship_verify_header"].Rows[0]["shipment_no"];
+			Assert.Contains("验货单 " + no, Print(() => Ui.Click(again, "btnPrint"), "rp-sm-3", PickAll));
 			Ui.Close(again);
 
 			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyList");
@@ -131,6 +189,10 @@ namespace PrivoVik.Tests.Shipping
 			Form ship = Application.OpenForms.OfType<PrivoVik.Shipping.Client.frmShippingEditNew>().Last();
 			Assert.Equal("SO-FI-001", NewHeader(ship)["so_no"]);
 			Ui.Close(ship);
+			// deleted from the list: its purchase line is ready to ship again
+			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipVerifyHeader", "shipment_id", id).Rows);
+			Assert.Equal("P1", poState());
 			Ui.Close(list);
 		}
 
@@ -156,12 +218,58 @@ namespace PrivoVik.Tests.Shipping
 			DataRow head = Ui.Get<DataSet>(frm, "DsSmClaimHeader").Tables["sm_claim_header"].Rows[0];
 			string no = (string)head["claim_header_no"];
 			Assert.False(string.IsNullOrEmpty(no));
+			Assert.Contains("索赔单 " + no, Print(() => Ui.Click(frm, "btnPrint"), "rp-sm-4"));
 			Ui.Close(frm);
 
 			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimList");
 			Ui.Call(list, "_SearchData", "claim_header_no|" + no);
 			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
 			Assert.Equal(shipId, rows.Rows.Cast<DataRow>().Single()["ship_id"]);
+			Ui.Close(list);
+		}
+
+		[Fact]
+		public void LetterOfCreditForASaleOrderIsSavedReopenedListedConfirmedAndDeleted()
+		{
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.LcList");
+			ToolStripItemCollection bar = Ui.Get<ToolStrip>(list, "tlsLc").Items;
+			bar["btnAdd"].PerformClick();
+			Form edit = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.FrmSmLcEdit>();
+			string no = "LC-SM-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			foreach (string[] f in new[] { new[] { "lc_no", no }, new[] { "cust_name", "Atlantic Home Goods Inc." }, new[] { "issue_date", "2026-03-01" },
+				new[] { "valid_date", "2026-09-30" }, new[] { "currency", "USD" }, new[] { "amount", "1000" } })
+				PrivoVik.Tests.Finance.DocumentTests.Type(edit, f[0], f[1]);
+			Ui.Click(edit, "btnAddLine");
+			DataRow line = Ui.Get<DataSet>(edit, "Doc").Tables["sm_lc_detail"].Rows[0];
+			line["so_no"] = "SO26010001";
+			line["amount"] = 5000m;
+			// more than the order's amount (1200) is refused
+			Assert.Contains("不能超过订单金额", PrivoVik.Tests.Finance.DocumentTests.Save(edit));
+			line["amount"] = 1000m;
+			PrivoVik.Tests.Finance.DocumentTests.Saved(edit);
+			string id = Ui.Get<DataRow>(edit, "Header")["lc_id"].ToString();
+			Ui.Close(edit);
+
+			edit = PrivoVik.Tests.CRM.CrmUi.Open("sm.LcEdit", "action=edit;lcid=" + id);
+			Assert.Equal(no, Ui.Find<TextBox>(edit, "txtlc_no").Text);
+			line = Ui.Get<DataSet>(edit, "Doc").Tables["sm_lc_detail"].Rows.Cast<DataRow>().Single();
+			Assert.Equal("so-1", line["so_id"]);
+			Assert.Equal(1000m, line["amount"]);
+			Ui.Close(edit);
+
+			// listed by its sale order; confirmed it is kept from deletion, unconfirmed it is deleted with its lines
+			Action tick = () => Ui.Get<DataTable>(list, "dtLc").Rows.Cast<DataRow>().Single(r => (string)r["lc_id"] == id)["Selected"] = true;
+			Ui.Call(list, "SearchData", "so_no|SO26010001;");
+			tick();
+			Assert.Contains("审核成功", Ui.Dialogs(() => bar["btnConfirm"].PerformClick(), Ui.Answer(DialogResult.OK)));
+			Assert.Equal("T", Ui.Rows("PrivoVik.Shipping.Server.CBizSmLcInfo", "lc_id", id).Rows[0]["check_status"]);
+			tick();
+			Assert.Contains("请先选择未审核的数据", Ui.Dialogs(() => bar["btnDelete"].PerformClick(), Ui.Answer(DialogResult.OK)));
+			Assert.Contains("撤销审核成功", Ui.Dialogs(() => bar["btnUnconfirm"].PerformClick(), Ui.Answer(DialogResult.OK)));
+			tick();
+			Assert.Contains("删除成功", Ui.Dialogs(() => bar["btnDelete"].PerformClick(), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmLcInfo", "lc_id", id).Rows);
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmLcDetail", "lc_id", id).Rows);
 			Ui.Close(list);
 		}
 
