@@ -244,7 +244,10 @@ namespace PrivoVik.SCM.Client
 			else if (action == "copy" && id != "")
 				CopyQueryPrcie(id);
 			else
+			{
 				NewQueryPrcie();
+				if (ht.Contains("qt_id")) FromQuotation(ht);
+			}
 		}
 
 		public override bool CanClose()
@@ -580,6 +583,27 @@ namespace PrivoVik.SCM.Client
 			UpdateProjectFromSku();
 		}
 
+		/// <summary>Query-price line columns taken from a quotation line (as AddSkuFromQtList copies them; "to=from" where the names differ).</summary>
+		private static readonly string[] QtColumns = ("sku_id materials sku_name_en=sku_name_cn sku_model=sku_model_cn sku_spec=sku_spec_cn main_uom min_quantity=quantity sku_index "
+			+ "qt_sku_id document_id=qt_no quote_unit length width height Lengths=lengths Widths=widths Heights=heights picture_num length_uom size_uom item pc_quantity "
+			+ "length_total area volume Attritionmi Dripmi Slipmi sku_logo=picture_con other_spec densitys netweight weight_uom qt_sku_remark=remark").Split(' ');
+
+		/// <summary>A new line (or project) of the query price from a quotation line; project: the new project's id or null.</summary>
+		private void AddQtLine(DataRow s, string projectType, object project, object id)
+		{
+			DataRow drw = NewSkuRow(projectType);
+			foreach (string m in QtColumns)
+			{
+				string[] c = m.Split('=');
+				string from = c[c.Length - 1];
+				if (s.Table.Columns.Contains(from)) drw[c[0]] = s[from];
+			}
+			drw["qp_sku_id"] = id ?? CUtil.NewId();
+			drw["project_id"] = project ?? DBNull.Value;
+			drw["document_type"] = "报价单";
+			AddRow(drw);
+		}
+
 		/// <summary>Lines (or projects) from quotation lines.</summary>
 		private void AddSkuFromQt()
 		{
@@ -590,18 +614,42 @@ namespace PrivoVik.SCM.Client
 			if (frmSelectQtSku.ShowDialog() != DialogResult.OK || frmSelectQtSku.drwSkusList == null) return;
 			foreach (DataRow s in frmSelectQtSku.drwSkusList)
 			{
-				DataRow drw = NewSkuRow("P");
-				CopyRow(s, drw);
-				drw["qp_sku_id"] = CUtil.NewId();
-				drw["qp_id"] = CurrentQpId;
-				drw["project_type"] = "P";
-				drw["project_id"] = DBNull.Value;
-				drw["document_type"] = "报价单";
-				drw["document_id"] = s.Table.Columns.Contains("qt_no") ? s["qt_no"] : DBNull.Value;
-				drw["sku_name_en"] = s.Table.Columns.Contains("sku_name_cn") ? s["sku_name_cn"] : drw["sku_name_en"];
-				drw["min_quantity"] = s.Table.Columns.Contains("quantity") ? s["quantity"] : DBNull.Value;
-				AddRow(drw);
+				AddQtLine(s, "P", null, null);
 				if (s.Table.Columns.Contains("qt_no")) drwCurrentQueryPrice["qt_no"] = s["qt_no"];
+			}
+			RefreshBindings();
+			FilterLines();
+		}
+
+		/// <summary>
+		/// A query price asked for from a quotation (FrmQuotationEdit: quid = its number, qt_id, isproject and its quality, packing and
+		/// mark texts): the header takes them, the lines are the quotation's lines (projects with their sub-lines).
+		/// </summary>
+		private void FromQuotation(Hashtable ht)
+		{
+			if (IsEmpty || ht["qt_id"].ToString() == "") return;
+			headerColumnChangedEnable = false;
+			try
+			{
+				string[][] map = { new[] { "qt_no", "quid" }, new[] { "is_project", "isproject" }, new[] { "quality_requirements", "QualityRequirements" },
+					new[] { "packaging_requirements", "PackagingRequirements" }, new[] { "cust_marks", "CustMarks" } };
+				foreach (string[] m in map)
+					if (ht.Contains(m[1])) drwCurrentQueryPrice[m[0]] = ht[m[1]];
+				if (drwCurrentQueryPrice["is_project"].ToString() != "T") drwCurrentQueryPrice["is_project"] = "F";
+				drwCurrentQueryPrice.EndEdit();
+			}
+			finally
+			{
+				headerColumnChangedEnable = true;
+			}
+			DataSet ds = bizQpOperator.SearchQuoteSkuId("qt_id|" + ht["qt_id"] + ";pageindex|1;pagesize|1000;");
+			if (ds == null || ds.Tables.Count == 0) return;
+			Hashtable ids = new Hashtable();
+			foreach (DataRow s in ds.Tables[0].Rows) ids[s["qt_sku_id"].ToString()] = CUtil.NewId();
+			foreach (DataRow s in ds.Tables[0].Select("", "sku_index"))
+			{
+				bool project = s["project_type"].ToString() == "P";
+				AddQtLine(s, project ? "P" : "S", project ? null : ids[s["project_id"].ToString()], ids[s["qt_sku_id"].ToString()]);
 			}
 			RefreshBindings();
 			FilterLines();

@@ -271,7 +271,7 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
-        public void LinksOpenThePriceHistoryThePriceCompareAndAQueryPriceRequest()
+        public void LinksOpenThePriceHistoryAndThePriceCompare()
         {
             QtUi.Login();
             Form frm = Edit(Saved("cust-1", "Wood", 1.2m));
@@ -284,10 +284,39 @@ namespace PrivoVik.Tests.Quotation
             Assert.All(history.Rows.Cast<DataRow>(), r => Assert.Equal(new object[] { "cust-1", "Wood" }, new[] { r["cust_id"], r["materials"] }));
             Ui.Dialogs(() => Ui.Click(frm, "btnQueryPriceList"));
             Assert.IsType<PrivoVik.SCM.Client.FrmQueryPriceCompare>(forms["scm.qp.QueryPriceCompare"]);
-            // a query-price request for the quotation: a new query-price form
-            Ui.Dialogs(() => Ui.Click(frm, "btnAddQueryPrice"));
-            Assert.Single(Application.OpenForms.OfType<PrivoVik.SCM.Client.FrmQueryPriceEdit>());
             frm.Dispose();
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void AQueryPriceRequestTakesTheQuotationAndItsLinesAndIsSavedAndReopened()
+        {
+            QtUi.Login();
+            string qtId = Saved("cust-1", "Wood", 1.2m);
+            Form frm = Edit(qtId);
+            Ui.Get<Control>(frm, "mmtQualityRequirements").Text = "A grade";
+            Ui.Get<Control>(frm, "cmeCustMarks").Text = "RH-01";
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddQueryPrice"));
+            var qp = Application.OpenForms.OfType<PrivoVik.SCM.Client.FrmQueryPriceEdit>().Single();
+            DataRow h = Ui.Get<DataSet>(qp, "dsQp").Tables["scm_qp_header"].Rows[0];
+            h["supplier_id"] = "supp-2";
+            h["supplier_name"] = "深圳华力电子有限公司";
+            h.EndEdit();
+            Assert.True(qp.SaveData());
+            string qpId = (string)h["qp_id"];
+            qp.Dispose();
+            frm.Dispose();
+
+            // reopened: the quotation's number and texts in the header, its line (by its id) as the line to price
+            Form again = QtUi.Open("scm.qp.QueryPrice", "action=edit;qpid=" + qpId);
+            DataSet ds = Ui.Get<DataSet>(again, "dsQp");
+            h = ds.Tables["scm_qp_header"].Rows[0];
+            Assert.Equal(new object[] { QtUi.Row("CBizQtHeader", qtId)["qt_no"], "A grade", "RH-01", "F" }, new[] { h["qt_no"], h["quality_requirements"], h["cust_marks"], h["is_project"] });
+            DataRow qtLine = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", qtId).Rows[0];
+            DataRow line = ds.Tables["scm_qp_sku"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { qtLine["qt_sku_id"], "Wood", "台面板", 2m, DBNull.Value }, new[] { line["qt_sku_id"], line["materials"], line["sku_name_en"], line["min_quantity"], line["price"] });
+            // the attachment import looks for the documents of that quotation
+            Assert.Equal("'" + qtId + "'", Ui.Get<string>(again, "qtId"));
             QtUi.CloseAll();
         }
 
