@@ -183,31 +183,92 @@ namespace PrivoVik.Tests.SCM
 			list.Close();
 		}
 
-		[Fact]
-		public void PriceCompareHistoryAndReportReadThePurchases()
+		/// <summary>The rows a screen's grid shows after its search (its search button enabled again).</summary>
+		private static DataTable Listed(Form frm, string grid, string button)
 		{
-			Ui.Login();
-			PrivoVik.SCM.Common.IBizQueryPriceOperator op = (PrivoVik.SCM.Common.IBizQueryPriceOperator)PrivoVik.Common.CApp.CreateObject("PrivoVik.SCM.Server.CBizQueryPriceOperator");
+			PrivoVik.Tests.Quotation.QtUi.Wait(() => Ui.Get<Button>(frm, button).Enabled);
+			return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(frm, grid).DataSource;
+		}
+
+		[Fact]
+		public void PriceCompareListsCurrentAndHistoryPricesAndImportsHistory()
+		{
+			PrivoVik.Tests.Quotation.QtUi.Login();
 			// current prices come from saved query prices, history from the imported opening data
-			DataTable current = op.SearchQpSku("materials|Ceramic;pageindex|1;pagesize|50;").Tables[0];
-			Assert.Contains(current.Rows.Cast<DataRow>(), r => r["qp_no"].ToString() == "QP26010001" && (decimal)r["price"] == 15m);
-			Assert.DoesNotContain(current.Rows.Cast<DataRow>(), r => r["qp_no"].ToString() == "");
-			Assert.Equal(14m, op.SearchQpSku2("materials|Ceramic;pageindex|1;pagesize|50;").Tables[0].Rows.Cast<DataRow>().Single()["price"]);
+			Form cmp = Ui.Open("scm.qp.QueryPriceCompare", "materials=Ceramic;");
+			DataTable rows = Listed(cmp, "grdSCM", "btnSearch");
+			Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["qp_no"].ToString() == "QP26010001" && (decimal)r["price"] == 15m);
+			Assert.DoesNotContain(rows.Rows.Cast<DataRow>(), r => r["qp_no"].ToString() == "" || (string)r["materials"] != "Ceramic");
+			Ui.Click(cmp, "btnSearchHistory");
+			Assert.Equal(14m, Listed(cmp, "grdSCM", "btnSearch").Rows.Cast<DataRow>().Single()["price"]);
+
+			string file = PrivoVik.Tests.Quotation.QuotationEditTests.Sheet("历史询价", new[] { "石种", "长度", "宽度", "厚度", "工厂价", "工厂报价单位", "工厂报价时间", "工厂名称" },
+				new[] { "Basalt", "600", "300", "30", "88", "M2", "2025-11-03", "厦门石材厂" });
+			Assert.Contains("导入完成！", Ui.Dialogs(() => Ui.Click(cmp, "btnImport"), f => { Ui.Get<TextBox>(f, "txtFile").Text = file; Ui.Click(f, "btnOk"); }, Ui.Answer(DialogResult.OK)));
+			// all: the filter cleared, every price of the opening data, the imported one with them
+			Ui.Click(cmp, "btnSearchAll");
+			rows = Listed(cmp, "grdSCM", "btnSearch");
+			Assert.Contains(rows.Rows.Cast<DataRow>(), r => (string)r["materials"] == "Ceramic");
+			Assert.Equal(new object[] { 88m, "厦门石材厂" }, rows.Select("materials = 'Basalt'").Select(r => new[] { r["price"], r["supplier_name"] }).Single());
+			Assert.Equal("", Ui.Get<Control>(cmp, "txtMaterials").Text);
 
 			frmBase history = Ui.Open("scm.PurchaseHistory");
-			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(history, "grdSCM").DataSource;
-			Assert.Contains(rows.Rows.Cast<DataRow>(), r => (string)r["order_no"] == "SCMO26010001" && (string)r["supplier_name"] == "宁波明辉工艺品厂");
+			DataTable bought = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(history, "grdSCM").DataSource;
+			Assert.Contains(bought.Rows.Cast<DataRow>(), r => (string)r["order_no"] == "SCMO26010001" && (string)r["supplier_name"] == "宁波明辉工艺品厂");
 			history.Close();
+			cmp.Close();
+		}
 
-			ctlPurchaseTotal total = new ctlPurchaseTotal();
+		[Fact]
+		public void PurchaseReportShowsDetailAndTotalFromItsLinksAndExports()
+		{
+			Ui.Login();
+			Form report = Ui.Open("scm.Report");
+			Ui.Click(report, "lblPurchaseDetail");
+			var controls = Ui.Get<System.Collections.Hashtable>(report, "htControl");
+			Control detail = (Control)controls["PrivoVik.SCM.Client.ctlPurchaseDetail"];
+			Ui.Click(detail, "btnSearch");
+			DataTable lines = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(detail, "grdList").DataSource;
+			Assert.Contains(lines.Rows.Cast<DataRow>(), r => (string)r["po_no"] == "SCMO26010001" && (string)r["document_id"] == "QP26010001");
+			var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(PrivoVik.Tests.Quotation.QtUi.SaveAs(detail, () => Ui.Click(detail, "btnExport")))).GetSheetAt(0);
+			Assert.Equal(lines.Select("po_no = 'SCMO26010001'").Length, Enumerable.Range(0, sheet.LastRowNum + 1).Count(r => sheet.GetRow(r) != null && sheet.GetRow(r).Cells.Any(c => c.ToString() == "SCMO26010001")));
+
+			Ui.Click(report, "lblPurchaseTotal");
+			ctlPurchaseTotal total = (ctlPurchaseTotal)controls["PrivoVik.SCM.Client.ctlPurchaseTotal"];
 			total.Supplier = "宁波明辉";
 			total.SearchData();
-			var sums = total.dtList.Rows.Cast<DataRow>().ToList();
-			Assert.All(sums, r => Assert.Contains("宁波明辉", (string)r["supplier_name"]));
-			Assert.True(sums.Sum(r => (decimal)r["amount"]) >= 1500m);
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "scm-total.xls");
+			DataRow sum = total.dtList.Rows.Cast<DataRow>().Single();
+			Assert.Equal(lines.Select("supplier_name = '宁波明辉工艺品厂'").Sum(r => Convert.ToDecimal(r["amount"])), sum["amount"]);
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "scm-total-" + Guid.NewGuid().ToString("N") + ".xls");
 			total.Export(file);
 			Assert.True(new System.IO.FileInfo(file).Length > 0);
+			report.Close();
+		}
+
+		/// <summary>The text of the screen's print: its print button, the preview's first template filled.</summary>
+		private static string Printed(Form screen)
+		{
+			string text = null;
+			Ui.Dialogs(() => Ui.Click(screen, "btnPrint"), f => Ui.Later(f, () =>
+			{
+				Ui.Click(f, "btnPreview");
+				text = Ui.Get<PrivoVik.Report.Client.ReportViewer>(f, "DocViewer").ReportText;
+				f.Close();
+			}));
+			return text;
+		}
+
+		[Fact]
+		public void PurchaseOrderAndQueryPriceArePrintedThroughTheirTemplates()
+		{
+			Ui.Login();
+			FrmPurchaseOrderEdit po = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=edit;poid=po-1;");
+			Assert.Contains("采购单 SCMO26010001", Printed(po));
+			Assert.Contains("供应商: 宁波明辉工艺品厂", Printed(po));
+			Ui.Close(po);
+			FrmQueryPriceEdit qp = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=edit;qpid=qp-2;");
+			Assert.Contains("询价单 QP26010002", Printed(qp));
+			Ui.Close(qp);
 		}
 
 		[Fact]
