@@ -132,8 +132,9 @@ namespace PrivoVik.EmailManage.Client
 			string args = string.Format("emailoptype={0};from={1}", type, emailAddr);
 			DataRowView r = CurrentMailRow;
 			if (r != null && type != EmailOpType.New && type != EmailOpType.Write && type != EmailOpType.emNew)
-				args += ";emailid=" + r[CEmEmailTags.EmailId];
-			FrmSendEmail frm = new FrmSendEmail();
+				args += ";emailid=" + r[CEmEmailTags.EmailId] + ";mimeid=" + r[CEmEmailTags.MimeId];
+			// the writer quotes (and on forward keeps the attachments of) the mail shown in the reader
+			FrmSendEmail frm = new FrmSendEmail(MailContentView == null || args.IndexOf("emailid=") < 0 ? null : MailContentView.CurrentMime);
 			frm.MailList = this;
 			if (MainForm != null) MainForm.AddForm(frm, args);
 			else { frm.Init(args); frm.Show(); }

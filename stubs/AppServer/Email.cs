@@ -47,6 +47,8 @@ namespace PrivoVik.AppServer
 				rows = rows.Where(r => Col(r, "location") == location);
 			if (!string.IsNullOrEmpty(state))
 				rows = rows.Where(r => Col(r, "state") == state);
+			foreach (string k in new[] { "mycheck", "belong_user_id" })
+				if (p.ContainsKey(k)) rows = rows.Where(r => Col(r, k == "mycheck" ? "check_user_id" : k) == p[k]).ToList();
 			string cust;
 			if (p.TryGetValue("cusid", out cust) && cust.Length > 0)
 			{
@@ -183,6 +185,7 @@ namespace PrivoVik.AppServer
 		private static DataRow Keep(Call c, object p, string location, string state)
 		{
 			Func<string, object> get = n => p.GetType().GetProperty(n).GetValue(p, null);
+			Original(c, get("Attachment") as DataSet, Convert.ToString(get("OriginalId")));
 			byte[] data = Attach((byte[])get("MailContent"), get("Attachment") as DataSet);
 			string from = Convert.ToString(get("AddressFrom"));
 			Dictionary<string, string> h = Headers(data);
@@ -242,7 +245,8 @@ namespace PrivoVik.AppServer
 		{
 			object p = c["parameter"];
 			string location = Convert.ToString(p.GetType().GetProperty("Location").GetValue(p, null));
-			DataRow r = Keep(c, p, location, location);
+			DataRow r = Keep(c, p, location, location == "OutboxCheck" ? "Waiting" : location);
+			if (location == "OutboxCheck") Audit(c, r);
 			c.Store.Save();
 			return Result(p, Col(r, "email_id"), location);
 		}
@@ -277,7 +281,7 @@ namespace PrivoVik.AppServer
 
 		/// <summary>Sends the outbox of each account.</summary>
 		[Serves("CBizEmailOp::SendEmail")]
-		public static DataSet SendEmail(Call c) { return SendFolder(c, Strings(c["emailAddrs"]), "Outbox", null); }
+		public static DataSet SendEmail(Call c) { SendChecked(c, Strings(c["emailAddrs"])); return SendFolder(c, Strings(c["emailAddrs"]), "Outbox", null); }
 
 		/// <summary>Sends the timed mail (the time stays on the client, so all of it) and the audited mail.</summary>
 		[Serves("CBizEmailOp::sendTimeEmail")]
@@ -287,6 +291,82 @@ namespace PrivoVik.AppServer
 			SendFolder(c, all, "TimingSendBox", null);
 			SendFolder(c, all, "OutboxCheck", "Checked");
 			return null;
+		}
+
+		/// <summary>The n-th attachment part of a stored mail, parsed by the mail library the client uses (null when none).</summary>
+		private static object Part(Call c, string mimeId, int i)
+		{
+			DataRow m = Row(c, "em_mime", "mime_id", mimeId);
+			if (m == null) return null;
+			Type mime = Type.GetType("PrivoVik.Email.Mime.Mime, PrivoVik.EmailManage.Common", true);
+			Array attachments = (Array)mime.GetProperty("Attachments").GetValue(mime.GetMethod("Parse", new[] { typeof(byte[]) }).Invoke(null, new object[] { m["mime_content"] }), null);
+			return i >= 0 && i < attachments.Length ? attachments.GetValue(i) : null;
+		}
+
+		/// <summary>Attachment rows that name an attachment of the original mail (oriindex, a forward) get its name and bytes.</summary>
+		private static void Original(Call c, DataSet att, string originalId)
+		{
+			DataRow e = Row(c, "em_email", "email_id", originalId ?? "");
+			if (att == null || att.Tables.Count == 0 || e == null || !att.Tables[0].Columns.Contains("oriindex")) return;
+			foreach (DataRow r in att.Tables[0].Rows)
+			{
+				object part = Text(r["oriindex"]) == "" || r["content"] is byte[] ? null : Part(c, Col(e, "mime_id"), Convert.ToInt32(r["oriindex"]));
+				if (part == null) continue;
+				Func<string, object> f = n => part.GetType().GetField(n).GetValue(part);
+				r["filename"] = Text(f("ContentDisposition_FileName")) != "" ? f("ContentDisposition_FileName") : f("ContentType_Name");
+				r["content"] = f("Data");
+			}
+		}
+
+		/// <summary>A mail submitted for audit waits for the checker of its account (or any administrator when the account names none).</summary>
+		private static void Audit(Call c, DataRow mail)
+		{
+			DataRow acc = Row(c, "em_emailsetting", "email_address", Col(mail, "email_addr"));
+			mail["belong_user_id"] = acc == null ? "" : Col(acc, "user_id");
+			mail["check_user_id"] = acc == null || Col(acc, "check_user_id") == "" ? "user-admin" : Col(acc, "check_user_id");
+		}
+
+		/// <summary>Sending the outbox of the checker's accounts also sends the mail the checker has approved.</summary>
+		private static void SendChecked(Call c, string[] addrs)
+		{
+			HashSet<string> users = new HashSet<string>(c.Store["em_emailsetting"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
+				&& addrs.Contains(Col(r, "email_address"), StringComparer.OrdinalIgnoreCase)).Select(r => Col(r, "user_id")));
+			foreach (DataRow r in c.Store["em_email"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Col(r, "location") == "OutboxCheck"
+				&& Col(r, "state") == "Checked" && users.Contains(Col(r, "check_user_id"))).ToList())
+				Deliver(c, r);
+		}
+
+		/// <summary>A mail written outside the writer (a read receipt): kept in the account's folder, delivered when isSend.</summary>
+		[Serves("CBizEmailOp::PrepareEmailAndSend")]
+		public static DataSet PrepareEmailAndSend(Call c)
+		{
+			DataSet att = c["attach"] as DataSet;
+			Original(c, att, c.Str("oriEmailID"));
+			DataRow r = Row(c, "em_email", "email_id", Receive(c, c.Str("emailAddr"), Attach((byte[])c["serialData"], att), c.Str("locationS"), c.Str("stateS")));
+			if (Convert.ToBoolean(c["isSend"])) Deliver(c, r);
+			c.Store.Save();
+			return Crud.Result(c.Store["em_email"], new List<DataRow> { r }, null);
+		}
+
+		/// <summary>The read receipt is sent: the stored mail no longer asks for one.</summary>
+		[Serves("CBizEmailOp::UpdateDSNState")]
+		public static object UpdateDSNState(Call c)
+		{
+			DataRow m = Row(c, "em_mime", "mime_id", c.Str("mimeId"));
+			System.Text.Encoding raw = System.Text.Encoding.GetEncoding(28591);
+			string text = m == null ? "" : raw.GetString((byte[])m["mime_content"]);
+			System.Text.RegularExpressions.Match end = System.Text.RegularExpressions.Regex.Match(text, @"\r?\n\r?\n");
+			if (!end.Success) return null;
+			m["mime_content"] = raw.GetBytes(System.Text.RegularExpressions.Regex.Replace(text.Substring(0, end.Index + end.Length), @"(?im)^Disposition-Notification-To:[^\n]*\n([ \t][^\n]*\n)*", "") + text.Substring(end.Index + end.Length));
+			c.Store.Save();
+			return null;
+		}
+
+		/// <summary>The templates of a type (stationery, sign) the user may use: the user's own and the shared ones.</summary>
+		[Serves("CBizEmailOp::GetEmailTemplet")]
+		public static DataSet GetEmailTemplet(Call c)
+		{
+			return Crud.Result(c.Store["em_email_templet"], Templets(c, c.Str("tempType"), null).Where(r => Col(r, "is_personal") != "T" || Col(r, "user_id") == c.Str("userId")).ToList(), null);
 		}
 
 		/// <summary>The user first; an administrator may switch to every other user's mail.</summary>
@@ -353,13 +433,7 @@ namespace PrivoVik.AppServer
 		[Serves("CBizEmailOp::GetEmailAttach")]
 		public static byte[] GetEmailAttach(Call c)
 		{
-			DataRow m = Row(c, "em_mime", "mime_id", c.Str("mimeId"));
-			if (m == null) return null;
-			Type mime = Type.GetType("PrivoVik.Email.Mime.Mime, PrivoVik.EmailManage.Common", true);
-			object parsed = mime.GetMethod("Parse", new[] { typeof(byte[]) }).Invoke(null, new object[] { m["mime_content"] });
-			Array attachments = (Array)mime.GetProperty("Attachments").GetValue(parsed, null);
-			int i = Convert.ToInt32(c["attachIndex"]);
-			object part = i >= 0 && i < attachments.Length ? attachments.GetValue(i) : null;
+			object part = Part(c, c.Str("mimeId"), Convert.ToInt32(c["attachIndex"]));
 			return part == null ? null : (byte[])part.GetType().GetField("Data").GetValue(part);
 		}
 
