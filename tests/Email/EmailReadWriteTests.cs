@@ -73,5 +73,43 @@ namespace PrivoVik.Tests.Email
             Assert.Empty(Ui.Dialogs(() => { Focus(manage, "Catalogue 2027"); Focus(manage, "Design proposal"); }));
             Ui.Close(manage);
         }
+
+        // Reply, reply all and forward of a received mail: addressees, subject, the account's signature and the
+        // quoted mail; the forward keeps the attachment, takes stationery, suggests addresses and is delivered.
+        [Fact]
+        public void ReceivedMailIsRepliedAndForwarded()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
+            Focus(manage, "Catalogue 2027");
+            FrmSendEmail reply = Write(manage, "btnReply_ButtonClick");
+            Assert.Contains("john@atlantic-home.example", Text(Writer(reply), "txtTo"));
+            Assert.Equal("RE: Catalogue 2027", Text(Writer(reply), "txtSubject"));
+            Assert.Contains("Best regards, Admin of PrivoVik", Body(Writer(reply)));
+            Assert.Contains("The catalogue of 2027 is attached.", Body(Writer(reply)));
+            Ui.Close(reply);
+
+            FrmSendEmail all = Write(manage, "btnReplyAll_Click");
+            string to = Text(Writer(all), "txtTo");
+            Assert.True(to.Contains("john@atlantic-home.example") && to.Contains("hans@rhein-handel.example") && !to.Contains("admin@privovik.local"), to);
+            Assert.Contains("wang@minghui.example", Text(Writer(all), "txtCC"));
+            Ui.Close(all);
+
+            FrmSendEmail forward = Write(manage, "btnForward_ButtonClick");
+            object writer = Writer(forward);
+            Assert.Equal("FW: Catalogue 2027", Text(writer, "txtSubject"));
+            Assert.Contains("Hans Weber<hans@rhein-handel.example>", Ui.Get<System.Collections.Generic.List<string>>(Ui.Get<object>(writer, "txtTo"), "Items"));
+            Ui.Call(writer, "btnStationery_Click", null, EventArgs.Empty);
+            ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(writer, "StationeryMenu");
+            menu.Items.Cast<ToolStripItem>().First(i => i.Text == "Spring").PerformClick();
+            menu.Close();
+            Assert.Contains("Spring stationery", Body(writer));
+            Ui.Get<Control>(writer, "txtTo").Text = "sales@privovik.local";
+            Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(writer, "btnSend").PerformButtonClick(); EmailTests.Wait(() => EmailTests.Mails("sales@privovik.local", "Inbox").Any(r => (string)r["subject"] == "FW: Catalogue 2027")); });
+            DataRow got = EmailTests.Mails("sales@privovik.local", "Inbox").Single(r => (string)r["subject"] == "FW: Catalogue 2027");
+            var op = (PrivoVik.EmailManage.Common.IBizEmailOp)PrivoVik.Common.CApp.CreateObject("PrivoVik.EmailManage.Server.CBizEmailOp");
+            Assert.Equal("Vase V-100 12.50 EUR\r\n", System.Text.Encoding.UTF8.GetString(op.GetEmailAttach((string)got["mime_id"], 0)));
+            Ui.Close(manage);
+        }
     }
 }
