@@ -111,5 +111,102 @@ namespace PrivoVik.Tests.Email
             Assert.Equal("Vase V-100 12.50 EUR\r\n", System.Text.Encoding.UTF8.GetString(op.GetEmailAttach((string)got["mime_id"], 0)));
             Ui.Close(manage);
         }
+        private static DataRow Mail(string account, string location, string subject)
+        {
+            return EmailTests.Mails(account, location).SingleOrDefault(r => (string)r["subject"] == subject);
+        }
+
+        private static object New(frmBase manage, string to, string subject)
+        {
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(manage, "btnNewEmail_ButtonClick", null, EventArgs.Empty)));
+            object writer = Writer(Application.OpenForms.OfType<FrmSendEmail>().Last());
+            Ui.Get<Control>(writer, "txtTo").Text = to;
+            Ui.Get<Control>(writer, "txtSubject").Text = subject;
+            return writer;
+        }
+
+        // A mail saved to the outbox waits there until the window's Send delivers it; a timed mail refuses an
+        // empty subject and a past time, waits in the timed box and goes with the server's timed run.
+        [Fact]
+        public void OutboxAndTimedMailAreSent()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
+            object writer = New(manage, "sales@privovik.local", "Price list 2027");
+            Ui.Dialogs(() => Ui.Get<ToolStripItem>(writer, "toolSaveToSendbox").PerformClick());
+            Assert.NotNull(Mail("admin@privovik.local", "Outbox", "Price list 2027"));
+            Assert.Null(Mail("sales@privovik.local", "Inbox", "Price list 2027"));
+            Ui.Dialogs(() => { Ui.Call(manage, "btnSend_Click", null, EventArgs.Empty); EmailTests.Wait(() => Mail("sales@privovik.local", "Inbox", "Price list 2027") != null); });
+            Assert.Null(Mail("admin@privovik.local", "Outbox", "Price list 2027"));
+
+            writer = New(manage, "sales@privovik.local", "");
+            Assert.Single(Ui.Dialogs(() => Ui.Call(writer, "TSMenuTimingSend_Click", null, EventArgs.Empty), Ok));
+            Ui.Get<Control>(writer, "txtSubject").Text = "Visit on Monday";
+            var texts = Ui.Dialogs(() => Ui.Call(writer, "TSMenuTimingSend_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                Ui.Get<ComboBox>(f, "cbbHour").Text = "10";
+                Ui.Get<DateTimePicker>(f, "dTPSendTime").Value = DateTime.Now.AddDays(-1);
+                Ui.Click(f, "btSend");
+                Ui.Get<DateTimePicker>(f, "dTPSendTime").Value = DateTime.Now.AddDays(1);
+                Ui.Click(f, "btSend");
+            }), Ok, Ui.Answer(DialogResult.No));
+            Assert.Equal("时间不能小于当前时间", texts[0]);
+            Assert.NotNull(Mail("admin@privovik.local", "TimingSendBox", "Visit on Monday"));
+            ((PrivoVik.EmailManage.Common.IBizEmailOp)PrivoVik.Common.CApp.CreateObject("PrivoVik.EmailManage.Server.CBizEmailOp")).sendTimeEmail();
+            Assert.NotNull(Mail("sales@privovik.local", "Inbox", "Visit on Monday"));
+            Assert.Null(Mail("admin@privovik.local", "TimingSendBox", "Visit on Monday"));
+            Ui.Close(manage);
+        }
+
+        /// <summary>Logs the user in as a new start of the program does (the permissions are read again).</summary>
+        private static void As(string user)
+        {
+            Ui.Login(user);
+            foreach (string f in new[] { "m_dsOwnPermission", "m_alOwnPermission" })
+                typeof(CPermissionUtil).GetField(f, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
+        }
+
+        private static void Check(string value)
+        {
+            Ui.Login("user-admin");
+            DataSet ds = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").SelectById("em.EnableEmailCheck");
+            ds.Tables[0].Rows[0]["default_value"] = value;
+            Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").Update(ds);
+            PrivoVik.Common.CFunctionConfigUtil.CurrentConfig.ClearCache();
+        }
+
+        // With mail checking on, a user without the audit right can't put mail into the outbox but submits it for
+        // audit; the checker finds it waiting, sends one back and approves the other, which is sent.
+        [Fact]
+        public void SubmittedMailIsAuditedAndSent()
+        {
+            Check("T");
+            try
+            {
+                As("user-sales");
+                frmBase manage = Ui.Open("em.EmailManage");
+                EmailTests.Folder(manage, "sales@privovik.local", "Inbox");
+                foreach (string subject in new[] { "Offer A", "Offer B" })
+                {
+                    object writer = New(manage, "admin@privovik.local", subject);
+                    Assert.Contains("当前启用了邮件审核机制，请提交审核，系统将自动保存到发件箱！", Ui.Dialogs(() => Ui.Call(writer, "btnSave_ButtonClick", null, EventArgs.Empty), Ok));
+                    Assert.Contains("邮件成功提交审核！", Ui.Dialogs(() => Ui.Call(writer, "btnToVerify_Click", null, EventArgs.Empty), Ok));
+                }
+                Ui.Close(manage);
+
+                As("user-admin");
+                manage = CrmUi.Open("em.EmailManage");
+                EmailTests.Folder(manage, "admin@privovik.local", "Waiting");
+                Focus(manage, "Offer A");
+                Ui.Dialogs(() => Ui.Click(manage, "btnCheckBack"));
+                Assert.Equal("CheckBack", Mail("sales@privovik.local", "OutboxCheck", "Offer A")["state"]);
+                Focus(manage, "Offer B");
+                Ui.Dialogs(() => { Ui.Click(manage, "btnCheck"); EmailTests.Wait(() => Mail("admin@privovik.local", "Inbox", "Offer B") != null); });
+                Assert.NotNull(Mail("sales@privovik.local", "SentBox", "Offer B"));
+                Assert.Null(Mail("admin@privovik.local", "Inbox", "Offer A"));
+                Ui.Close(manage);
+            }
+            finally { As("user-admin"); Check("F"); }
+        }
     }
 }
