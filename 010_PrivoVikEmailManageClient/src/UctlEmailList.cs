@@ -123,7 +123,16 @@ namespace PrivoVik.EmailManage.Client
 		{
 			DataRowView r = CurrentMailRow;
 			if (r == null || MailContentView == null) return;
-			MailContentView.Show(Convert.ToString(r[CEmEmailTags.EmailAddr]), Convert.ToString(r[CEmEmailTags.MimeId]), BizEmailOp, Convert.ToString(r[CEmEmailTags.EmailId]), this, lastUser);
+			MailContentView.Show(Convert.ToString(r[CEmEmailTags.EmailAddr]), Convert.ToString(r[CEmEmailTags.MimeId]), BizEmailOp, Convert.ToString(r[CEmEmailTags.EmailId]), this, CustomerOf(r));
+		}
+
+		/// <summary>The customer whose address the mail comes from (received mail) or goes to ("" when none): the reader links to it.</summary>
+		private string CustomerOf(DataRowView r)
+		{
+			string addr = Convert.ToString(r[Convert.ToString(r[CEmEmailTags.EmailType]) == "I" ? CEmEmailTags.FromAddr : CEmEmailTags.ToAddr]).Split(',', ';')[0];
+			if (addr.IndexOf('<') >= 0) addr = addr.Substring(addr.IndexOf('<') + 1).TrimEnd('>', ' ');
+			DataTable t = addr.Trim().Length == 0 ? null : BizEmailOp.GetCustomerName(addr.Trim());
+			return t == null || t.Rows.Count == 0 ? "" : Convert.ToString(t.Rows[0][0]);
 		}
 
 		/// <summary>Opens the writer on the focused mail (reply, forward ...) or empty for a new one.</summary>
@@ -151,32 +160,31 @@ namespace PrivoVik.EmailManage.Client
 			DataRowView r = CurrentMailRow;
 			if (r == null) return;
 			if (action == "delete") BizEmailOp.DeleteEmail(Convert.ToString(r[CEmEmailTags.EmailId]));
-			else UpadateState(action);
+			else MoveCurrent((MailBox)Enum.Parse(typeof(MailBox), action));
 			refresh();
 		}
 
 		public void CheckEmail() { MoveCurrent(MailBox.Checked); }
 		public void CheckBack() { MoveCurrent(MailBox.CheckBack); }
 
-		private void MoveCurrent(MailBox state)
-		{
-			DataRowView r = CurrentMailRow;
-			if (r == null) return;
-			UpadateState(state.ToString());
-			refresh();
-		}
-
 		/// <summary>Writes the new state of the focused mail back through the em_email proxy.</summary>
-		public void UpadateState(string state)
+		private void MoveCurrent(MailBox state)
 		{
 			DataRowView r = CurrentMailRow;
 			if (r == null) return;
 			IBizBase biz = (IBizBase)CApp.CreateObject("PrivoVik.EmailManage.Server.CBizEmEmail");
 			DataSet ds = biz.SelectById(Convert.ToString(r[CEmEmailTags.EmailId]));
 			if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0) return;
-			ds.Tables[0].Rows[0][CEmEmailTags.State] = state;
+			ds.Tables[0].Rows[0][CEmEmailTags.State] = state.ToString();
 			biz.Update(ds);
-			r.Row[CEmEmailTags.State] = state;
+			refresh();
+		}
+
+		/// <summary>Shows the follow state the reader has just saved on the focused row.</summary>
+		public void UpadateState(string followState)
+		{
+			DataRowView r = CurrentMailRow;
+			if (r != null) r.Row[CEmEmailTags.FollowState] = followState;
 		}
 
 		public void UpdateCurrentMail(string subject, string to)

@@ -123,7 +123,8 @@ namespace PrivoVik.Email.Mime
 		/// <summary>The addresses with their decoded display names, joined by ", ".</summary>
 		public string ToAddressListDecodeString()
 		{
-			return string.Join(", ", mList.ConvertAll(m => m.ToString()).ToArray());
+			// decoded for reading: "Name <address>", the name not quoted
+			return string.Join(", ", mList.ConvertAll(m => m.DisplayName == "" ? m.EmailAddress : m.DisplayName + " <" + m.EmailAddress + ">").ToArray());
 		}
 	}
 

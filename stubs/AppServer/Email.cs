@@ -174,6 +174,7 @@ namespace PrivoVik.AppServer
 			if (t.Columns.Contains("cc_addr")) r["cc_addr"] = h.ContainsKey("Cc") ? h["Cc"] : "";
 			r["subject"] = h.ContainsKey("Subject") ? h["Subject"] : "";
 			r["state"] = state; r["location"] = location; r["deleted"] = "F"; r["date"] = DateTime.Now;
+			r["email_type"] = location == "Inbox" ? "I" : "O";
 			t.Rows.Add(r);
 			return id;
 		}
@@ -495,15 +496,18 @@ namespace PrivoVik.AppServer
 				string dir = System.IO.Path.Combine(AppServer.ProgramFolder, "MailDrop", addrs[i]);
 				string[] files = System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir, "*.eml") : new string[0];
 				int n = 0;
+				string last = "", subject = "";
 				foreach (string f in files)
 				{
 					if (s_cancel) break;
 					s_progress = string.Format("{0}|{1}|{2}|{3}|true|{4}", i, files.Length, files.Length - n, addrs[i], n * 100 / Math.Max(1, files.Length));
-					Receive(c, addrs[i], System.IO.File.ReadAllBytes(f), "Inbox", "UnRead");
+					byte[] data = System.IO.File.ReadAllBytes(f);
+					last = Receive(c, addrs[i], data, "Inbox", "UnRead");
+					subject = Headers(data).ContainsKey("Subject") ? Headers(data)["Subject"] : "";
 					System.IO.File.Delete(f);
 					n++;
 				}
-				t.Rows.Add("Success", addrs[i], n + "", n, "", "", "");
+				t.Rows.Add("Success", addrs[i], n + "", n, subject, "", last);
 			}
 			s_progress = "0|0|0||false|100";
 			c.Store.Save();

@@ -208,5 +208,50 @@ namespace PrivoVik.Tests.Email
             }
             finally { As("user-admin"); Check("F"); }
         }
+        // Reading a received mail: body and attachment (saved to a file), the follow state kept; the sender's
+        // customer opens from the sender; the sender becomes a linkman once (again is refused) and a new customer.
+        [Fact]
+        public void ReadMailShowsItsPartsAndLinksItsSender()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
+            Focus(manage, "Catalogue 2027");
+            object show = Ui.Get<object>(manage, "emailShow1");
+            Assert.Contains("The catalogue of 2027 is attached.", Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(show, "browse").BodyText);
+            Ui.Get<global::DevExpress.XtraEditors.BaseListBoxControl>(show, "lsbAttach").SelectedIndex = 0;
+            string file = Path.Combine(Path.GetTempPath(), "catalogue-saved.txt");
+            File.Delete(file);
+            Ui.Dialogs(() => Ui.Call(show, "btnSaveAs_Click", null, EventArgs.Empty), CrmUi.File(file));
+            EmailTests.Wait(() => File.Exists(file) && new FileInfo(file).Length > 0);
+            Assert.Equal("Vase V-100 12.50 EUR\r\n", File.ReadAllText(file));
+
+            Ui.Get<global::DevExpress.XtraEditors.ComboBoxEdit>(show, "cbostate").SelectedIndex = 1;
+            Assert.Equal("已跟进", Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail").SelectById("mail-3").Tables[0].Rows[0]["follow_state"]);
+            Assert.Equal("Read", Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail").SelectById("mail-3").Tables[0].Rows[0]["state"]);
+
+            Assert.Equal("cust-1", Ui.Get<Control>(show, "txtFrom").Tag);
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(show, "txtFrom_DoubleClick", null, EventArgs.Empty)));
+            Form cust = CrmUi.Last<PrivoVik.CRM.Client.FrmCustEdit>();
+            Assert.Equal("cust-1", Ui.Get<DataSet>(cust, "dsCust").Tables[0].Rows[0]["cust_id"]);
+            Ui.Close(cust);
+
+            // the catalogue's sender is a customer's linkman already: adding him again is refused
+            Ui.Call(show, "dDBReceive_ArrowButtonClick", null, EventArgs.Empty);
+            Assert.Contains("Contactalreadyexists", Ui.Dialogs(() => Ui.Call(show, "bbitemaddlinkman_ItemClick", null, null), f => Ui.Later(f, () =>
+            {
+                Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+            }), Ok));
+            Focus(manage, "Sample request");
+            Ui.Call(show, "dDBReceive_ArrowButtonClick", null, EventArgs.Empty);
+            Ui.Dialogs(() => Ui.Call(show, "bbitemaddlinkman_ItemClick", null, null), Press("OK"));
+            Assert.Equal("Lena Berg", Ui.Rows("PrivoVik.EmailManage.Server.CBizCrmLinkman", "email", "lena@oslo-interior.example").Rows[0]["linkman_name"]);
+
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(show, "bbitemaddcust_ItemClick", null, null)));
+            cust = CrmUi.Last<PrivoVik.CRM.Client.FrmCustEdit>();
+            Assert.Equal("lena@oslo-interior.example", Ui.Get<DataSet>(cust, "dsCust").Tables[1].Rows[0]["email"]);
+            Ui.Close(cust);
+            Ui.Close(manage);
+        }
     }
 }
