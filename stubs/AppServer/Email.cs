@@ -507,7 +507,7 @@ namespace PrivoVik.AppServer
 					System.IO.File.Delete(f);
 					n++;
 				}
-				t.Rows.Add("Success", addrs[i], n + "", n, subject, "", last);
+				t.Rows.Add("OK", addrs[i], n + "", n, subject, "", last);
 			}
 			s_progress = "0|0|0||false|100";
 			c.Store.Save();

@@ -253,5 +253,56 @@ namespace PrivoVik.Tests.Email
             Ui.Close(cust);
             Ui.Close(manage);
         }
+        // A mail being written is filed with a quotation: the quotation is picked, an empty file name is refused,
+        // and the mail lands as an .eml among the quotation's attachments.
+        [Fact]
+        public void WrittenMailIsAttachedToAQuotation()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
+            object writer = New(manage, "john@atlantic-home.example", "Quotation follow-up");
+            var texts = Ui.Dialogs(() => Ui.Call(writer, "toolSaveToQuotation_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                Ui.Click(f, "btnSearch");
+                var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList");
+                int h = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["qt_id"] == "qt-1");
+                grv.GetDataRow(h)["Selected"] = true;
+                grv.FocusedRowHandle = h;
+                Ui.Click(f, "btnOk");
+            }), f => Ui.Later(f, () =>
+            {
+                TextBox name = Ui.Get<TextBox>(f, "fileName");
+                name.Text = "";
+                Ui.Click(f, "btnOK");
+                name.Text = "Quotation follow-up";
+                Ui.Click(f, "btnOK");
+            }), Ok, Ok);
+            Assert.Equal(new[] { "Name cannot be empty", "Save successfully" }, texts);
+            DataRow file = Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "biz_id", "qt-1").Select("f_name = 'Quotation follow-up.eml'").Single();
+            Assert.Equal("qt", file["biz_type"]);
+            Ui.Close(Application.OpenForms.OfType<FrmSendEmail>().Last());
+            Ui.Close(manage);
+        }
+
+        // Receiving new mail pops up its account and subject; the pop-up opens the mail in a window of its own.
+        [Fact]
+        public void NewMailPopsUpAndOpens()
+        {
+            CSchedulePopUtil.CurrentUtil.frmMain = CrmUi.Main; // as the console sets it at the start
+            string drop = Path.Combine(PrivoVik.AppServer.AppServer.ProgramFolder, "MailDrop", "admin@privovik.local");
+            Directory.CreateDirectory(drop);
+            File.WriteAllText(Path.Combine(drop, "2.eml"), "From: Hans Weber <hans@rhein-handel.example>\r\nTo: admin@privovik.local\r\n"
+                + "Subject: Order 4711 shipped\r\nMIME-Version: 1.0\r\nContent-Type: text/plain; charset=utf-8\r\n\r\nThe goods left today.\r\n");
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
+            Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); EmailTests.Wait(() => !File.Exists(Path.Combine(drop, "2.eml"))); EmailTests.Wait(() => Ui.Get<object>(manage, "recieveProgressDialog") == null || !Ui.Get<bool>(Ui.Get<object>(manage, "recieveProgressDialog"), "IsBusy")); });
+            FrmEmailPop pop = null;
+            EmailTests.Wait(() => (pop = Application.OpenForms.OfType<FrmEmailPop>().LastOrDefault(p => p.Visible && Ui.Get<Label>(p, "lblInfo").Text.Contains("Order 4711 shipped"))) != null);
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(pop, "lklView_Click", null, EventArgs.Empty)));
+            FrmEmailDetail detail = CrmUi.Last<FrmEmailDetail>();
+            Assert.Equal("Order 4711 shipped", Ui.Get<Control>(Ui.Get<object>(detail, "emailShow1"), "txtSubject").Text);
+            Ui.Close(detail);
+            Ui.Close(manage);
+        }
     }
 }
