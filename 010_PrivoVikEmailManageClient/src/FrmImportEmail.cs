@@ -634,7 +634,7 @@ namespace PrivoVik.EmailManage.Client
                     return;
                 }
 
-                string fileName = file.Substring(file.LastIndexOf('\\') + 1);
+                string fileName = file.Substring(file.LastIndexOfAny(new[] { '\\', '/' }) + 1);
                 string moveToPath = importedFilePath + fileName;
 
                 try

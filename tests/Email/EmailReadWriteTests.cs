@@ -53,22 +53,32 @@ namespace PrivoVik.Tests.Email
                 + "--b\r\nContent-Type: text/plain; charset=utf-8\r\n\r\nOur proposal for the new vase.\r\n--b\r\nContent-Type: text/plain; name=\"sketch.txt\"\r\n"
                 + "Content-Disposition: attachment; filename=\"sketch.txt\"\r\n\r\nVase sketch\r\n--b--\r\n");
             File.WriteAllText(msg, "not a message");
+            string dir = Path.Combine(Path.GetTempPath(), "mail-batch-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string n in new[] { "Batch one", "Batch two" })
+                File.WriteAllText(Path.Combine(dir, n + ".eml"), "From: eva@nordic-design.example\r\nTo: admin@privovik.local\r\nSubject: " + n + "\r\n\r\nText\r\n");
             frmBase manage = CrmUi.Open("em.EmailManage");
             EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
-            var texts = Ui.Dialogs(() => Ui.Call(manage, "btnImportMail_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            Form import = null;
+            var texts = Ui.Dialogs(() => Ui.Call(manage, "btnImportMail_Click", null, EventArgs.Empty), f => Ui.Later(import = f, () =>
             {
                 Ui.Click(f, "btnOk");
                 Ui.Get<TextBox>(f, "txtSingle").Text = msg;
                 Ui.Click(f, "btnOk");
                 Ui.Get<TextBox>(f, "txtSingle").Text = eml;
                 Ui.Click(f, "btnOk");
-                f.Close();
-            }), Ok, Ok, Ok, Press("OK"));
-            Assert.Equal(new[] { "请输入信件导入源", "请先安装OutLook!", "导入完成!" }, texts);
+                Ui.Get<TextBox>(f, "txtSingle").Text = "";
+                Ui.Get<TextBox>(f, "txtBatch").Text = dir;
+                Ui.Click(f, "btnOk");
+            }), Ok, Ok, Ok, m => { m.DialogResult = DialogResult.OK; Ui.Later(import, import.Close); });
+            Assert.Equal(new[] { "请输入信件导入源", "请先安装OutLook!", "导入完成!", "Finished import" }, texts);
+            Assert.NotNull(Mail("admin@privovik.local", "Inbox", "Batch two"));
+            Assert.Empty(Directory.GetFiles(dir));
             DataRow mail = EmailTests.Mails("admin@privovik.local", "Inbox").Single(r => (string)r["subject"] == "Design proposal");
             Assert.Equal("Imported", mail["state"]);
             Assert.Contains("Design proposal", EmailTests.List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
-            // the imported mail shows first and asks for the read receipt its sender wants: sent once, not asked again
+            // the imported mail asks for the read receipt its sender wants when shown: sent once, not asked again
+            Ui.Dialogs(() => Focus(manage, "Design proposal"), Press("OK"));
             Assert.Single(EmailTests.Mails("admin@privovik.local", "SentBox").Where(r => (string)r["subject"] == "Read: Design proposal" && (string)r["to_addr"] == "eva@nordic-design.example"));
             Assert.Empty(Ui.Dialogs(() => { Focus(manage, "Catalogue 2027"); Focus(manage, "Design proposal"); }));
             Ui.Close(manage);
@@ -301,6 +311,11 @@ namespace PrivoVik.Tests.Email
             Assert.Empty(Ui.Dialogs(() => Ui.Call(pop, "lklView_Click", null, EventArgs.Empty)));
             FrmEmailDetail detail = CrmUi.Last<FrmEmailDetail>();
             Assert.Equal("Order 4711 shipped", Ui.Get<Control>(Ui.Get<object>(detail, "emailShow1"), "txtSubject").Text);
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(detail, "btnReply_ButtonClick", null, EventArgs.Empty)));
+            FrmSendEmail reply = CrmUi.Last<FrmSendEmail>();
+            Assert.Equal("RE: Order 4711 shipped", Text(Writer(reply), "txtSubject"));
+            Assert.Contains("hans@rhein-handel.example", Text(Writer(reply), "txtTo"));
+            Ui.Close(reply);
             Ui.Close(detail);
             Ui.Close(manage);
         }
