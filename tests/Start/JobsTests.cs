@@ -19,9 +19,12 @@ namespace PrivoVik.Tests.Start
             new StartTests().Dispose();
         }
 
-        private static FrmConsole Console()
+        private static FrmConsole Console(string user = "admin")
         {
-            Assert.Equal(DialogResult.OK, StartTests.Login("admin", "admin").DialogResult);
+            Assert.Equal(DialogResult.OK, StartTests.Login(user, user).DialogResult);
+            // a fresh start reads the user's own permissions again
+            foreach (string f in new[] { "m_dsOwnPermission", "m_alOwnPermission" })
+                typeof(CPermissionUtil).GetField(f, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
             FrmConsole console = new FrmConsole();
             console.Show();
             return console;
@@ -127,6 +130,67 @@ namespace PrivoVik.Tests.Start
                 Assert.Contains("你是否确认要删除附件？", Ui.Dialogs(() => Ui.Click(ctl, "mnuAttachmentDelete"), Ui.Answer(DialogResult.Yes)));
                 Assert.Empty(list.Items.Cast<ListViewItem>().Where(i => i.Text == Path.GetFileName(file)));
                 Assert.Empty(Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "attachment_id", (string)item.Tag).Rows);
+            }
+        }
+
+        /// <summary>Opens the folder menu of the attachment control on a node, as a right click on it does.</summary>
+        private static Control FolderMenu(FrmConsole console, Func<TreeNode, bool> node)
+        {
+            Control ctl = Ui.Find<Control>(console.CurrentActiveForm, "ctlAttachment1");
+            TreeView tree = Ui.Find<TreeView>(ctl, "trvFolder");
+            TreeNode n = tree.Nodes[0].Nodes.Cast<TreeNode>().Concat(new[] { tree.Nodes[0] }).First(node);
+            ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(ctl, "cmsFolder");
+            menu.Show(tree, n.Bounds.Left + 2, n.Bounds.Top + 2);
+            Application.DoEvents();
+            menu.Close();
+            return ctl;
+        }
+
+        [Fact]
+        public void FolderPermissionsAreSavedShownAgainAndHideTheFolderFromOtherOffices()
+        {
+            string folder;
+            using (FrmConsole console = Console())
+            {
+                console.NavigateForm("bs.Attachment", "");
+                Control ctl = FolderMenu(console, n => n.Parent == null);
+                Ui.Click(ctl, "mnuFolderAddChildFolder");
+                folder = (string)Ui.Find<TreeView>(ctl, "trvFolder").SelectedNode.Tag;
+                FolderMenu(console, n => (string)n.Tag == folder);
+                ToolStripMenuItem permission = Ui.Get<ToolStripMenuItem>(ctl, "mnuFolderPermission");
+                Assert.True(permission.Available && permission.Enabled);
+                // a user row without its user is refused; the office row (the user's own office) is saved
+                Assert.Equal(new[] { "部门或用户权限配置中,存在未指定的部门或用户，不能保存" }, Ui.Dialogs(() => Ui.Click(ctl, "mnuFolderPermission"), f => Ui.Later(f, () =>
+                {
+                    Ui.Click(f, "btnAddOffice");
+                    Ui.Click(f, "btnAddUser");
+                    Ui.Click(f, "btnSave");
+                    Ui.Click(f, "btnDeleteUser");
+                    Ui.Click(f, "btnSave");
+                }), Ui.Answer(DialogResult.OK)));
+            }
+            DataRow saved = Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachmentPermission", "target_id", folder).Rows.Cast<DataRow>().Single();
+            Assert.Equal("F|O|off-hq|T", string.Join("|", saved["target_type"], saved["user_or_office"], saved["user_or_office_id"], saved["can_view"]));
+
+            using (FrmConsole console = Console())
+            {
+                console.NavigateForm("bs.Attachment", "");
+                Control ctl = FolderMenu(console, n => (string)n.Tag == folder);
+                object shown = null;
+                Ui.Dialogs(() => Ui.Click(ctl, "mnuFolderPermission"), f =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView office = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOffice");
+                    shown = office.RowCount == 1 ? office.GetDataRow(0)["user_or_office_id"] : office.RowCount;
+                    Ui.Later(f, () => Ui.Click(f, "btnClose"));
+                });
+                Assert.Equal("off-hq", shown);
+            }
+            using (FrmConsole console = Console("sales"))
+            {
+                console.NavigateForm("bs.Attachment", "");
+                TreeNode[] folders = Ui.Find<TreeView>(console.CurrentActiveForm, "trvFolder").Nodes[0].Nodes.Cast<TreeNode>().ToArray();
+                Assert.Contains(folders, n => n.Text == "公共资料");
+                Assert.DoesNotContain(folders, n => (string)n.Tag == folder);
             }
         }
 
