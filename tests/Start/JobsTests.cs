@@ -219,6 +219,45 @@ namespace PrivoVik.Tests.Start
         }
 
         [Fact]
+        public void ANamedGridLayoutIsSavedUnderTheNameTypedAndRestoredFromTheGridMenu()
+        {
+            using (FrmConsole console = Console())
+            {
+                GridScreen first = new GridScreen();
+                console.AddForm(first, "", true);
+                ContextMenuStrip menu = first.Grid.ContextMenuStrip;
+                foreach (string f in Directory.GetFiles(CApp.StartupPath + "GridStyle/GridScreen.grdList")) File.Delete(f);
+                string name = "布局" + CUtil.NewId().Substring(0, 6), suggested = null;
+                Action<string> typeName = text => Ui.Dialogs(() => menu.Items["Save"].PerformClick(), f =>
+                {
+                    TextBox box = f.Controls.OfType<TextBox>().Single();
+                    suggested = box.Text;
+                    box.Text = name;
+                    f.Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
+                });
+                first.Name2.VisibleIndex = 0;
+                typeName("Cancel");
+                ToolStripMenuItem load = (ToolStripMenuItem)menu.Items["Get"];
+                Assert.Equal(0, load.DropDownItems.Count);
+                typeName("OK");
+                Assert.Equal("方案1", suggested);
+                first.Code.VisibleIndex = 0;
+                load.DropDownItems[name].PerformClick();
+                Assert.Equal(0, first.Name2.VisibleIndex);
+                first.Close();
+                Application.DoEvents();
+
+                // listed again when the screen opens again, and restored from there
+                GridScreen again = new GridScreen();
+                console.AddForm(again, "", true);
+                again.Code.VisibleIndex = 0;
+                ((ToolStripMenuItem)again.Grid.ContextMenuStrip.Items["Get"]).DropDownItems[name].PerformClick();
+                Assert.Equal(new[] { 1, 0 }, new[] { again.Code.VisibleIndex, again.Name2.VisibleIndex });
+                again.Close();
+            }
+        }
+
+        [Fact]
         public void TheChartReportDrawsTheSearchedFiguresAsAPie()
         {
             using (FrmConsole console = Console())
