@@ -163,6 +163,9 @@ namespace PrivoVik.Quotation.Client
                 case "COPY":
                     CopyQuotaion(id);
                     break;
+                case "EDIT": // asked again for another quotation while open (Init loaded the first)
+                    if (id != qtId) { qtId = id; SearchData(id); }
+                    break;
             }
             RefreshControlState();
             // Handlers are attached only after CopyQuotaion and RefreshControlState, so changes

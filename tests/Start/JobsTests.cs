@@ -51,6 +51,11 @@ namespace PrivoVik.Tests.Start
                 Form quotation = console.CurrentActiveForm;
                 Assert.Equal("qt-2", Ui.Get<DataRow>(quotation, "drwCurrentQuotation")["qt_id"]);
                 Assert.Equal("报价单号-QT260100...", quotation.Text);
+
+                // asked again for another quotation (e.g. from the work desk), the open screen shows that one
+                Assert.Empty(Ui.Dialogs(() => console.NavigateForm("qt.Quotation", "action=edit;qtid=qt-1")));
+                Assert.Same(quotation, console.CurrentActiveForm);
+                Assert.Equal("qt-1", Ui.Get<DataRow>(quotation, "drwCurrentQuotation")["qt_id"]);
             }
         }
 
