@@ -228,10 +228,11 @@ namespace PrivoVik.Tests.Start
         {
             using (FrmConsole console = Console())
             {
+                string schemes = CApp.StartupPath + "GridStyle/GridScreen.grdList";
+                if (Directory.Exists(schemes)) Directory.Delete(schemes, true);
                 GridScreen first = new GridScreen();
                 console.AddForm(first, "", true);
                 ContextMenuStrip menu = first.Grid.ContextMenuStrip;
-                foreach (string f in Directory.GetFiles(CApp.StartupPath + "GridStyle/GridScreen.grdList")) File.Delete(f);
                 string name = "布局" + CUtil.NewId().Substring(0, 6), suggested = null;
                 Action<string> typeName = text => Ui.Dialogs(() => menu.Items["Save"].PerformClick(), f =>
                 {

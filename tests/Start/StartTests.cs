@@ -141,6 +141,8 @@ namespace PrivoVik.Tests.Start
 
             using (FrmConsole console = new FrmConsole())
             {
+                // the console asks to open maximised (with no window manager, as under Xvfb, X keeps its designed size)
+                Assert.Equal(FormWindowState.Maximized, console.WindowState);
                 console.Show();
                 TabControl tabs = (TabControl)console.Controls.Find("tabControl1", true)[0];
                 int before = tabs.TabPages.Count;
