@@ -19,9 +19,12 @@ namespace PrivoVik.Tests.Start
             new StartTests().Dispose();
         }
 
-        private static FrmConsole Console()
+        private static FrmConsole Console(string user = "admin")
         {
-            Assert.Equal(DialogResult.OK, StartTests.Login("admin", "admin").DialogResult);
+            Assert.Equal(DialogResult.OK, StartTests.Login(user, user).DialogResult);
+            // a fresh start reads the user's own permissions again
+            foreach (string f in new[] { "m_dsOwnPermission", "m_alOwnPermission" })
+                typeof(CPermissionUtil).GetField(f, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
             FrmConsole console = new FrmConsole();
             console.Show();
             return console;
@@ -48,6 +51,11 @@ namespace PrivoVik.Tests.Start
                 Form quotation = console.CurrentActiveForm;
                 Assert.Equal("qt-2", Ui.Get<DataRow>(quotation, "drwCurrentQuotation")["qt_id"]);
                 Assert.Equal("报价单号-QT260100...", quotation.Text);
+
+                // asked again for another quotation (e.g. from the work desk), the open screen shows that one
+                Assert.Empty(Ui.Dialogs(() => console.NavigateForm("qt.Quotation", "action=edit;qtid=qt-1")));
+                Assert.Same(quotation, console.CurrentActiveForm);
+                Assert.Equal("qt-1", Ui.Get<DataRow>(quotation, "drwCurrentQuotation")["qt_id"]);
             }
         }
 
@@ -130,6 +138,67 @@ namespace PrivoVik.Tests.Start
             }
         }
 
+        /// <summary>Opens the folder menu of the attachment control on a node, as a right click on it does.</summary>
+        private static Control FolderMenu(FrmConsole console, Func<TreeNode, bool> node)
+        {
+            Control ctl = Ui.Find<Control>(console.CurrentActiveForm, "ctlAttachment1");
+            TreeView tree = Ui.Find<TreeView>(ctl, "trvFolder");
+            TreeNode n = tree.Nodes[0].Nodes.Cast<TreeNode>().Concat(new[] { tree.Nodes[0] }).First(node);
+            ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(ctl, "cmsFolder");
+            menu.Show(tree, n.Bounds.Left + 2, n.Bounds.Top + 2);
+            Application.DoEvents();
+            menu.Close();
+            return ctl;
+        }
+
+        [Fact]
+        public void FolderPermissionsAreSavedShownAgainAndHideTheFolderFromOtherOffices()
+        {
+            string folder;
+            using (FrmConsole console = Console())
+            {
+                console.NavigateForm("bs.Attachment", "");
+                Control ctl = FolderMenu(console, n => n.Parent == null);
+                Ui.Click(ctl, "mnuFolderAddChildFolder");
+                folder = (string)Ui.Find<TreeView>(ctl, "trvFolder").SelectedNode.Tag;
+                FolderMenu(console, n => (string)n.Tag == folder);
+                ToolStripMenuItem permission = Ui.Get<ToolStripMenuItem>(ctl, "mnuFolderPermission");
+                Assert.True(permission.Available && permission.Enabled);
+                // a user row without its user is refused; the office row (the user's own office) is saved
+                Assert.Equal(new[] { "部门或用户权限配置中,存在未指定的部门或用户，不能保存" }, Ui.Dialogs(() => Ui.Click(ctl, "mnuFolderPermission"), f => Ui.Later(f, () =>
+                {
+                    Ui.Click(f, "btnAddOffice");
+                    Ui.Click(f, "btnAddUser");
+                    Ui.Click(f, "btnSave");
+                    Ui.Click(f, "btnDeleteUser");
+                    Ui.Click(f, "btnSave");
+                }), Ui.Answer(DialogResult.OK)));
+            }
+            DataRow saved = Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachmentPermission", "target_id", folder).Rows.Cast<DataRow>().Single();
+            Assert.Equal("F|O|off-hq|T", string.Join("|", saved["target_type"], saved["user_or_office"], saved["user_or_office_id"], saved["can_view"]));
+
+            using (FrmConsole console = Console())
+            {
+                console.NavigateForm("bs.Attachment", "");
+                Control ctl = FolderMenu(console, n => (string)n.Tag == folder);
+                object shown = null;
+                Ui.Dialogs(() => Ui.Click(ctl, "mnuFolderPermission"), f =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView office = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvOffice");
+                    shown = office.RowCount == 1 ? office.GetDataRow(0)["user_or_office_id"] : office.RowCount;
+                    Ui.Later(f, () => Ui.Click(f, "btnClose"));
+                });
+                Assert.Equal("off-hq", shown);
+            }
+            using (FrmConsole console = Console("sales"))
+            {
+                console.NavigateForm("bs.Attachment", "");
+                TreeNode[] folders = Ui.Find<TreeView>(console.CurrentActiveForm, "trvFolder").Nodes[0].Nodes.Cast<TreeNode>().ToArray();
+                Assert.Contains(folders, n => n.Text == "公共资料");
+                Assert.DoesNotContain(folders, n => (string)n.Tag == folder);
+            }
+        }
+
         [Fact]
         public void AGridLayoutChangedByTheUserComesBackWhenTheScreenOpensAgain()
         {
@@ -150,6 +219,46 @@ namespace PrivoVik.Tests.Start
                 Assert.Equal(0, again.Name2.VisibleIndex);
                 Assert.Equal(1, again.Code.VisibleIndex);
                 Assert.Equal(155, again.Code.Width);
+                again.Close();
+            }
+        }
+
+        [Fact]
+        public void ANamedGridLayoutIsSavedUnderTheNameTypedAndRestoredFromTheGridMenu()
+        {
+            using (FrmConsole console = Console())
+            {
+                string schemes = CApp.StartupPath + "GridStyle/GridScreen.grdList";
+                if (Directory.Exists(schemes)) Directory.Delete(schemes, true);
+                GridScreen first = new GridScreen();
+                console.AddForm(first, "", true);
+                ContextMenuStrip menu = first.Grid.ContextMenuStrip;
+                string name = "布局" + CUtil.NewId().Substring(0, 6), suggested = null;
+                Action<string> typeName = text => Ui.Dialogs(() => menu.Items["Save"].PerformClick(), f =>
+                {
+                    TextBox box = f.Controls.OfType<TextBox>().Single();
+                    suggested = box.Text;
+                    box.Text = name;
+                    f.Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
+                });
+                first.Name2.VisibleIndex = 0;
+                typeName("Cancel");
+                ToolStripMenuItem load = (ToolStripMenuItem)menu.Items["Get"];
+                Assert.Equal(0, load.DropDownItems.Count);
+                typeName("OK");
+                Assert.Equal("方案1", suggested);
+                first.Code.VisibleIndex = 0;
+                load.DropDownItems[name].PerformClick();
+                Assert.Equal(0, first.Name2.VisibleIndex);
+                first.Close();
+                Application.DoEvents();
+
+                // listed again when the screen opens again, and restored from there
+                GridScreen again = new GridScreen();
+                console.AddForm(again, "", true);
+                again.Code.VisibleIndex = 0;
+                ((ToolStripMenuItem)again.Grid.ContextMenuStrip.Items["Get"]).DropDownItems[name].PerformClick();
+                Assert.Equal(new[] { 1, 0 }, new[] { again.Code.VisibleIndex, again.Name2.VisibleIndex });
                 again.Close();
             }
         }
