@@ -280,6 +280,13 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Call(progress, "SearchData");
 			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(progress, "grdPurchase").DataSource;
 			Assert.NotEmpty(rows.Rows);
+			// the shipment link opens the new-model shipment that carries the line
+			var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(progress, "grvPurchase");
+			for (int i = 0; i < grv.RowCount; i++) if (grv.GetDataRow(i)["ship_header_no"].ToString() == "SMN26010001") grv.FocusedRowHandle = i;
+			Ui.Call(progress, "LinkShipNo_Click", null, EventArgs.Empty);
+			Form ship = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.frmShippingEditNew>();
+			Assert.Equal("shipn-1", NewHeader(ship)["ship_header_id"]);
+			Ui.Close(ship);
 			Ui.Close(progress);
 
 			frmBase providers = PrivoVik.Tests.CRM.CrmUi.Open("sm.Serviceproviders");
