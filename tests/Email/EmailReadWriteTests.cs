@@ -261,6 +261,11 @@ namespace PrivoVik.Tests.Email
             cust = CrmUi.Last<PrivoVik.CRM.Client.FrmCustEdit>();
             Assert.Equal("lena@oslo-interior.example", Ui.Get<DataSet>(cust, "dsCust").Tables[1].Rows[0]["email"]);
             Ui.Close(cust);
+            // the new supplier's editor takes the sender as its linkman and asks for the supplier's own fields
+            Assert.Equal(new[] { "供应商名称不能为空。\r\n电话不能为空。\r\n" }, Ui.Dialogs(() => Ui.Call(show, "bbitemaddsup_ItemClick", null, null), Ok, Ok));
+            Form supplier = CrmUi.Last<PrivoVik.CRM.Client.FrmSupplierEdit>();
+            Assert.Equal("lena@oslo-interior.example", Ui.Get<DataSet>(supplier, "dsSupplier").Tables["crm_linkman"].Rows[0]["email"]);
+            Ui.Close(supplier);
             Ui.Close(manage);
         }
         // A mail being written is filed with a quotation: the quotation is picked, an empty file name is refused,
