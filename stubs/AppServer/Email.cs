@@ -319,12 +319,15 @@ namespace PrivoVik.AppServer
 			}
 		}
 
-		/// <summary>A mail submitted for audit waits for the checker of its account (or any administrator when the account names none).</summary>
+		/// <summary>A mail submitted for audit waits for the checker of its account (when the account names none, for
+		/// the first user whose role holds the audit right).</summary>
 		private static void Audit(Call c, DataRow mail)
 		{
 			DataRow acc = Row(c, "em_emailsetting", "email_address", Col(mail, "email_addr"));
 			mail["belong_user_id"] = acc == null ? "" : Col(acc, "user_id");
-			mail["check_user_id"] = acc == null || Col(acc, "check_user_id") == "" ? "user-admin" : Col(acc, "check_user_id");
+			DataRow right = Row(c, "bs_role_permission", "permission_id", "FrmEmailManage.BtnAuditEmail");
+			DataRow checker = right == null ? null : Row(c, "bs_role_user", "role_id", Col(right, "role_id"));
+			mail["check_user_id"] = acc != null && Col(acc, "check_user_id") != "" ? Col(acc, "check_user_id") : checker == null ? "" : Col(checker, "user_id");
 		}
 
 		/// <summary>Sending the outbox of the checker's accounts also sends the mail the checker has approved.</summary>
