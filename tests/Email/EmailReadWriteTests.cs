@@ -215,6 +215,13 @@ namespace PrivoVik.Tests.Email
                 Assert.NotNull(Mail("sales@privovik.local", "SentBox", "Offer B"));
                 Assert.Null(Mail("admin@privovik.local", "Inbox", "Offer A"));
                 Ui.Close(manage);
+
+                // the sender finds the mail sent back among the submitted ones
+                As("user-sales");
+                manage = Ui.Open("em.EmailManage");
+                EmailTests.Folder(manage, "sales@privovik.local", "OutboxCheck");
+                Assert.Equal("CheckBack", EmailTests.List(manage).Select("subject = 'Offer A'").Single()["state"]);
+                Ui.Close(manage);
             }
             finally { As("user-admin"); Check("F"); }
         }
