@@ -10,7 +10,7 @@ namespace PrivoVik.EmailManage.Client
 	{
 		public void Show(string emailAddr, string mimeId, IBizEmailOp biz, string emailId)
 		{
-			Show(emailAddr, mimeId, biz, emailId, null, null);
+			Show(emailAddr, mimeId, biz, emailId, null, "");
 		}
 	}
 }
