@@ -42,8 +42,8 @@ namespace PrivoVik.Tests.Email
             return CrmUi.Last<FrmSendEmail>();
         }
 
-        // An .eml file imported into the inbox is stored with its attachment; an import without a source
-        // and a .msg without Outlook are refused.
+        // An .eml file and a folder of them are imported into the inbox (the folder's files moved aside); an import
+        // without a source and a .msg without Outlook are refused; the imported mail asks once for its read receipt.
         [Fact]
         public void EmlFileIsImportedIntoTheFolder()
         {
