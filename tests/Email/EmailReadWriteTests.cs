@@ -225,8 +225,9 @@ namespace PrivoVik.Tests.Email
             }
             finally { As("user-admin"); Check("F"); }
         }
-        // Reading a received mail: body and attachment (saved to a file), the follow state kept; the sender's
-        // customer opens from the sender; the sender becomes a linkman once (again is refused) and a new customer.
+        // Reading a received mail: body and attachment (saved to a file), the follow state kept, a new mail to the
+        // sender; the sender's customer opens from the sender; an unknown sender becomes a linkman (a known one is
+        // refused), a new customer's and a new supplier's linkman.
         [Fact]
         public void ReadMailShowsItsPartsAndLinksItsSender()
         {
@@ -245,6 +246,11 @@ namespace PrivoVik.Tests.Email
             Ui.Get<global::DevExpress.XtraEditors.ComboBoxEdit>(show, "cbostate").SelectedIndex = 1;
             Assert.Equal("已跟进", Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail").SelectById("mail-3").Tables[0].Rows[0]["follow_state"]);
             Assert.Equal("Read", Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail").SelectById("mail-3").Tables[0].Rows[0]["state"]);
+
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(show, "PicNew_Click", null, EventArgs.Empty)));
+            FrmSendEmail write = CrmUi.Last<FrmSendEmail>();
+            Assert.Contains("john@atlantic-home.example", Text(Writer(write), "txtTo"));
+            Ui.Close(write);
 
             Assert.Equal("cust-1", Ui.Get<Control>(show, "txtFrom").Tag);
             Assert.Empty(Ui.Dialogs(() => Ui.Call(show, "txtFrom_DoubleClick", null, EventArgs.Empty)));
