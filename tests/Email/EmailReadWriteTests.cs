@@ -42,8 +42,8 @@ namespace PrivoVik.Tests.Email
             return CrmUi.Last<FrmSendEmail>();
         }
 
-        // An .eml file imported into the inbox is stored with its attachment; an import without a source
-        // and a .msg without Outlook are refused.
+        // An .eml file and a folder of them are imported into the inbox (the folder's files moved aside); an import
+        // without a source and a .msg without Outlook are refused; the imported mail asks once for its read receipt.
         [Fact]
         public void EmlFileIsImportedIntoTheFolder()
         {
@@ -215,11 +215,19 @@ namespace PrivoVik.Tests.Email
                 Assert.NotNull(Mail("sales@privovik.local", "SentBox", "Offer B"));
                 Assert.Null(Mail("admin@privovik.local", "Inbox", "Offer A"));
                 Ui.Close(manage);
+
+                // the sender finds the mail sent back among the submitted ones
+                As("user-sales");
+                manage = Ui.Open("em.EmailManage");
+                EmailTests.Folder(manage, "sales@privovik.local", "OutboxCheck");
+                Assert.Equal("CheckBack", EmailTests.List(manage).Select("subject = 'Offer A'").Single()["state"]);
+                Ui.Close(manage);
             }
             finally { As("user-admin"); Check("F"); }
         }
-        // Reading a received mail: body and attachment (saved to a file), the follow state kept; the sender's
-        // customer opens from the sender; the sender becomes a linkman once (again is refused) and a new customer.
+        // Reading a received mail: body and attachment (saved to a file), the follow state kept, a new mail to the
+        // sender; the sender's customer opens from the sender; an unknown sender becomes a linkman (a known one is
+        // refused), a new customer's and a new supplier's linkman.
         [Fact]
         public void ReadMailShowsItsPartsAndLinksItsSender()
         {
@@ -238,6 +246,11 @@ namespace PrivoVik.Tests.Email
             Ui.Get<global::DevExpress.XtraEditors.ComboBoxEdit>(show, "cbostate").SelectedIndex = 1;
             Assert.Equal("已跟进", Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail").SelectById("mail-3").Tables[0].Rows[0]["follow_state"]);
             Assert.Equal("Read", Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail").SelectById("mail-3").Tables[0].Rows[0]["state"]);
+
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(show, "PicNew_Click", null, EventArgs.Empty)));
+            FrmSendEmail write = CrmUi.Last<FrmSendEmail>();
+            Assert.Contains("john@atlantic-home.example", Text(Writer(write), "txtTo"));
+            Ui.Close(write);
 
             Assert.Equal("cust-1", Ui.Get<Control>(show, "txtFrom").Tag);
             Assert.Empty(Ui.Dialogs(() => Ui.Call(show, "txtFrom_DoubleClick", null, EventArgs.Empty)));
@@ -261,6 +274,11 @@ namespace PrivoVik.Tests.Email
             cust = CrmUi.Last<PrivoVik.CRM.Client.FrmCustEdit>();
             Assert.Equal("lena@oslo-interior.example", Ui.Get<DataSet>(cust, "dsCust").Tables[1].Rows[0]["email"]);
             Ui.Close(cust);
+            // the new supplier's editor takes the sender as its linkman and asks for the supplier's own fields
+            Assert.Equal(new[] { "供应商名称不能为空。\r\n电话不能为空。\r\n" }, Ui.Dialogs(() => Ui.Call(show, "bbitemaddsup_ItemClick", null, null), Ok, Ok));
+            Form supplier = CrmUi.Last<PrivoVik.CRM.Client.FrmSupplierEdit>();
+            Assert.Equal("lena@oslo-interior.example", Ui.Get<DataSet>(supplier, "dsSupplier").Tables["crm_linkman"].Rows[0]["email"]);
+            Ui.Close(supplier);
             Ui.Close(manage);
         }
         // A mail being written is filed with a quotation: the quotation is picked, an empty file name is refused,
