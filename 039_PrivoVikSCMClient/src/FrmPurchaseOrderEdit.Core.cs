@@ -517,7 +517,8 @@ namespace PrivoVik.SCM.Client
 			NewOrder();
 			DataRow source = ds.Tables["scm_po_header"].Rows[0];
 			foreach (DataColumn col in dsPo.Tables["scm_po_header"].Columns)
-				if (source.Table.Columns.Contains(col.ColumnName) && drwCurrentPo[col] is DBNull)
+				if (source.Table.Columns.Contains(col.ColumnName) && drwCurrentPo[col] is DBNull && col.ColumnName != "po_no"
+					&& !col.ColumnName.StartsWith("confirmed_") && !col.ColumnName.StartsWith("modify_"))
 					drwCurrentPo[col] = source[col.ColumnName];
 			Hashtable ids = new Hashtable();
 			m_skuColumnChangedEnable = false;
@@ -532,6 +533,7 @@ namespace PrivoVik.SCM.Client
 						CopyRow(r, n);
 						n["po_sku_id"] = ids[r["po_sku_id"].ToString()];
 						n["po_id"] = CurrentPoId;
+						n["freight_status"] = DBNull.Value;
 						if (ids.Contains(r["project_id"].ToString())) n["project_id"] = ids[r["project_id"].ToString()];
 						PoSku.Rows.Add(n);
 					}

@@ -275,8 +275,8 @@ namespace PrivoVik.AppServer
 		}
 
 		/// <summary>
-		/// Lines to shipping: "add" marks the order's product lines as ready to ship (freight_status P1, read by the
-		/// shipping pickers); "del" takes back those not shipped yet (P1 -> empty); a line already shipped (P2) stays.
+		/// Lines to shipping: "add" marks the order's product lines as ready to ship (freight_status P1; no screen
+		/// reads the mark: the shipping pickers list an order's lines by its sale order); "del" takes back those not shipped yet (P1 -> empty); a line already shipped (P2) stays.
 		/// </summary>
 		[Serves("CBizPurchaseOrderOperator::PoSkuToShipMent")]
 		public static void PoSkuToShipMent(Call c)

@@ -70,6 +70,13 @@ namespace PrivoVik.Tests.SCM
 			DataTable history = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(again, "grdHistory").DataSource;
 			Assert.Contains(history.Rows.Cast<DataRow>(), r => (string)r["field_name"] == "remarks" && (string)r["field_current_value"] == "加急");
 			again.Close();
+			// copy: the same supplier and lines under a new number
+			FrmPurchaseOrderEdit copy = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=copy;poid=" + id + ";");
+			Assert.Equal(new object[] { DBNull.Value, "supp-1" }, new[] { copy.drwCurrentPo["po_no"], copy.drwCurrentPo["supplier_id"] });
+			Assert.True(copy.SaveData());
+			Assert.NotEqual(po["po_no"], copy.drwCurrentPo["po_no"]);
+			Assert.Equal(2, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", copy.CurrentPoId).Rows.Count);
+			Ui.Close(copy);
 		}
 
 		/// <summary>The ticked lines of a picker (all of its search result).</summary>
@@ -272,6 +279,41 @@ namespace PrivoVik.Tests.SCM
 		}
 
 		[Fact]
+		public void QueryPriceLinesArePastedImportedCopiedSavedAndTheQueryPriceCopied()
+		{
+			Ui.Login();
+			FrmQueryPriceEdit frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=new;");
+			Supplier(Header(frm, "scm_qp_header"), "supp-1", "宁波明辉工艺品厂");
+			// pasted from Excel in the template's column order (no caption row: Mono's X11 clipboard carries no Chinese)
+			Clipboard.SetDataObject("1\tG603\tSlab\t600\t300\t20\tMM\tSlab\tM2\t12\t45\t540\tM2\t0\t0\t0\t0\t0\t0\t40\t-\r\n", true);
+			Quiet(() => Ui.Click(frm, "mnupratoExcel"));
+			string file = PrivoVik.Tests.Quotation.QuotationEditTests.Sheet("询价", new[] { "石种", "中文品名", "长度", "宽度", "厚度", "计量单位", "数量", "单价" },
+				new[] { "G654", "台阶板", "1000", "350", "30", "PC", "8", "60" });
+			Assert.Empty(Ui.Dialogs(() => Ui.Click(frm, "btnImportSkuList"), f => { Ui.Get<TextBox>(f, "txtFile").Text = file; Ui.Click(f, "btnOk"); }));
+			var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList");
+			grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["materials"] == "G654");
+			Quiet(() => Ui.Click(frm, "btnCopySkuList"));
+			Assert.True(frm.SaveData());
+			string id = frm.CurrentQpId;
+			Ui.Close(frm);
+
+			frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=edit;qpid=" + id + ";");
+			DataTable lines = Ui.Get<DataSet>(frm, "dsQp").Tables["scm_qp_sku"];
+			Assert.Equal(new object[] { 12m, 45m, "600" }, lines.Select("materials = 'G603'").Select(r => new[] { r["min_quantity"], r["price"], r["length"] }).Single());
+			Assert.Equal(2, lines.Select("materials = 'G654' and sku_name_en = '台阶板' and price = 60").Length);
+			Ui.Close(frm);
+			// copy: a new query price with the same lines and no number until saved
+			frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=copy;qpid=" + id + ";");
+			Assert.NotEqual(id, frm.CurrentQpId);
+			Assert.Equal(3, Ui.Get<DataSet>(frm, "dsQp").Tables["scm_qp_sku"].Rows.Count);
+			Assert.Equal(DBNull.Value, Header(frm, "scm_qp_header")["qp_no"]);
+			Assert.True(frm.SaveData());
+			Assert.Equal(3, Ui.Rows("PrivoVik.SCM.Server.CBizScmQpSku", "qp_id", frm.CurrentQpId).Rows.Count);
+			Assert.Equal(3, Ui.Rows("PrivoVik.SCM.Server.CBizScmQpSku", "qp_id", id).Rows.Count);
+			Ui.Close(frm);
+		}
+
+		[Fact]
 		public void ConfirmedOrderAndLockedQueryPriceAreNotDeletedUntilReleased()
 		{
 			Ui.Login();
@@ -283,9 +325,12 @@ namespace PrivoVik.Tests.SCM
 			string poId = po.CurrentPoId;
 			Quiet(() => Ui.Click(po, "btnConfirm"));
 			Assert.Equal("T", po.drwCurrentPo["confirmed"]);
+			// its lines go to shipping with the confirmation, and leave it with the unconfirmation
+			Assert.Equal("P1", Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", poId).Rows[0]["freight_status"]);
 			Assert.Contains("采购单已审核，不能删除！", Ui.Dialogs(() => Ui.Call(po, "DeleteOrder"), Ui.Answer(DialogResult.OK)));
 			Assert.Single(Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", poId).Rows);
 			Quiet(() => Ui.Click(po, "btnUnconfirm"));
+			Assert.Equal(DBNull.Value, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", poId).Rows[0]["freight_status"]);
 			Ui.Dialogs(() => Ui.Call(po, "DeleteOrder"), Ui.Answer(DialogResult.Yes));
 			Assert.Empty(Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", poId).Rows);
 			Assert.Empty(Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", poId).Rows);
