@@ -310,19 +310,29 @@ namespace PrivoVik.AppServer
 			c.Store.Save();
 		}
 
-		/// <summary>Attachments by "key|value;" (biz_type/bizType, biz_id/bizId, folder_id, f_name part), without their bytes.</summary>
+		/// <summary>
+		/// Attachments by "key|value;" (biz_type/bizType, biz_id/bizId (one id or the quoted list 'a','b' that 039 FrmSelectAttach sends), folder_id,
+		/// f_name part), without their bytes; then their folders, their permissions and the count (the tables FrmSelectAttach reads).
+		/// </summary>
 		[Serves("CBizAttachmentOp::SearchAttachment")]
 		public static DataSet SearchAttachment(Call c)
 		{
 			DataTable t = c.Store["bs_attachment"];
 			Dictionary<string, string> p = Params(c.Str("filter"));
 			string v;
-			DataSet ds = Crud.Result(t, Live(t).Where(r =>
+			string[] ids = (p.TryGetValue("biz_id", out v) || p.TryGetValue("bizId", out v)) ? v.Split(',').Select(s => s.Trim().Trim('\'')).ToArray() : null;
+			List<DataRow> rows = Live(t).Where(r =>
 				(!(p.TryGetValue("biz_type", out v) || p.TryGetValue("bizType", out v)) || Text(r["biz_type"]) == v)
-				&& (!(p.TryGetValue("biz_id", out v) || p.TryGetValue("bizId", out v)) || Text(r["biz_id"]) == v)
+				&& (ids == null || ids.Contains(Text(r["biz_id"])))
 				&& (!p.TryGetValue("folder_id", out v) || Text(r["folder_id"]) == v)
-				&& (!p.TryGetValue("f_name", out v) || Contains(r["f_name"], v))).ToList(), null);
+				&& (!p.TryGetValue("f_name", out v) || Contains(r["f_name"], v))).ToList();
+			DataSet ds = Crud.Result(t, rows, null);
 			foreach (DataRow r in ds.Tables[0].Rows) r["f_content"] = DBNull.Value;
+			DataTable folders = c.Store["bs_attachment_folder"], rights = c.Store["bs_attachment_permission"];
+			ds.Merge(Crud.Result(folders, Live(folders).Where(f => rows.Any(r => Text(r["folder_id"]) == Text(f["folder_id"]))).ToList(), null));
+			ds.Merge(Crud.Result(rights, Live(rights).Where(x => rows.Any(r => Text(r["biz_id"]) == Text(x["biz_id"]))).ToList(), null));
+			ds.Tables.Add("Count").Columns.Add("count", typeof(int));
+			ds.Tables["Count"].Rows.Add(rows.Count);
 			ds.AcceptChanges();
 			return ds;
 		}

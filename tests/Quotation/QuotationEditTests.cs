@@ -315,8 +315,16 @@ namespace PrivoVik.Tests.Quotation
             DataRow qtLine = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", qtId).Rows[0];
             DataRow line = ds.Tables["scm_qp_sku"].Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { qtLine["qt_sku_id"], "Wood", "台面板", 2m, DBNull.Value }, new[] { line["qt_sku_id"], line["materials"], line["sku_name_en"], line["min_quantity"], line["price"] });
-            // the attachment import looks for the documents of that quotation
-            Assert.Equal("'" + qtId + "'", Ui.Get<string>(again, "qtId"));
+            // the attachment import offers the quotation's documents and copies the chosen ones to the query price
+            var files = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsAttachment");
+            DataSet att = files.SelectByField("biz_id", qtId);
+            DataRow doc = att.Tables[0].NewRow();
+            doc["attachment_id"] = PrivoVik.Common.CUtil.NewId(); doc["biz_id"] = qtId; doc["biz_type"] = "qt.Quotation"; doc["f_name"] = "drawing.pdf"; doc["f_size"] = 12;
+            att.Tables[0].Rows.Add(doc);
+            files.Update(att);
+            Ui.Dialogs(() => Ui.Click(again, "btnImportAttachment"), f => { Ui.Click(f, "btnSelectAll"); Ui.Click(f, "btnSelect"); });
+            DataRow copied = Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "biz_id", qpId).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "drawing.pdf", "scm.Qp", qtId, doc["attachment_id"] }, new[] { copied["f_name"], copied["biz_type"], copied["qt_id"], copied["old_attachment_id"] });
             QtUi.CloseAll();
         }
 
