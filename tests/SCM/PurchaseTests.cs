@@ -198,7 +198,7 @@ namespace PrivoVik.Tests.SCM
 		}
 
 		[Fact]
-		public void PriceCompareListsCurrentAndHistoryPricesAndImportsHistory()
+		public void PriceCompareAndPurchaseHistoryListPricesAndImportOldOnes()
 		{
 			PrivoVik.Tests.Quotation.QtUi.Login();
 			// current prices come from saved query prices, history from the imported opening data
@@ -222,6 +222,10 @@ namespace PrivoVik.Tests.SCM
 			frmBase history = Ui.Open("scm.PurchaseHistory");
 			DataTable bought = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(history, "grdSCM").DataSource;
 			Assert.Contains(bought.Rows.Cast<DataRow>(), r => (string)r["order_no"] == "SCMO26010001" && (string)r["supplier_name"] == "宁波明辉工艺品厂");
+			// old purchases imported into the purchase history
+			file = PrivoVik.Tests.Quotation.QuotationEditTests.Sheet("历史采购", new[] { "订单号", "石种", "单价", "订货日期", "工厂名称" }, new[] { "OLD-0099", "Basalt", "77", "2025-10-01", "厦门石材厂" });
+			Assert.Contains("导入完成！", Ui.Dialogs(() => Ui.Click(history, "btnImport"), f => { Ui.Get<TextBox>(f, "txtFile").Text = file; Ui.Click(f, "btnOk"); }, Ui.Answer(DialogResult.OK)));
+			Assert.Equal(new object[] { "Basalt", "厦门石材厂" }, Ui.Rows("PrivoVik.SCM.Server.CBizPoSkuHistory", "order_no", "OLD-0099").Rows.Cast<DataRow>().Select(r => new[] { r["materials"], r["supplier_name"] }).Single());
 			history.Close();
 			cmp.Close();
 		}
