@@ -354,6 +354,15 @@ namespace PrivoVik.Tests.Quotation
             DataTable saved = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", (string)Data(frm).Tables["qt_header"].Rows[0]["qt_id"]);
             Assert.Equal(new[] { 1, 2 }, ids.Select(id => saved.Select("project_type = 'S' and project_id = '" + id + "'").Length).ToArray());
             Assert.Equal(2, saved.Select("project_type = 'P'").Length);
+            // its query-price request keeps the projects with their sub-lines
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddQueryPrice"));
+            var qp = Application.OpenForms.OfType<PrivoVik.SCM.Client.FrmQueryPriceEdit>().Single();
+            DataSet ds = Ui.Get<DataSet>(qp, "dsQp");
+            Assert.Equal("T", ds.Tables["scm_qp_header"].Rows[0]["is_project"]);
+            DataTable qpLines = ds.Tables["scm_qp_sku"];
+            Assert.Equal(new[] { 1, 2 }, ids.Select(id => qpLines.Select("project_type = 'S' and project_id = '"
+                + qpLines.Select("qt_sku_id = '" + id + "'").Single()["qp_sku_id"] + "'").Length).ToArray());
+            qp.Dispose();
             QtUi.CloseAll();
         }
 
