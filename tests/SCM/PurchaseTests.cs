@@ -79,6 +79,42 @@ namespace PrivoVik.Tests.SCM
 			Ui.Close(copy);
 		}
 
+		[Fact]
+		public void PurchaseOrderLineCostsAreSavedWithTheOrderAndAScheduleIsAdded()
+		{
+			Ui.Login();
+			FrmPurchaseOrderEdit po = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=new;");
+			Supplier(po.drwCurrentPo, "supp-2", "深圳华力电子有限公司");
+			Quiet(() => Ui.Click(po, "btnNewSkuList"));
+			DataRow line = po.dsPo.Tables["scm_po_sku"].Rows.Cast<DataRow>().Last();
+			line["price"] = 3m;
+			line["quantity"] = 10m;
+			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(po, "grvSkuList").FocusedRowHandle = 0;
+			// the line's extra costs (FrmSkuBizCost): their sum is its surcharge
+			Ui.Dialogs(() => Ui.Call(po, "EditSubjoinAmount"), f => Ui.Later(f, () =>
+			{
+				DataTable costs = po.dsPo.Tables["bs_sku_biz_cost"];
+				DataRow c = costs.NewRow();
+				c["cost_name_cn"] = "运费";
+				c["amount"] = 8m;
+				costs.Rows.Add(c);
+				Ui.Click(f, "btnOk");
+			}));
+			Assert.Equal(8m, line["subjoin_amount"]);
+			Assert.True(po.SaveData());
+			string id = po.CurrentPoId;
+			DataRow cost = Ui.Rows("PrivoVik.BaseData.Server.CBizBsSkuBizCost", "biz_id", id).Rows.Cast<DataRow>().Single();
+			Assert.Equal(new object[] { "Po", line["po_sku_id"], 8m }, new[] { cost["biz_type"], cost["biz_sku_id"], cost["amount"] });
+			Assert.Equal(8m, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", id).Rows[0]["subjoin_amount"]);
+			// a reminder of the saved order (FrmRelateSchedule, biz type scm.Po)
+			Ui.Dialogs(() => Ui.Click(po, "btnSchedule"), f => Ui.Later(f, () => { Ui.Click(f, "btnAdd"); Ui.Click(f, "btnClose"); }),
+				f => { Ui.Enter(Ui.Get<Control>(f, "lueActorMulti"), "KeyValue", "user-sales"); Ui.Later(f, () => Ui.Click(f, "btnOk")); });
+			var schedules = (PrivoVik.BaseData.Common.IBizScheduleOperator)PrivoVik.Common.CApp.CreateObject("PrivoVik.BaseData.Server.CBizScheduleOperator");
+			DataRow schedule = schedules.SearchSchedule("bizType|scm.Po;bizId|" + id + ";").Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal(new object[] { "user-sales", "采购单" + po.drwCurrentPo["po_no"] }, new[] { schedule["actor_id"], schedule["schedule_title"] });
+			Ui.Close(po);
+		}
+
 		/// <summary>The ticked lines of a picker (all of its search result).</summary>
 		private static Action<Form> Pick(string column, string no)
 		{
