@@ -187,6 +187,17 @@ namespace PrivoVik.Tests.SCM
 			list.ConfirmSelected(false);
 			Assert.Equal("F", Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", "po-2").Rows[0]["confirmed"]);
 			Assert.Equal(DBNull.Value, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", "po-2").Rows[0]["freight_status"]);
+			// paging: one order a page, the second page shows another
+			var pager = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcList");
+			list.Filter = "";
+			pager.PageSize = 1;
+			pager.PageIndex = 1;
+			list.SearchData();
+			object first = list.dtList.Rows.Cast<DataRow>().Single()["po_id"];
+			Assert.True(pager.RecordCount >= 2);
+			pager.PageIndex = 2;
+			list.SearchData();
+			Assert.NotEqual(first, list.dtList.Rows.Cast<DataRow>().Single()["po_id"]);
 			list.Close();
 		}
 
