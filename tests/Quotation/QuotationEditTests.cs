@@ -84,6 +84,38 @@ namespace PrivoVik.Tests.Quotation
             edit.Dispose();
             QtUi.CloseAll();
         }
+        [Fact]
+        public void WithTheAutomaticNumberRuleANewQuotationIsNumberedByDateAndCustomer()
+        {
+            QtUi.Login();
+            // the office's qt.qtnoauto switched on (as the function config screen stores it), then off again
+            var items = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfigItem");
+            DataSet ds = items.SelectByField("config_id", "qt.qtnoauto");
+            DataRow item = ds.Tables[0].NewRow();
+            item["item_id"] = "fci-qtnoauto-test"; item["config_id"] = "qt.qtnoauto"; item["office_id"] = PrivoVik.Common.CApp.CurrentSession.OfficeID; item["config_value"] = "T";
+            ds.Tables[0].Rows.Add(item);
+            items.Update(ds);
+            ds.AcceptChanges();
+            PrivoVik.Common.CFunctionConfigUtil.CurrentConfig.ClearCache();
+            try
+            {
+                Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
+                Pick(frm, "lueCust", "cust-2");
+                Pick(frm, "lueQuoter", "user-admin");
+                Line(frm, "G603", 1m, 10m);
+                Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
+                string no = (string)QtUi.Row("CBizQtHeader", Data(frm).Tables["qt_header"].Rows[0]["qt_id"])["qt_no"];
+                Assert.Matches("^QT" + DateTime.Now.ToString("yyMMdd") + "-C0002-[0-9]{1,3}$", no);
+            }
+            finally
+            {
+                item.Delete();
+                items.Update(ds);
+                PrivoVik.Common.CFunctionConfigUtil.CurrentConfig.ClearCache();
+                QtUi.CloseAll();
+            }
+        }
+
         /// <summary>A quotation with one line saved through the operator; returns its id.</summary>
         internal static string Saved(string cust, string materials, decimal price)
         {
