@@ -84,6 +84,38 @@ namespace PrivoVik.Tests.Quotation
             edit.Dispose();
             QtUi.CloseAll();
         }
+        [Fact]
+        public void WithTheAutomaticNumberRuleANewQuotationIsNumberedByDateAndCustomer()
+        {
+            QtUi.Login();
+            // the office's qt.qtnoauto switched on (as the function config screen stores it), then off again
+            var items = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfigItem");
+            DataSet ds = items.SelectByField("config_id", "qt.qtnoauto");
+            DataRow item = ds.Tables[0].NewRow();
+            item["item_id"] = "fci-qtnoauto-test"; item["config_id"] = "qt.qtnoauto"; item["office_id"] = PrivoVik.Common.CApp.CurrentSession.OfficeID; item["config_value"] = "T";
+            ds.Tables[0].Rows.Add(item);
+            items.Update(ds);
+            ds.AcceptChanges();
+            PrivoVik.Common.CFunctionConfigUtil.CurrentConfig.ClearCache();
+            try
+            {
+                Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
+                Pick(frm, "lueCust", "cust-2");
+                Pick(frm, "lueQuoter", "user-admin");
+                Line(frm, "G603", 1m, 10m);
+                Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("保存成功"));
+                string no = (string)QtUi.Row("CBizQtHeader", Data(frm).Tables["qt_header"].Rows[0]["qt_id"])["qt_no"];
+                Assert.Matches("^QT" + DateTime.Now.ToString("yyMMdd") + "-C0002-[0-9]{1,3}$", no);
+            }
+            finally
+            {
+                item.Delete();
+                items.Update(ds);
+                PrivoVik.Common.CFunctionConfigUtil.CurrentConfig.ClearCache();
+                QtUi.CloseAll();
+            }
+        }
+
         /// <summary>A quotation with one line saved through the operator; returns its id.</summary>
         internal static string Saved(string cust, string materials, decimal price)
         {
@@ -315,8 +347,16 @@ namespace PrivoVik.Tests.Quotation
             DataRow qtLine = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", qtId).Rows[0];
             DataRow line = ds.Tables["scm_qp_sku"].Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { qtLine["qt_sku_id"], "Wood", "台面板", 2m, DBNull.Value }, new[] { line["qt_sku_id"], line["materials"], line["sku_name_en"], line["min_quantity"], line["price"] });
-            // the attachment import looks for the documents of that quotation
-            Assert.Equal("'" + qtId + "'", Ui.Get<string>(again, "qtId"));
+            // the attachment import offers the quotation's documents and copies the chosen ones to the query price
+            var files = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsAttachment");
+            DataSet att = files.SelectByField("biz_id", qtId);
+            DataRow doc = att.Tables[0].NewRow();
+            doc["attachment_id"] = PrivoVik.Common.CUtil.NewId(); doc["biz_id"] = qtId; doc["biz_type"] = "qt.Quotation"; doc["f_name"] = "drawing.pdf"; doc["f_size"] = 12;
+            att.Tables[0].Rows.Add(doc);
+            files.Update(att);
+            Ui.Dialogs(() => Ui.Click(again, "btnImportAttachment"), f => { Ui.Click(f, "btnSelectAll"); Ui.Click(f, "btnSelect"); });
+            DataRow copied = Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "biz_id", qpId).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "drawing.pdf", "scm.Qp", qtId, doc["attachment_id"] }, new[] { copied["f_name"], copied["biz_type"], copied["qt_id"], copied["old_attachment_id"] });
             QtUi.CloseAll();
         }
 
@@ -346,6 +386,15 @@ namespace PrivoVik.Tests.Quotation
             DataTable saved = Ui.Rows("PrivoVik.Quotation.Server.CBizQtSku", "qt_id", (string)Data(frm).Tables["qt_header"].Rows[0]["qt_id"]);
             Assert.Equal(new[] { 1, 2 }, ids.Select(id => saved.Select("project_type = 'S' and project_id = '" + id + "'").Length).ToArray());
             Assert.Equal(2, saved.Select("project_type = 'P'").Length);
+            // its query-price request keeps the projects with their sub-lines
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddQueryPrice"));
+            var qp = Application.OpenForms.OfType<PrivoVik.SCM.Client.FrmQueryPriceEdit>().Single();
+            DataSet ds = Ui.Get<DataSet>(qp, "dsQp");
+            Assert.Equal("T", ds.Tables["scm_qp_header"].Rows[0]["is_project"]);
+            DataTable qpLines = ds.Tables["scm_qp_sku"];
+            Assert.Equal(new[] { 1, 2 }, ids.Select(id => qpLines.Select("project_type = 'S' and project_id = '"
+                + qpLines.Select("qt_sku_id = '" + id + "'").Single()["qp_sku_id"] + "'").Length).ToArray());
+            qp.Dispose();
             QtUi.CloseAll();
         }
 

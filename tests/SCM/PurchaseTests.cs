@@ -70,6 +70,49 @@ namespace PrivoVik.Tests.SCM
 			DataTable history = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(again, "grdHistory").DataSource;
 			Assert.Contains(history.Rows.Cast<DataRow>(), r => (string)r["field_name"] == "remarks" && (string)r["field_current_value"] == "加急");
 			again.Close();
+			// copy: the same supplier and lines under a new number
+			FrmPurchaseOrderEdit copy = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=copy;poid=" + id + ";");
+			Assert.Equal(new object[] { DBNull.Value, "supp-1" }, new[] { copy.drwCurrentPo["po_no"], copy.drwCurrentPo["supplier_id"] });
+			Assert.True(copy.SaveData());
+			Assert.NotEqual(po["po_no"], copy.drwCurrentPo["po_no"]);
+			Assert.Equal(2, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", copy.CurrentPoId).Rows.Count);
+			Ui.Close(copy);
+		}
+
+		[Fact]
+		public void PurchaseOrderLineCostsAreSavedWithTheOrderAndAScheduleIsAdded()
+		{
+			Ui.Login();
+			FrmPurchaseOrderEdit po = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=new;");
+			Supplier(po.drwCurrentPo, "supp-2", "深圳华力电子有限公司");
+			Quiet(() => Ui.Click(po, "btnNewSkuList"));
+			DataRow line = po.dsPo.Tables["scm_po_sku"].Rows.Cast<DataRow>().Last();
+			line["price"] = 3m;
+			line["quantity"] = 10m;
+			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(po, "grvSkuList").FocusedRowHandle = 0;
+			// the line's extra costs (FrmSkuBizCost): their sum is its surcharge
+			Ui.Dialogs(() => Ui.Call(po, "EditSubjoinAmount"), f => Ui.Later(f, () =>
+			{
+				DataTable costs = po.dsPo.Tables["bs_sku_biz_cost"];
+				DataRow c = costs.NewRow();
+				c["cost_name_cn"] = "运费";
+				c["amount"] = 8m;
+				costs.Rows.Add(c);
+				Ui.Click(f, "btnOk");
+			}));
+			Assert.Equal(8m, line["subjoin_amount"]);
+			Assert.True(po.SaveData());
+			string id = po.CurrentPoId;
+			DataRow cost = Ui.Rows("PrivoVik.BaseData.Server.CBizBsSkuBizCost", "biz_id", id).Rows.Cast<DataRow>().Single();
+			Assert.Equal(new object[] { "Po", line["po_sku_id"], 8m }, new[] { cost["biz_type"], cost["biz_sku_id"], cost["amount"] });
+			Assert.Equal(8m, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", id).Rows[0]["subjoin_amount"]);
+			// a reminder of the saved order (FrmRelateSchedule, biz type scm.Po)
+			Ui.Dialogs(() => Ui.Click(po, "btnSchedule"), f => Ui.Later(f, () => { Ui.Click(f, "btnAdd"); Ui.Click(f, "btnClose"); }),
+				f => { Ui.Enter(Ui.Get<Control>(f, "lueActorMulti"), "KeyValue", "user-sales"); Ui.Later(f, () => Ui.Click(f, "btnOk")); });
+			var schedules = (PrivoVik.BaseData.Common.IBizScheduleOperator)PrivoVik.Common.CApp.CreateObject("PrivoVik.BaseData.Server.CBizScheduleOperator");
+			DataRow schedule = schedules.SearchSchedule("bizType|scm.Po;bizId|" + id + ";").Tables[0].Rows.Cast<DataRow>().Single();
+			Assert.Equal(new object[] { "user-sales", "采购单" + po.drwCurrentPo["po_no"] }, new[] { schedule["actor_id"], schedule["schedule_title"] });
+			Ui.Close(po);
 		}
 
 		/// <summary>The ticked lines of a picker (all of its search result).</summary>
@@ -144,6 +187,17 @@ namespace PrivoVik.Tests.SCM
 			list.ConfirmSelected(false);
 			Assert.Equal("F", Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", "po-2").Rows[0]["confirmed"]);
 			Assert.Equal(DBNull.Value, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", "po-2").Rows[0]["freight_status"]);
+			// paging: one order a page, the second page shows another
+			var pager = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcList");
+			list.Filter = "";
+			pager.PageSize = 1;
+			pager.PageIndex = 1;
+			list.SearchData();
+			object first = list.dtList.Rows.Cast<DataRow>().Single()["po_id"];
+			Assert.True(pager.RecordCount >= 2);
+			pager.PageIndex = 2;
+			list.SearchData();
+			Assert.NotEqual(first, list.dtList.Rows.Cast<DataRow>().Single()["po_id"]);
 			list.Close();
 		}
 
@@ -191,7 +245,7 @@ namespace PrivoVik.Tests.SCM
 		}
 
 		[Fact]
-		public void PriceCompareListsCurrentAndHistoryPricesAndImportsHistory()
+		public void PriceCompareAndPurchaseHistoryListPricesAndImportOldOnes()
 		{
 			PrivoVik.Tests.Quotation.QtUi.Login();
 			// current prices come from saved query prices, history from the imported opening data
@@ -215,6 +269,10 @@ namespace PrivoVik.Tests.SCM
 			frmBase history = Ui.Open("scm.PurchaseHistory");
 			DataTable bought = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(history, "grdSCM").DataSource;
 			Assert.Contains(bought.Rows.Cast<DataRow>(), r => (string)r["order_no"] == "SCMO26010001" && (string)r["supplier_name"] == "宁波明辉工艺品厂");
+			// old purchases imported into the purchase history
+			file = PrivoVik.Tests.Quotation.QuotationEditTests.Sheet("历史采购", new[] { "订单号", "石种", "单价", "订货日期", "工厂名称" }, new[] { "OLD-0099", "Basalt", "77", "2025-10-01", "厦门石材厂" });
+			Assert.Contains("导入完成！", Ui.Dialogs(() => Ui.Click(history, "btnImport"), f => { Ui.Get<TextBox>(f, "txtFile").Text = file; Ui.Click(f, "btnOk"); }, Ui.Answer(DialogResult.OK)));
+			Assert.Equal(new object[] { "Basalt", "厦门石材厂" }, Ui.Rows("PrivoVik.SCM.Server.CBizPoSkuHistory", "order_no", "OLD-0099").Rows.Cast<DataRow>().Select(r => new[] { r["materials"], r["supplier_name"] }).Single());
 			history.Close();
 			cmp.Close();
 		}
@@ -272,6 +330,41 @@ namespace PrivoVik.Tests.SCM
 		}
 
 		[Fact]
+		public void QueryPriceLinesArePastedImportedCopiedSavedAndTheQueryPriceCopied()
+		{
+			Ui.Login();
+			FrmQueryPriceEdit frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=new;");
+			Supplier(Header(frm, "scm_qp_header"), "supp-1", "宁波明辉工艺品厂");
+			// pasted from Excel in the template's column order (no caption row: Mono's X11 clipboard carries no Chinese)
+			Clipboard.SetDataObject("1\tG603\tSlab\t600\t300\t20\tMM\tSlab\tM2\t12\t45\t540\tM2\t0\t0\t0\t0\t0\t0\t40\t-\r\n", true);
+			Quiet(() => Ui.Click(frm, "mnupratoExcel"));
+			string file = PrivoVik.Tests.Quotation.QuotationEditTests.Sheet("询价", new[] { "石种", "中文品名", "长度", "宽度", "厚度", "计量单位", "数量", "单价" },
+				new[] { "G654", "台阶板", "1000", "350", "30", "PC", "8", "60" });
+			Assert.Empty(Ui.Dialogs(() => Ui.Click(frm, "btnImportSkuList"), f => { Ui.Get<TextBox>(f, "txtFile").Text = file; Ui.Click(f, "btnOk"); }));
+			var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList");
+			grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["materials"] == "G654");
+			Quiet(() => Ui.Click(frm, "btnCopySkuList"));
+			Assert.True(frm.SaveData());
+			string id = frm.CurrentQpId;
+			Ui.Close(frm);
+
+			frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=edit;qpid=" + id + ";");
+			DataTable lines = Ui.Get<DataSet>(frm, "dsQp").Tables["scm_qp_sku"];
+			Assert.Equal(new object[] { 12m, 45m, "600" }, lines.Select("materials = 'G603'").Select(r => new[] { r["min_quantity"], r["price"], r["length"] }).Single());
+			Assert.Equal(2, lines.Select("materials = 'G654' and sku_name_en = '台阶板' and price = 60").Length);
+			Ui.Close(frm);
+			// copy: a new query price with the same lines and no number until saved
+			frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=copy;qpid=" + id + ";");
+			Assert.NotEqual(id, frm.CurrentQpId);
+			Assert.Equal(3, Ui.Get<DataSet>(frm, "dsQp").Tables["scm_qp_sku"].Rows.Count);
+			Assert.Equal(DBNull.Value, Header(frm, "scm_qp_header")["qp_no"]);
+			Assert.True(frm.SaveData());
+			Assert.Equal(3, Ui.Rows("PrivoVik.SCM.Server.CBizScmQpSku", "qp_id", frm.CurrentQpId).Rows.Count);
+			Assert.Equal(3, Ui.Rows("PrivoVik.SCM.Server.CBizScmQpSku", "qp_id", id).Rows.Count);
+			Ui.Close(frm);
+		}
+
+		[Fact]
 		public void ConfirmedOrderAndLockedQueryPriceAreNotDeletedUntilReleased()
 		{
 			Ui.Login();
@@ -283,9 +376,12 @@ namespace PrivoVik.Tests.SCM
 			string poId = po.CurrentPoId;
 			Quiet(() => Ui.Click(po, "btnConfirm"));
 			Assert.Equal("T", po.drwCurrentPo["confirmed"]);
+			// its lines go to shipping with the confirmation, and leave it with the unconfirmation
+			Assert.Equal("P1", Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", poId).Rows[0]["freight_status"]);
 			Assert.Contains("采购单已审核，不能删除！", Ui.Dialogs(() => Ui.Call(po, "DeleteOrder"), Ui.Answer(DialogResult.OK)));
 			Assert.Single(Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", poId).Rows);
 			Quiet(() => Ui.Click(po, "btnUnconfirm"));
+			Assert.Equal(DBNull.Value, Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", poId).Rows[0]["freight_status"]);
 			Ui.Dialogs(() => Ui.Call(po, "DeleteOrder"), Ui.Answer(DialogResult.Yes));
 			Assert.Empty(Ui.Rows("PrivoVik.SCM.Server.CBizScmPoHeader", "po_id", poId).Rows);
 			Assert.Empty(Ui.Rows("PrivoVik.SCM.Server.CBizScmPoSku", "po_id", poId).Rows);
