@@ -63,7 +63,8 @@ namespace PrivoVik.EmailManage.Client
 
 		private void AddChildren(TreeNode parent, DataTable t, string addr, string parentId)
 		{
-			DataView v = new DataView(t, string.Format("ISNULL({0},'') = '{1}'", CEmEmailboxTags.Parentid, parentId.Replace("'", "''")),
+			// a folder added on the account's node has the account as its parent
+			DataView v = new DataView(t, string.Format("ISNULL({0},'') IN ('{1}', '{2}')", CEmEmailboxTags.Parentid, parentId.Replace("'", "''"), (parentId.Length == 0 ? addr : parentId).Replace("'", "''")),
 				t.Columns.Contains(CEmEmailboxTags.BoxOrder) ? CEmEmailboxTags.BoxOrder : "", DataViewRowState.CurrentRows);
 			foreach (DataRowView r in v)
 			{

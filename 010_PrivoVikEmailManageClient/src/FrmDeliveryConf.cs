@@ -419,6 +419,7 @@ namespace PrivoVik.EmailManage.Client
         private void AddNew()
         {
             dtsConf.AddNew();
+            dtsConf.Position = dtsConf.Count - 1; // Mono's AddNew leaves the position on the old row
             DataRowView rowView = dtsConf.Current as DataRowView;
             rowView.BeginEdit();
             // Each new rule gets a fresh id as soon as it is added.

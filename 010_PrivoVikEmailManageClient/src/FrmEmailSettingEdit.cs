@@ -142,6 +142,7 @@ namespace PrivoVik.EmailManage.Client
             chkAutoACC.Checked = true;
             DataRowView currentRow;
             dtsemSetting.AddNew();
+            dtsemSetting.Position = dtsemSetting.Count - 1; // Mono's AddNew leaves the position on the old row
             currentRow = SettingRow;
             currentRow.BeginEdit();
             currentRow[ "emsetting_id" ] = CUtil.NewId();

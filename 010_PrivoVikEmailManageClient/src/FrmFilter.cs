@@ -334,6 +334,7 @@ namespace PrivoVik.EmailManage.Client
         private void AddNew()
         {
             dtEmailFilter.AddNew();
+            dtEmailFilter.Position = dtEmailFilter.Count - 1; // Mono's AddNew leaves the position on the old row
             DataRowView current = dtEmailFilter.Current as DataRowView;
             current.BeginEdit();
             //过滤器与当前用户绑定

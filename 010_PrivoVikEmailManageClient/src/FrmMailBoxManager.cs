@@ -216,6 +216,7 @@ namespace PrivoVik.EmailManage.Client
         private void AddNew()
         {
             dtsEmailBox.AddNew();
+            dtsEmailBox.Position = dtsEmailBox.Count - 1; // Mono's AddNew leaves the position on the old row
             DataRowView curRow = dtsEmailBox.Current as DataRowView;
             curRow.BeginEdit();
             // A fresh id keeps the primary key unique.

@@ -143,6 +143,7 @@ namespace PrivoVik.EmailManage.Client
         private void AddNewRow()
         {
             dtsServerType.AddNew();
+            dtsServerType.Position = dtsServerType.Count - 1; // Mono's AddNew leaves the position on the old row
             DataRowView newDr = CurrentRow;
             newDr.BeginEdit();
             newDr["servertype_id"] = CUtil.NewId();

@@ -425,11 +425,13 @@ namespace PrivoVik.AppServer
 				{
 					if (s_cancel) break;
 					s_progress = string.Format("{0}|{1}|{2}|{3}|true|{4}", i, files.Length, files.Length - n, addrs[i], n * 100 / Math.Max(1, files.Length));
-					Receive(c, addrs[i], System.IO.File.ReadAllBytes(f), "Inbox", "UnRead");
+					byte[] data = System.IO.File.ReadAllBytes(f);
+					string box = Filtered(c, addrs[i], data);
+					Receive(c, addrs[i], data, box, box == "SpamBox" ? box : "UnRead");
 					System.IO.File.Delete(f);
 					n++;
 				}
-				t.Rows.Add("Success", addrs[i], n + "", n, "", "", "");
+				t.Rows.Add("OK", addrs[i], n + "", n, "", "", "");
 			}
 			s_progress = "0|0|0||false|100";
 			c.Store.Save();
@@ -442,5 +444,29 @@ namespace PrivoVik.AppServer
 
 		[Serves("CBizEmailOp::CancelEmailProcess")]
 		public static object CancelEmailProcess(Call c) { s_cancel = true; return null; }
+
+		// Setup side: mail filters applied on receive.
+
+		/// <summary>The folder the first matching filter of the account's user moves a received mail to, or Inbox.
+		/// em_email_filter: texts for sender, addressee, subject, header and content ("a和b": both, "a或b": either);
+		/// filter_include 0: every given text must match, else any; localtext "\\account\folder tag".</summary>
+		private static string Filtered(Call c, string account, byte[] data)
+		{
+			DataRow set = Row(c, "em_emailsetting", "email_address", account);
+			Dictionary<string, string> h = Headers(data);
+			string raw = System.Text.Encoding.UTF8.GetString(data), head = raw.Split(new[] { "\r\n\r\n", "\n\n" }, 2, StringSplitOptions.None)[0];
+			Func<string, string> part = k => k == "head" ? head : k == "body" ? raw.Substring(Math.Min(raw.Length, head.Length)) : h.ContainsKey(k) ? h[k] : "";
+			Func<string, string, bool> hit = (text, words) => words.Contains("和") ? words.Split('和').All(w => text.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0)
+				: words.Split('或').Any(w => w.Length > 0 && text.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0);
+			foreach (DataRow f in c.Store["em_email_filter"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && set != null && Col(r, "current_userid") == Col(set, "user_id")))
+			{
+				string to = Col(f, "localtext");
+				List<bool> hits = new[] { "Sender_include|From", "recieve_include|To", "main_title_include|Subject", "mail_head_include|head", "contents_include|body" }
+					.Select(p => p.Split('|')).Where(p => Col(f, p[0]).Length > 0).Select(p => hit(part(p[1]), Col(f, p[0]))).ToList();
+				if (to.StartsWith(@"\\" + account + @"\", StringComparison.OrdinalIgnoreCase) && hits.Count > 0 && (Col(f, "filter_include") == "0" ? hits.All(x => x) : hits.Contains(true)))
+					return to.Substring(to.LastIndexOf('\\') + 1);
+			}
+			return "Inbox";
+		}
 	}
 }

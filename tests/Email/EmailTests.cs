@@ -62,7 +62,7 @@ namespace PrivoVik.Tests.Email
             Assert.Contains("Inquiry for ceramic vases", List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
             Assert.Contains("(1)", Ui.Get<PrivoVik.EmailManage.Client.EmailBoxList>(manage, "emailBoxList1").SelectedNode.Text);
 
-            Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); Wait(() => !System.IO.File.Exists(System.IO.Path.Combine(drop, "1.eml"))); Wait(() => !Ui.Get<bool>(Ui.Get<object>(manage, "recieveProgressDialog"), "IsBusy")); });
+            Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); Wait(() => !System.IO.File.Exists(System.IO.Path.Combine(drop, "1.eml"))); Wait(() => Ui.Get<object>(manage, "recieveProgressDialog") == null || !Ui.Get<bool>(Ui.Get<object>(manage, "recieveProgressDialog"), "IsBusy")); });
             Folder(manage, "admin@privovik.local", "Inbox");
             DataTable t = List(manage);
             int row = t.Rows.IndexOf(t.Select("subject = 'Price list request'")[0]);
