@@ -1023,7 +1023,7 @@ namespace PrivoVik.EmailManage.Client
             cmsreceive.Enabled = cmsbtnSend.Enabled = false;
             TreeNode node = emailBoxList1.SelectedNode;
             MailBoxTag tag = node.Tag as MailBoxTag;
-            if (tag != null && tag.MailBox == MailBox.UserBox)
+            if (tag != null && (tag.MailBox == MailBox.Email || tag.MailBox == MailBox.Customer)) // the tree tags accounts "Email", user folders "Cus<id>"
             {
                 //邮箱帐户
                 if (node.Parent == null)

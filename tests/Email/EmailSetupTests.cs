@@ -56,7 +56,7 @@ namespace PrivoVik.Tests.Email
 
         // Filters: one without a target folder is refused; a subject filter moving to the user's folder is saved and
         // found again; of two mails received the matching one lands in that folder, which is then emptied from
-        // the folder tree's menu (its mail goes to the recycle bin).
+        // the folder tree's menu (its mail goes to the recycle bin); the ticked filter is deleted.
         [Fact]
         public void FilterMovesReceivedMailIntoItsFolder()
         {
@@ -91,10 +91,17 @@ namespace PrivoVik.Tests.Email
             Ui.Dialogs(() => Ui.Get<ToolStripItem>(manage, "smsDelBoxEmail").PerformClick(), Ui.Answer(DialogResult.Yes));
             Assert.Equal("T", EmailTests.Mails(Admin, "Cusbox-7").Single(r => (string)r["subject"] == "Special offer on lamps")["deleted"]);
             Ui.Close(manage);
+
+            f = CrmUi.Open("em.Filter");
+            Ui.Get<BindingSource>(f, "dtEmailFilter").List.Cast<DataRowView>().Single(r => (string)r["filter_name"] == "Fair offers")["Selected"] = true;
+            Ui.Click(f, "btnDelete");
+            Ui.Close(f);
+            Assert.Empty(Ui.Rows("PrivoVik.EmailManage.Server.CBizEmEmailFilter", "filter_name", "Fair offers").Rows);
         }
 
         // Folders in the folder manager: a folder without a name is refused; a new folder of the account is saved,
-        // renamed, shown in the mail window's tree and deleted. In the tree's menu a folder is added, renamed and deleted.
+        // renamed, shown in the mail window's tree and deleted. The tree's menu offers adding on the account and renaming
+        // and deleting on a user folder: a folder is added, renamed and deleted there.
         [Fact]
         public void FoldersAreAddedRenamedAndDeleted()
         {
@@ -140,10 +147,14 @@ namespace PrivoVik.Tests.Email
                 Ui.Get<Control>(d, "ccmBoxType").Text = Admin;
                 Ui.Click(d, "btnOk");
             });
+            Func<string, bool> on = item => { Ui.Call(manage, "cmsEmailBox_Opened", null, EventArgs.Empty); return Ui.Get<ToolStripItem>(manage, item).Enabled; };
+            Assert.True(on("cmsAddBox"));
+            Assert.False(on("cmsRenameBox"));
             Ui.Dialogs(() => Ui.Get<ToolStripItem>(manage, "cmsAddBox").PerformClick(), d => edit("Fair 2027"));
             DataRow box = Boxes("Fair 2027").Single();
             Assert.Equal(Admin, box["parentid"]);
             tree.SelectedNode = Node(tree, "Fair 2027");
+            Assert.True(on("cmsRenameBox") && on("cmsDeleteBox"));
             Ui.Dialogs(() => Ui.Get<ToolStripItem>(manage, "cmsRenameBox").PerformClick(), d => edit("Fair 2028"));
             Assert.Equal("Fair 2028", tree.SelectedNode.Text);
             Assert.Equal(box["emailbox_id"], Boxes("Fair 2028").Single()["emailbox_id"]);
