@@ -427,7 +427,7 @@ namespace PrivoVik.AppServer
 					s_progress = string.Format("{0}|{1}|{2}|{3}|true|{4}", i, files.Length, files.Length - n, addrs[i], n * 100 / Math.Max(1, files.Length));
 					byte[] data = System.IO.File.ReadAllBytes(f);
 					string box = Filtered(c, addrs[i], data);
-					Receive(c, addrs[i], data, box, box == "SpamBox" ? box : "UnRead");
+					Distribute(c, addrs[i], Receive(c, addrs[i], data, box, box == "SpamBox" ? box : "UnRead"));
 					System.IO.File.Delete(f);
 					n++;
 				}
@@ -467,6 +467,18 @@ namespace PrivoVik.AppServer
 					return to.Substring(to.LastIndexOf('\\') + 1);
 			}
 			return "Inbox";
+		}
+
+		/// <summary>Delivery config (em_delivery_conf): a mail received for the account from the rule's sender is also
+		/// delivered, unread, to the rule's addressee (its folder emailbox_tag, or Inbox).</summary>
+		private static void Distribute(Call c, string account, string emailId)
+		{
+			DataRow mail = Row(c, "em_email", "email_id", emailId);
+			DataRow m = Row(c, "em_mime", "mime_id", Col(mail, "mime_id"));
+			Dictionary<string, string> h = Headers(m["mime_content"] as byte[]);
+			foreach (DataRow d in c.Store["em_delivery_conf"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Col(r, "to_email_addr").Length > 0
+				&& string.Equals(Col(r, "email_addr"), account, StringComparison.OrdinalIgnoreCase) && Col(mail, "from_addr").Equals(Col(r, "from_email_addr"), StringComparison.OrdinalIgnoreCase)).ToList())
+				Store1(c, Col(d, "to_email_addr"), Col(mail, "mime_id"), h, Col(d, "emailbox_tag").Length > 0 ? Col(d, "emailbox_tag") : "Inbox", "UnRead", Col(mail, "from_addr"));
 		}
 	}
 }

@@ -38,12 +38,12 @@ namespace PrivoVik.Tests.Email
         }
 
         /// <summary>Drops .eml files with these subjects into the account's receive folder.</summary>
-        internal static string Drop(string account, params string[] subjects)
+        internal static string Drop(string account, string from, params string[] subjects)
         {
             string drop = Path.Combine(PrivoVik.AppServer.AppServer.ProgramFolder, "MailDrop", account);
             Directory.CreateDirectory(drop);
             foreach (string s in subjects)
-                File.WriteAllText(Path.Combine(drop, Guid.NewGuid().ToString("N") + ".eml"), "From: Bo <bo@lamps.example>\r\nTo: " + account
+                File.WriteAllText(Path.Combine(drop, Guid.NewGuid().ToString("N") + ".eml"), "From: " + from + "\r\nTo: " + account
                     + "\r\nSubject: " + s + "\r\nMIME-Version: 1.0\r\nContent-Type: text/plain; charset=utf-8\r\n\r\nText.\r\n");
             return drop;
         }
@@ -80,7 +80,7 @@ namespace PrivoVik.Tests.Email
             Assert.Equal(@"\\" + Admin + @"\Cusbox-7", rule["localtext"]);
             Ui.Close(f);
 
-            string drop = Drop(Admin, "Special offer on lamps", "Meeting on Friday");
+            string drop = Drop(Admin, "bo@lamps.example", "Special offer on lamps", "Meeting on Friday");
             frmBase manage = CrmUi.Open("em.EmailManage");
             Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); EmailTests.Wait(() => Directory.GetFiles(drop).Length == 0 && Idle(manage)); });
             Assert.Single(EmailTests.Mails(Admin, "Cusbox-7").Where(r => (string)r["subject"] == "Special offer on lamps"));
@@ -164,8 +164,8 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
-        // Delivery config: a rule (mail from an address to the account goes to a user's address) is saved, found
-        // again after reopening, and deleted.
+        // Delivery config: a rule (mail from an address to the account goes to a user's address) is saved and found
+        // again after reopening; a mail received from that address reaches that user's inbox too; the rule is deleted.
         [Fact]
         public void DeliveryRuleIsSavedAndDeleted()
         {
@@ -183,6 +183,21 @@ namespace PrivoVik.Tests.Email
             BindingSource conf = Ui.Get<BindingSource>(d, "dtsConf");
             DataRow rule = ((DataTable)conf.DataSource).Select("from_email_addr = 'hans@rhein-handel.example'").Single();
             Assert.Equal(new object[] { Admin, "user-sales", "sales@privovik.local", "Hans" }, new[] { rule["email_addr"], rule["to_user_id"], rule["to_email_addr"], rule["linkman_name"] });
+            Ui.Close(d);
+
+            string drop = Drop(Admin, "hans@rhein-handel.example", "Delivery check");
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); EmailTests.Wait(() => Directory.GetFiles(drop).Length == 0 && Idle(manage)); });
+            Ui.Close(manage);
+            DataRow copy = EmailTests.Mails(Sales, "Inbox").Single(r => (string)r["subject"] == "Delivery check");
+            Assert.Equal("UnRead", copy["state"]);
+            IBizBase mails = Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail");
+            DataSet ds = mails.SelectById(copy["email_id"]);
+            ds.Tables[0].Rows[0].Delete();
+            mails.Update(ds);
+
+            d = CrmUi.Open("em.DeliveryConf");
+            conf = Ui.Get<BindingSource>(d, "dtsConf");
             conf.Position = conf.Find("conf_id", rule["conf_id"]);
             Ui.Click(d, "btnDelete");
             Ui.Dialogs(() => Ui.Click(d, "btnSave"));
@@ -271,7 +286,7 @@ namespace PrivoVik.Tests.Email
             Config("em.AutoReceives", "T");
             try
             {
-                string drop = Drop(Admin, "Timed hello");
+                string drop = Drop(Admin, "bo@lamps.example", "Timed hello");
                 frmBase manage = CrmUi.Open("em.EmailManage");
                 Timer timer = Ui.Get<Timer>(manage, "timer1");
                 Assert.True(timer.Enabled);
@@ -306,7 +321,7 @@ namespace PrivoVik.Tests.Email
         [Fact]
         public void RelatedUsersAccountIsReceived()
         {
-            string drop = Drop(Sales, "Bulk 1", "Bulk 2", "Bulk 3");
+            string drop = Drop(Sales, "bo@lamps.example", "Bulk 1", "Bulk 2", "Bulk 3");
             Config("em.autoReceive", "T");
             try
             {
