@@ -1,11 +1,13 @@
 // The application-server stand-in written for this project: the non-entity calls of the product
 // proxies (025 CBizSkuManage, CBizGroupOp): the SKU list with its filter keys and paging, one SKU's
-// sets, saving the four SKU sets, the group deletes and the SKU import from a workbook.
+// sets, saving the four SKU sets, the group deletes, the SKU import from a workbook and the prices at which
+// SKUs were quoted and sold.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 
 namespace PrivoVik.AppServer
@@ -283,6 +285,51 @@ namespace PrivoVik.AppServer
 			Crud.Update(c.Store, ds.Copy());
 			ds.AcceptChanges();
 			return ds;
+		}
+
+		/// <summary>
+		/// The prices at which products were quoted (qt_sku under qt_header) and sold (so_sku under so_header), newest
+		/// first. Keys: cust (customer id), materials and skuname (part of the materials / Chinese or English name).
+		/// Tables[0] bill_type, bill_no, bill_date, cust_id, cust_name, currency, the line's materials, names, sizes,
+		/// main_uom, quantity and price.
+		/// </summary>
+		[Serves("CBizSkuManage::SerachSkuPirceInfo")]
+		public static DataSet SerachSkuPirceInfo(Call c)
+		{
+			Dictionary<string, string> keys = ParseFilter(c.Str("filter"));
+			DataTable t = new DataTable("sku_price");
+			foreach (string col in new[] { "bill_type", "bill_no", "cust_id", "cust_name", "currency" }.Concat(PriceLineColumns))
+				t.Columns.Add(col, col == "quantity" || col == "price" ? typeof(decimal) : typeof(string));
+			t.Columns.Add("bill_date", typeof(DateTime));
+			AddPrices(c.Store, t, keys, "报价单", "qt_header", "qt_sku", "qt_id", "qt_no", "qt_date");
+			AddPrices(c.Store, t, keys, "销售单", "so_header", "so_sku", "so_id", "so_no", "sign_date");
+			DataSet ds = new DataSet();
+			ds.Tables.Add(new DataView(t, "", "bill_date DESC", DataViewRowState.CurrentRows).ToTable());
+			return ds;
+		}
+
+		private static readonly string[] PriceLineColumns = { "materials", "sku_name_cn", "sku_name_en", "length", "width", "height", "main_uom", "quantity", "price" };
+
+		private static void AddPrices(Store store, DataTable t, Dictionary<string, string> keys, string type, string headers, string lines, string id, string no, string date)
+		{
+			Dictionary<string, DataRow> heads = new Dictionary<string, DataRow>();
+			foreach (DataRow h in store[headers].Rows)
+				if (h.RowState != DataRowState.Deleted) heads[Text(h[id])] = h;
+			string v;
+			foreach (DataRow l in store[lines].Rows)
+			{
+				DataRow h;
+				if (l.RowState == DataRowState.Deleted || !heads.TryGetValue(Text(l[id]), out h)
+					|| keys.TryGetValue("cust", out v) && !Text(h["cust_id"]).Equals(v, StringComparison.OrdinalIgnoreCase)
+					|| keys.TryGetValue("materials", out v) && !Contains(l["materials"], v)
+					|| keys.TryGetValue("skuname", out v) && !Contains(l["sku_name_cn"], v) && !Contains(l["sku_name_en"], v))
+					continue;
+				DataRow r = t.NewRow();
+				r["bill_type"] = type; r["bill_no"] = h[no]; r["bill_date"] = h[date];
+				foreach (string col in new[] { "cust_id", "cust_name", "currency" }) r[col] = h[col];
+				foreach (string col in PriceLineColumns) r[col] = col == "quantity" || col == "price" ? l[col] : Text(l[col]);
+				t.Rows.Add(r);
+			}
 		}
 
 		/// <summary>The cells' texts of a sheet (the first sheet when none is named), row by row, through NPOI loaded by reflection.</summary>
