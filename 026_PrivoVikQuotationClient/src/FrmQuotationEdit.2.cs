@@ -744,8 +744,11 @@ namespace PrivoVik.Quotation.Client
             // the forecast handlers have no button in the designer pieces: added to the line toolbar
             this.cToolStrip1.Items.Add("整单预测", null, btnforecastAll_Click).Name = "btnforecastAll";
             this.cToolStrip1.Items.Add("明细预测", null, btnforecastSku_Click).Name = "btnforecastSku";
-            // the project lines' SKU price link (btnViewSkuPrice_Click) has no button either: added to their toolbar
+            // the project lines' links (history, price compare, SKU price, new SKU) have no buttons either: added to their toolbar
+            this.tlpSkuOp.Items.Add("报价历史", null, btnQuoteHistory_Click).Name = "btnQuoteHistory";
+            this.tlpSkuOp.Items.Add("询价比较", null, btnQueryPrice_Click).Name = "btnQueryPrice";
             this.tlpSkuOp.Items.Add("查看产品价格", null, btnViewSkuPrice_Click).Name = "btnViewSkuPrice";
+            this.tlpSkuOp.Items.Add("生成产品", null, btnGenerateSku_Click).Name = "btnGenerateSku";
             this.mnupratoExcel.Click += new EventHandler(mnupratoExcel_Click);
 
             //tbcQuotation - btnSearch

@@ -398,6 +398,36 @@ namespace PrivoVik.Tests.Quotation
             QtUi.CloseAll();
         }
 
+        // The project lines' toolbar: price history and compare of the focused project, and a new product from it
+        // (refused while the project has no name; the product editor opens with the project's materials and name).
+        [Fact]
+        public void ProjectLinesOpenTheirHistoryCompareAndANewProduct()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.Yes));
+            Pick(frm, "lueCust", "cust-1");
+            Ui.Click(frm, "btnAddSku");
+            var projects = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "SkuView2");
+            projects.FocusedRowHandle = 0;
+            ToolStripItemCollection bar = Ui.Get<ToolStrip>(frm, "tlpSkuOp").Items;
+            Assert.Contains("请先维护石种和产品品名.", Ui.Dialogs(() => bar["btnGenerateSku"].PerformClick(), Ui.Answer(DialogResult.OK)));
+            DataRow line = projects.GetDataRow(0);
+            line["materials"] = "Wood"; line["sku_name_cn"] = "新木盒"; line["sku_name_en"] = "New wooden box";
+            line.EndEdit();
+            var forms = Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm");
+            Ui.Dialogs(() => bar["btnQuoteHistory"].PerformClick());
+            DataTable history = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>((Form)forms["qt.QuotationHistory"], "grdList").DataSource;
+            Assert.All(history.Rows.Cast<DataRow>(), r => Assert.Equal(new object[] { "cust-1", "Wood" }, new[] { r["cust_id"], r["materials"] }));
+            Ui.Dialogs(() => bar["btnQueryPrice"].PerformClick());
+            Assert.IsType<PrivoVik.SCM.Client.FrmQueryPriceCompare>(forms["scm.qp.QueryPriceCompare"]);
+            Ui.Dialogs(() => bar["btnGenerateSku"].PerformClick());
+            var sku = Application.OpenForms.OfType<PrivoVik.Product.Client.FrmSkuEdit>().Single();
+            var made = (DataRowView)Ui.Get<BindingSource>(sku, "dtsSku").Current;
+            Assert.Equal(new object[] { "Wood", "新木盒" }, new[] { made["materials"], made["sku_name"] });
+            sku.Dispose();
+            QtUi.CloseAll();
+        }
+
         [Fact]
         public void LineSupplierIsPickedFromTheSupplierList()
         {
