@@ -147,5 +147,40 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal(30m, Convert.ToDecimal(Data(frm).Tables["bs_sku_biz_cost"].Select("biz_sku_id='" + line["so_sku_id"] + "'")[0]["amount"]));
             QtUi.CloseAll();
         }
+
+        [Fact]
+        public void AttachmentAddedToAnOrderIsListedWhenItIsReopened()
+        {
+            QtUi.Login();
+            string id = SoUi.AddOrder("SOA" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "合同" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllText(file, "合同");
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            Control ctl = Ui.Find<Control>(frm, "ctlAttachment1");
+            Ui.Get<OpenFileDialog>(ctl, "dlgOpenFile").FileName = file;
+            Ui.Dialogs(() => Ui.Click(ctl, "mnuAttachmentAdd"), f => f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick());
+            QtUi.CloseAll();
+            Assert.Equal("so", Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "biz_id", id).Rows.Cast<DataRow>().Single()["biz_type"]);
+            frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            Assert.Contains(Ui.Find<ListView>(Ui.Find<Control>(frm, "ctlAttachment1"), "lsvAttach").Items.Cast<ListViewItem>(), i => i.Text == System.IO.Path.GetFileName(file));
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void ScheduleAddedFromAnOrderIsListedForThatOrder()
+        {
+            QtUi.Login();
+            string no = "SOS" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string id = SoUi.AddOrder(no, "cust-1");
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            Ui.Dialogs(() => Ui.Click(frm, "btnSchedule"),
+                f => Ui.Later(f, () => { Ui.Click(f, "btnAdd"); Ui.Click(f, "btnClose"); }),
+                f => { Ui.Enter(Ui.Get<Control>(f, "lueActorMulti"), "KeyValue", "user-sales"); Ui.Later(f, () => Ui.Click(f, "btnOk")); });
+            Assert.Equal(1, QtUi.Schedules(frm));
+            DataRow schedule = Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "biz_id", id).Rows.Cast<DataRow>().Single();
+            Assert.Equal("销售订单" + no, schedule["schedule_title"]);
+            Assert.Equal("user-sales", schedule["actor_id"]);
+            QtUi.CloseAll();
+        }
     }
 }

@@ -34,5 +34,33 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal(100m, Convert.ToDecimal(lines.Single(r => (string)r["materials"] == "Ceramic")["cal_quantity"]));   // the quotation's quantity
             Assert.StartsWith("QT26010001", SoUi.Row("CBizSoHeader", id)["qt_no"].ToString());
         }
+
+        [Fact]
+        public void LinesImportedFromAWorkbookAreAddedToAnOrderAndSaved()
+        {
+            QtUi.Login();
+            string id = SoUi.AddOrder("SOI" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1");
+            // a workbook laid out like the import template: the header row names the columns read
+            var book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var sheet = book.CreateSheet("产品");
+            string[][] cells = { new[] { "石种", "中文品名", "销售数量", "单价", "金额" }, new[] { "G682", "黄锈石板", "20", "15", "300" } };
+            for (int r = 0; r < cells.Length; r++)
+                for (int c = 0; c < cells[r].Length; c++)
+                    (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "so-import-" + Guid.NewGuid().ToString("N") + ".xls");
+            using (var fs = System.IO.File.Create(path)) book.Write(fs);
+
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            Assert.Contains("导入完成！", Ui.Dialogs(() => Ui.Click(frm, "btnImportSku"), f =>
+            {
+                Ui.Get<TextBox>(f, "txtFile").Text = path;
+                Ui.Click(f, "btnOk");
+            }, Ui.Answer(DialogResult.OK)));
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+            DataRow line = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoSku", "so_id", id).Select("materials = 'G682'").Single();
+            Assert.Equal("黄锈石板", line["sku_name_cn"]);
+            Assert.Equal(300m, Convert.ToDecimal(line["amount"]));
+        }
     }
 }
