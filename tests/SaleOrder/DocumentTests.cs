@@ -59,7 +59,7 @@ namespace PrivoVik.Tests.SaleOrder
         }
 
         [Fact]
-        public void RefreshFromTheBusinessRereadsTheShipmentAndOrderAndIsSaved()
+        public void RefreshFromTheBusinessRereadsTheShipmentAndOrderAndIsSavedAndPrinted()
         {
             QtUi.Login();
             // a customs document of the seeded shipment whose invoice and lines have drifted from it
@@ -80,6 +80,11 @@ namespace PrivoVik.Tests.SaleOrder
             var refresh = (ToolStripDropDownButton)Ui.Get<ToolStrip>(ed, "tlpDocument").Items["btnRefreshFromBiz"];
             Assert.Empty(Ui.Dialogs(() => refresh.DropDownItems["mnuRefreshFromBizAll"].PerformClick()));
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)));
+            // printed: the customs template filled with the stored document
+            Ui.Dialogs(() => Ui.Click(ed, "btnPrint"));
+            Form preview = Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm").Values.OfType<PrivoVik.Report.Client.FrmReportPreview>().Last();
+            Ui.Dialogs(() => Ui.Click(preview, "btnPreview"));
+            Assert.Contains("发票号: INV26010001 客户: Rhein Handel GmbH", Ui.Get<PrivoVik.Report.Client.ReportViewer>(preview, "DocViewer").ReportText);
             QtUi.CloseAll();
 
             DataRow saved = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSmDocHeader", "doc_id", docId).Rows[0];
