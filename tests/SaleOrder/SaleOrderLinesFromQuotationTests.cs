@@ -62,5 +62,30 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal("黄锈石板", line["sku_name_cn"]);
             Assert.Equal(300m, Convert.ToDecimal(line["amount"]));
         }
+
+        [Fact]
+        public void CatalogSkusPickedAreAddedAsLinesAndSaved()
+        {
+            QtUi.Login();
+            string id = SoUi.AddOrder("SOP" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1");
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            // the SKU picker: a group chosen in its tree, its SKUs ticked
+            Ui.Dialogs(() => Ui.Click(frm, "btnAddSkuBySelect"), f =>
+            {
+                TreeView tree = Ui.Find<TreeView>(f, "trvSkuGroup");
+                Func<TreeNodeCollection, System.Collections.Generic.IEnumerable<TreeNode>> all = null;
+                all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+                TreeNode group = all(tree.Nodes).First(n => n.Text == "电子产品");
+                for (TreeNode p = group.Parent; p != null; p = p.Parent) p.Expand();
+                tree.SelectedNode = group;
+                Application.DoEvents();
+                foreach (DataRow r in Ui.Get<DataSet>(f, "mSkuSet").Tables[0].Rows) r["selected"] = true;
+                Ui.Click(f, "btnOk");
+            }, Ui.Answer(DialogResult.No));   // no SKU documents
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+            Assert.Superset(new System.Collections.Generic.HashSet<string> { "sku-3", "sku-4" },
+                new System.Collections.Generic.HashSet<string>(Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoSku", "so_id", id).Select().Select(r => r["sku_id"].ToString())));
+        }
     }
 }
