@@ -156,7 +156,7 @@ namespace PrivoVik.AppServer
 
 		private static readonly string[] PoColumns = { "po_no", "po_sku_id", "supplier_id", "supplier_name", "supplier_corporate", "document_type",
 			"pcs", "pcs_uom", "picture_num", "number_ark", "Attrition", "Attritioncmd", "Attritionmi", "Attritionsum", "Drip", "Dripcmd",
-			"Dripmi", "Dripsum", "Slip", "Slipcmd", "Slipmi", "Slipsum" };
+			"Dripmi", "Dripsum", "Slip", "Slipcmd", "Slipmi", "Slipsum", "fume_price", "subjoin_amount" };
 
 		private static bool IsNew(Call c) { return c.ClassName.EndsWith("New"); }
 
@@ -277,8 +277,8 @@ namespace PrivoVik.AppServer
 			DataTable so = c.Store["so_header"], sku = c.Store["so_sku"], shipped = c.Store[IsNew(c) ? "sm_ship_sku_new" : "sm_ship_sku"];
 			DataTable result = sku.Clone();
 			result.PrimaryKey = null;
-			foreach (string col in new[] { "so_no", "cust_id", "cust_name", "ship_quantity" })
-				if (!result.Columns.Contains(col)) result.Columns.Add(col, col == "ship_quantity" ? typeof(decimal) : typeof(string));
+			foreach (string col in new[] { "so_no", "cust_id", "cust_name", "ship_quantity", "buy_price" })
+				if (!result.Columns.Contains(col)) result.Columns.Add(col, col == "ship_quantity" || col == "buy_price" ? typeof(decimal) : typeof(string));
 			// the purchase line of the SO line (po_no, po_sku_id, supplier, loss factors ...) and the order's document type
 			DataTable poSku = c.Store["scm_po_sku"], po = c.Store["scm_po_header"];
 			foreach (string col in PoColumns)
@@ -296,6 +296,7 @@ namespace PrivoVik.AppServer
 					foreach (string col in PoColumns)
 						foreach (DataRow from in new[] { ps, ph, h })
 							if (from != null && from.Table.Columns.Contains(col) && r[col] == DBNull.Value) r[col] = from[col];
+					if (ps != null) r["buy_price"] = ps["price"];
 					r["so_no"] = h["so_no"];
 					r["cust_id"] = h["cust_id"];
 					r["cust_name"] = h["cust_name"];

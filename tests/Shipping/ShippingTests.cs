@@ -27,6 +27,19 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Get<Button>(f, "btnOk").PerformClick();
 		}
 
+		/// <summary>A container yard among the service providers (kept out of the seed, which the partner lists count).</summary>
+		private static DataSet Yard()
+		{
+			DataSet ds = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").SelectById("yard-sm");
+			DataRow r = ds.Tables[0].NewRow();
+			r["cust_id"] = "yard-sm";
+			r["cust_name"] = "Beilun Container Yard";
+			r["service_provider_type"] = "堆场";
+			r["deleted"] = "F";
+			ds.Tables[0].Rows.Add(r);
+			return ds;
+		}
+
 		[Fact]
 		public void OldShipmentFromSaleOrderIsSavedWithNumberReopenedAndListed()
 		{
@@ -47,6 +60,36 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"), PickAll);
 			int lines = ds.Tables["sm_ship_sku"].Rows.Count;
 			Assert.True(lines > 0);
+			// each part of the editor takes a value: terms, costs, customs, inspection, insurance, loading, documents,
+			// a line of the product grid and a purchase cost line; the providers are picked by their kind
+			object[][] parts = { new object[] { "mmtPriceTermSay", "Text", "FOB Ningbo", "sm_ship_detail", "price_term_describle" },
+				new object[] { "speBookingCosts", "EditValue", 120m, "sm_ship_header", "Booking_costs" },
+				new object[] { "spedocamount", "EditValue", 45m, "sm_ship_header", "doc_amount" },
+				new object[] { "txtinspectionamount", "EditValue", 40m, "sm_ship_header", "inspection_amount" },
+				new object[] { "speInsuFreight", "EditValue", 35m, "sm_ship_detail", "insuurance_amount" },
+				new object[] { "txtContainerNo", "Text", "MSKU1234567", "sm_ship_detail", "containr_no" },
+				new object[] { "txtHaulAddr", "Text", "Beilun Yard 3", "sm_ship_header", "haul_addr" },
+				new object[] { "txtBillNo", "Text", "BL-0001", "sm_ship_detail", "bill_no" },
+				new object[] { "speDocumentCosts", "EditValue", 15m, "sm_ship_header", "document_costs" } };
+			foreach (object[] p in parts)
+			{
+				Control box = Ui.Get<Control>(frm, (string)p[0]), page = box;
+				while (!(page is global::DevExpress.XtraTab.XtraTabPage)) page = page.Parent;
+				Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(frm, "tbcShipping").SelectedTabPage = (global::DevExpress.XtraTab.XtraTabPage)page;
+				Application.DoEvents();
+				Ui.Enter(box, (string)p[1], p[2]);
+			}
+			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvBill").SetRowCellValue(0, "remark", "fragile");
+			Ui.Dialogs(() => Ui.Click(frm, "btnewposku"), PickAll);
+			Assert.NotEmpty(ds.Tables["sm_po_sku"].Rows);
+			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvposku").SetRowCellValue(0, "price", 9.5m);
+			Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Update(Yard());
+			foreach (string[] k in new[] { new[] { "lueAppointForwarderName", "appoint_forwarder_name", "Ningbo Ocean Forwarding Co." },
+				new[] { "lueAppointFumigationName", "appoint_fumigation_name", "Ningbo Fumigation Services" }, new[] { "lueAppointCourierName", "appoint_courier_name", "Beilun Container Yard" } })
+			{
+				Ui.Dialogs(() => Ui.Click(frm, k[0]), f => { Application.DoEvents(); Assert.Single(((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows); PickAll(f); });
+				Assert.Equal(k[2], ds.Tables["sm_ship_header"].Rows[0][k[1]]);
+			}
 			// a free allocation number is picked; saved, the shipment uses it, deleted, it is free again
 			Func<object> allocation = () => Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", "000000102").Rows[0]["allocation_status"];
 			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f =>
@@ -67,6 +110,10 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal("SO26010001", OldShip(again).Tables["sm_ship_header"].Rows[0]["so_no"]);
 			Assert.Equal(no, Ui.Get<Control>(again, "txtShipNo").Text);
 			Assert.Equal(lines, OldShip(again).Tables["sm_ship_sku"].Rows.Count);
+			Assert.Equal(parts.Select(p => p[0] + " " + p[2]), parts.Select(p => p[0] + " " + OldShip(again).Tables[(string)p[3]].Rows[0][(string)p[4]]));
+			Assert.Equal("Beilun Container Yard", OldShip(again).Tables["sm_ship_header"].Rows[0]["appoint_courier_name"]);
+			Assert.Contains(OldShip(again).Tables["sm_ship_sku"].Rows.Cast<DataRow>(), r => r["remark"].ToString() == "fragile");
+			Assert.Equal(9.5m, OldShip(again).Tables["sm_po_sku"].Rows.Cast<DataRow>().Single()["price"]);
 			Assert.Contains("出货单 " + no, Print(() => Ui.Click(again, "btnPrint"), "rp-sm-1"));
 			// the operating forwarder is picked among the service providers
 			Ui.Dialogs(() => Ui.Click(again, "lueOperateForwarderName"), PickAll);
@@ -80,9 +127,27 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Empty(Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoneyItem", "ori_rece_id", no).Rows);
 			Ui.Close(again);
 
-			frmBase list = Ui.Open("sm.ShippingList");
-			Ui.Call(list, "_SearchData", "ship_header_no|" + no);
-			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
+			// the list searches with its filter, one row a page, and opens the row of the second page
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingList");
+			Func<DataTable> found = () => (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
+			Action<string, string> search = (box, text) => Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => { Ui.Click(f, "btnReset"); Ui.Type(Ui.Get<Control>(f, box), text); Ui.Click(f, "btnOK"); });
+			PrivoVik.Client.Controls.CPageController pager = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcShip");
+			pager.PageSize = 1;
+			search("txtSoNo", "SO26010002");
+			Assert.Equal(3, pager.RecordCount);
+			DataRow first = found().Rows.Cast<DataRow>().Single();
+			Ui.Click(pager, "btnNext");
+			DataRow second = found().Rows.Cast<DataRow>().Single();
+			Assert.NotEqual(first["ship_header_id"], second["ship_header_id"]);
+			Assert.Equal("SO26010002", second["so_no"]);
+			Ui.Click(list, "btnEdit");
+			Form opened = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.frmShippingEdit>();
+			Assert.Equal(second["ship_header_id"], OldShip(opened).Tables["sm_ship_header"].Rows[0]["ship_header_id"]);
+			Assert.Equal(second["ship_header_no"], Ui.Get<Control>(opened, "txtShipNo").Text);
+			Ui.Close(opened);
+			pager.PageSize = 30;
+			search("txtShipmentNo", no);
+			DataTable rows = found();
 			Assert.Equal(id, rows.Rows.Cast<DataRow>().Single()["ship_header_id"]);
 			rows.Rows[0]["Selected"] = true;
 			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
@@ -225,6 +290,11 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Call(list, "_SearchData", "claim_header_no|" + no);
 			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
 			Assert.Equal(shipId, rows.Rows.Cast<DataRow>().Single()["ship_id"]);
+			// the shipment number links to the new-model shipment
+			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvHeader").FocusedRowHandle = 0;
+			Ui.Call(list, "LinkShip_Click", null, EventArgs.Empty);
+			Assert.Equal(shipId, NewHeader(PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.frmShippingEditNew>())["ship_header_id"]);
+			Ui.Close(PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.frmShippingEditNew>());
 			Ui.Close(list);
 		}
 
