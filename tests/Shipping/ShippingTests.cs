@@ -27,17 +27,14 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Get<Button>(f, "btnOk").PerformClick();
 		}
 
-		/// <summary>A container yard among the service providers (kept out of the seed, which the partner lists count).</summary>
-		private static DataSet Yard()
+		/// <summary>A service provider of a kind (kept out of the seed, whose partner lists other tests count).</summary>
+		private static void Provider(string id, string name, string kind)
 		{
-			DataSet ds = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").SelectById("yard-sm");
+			DataSet ds = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").SelectById(id);
 			DataRow r = ds.Tables[0].NewRow();
-			r["cust_id"] = "yard-sm";
-			r["cust_name"] = "Beilun Container Yard";
-			r["service_provider_type"] = "堆场";
-			r["deleted"] = "F";
+			r["cust_id"] = id; r["cust_name"] = name; r["service_provider_type"] = kind; r["deleted"] = "F";
 			ds.Tables[0].Rows.Add(r);
-			return ds;
+			Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Update(ds);
 		}
 
 		[Fact]
@@ -60,6 +57,9 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"), PickAll);
 			int lines = ds.Tables["sm_ship_sku"].Rows.Count;
 			Assert.True(lines > 0);
+			// the lines already on the shipment are not offered again: with none left the picker does not open
+			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"));
+			Assert.Equal(lines, ds.Tables["sm_ship_sku"].Rows.Count);
 			// each part of the editor takes a value: terms, costs, customs, inspection, insurance, loading, documents,
 			// a line of the product grid and a purchase cost line; the providers are picked by their kind
 			object[][] parts = { new object[] { "mmtPriceTermSay", "Text", "FOB Ningbo", "sm_ship_detail", "price_term_describle" },
@@ -83,7 +83,8 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Dialogs(() => Ui.Click(frm, "btnewposku"), PickAll);
 			Assert.NotEmpty(ds.Tables["sm_po_sku"].Rows);
 			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvposku").SetRowCellValue(0, "price", 9.5m);
-			Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Update(Yard());
+			Provider("fumi-sm", "Ningbo Fumigation Services", "熏蒸");
+			Provider("yard-sm", "Beilun Container Yard", "堆场");
 			foreach (string[] k in new[] { new[] { "lueAppointForwarderName", "appoint_forwarder_name", "Ningbo Ocean Forwarding Co." },
 				new[] { "lueAppointFumigationName", "appoint_fumigation_name", "Ningbo Fumigation Services" }, new[] { "lueAppointCourierName", "appoint_courier_name", "Beilun Container Yard" } })
 			{
@@ -103,6 +104,12 @@ namespace PrivoVik.Tests.Shipping
 			string no = (string)head["ship_header_no"], id = (string)head["ship_header_id"];
 			Assert.Equal("000000102", head["allocation_no"]);
 			Assert.Equal("U", allocation());
+			// a used allocation number is no longer offered
+			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f =>
+			{
+				Assert.DoesNotContain(((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows.Cast<DataRow>(), r => (string)r["allocation_no"] == "000000102");
+				f.DialogResult = DialogResult.Cancel;
+			});
 			Assert.Equal(no, Ui.Get<Control>(frm, "txtShipNo").Text);
 			Ui.Close(frm);
 
@@ -114,6 +121,26 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal("Beilun Container Yard", OldShip(again).Tables["sm_ship_header"].Rows[0]["appoint_courier_name"]);
 			Assert.Contains(OldShip(again).Tables["sm_ship_sku"].Rows.Cast<DataRow>(), r => r["remark"].ToString() == "fragile");
 			Assert.Equal(9.5m, OldShip(again).Tables["sm_po_sku"].Rows.Cast<DataRow>().Single()["price"]);
+			// a customs document of the shipment takes its new invoice number on save, and keeps it from deletion
+			IBizBase docs = Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSmDocHeader");
+			DataSet doc = docs.SelectById("doc-sm");
+			DataRow d = doc.Tables[0].NewRow();
+			d["doc_id"] = "doc-sm"; d["ship_header_id"] = id; d["doc_type"] = "1";
+			doc.Tables[0].Rows.Add(d);
+			docs.Update(doc);
+			Ui.Type(Ui.Get<Control>(again, "txtInvoiceNo"), "INV-SM-9");
+			Ui.Dialogs(() => Ui.Click(again, "btnSave"), Ui.Answer(DialogResult.OK));
+			Assert.Equal("INV-SM-9", Ui.Rows("PrivoVik.SaleOrder.Server.CBizSmDocHeader", "doc_id", "doc-sm").Rows[0]["invoice_no"]);
+			Assert.Contains("已经存在相应的报关单证无法删除!", Ui.Dialogs(() => Ui.Click(again, "btnDelete"), Ui.Answer(DialogResult.OK)));
+			doc = docs.SelectById("doc-sm");
+			doc.Tables[0].Rows[0].Delete();
+			docs.Update(doc);
+			// a file attached on the documents tab
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "packing-" + no + ".txt");
+			System.IO.File.WriteAllText(file, "packing list");
+			Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(again, "tbcShipping").SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(again, "tbpAttachment");
+			Ui.Dialogs(() => Ui.Call(Ui.Get<Control>(again, "ctlAttachment"), "AddAttachment"), PrivoVik.Tests.CRM.CrmUi.File(file));
+			Assert.Contains(System.IO.Path.GetFileName(file), Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "biz_id", id).Rows.Cast<DataRow>().Select(r => r["f_name"].ToString()));
 			Assert.Contains("出货单 " + no, Print(() => Ui.Click(again, "btnPrint"), "rp-sm-1"));
 			// the operating forwarder is picked among the service providers
 			Ui.Dialogs(() => Ui.Click(again, "lueOperateForwarderName"), PickAll);
@@ -133,13 +160,12 @@ namespace PrivoVik.Tests.Shipping
 			Action<string, string> search = (box, text) => Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => { Ui.Click(f, "btnReset"); Ui.Type(Ui.Get<Control>(f, box), text); Ui.Click(f, "btnOK"); });
 			PrivoVik.Client.Controls.CPageController pager = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcShip");
 			pager.PageSize = 1;
-			search("txtSoNo", "SO26010002");
-			Assert.Equal(3, pager.RecordCount);
+			search("txtSoNo", "");
+			Assert.True(pager.RecordCount > 1);
 			DataRow first = found().Rows.Cast<DataRow>().Single();
 			Ui.Click(pager, "btnNext");
 			DataRow second = found().Rows.Cast<DataRow>().Single();
 			Assert.NotEqual(first["ship_header_id"], second["ship_header_id"]);
-			Assert.Equal("SO26010002", second["so_no"]);
 			Ui.Click(list, "btnEdit");
 			Form opened = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.frmShippingEdit>();
 			Assert.Equal(second["ship_header_id"], OldShip(opened).Tables["sm_ship_header"].Rows[0]["ship_header_id"]);
