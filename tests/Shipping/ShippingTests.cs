@@ -218,6 +218,7 @@ namespace PrivoVik.Tests.Shipping
 			// refused without its sale order
 			frmBase empty = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=new");
 			Assert.Contains("销售单号不能为空！", Ui.Dialogs(() => Ui.Call(empty, "SaveData"), Ui.Answer(DialogResult.OK)));
+			Assert.Contains("请先保存出货单！", Ui.Dialogs(() => Ui.Call(empty, "OpenBoxes"), Ui.Answer(DialogResult.OK)));
 			Ui.Close(empty);
 
 			frmBase again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=edit;ship_header_id=" + id);
@@ -237,6 +238,9 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal("BOX-1", ds.Tables["sm_ship_list_new"].Rows.Cast<DataRow>().Single()["box_no"]);
 			Assert.Equal(skus.Rows.Count, ds.Tables["sm_ship_box_detail_new"].Rows.Count);
 			Assert.All(ds.Tables["sm_ship_sku_new"].Rows.Cast<DataRow>(), r => Assert.Equal(0m, Convert.ToDecimal(r["surplus_piece_count"])));
+			// with every piece packed, a second box is offered no goods
+			Ui.Dialogs(() => Ui.Call(again, "OpenBoxes"), box => Ui.Later(box, () => { Ui.Click(box, "btnAddSku"); box.Close(); }),
+				f => { Application.DoEvents(); Assert.Empty(((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows); f.DialogResult = DialogResult.Cancel; });
 			Assert.Contains("出货单(新) " + no, Print(() => Ui.Call(again, "PrintData"), "rp-sm-2"));
 			Ui.Close(again);
 		}
@@ -303,8 +307,9 @@ namespace PrivoVik.Tests.Shipping
 			});
 			DataSet ds = Ui.Get<DataSet>(frm, "DsSmClaimHeader");
 			Assert.Equal(shipId, ds.Tables["sm_claim_header"].Rows[0]["ship_id"]);
+			// the goods offered are the lines of that shipment
 			Ui.Dialogs(() => Ui.Call(frm, "AddSku"), PickAll);
-			Assert.True(ds.Tables["sm_claim_detail"].Rows.Count > 0);
+			Assert.Equal(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSkuNew", "ship_header_id", shipId).Rows.Count, ds.Tables["sm_claim_detail"].Rows.Count);
 			Ui.Dialogs(() => Ui.Call(frm, "SaveData"), Ui.Answer(DialogResult.OK));
 			DataRow head = Ui.Get<DataSet>(frm, "DsSmClaimHeader").Tables["sm_claim_header"].Rows[0];
 			string no = (string)head["claim_header_no"];
