@@ -27,6 +27,16 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Get<Button>(f, "btnOk").PerformClick();
 		}
 
+		/// <summary>A service provider of a kind (kept out of the seed, whose partner lists other tests count).</summary>
+		private static void Provider(string id, string name, string kind)
+		{
+			DataSet ds = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").SelectById(id);
+			DataRow r = ds.Tables[0].NewRow();
+			r["cust_id"] = id; r["cust_name"] = name; r["service_provider_type"] = kind; r["deleted"] = "F";
+			ds.Tables[0].Rows.Add(r);
+			Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Update(ds);
+		}
+
 		[Fact]
 		public void OldShipmentFromSaleOrderIsSavedWithNumberReopenedAndListed()
 		{
@@ -47,6 +57,40 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"), PickAll);
 			int lines = ds.Tables["sm_ship_sku"].Rows.Count;
 			Assert.True(lines > 0);
+			// the lines already on the shipment are not offered again: with none left the picker does not open
+			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"));
+			Assert.Equal(lines, ds.Tables["sm_ship_sku"].Rows.Count);
+			// each part of the editor takes a value: terms, costs, customs, inspection, insurance, loading, documents,
+			// a line of the product grid and a purchase cost line; the providers are picked by their kind
+			object[][] parts = { new object[] { "mmtPriceTermSay", "Text", "FOB Ningbo", "sm_ship_detail", "price_term_describle" },
+				new object[] { "speBookingCosts", "EditValue", 120m, "sm_ship_header", "Booking_costs" },
+				new object[] { "spedocamount", "EditValue", 45m, "sm_ship_header", "doc_amount" },
+				new object[] { "txtinspectionamount", "EditValue", 40m, "sm_ship_header", "inspection_amount" },
+				new object[] { "speInsuFreight", "EditValue", 35m, "sm_ship_detail", "insuurance_amount" },
+				new object[] { "txtContainerNo", "Text", "MSKU1234567", "sm_ship_detail", "containr_no" },
+				new object[] { "txtHaulAddr", "Text", "Beilun Yard 3", "sm_ship_header", "haul_addr" },
+				new object[] { "txtBillNo", "Text", "BL-0001", "sm_ship_detail", "bill_no" },
+				new object[] { "speDocumentCosts", "EditValue", 15m, "sm_ship_header", "document_costs" } };
+			foreach (object[] p in parts)
+			{
+				Control box = Ui.Get<Control>(frm, (string)p[0]), page = box;
+				while (!(page is global::DevExpress.XtraTab.XtraTabPage)) page = page.Parent;
+				Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(frm, "tbcShipping").SelectedTabPage = (global::DevExpress.XtraTab.XtraTabPage)page;
+				Application.DoEvents();
+				Ui.Enter(box, (string)p[1], p[2]);
+			}
+			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvBill").SetRowCellValue(0, "remark", "fragile");
+			Ui.Dialogs(() => Ui.Click(frm, "btnewposku"), PickAll);
+			Assert.NotEmpty(ds.Tables["sm_po_sku"].Rows);
+			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvposku").SetRowCellValue(0, "price", 9.5m);
+			Provider("fumi-sm", "Ningbo Fumigation Services", "熏蒸");
+			Provider("yard-sm", "Beilun Container Yard", "堆场");
+			foreach (string[] k in new[] { new[] { "lueAppointForwarderName", "appoint_forwarder_name", "Ningbo Ocean Forwarding Co." },
+				new[] { "lueAppointFumigationName", "appoint_fumigation_name", "Ningbo Fumigation Services" }, new[] { "lueAppointCourierName", "appoint_courier_name", "Beilun Container Yard" } })
+			{
+				Ui.Dialogs(() => Ui.Click(frm, k[0]), f => { Application.DoEvents(); Assert.Single(((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows); PickAll(f); });
+				Assert.Equal(k[2], ds.Tables["sm_ship_header"].Rows[0][k[1]]);
+			}
 			// a free allocation number is picked; saved, the shipment uses it, deleted, it is free again
 			Func<object> allocation = () => Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", "000000102").Rows[0]["allocation_status"];
 			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f =>
@@ -60,6 +104,12 @@ namespace PrivoVik.Tests.Shipping
 			string no = (string)head["ship_header_no"], id = (string)head["ship_header_id"];
 			Assert.Equal("000000102", head["allocation_no"]);
 			Assert.Equal("U", allocation());
+			// a used allocation number is no longer offered
+			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f =>
+			{
+				Assert.DoesNotContain(((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows.Cast<DataRow>(), r => (string)r["allocation_no"] == "000000102");
+				f.DialogResult = DialogResult.Cancel;
+			});
 			Assert.Equal(no, Ui.Get<Control>(frm, "txtShipNo").Text);
 			Ui.Close(frm);
 
@@ -67,6 +117,30 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal("SO26010001", OldShip(again).Tables["sm_ship_header"].Rows[0]["so_no"]);
 			Assert.Equal(no, Ui.Get<Control>(again, "txtShipNo").Text);
 			Assert.Equal(lines, OldShip(again).Tables["sm_ship_sku"].Rows.Count);
+			Assert.Equal(parts.Select(p => p[0] + " " + p[2]), parts.Select(p => p[0] + " " + OldShip(again).Tables[(string)p[3]].Rows[0][(string)p[4]]));
+			Assert.Equal("Beilun Container Yard", OldShip(again).Tables["sm_ship_header"].Rows[0]["appoint_courier_name"]);
+			Assert.Contains(OldShip(again).Tables["sm_ship_sku"].Rows.Cast<DataRow>(), r => r["remark"].ToString() == "fragile");
+			Assert.Equal(9.5m, OldShip(again).Tables["sm_po_sku"].Rows.Cast<DataRow>().Single()["price"]);
+			// a customs document of the shipment takes its new invoice number on save, and keeps it from deletion
+			IBizBase docs = Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSmDocHeader");
+			DataSet doc = docs.SelectById("doc-sm");
+			DataRow d = doc.Tables[0].NewRow();
+			d["doc_id"] = "doc-sm"; d["ship_header_id"] = id; d["doc_type"] = "1";
+			doc.Tables[0].Rows.Add(d);
+			docs.Update(doc);
+			Ui.Type(Ui.Get<Control>(again, "txtInvoiceNo"), "INV-SM-9");
+			Ui.Dialogs(() => Ui.Click(again, "btnSave"), Ui.Answer(DialogResult.OK));
+			Assert.Equal("INV-SM-9", Ui.Rows("PrivoVik.SaleOrder.Server.CBizSmDocHeader", "doc_id", "doc-sm").Rows[0]["invoice_no"]);
+			Assert.Contains("已经存在相应的报关单证无法删除!", Ui.Dialogs(() => Ui.Click(again, "btnDelete"), Ui.Answer(DialogResult.OK)));
+			doc = docs.SelectById("doc-sm");
+			doc.Tables[0].Rows[0].Delete();
+			docs.Update(doc);
+			// a file attached on the documents tab
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "packing-" + no + ".txt");
+			System.IO.File.WriteAllText(file, "packing list");
+			Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(again, "tbcShipping").SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(again, "tbpAttachment");
+			Ui.Dialogs(() => Ui.Call(Ui.Get<Control>(again, "ctlAttachment"), "AddAttachment"), PrivoVik.Tests.CRM.CrmUi.File(file));
+			Assert.Contains(System.IO.Path.GetFileName(file), Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "biz_id", id).Rows.Cast<DataRow>().Select(r => r["f_name"].ToString()));
 			Assert.Contains("出货单 " + no, Print(() => Ui.Click(again, "btnPrint"), "rp-sm-1"));
 			// the operating forwarder is picked among the service providers
 			Ui.Dialogs(() => Ui.Click(again, "lueOperateForwarderName"), PickAll);
@@ -80,9 +154,26 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Empty(Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoneyItem", "ori_rece_id", no).Rows);
 			Ui.Close(again);
 
-			frmBase list = Ui.Open("sm.ShippingList");
-			Ui.Call(list, "_SearchData", "ship_header_no|" + no);
-			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
+			// the list searches with its filter, one row a page, and opens the row of the second page
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingList");
+			Func<DataTable> found = () => (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
+			Action<string, string> search = (box, text) => Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => { Ui.Click(f, "btnReset"); Ui.Type(Ui.Get<Control>(f, box), text); Ui.Click(f, "btnOK"); });
+			PrivoVik.Client.Controls.CPageController pager = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcShip");
+			pager.PageSize = 1;
+			search("txtSoNo", "");
+			Assert.True(pager.RecordCount > 1);
+			DataRow first = found().Rows.Cast<DataRow>().Single();
+			Ui.Click(pager, "btnNext");
+			DataRow second = found().Rows.Cast<DataRow>().Single();
+			Assert.NotEqual(first["ship_header_id"], second["ship_header_id"]);
+			Ui.Click(list, "btnEdit");
+			Form opened = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.frmShippingEdit>();
+			Assert.Equal(second["ship_header_id"], OldShip(opened).Tables["sm_ship_header"].Rows[0]["ship_header_id"]);
+			Assert.Equal(second["ship_header_no"], Ui.Get<Control>(opened, "txtShipNo").Text);
+			Ui.Close(opened);
+			pager.PageSize = 30;
+			search("txtShipmentNo", no);
+			DataTable rows = found();
 			Assert.Equal(id, rows.Rows.Cast<DataRow>().Single()["ship_header_id"]);
 			rows.Rows[0]["Selected"] = true;
 			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
@@ -127,6 +218,7 @@ namespace PrivoVik.Tests.Shipping
 			// refused without its sale order
 			frmBase empty = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=new");
 			Assert.Contains("销售单号不能为空！", Ui.Dialogs(() => Ui.Call(empty, "SaveData"), Ui.Answer(DialogResult.OK)));
+			Assert.Contains("请先保存出货单！", Ui.Dialogs(() => Ui.Call(empty, "OpenBoxes"), Ui.Answer(DialogResult.OK)));
 			Ui.Close(empty);
 
 			frmBase again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=edit;ship_header_id=" + id);
@@ -146,6 +238,9 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal("BOX-1", ds.Tables["sm_ship_list_new"].Rows.Cast<DataRow>().Single()["box_no"]);
 			Assert.Equal(skus.Rows.Count, ds.Tables["sm_ship_box_detail_new"].Rows.Count);
 			Assert.All(ds.Tables["sm_ship_sku_new"].Rows.Cast<DataRow>(), r => Assert.Equal(0m, Convert.ToDecimal(r["surplus_piece_count"])));
+			// with every piece packed, a second box is offered no goods
+			Ui.Dialogs(() => Ui.Call(again, "OpenBoxes"), box => Ui.Later(box, () => { Ui.Click(box, "btnAddSku"); box.Close(); }),
+				f => { Application.DoEvents(); Assert.Empty(((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows); f.DialogResult = DialogResult.Cancel; });
 			Assert.Contains("出货单(新) " + no, Print(() => Ui.Call(again, "PrintData"), "rp-sm-2"));
 			Ui.Close(again);
 		}
@@ -212,8 +307,9 @@ namespace PrivoVik.Tests.Shipping
 			});
 			DataSet ds = Ui.Get<DataSet>(frm, "DsSmClaimHeader");
 			Assert.Equal(shipId, ds.Tables["sm_claim_header"].Rows[0]["ship_id"]);
+			// the goods offered are the lines of that shipment
 			Ui.Dialogs(() => Ui.Call(frm, "AddSku"), PickAll);
-			Assert.True(ds.Tables["sm_claim_detail"].Rows.Count > 0);
+			Assert.Equal(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSkuNew", "ship_header_id", shipId).Rows.Count, ds.Tables["sm_claim_detail"].Rows.Count);
 			Ui.Dialogs(() => Ui.Call(frm, "SaveData"), Ui.Answer(DialogResult.OK));
 			DataRow head = Ui.Get<DataSet>(frm, "DsSmClaimHeader").Tables["sm_claim_header"].Rows[0];
 			string no = (string)head["claim_header_no"];
@@ -225,6 +321,11 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Call(list, "_SearchData", "claim_header_no|" + no);
 			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
 			Assert.Equal(shipId, rows.Rows.Cast<DataRow>().Single()["ship_id"]);
+			// the shipment number links to the new-model shipment
+			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvHeader").FocusedRowHandle = 0;
+			Ui.Call(list, "LinkShip_Click", null, EventArgs.Empty);
+			Assert.Equal(shipId, NewHeader(PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.frmShippingEditNew>())["ship_header_id"]);
+			Ui.Close(PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.frmShippingEditNew>());
 			Ui.Close(list);
 		}
 
