@@ -156,6 +156,7 @@ namespace PrivoVik.EmailManage.Client
             if (state == DataState.dsAdd)
             {
                 dtsMylinkman.AddNew();                
+                dtsMylinkman.Position = dtsMylinkman.Count - 1; // Mono's AddNew leaves the position on the old row
                 CurrentRow["linkman_id"] = CUtil.NewId();
                 CurrentRow["create_userid"] = CApp.CurrentSession.UserId;
                 CurrentRow["linkman_type"] = "em";

@@ -125,15 +125,17 @@ namespace PrivoVik.Tests.Email
             frmBase book = CrmUi.Open("em.EmailLinkman");
             TreeView bookTree = Ui.Get<TreeView>(book, "trvGroup");
             bookTree.SelectedNode = All(bookTree.Nodes).First(n => Convert.ToString(n.Tag) == (string)group["group_id"]);
-            var texts = Ui.Dialogs(() => Ui.Click(book, "btnAdd"), f =>
+            Func<string, string, System.Collections.Generic.List<string>> add = (name, email) => Ui.Dialogs(() => Ui.Click(book, "btnAdd"), f =>
             {
-                Ui.Get<TextBox>(f, "txtName").Text = "Mia Berg";
+                Ui.Get<TextBox>(f, "txtName").Text = name;
                 Button ok = Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "OK");
-                Ui.Later(f, () => { ok.PerformClick(); Ui.Get<TextBox>(f, "txtEmail").Text = "mia@nordic-design.example"; ok.PerformClick(); });
+                Ui.Later(f, () => { ok.PerformClick(); Ui.Get<TextBox>(f, "txtEmail").Text = email; ok.PerformClick(); });
             }, Ok, Ok);
-            Assert.Equal(2, texts.Count);
-            DataRow man = Ui.Rows("PrivoVik.EmailManage.Server.CBizCrmLinkman", "email", "mia@nordic-design.example").Rows.Cast<DataRow>().Single();
-            Assert.Equal(group["group_id"], man["group_id"]);
+            Assert.Equal(2, add("Mia Berg", "mia@nordic-design.example").Count);
+            // a second linkman of the (now not empty) group is a new row beside the first
+            add("Ole Dahl", "ole@nordic-design.example");
+            Assert.Equal(new[] { "Mia Berg", "Ole Dahl" }, Ui.Rows("PrivoVik.EmailManage.Server.CBizCrmLinkman", "group_id", (string)group["group_id"]).Rows.Cast<DataRow>()
+                .Select(r => (string)r["linkman_name"]).OrderBy(n => n).ToArray());
             Ui.Close(book);
         }
 
