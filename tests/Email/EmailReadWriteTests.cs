@@ -225,7 +225,7 @@ namespace PrivoVik.Tests.Email
             }
             finally { As("user-admin"); Check("F"); }
         }
-        // Reading a received mail: body and attachment (saved to a file), the follow state kept, a new mail to the
+        // Reading a received mail: body and attachment (saved to a file, and all into a folder), the follow state kept, a new mail to the
         // sender; the sender's customer opens from the sender; an unknown sender becomes a linkman (a known one is
         // refused), a new customer's and a new supplier's linkman.
         [Fact]
@@ -242,6 +242,13 @@ namespace PrivoVik.Tests.Email
             Ui.Dialogs(() => Ui.Call(show, "btnSaveAs_Click", null, EventArgs.Empty), CrmUi.File(file));
             EmailTests.Wait(() => File.Exists(file) && new FileInfo(file).Length > 0);
             Assert.Equal("Vase V-100 12.50 EUR\r\n", File.ReadAllText(file));
+            // save all: into the folder the folder dialog is left on
+            string dir = Path.Combine(Path.GetTempPath(), "attachments-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            Ui.Get<FolderBrowserDialog>(show, "dlgFolder").SelectedPath = dir;
+            Ui.Dialogs(() => Ui.Call(show, "btnSaveAllAttachs_Click", null, EventArgs.Empty), f => Ui.Later(f, () => f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick()));
+            EmailTests.Wait(() => File.Exists(Path.Combine(dir, "catalogue.txt")) && new FileInfo(Path.Combine(dir, "catalogue.txt")).Length > 0);
+            Assert.Equal("Vase V-100 12.50 EUR\r\n", File.ReadAllText(Path.Combine(dir, "catalogue.txt")));
 
             Ui.Get<global::DevExpress.XtraEditors.ComboBoxEdit>(show, "cbostate").SelectedIndex = 1;
             Assert.Equal("已跟进", Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail").SelectById("mail-3").Tables[0].Rows[0]["follow_state"]);

@@ -164,8 +164,9 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
-        // Delivery config: a rule (mail from an address to the account goes to a user's address) is saved and found
-        // again after reopening; a mail received from that address reaches that user's inbox too; the rule is deleted.
+        // Delivery config: a rule (mail from an address to the account goes to a user's address, into one of its
+        // customer folders) is saved and found again after reopening; a mail received from that address reaches that
+        // folder too; the rule is deleted.
         [Fact]
         public void DeliveryRuleIsSavedAndDeleted()
         {
@@ -176,20 +177,25 @@ namespace PrivoVik.Tests.Email
             Ui.Enter(Ui.Get<Control>(d, "lueUser"), "KeyValue", "user-sales");
             Assert.Contains("sales@privovik.local", Ui.Get<ComboBox>(d, "cmbToEmail").Items.Cast<object>());
             Ui.Type(Ui.Get<Control>(d, "cmbToEmail"), "sales@privovik.local");
+            // the folder list: the addressee's folders under the shared customer folder
+            Ui.Call(d, "cmbEmailClass_Click", null, EventArgs.Empty);
+            TreeView folders = Ui.Get<TreeView>(d, "SelectTree");
+            Assert.Equal("客户邮件", folders.Nodes.Cast<TreeNode>().Single().Text);
+            folders.SelectedNode = folders.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Rhein Handel");
             Ui.Type(Ui.Get<Control>(d, "txtLinkman"), "Hans");
             Ui.Dialogs(() => Ui.Click(d, "btnSave"));
             Ui.Close(d);
             d = CrmUi.Open("em.DeliveryConf");
             BindingSource conf = Ui.Get<BindingSource>(d, "dtsConf");
             DataRow rule = ((DataTable)conf.DataSource).Select("from_email_addr = 'hans@rhein-handel.example'").Single();
-            Assert.Equal(new object[] { Admin, "user-sales", "sales@privovik.local", "Hans" }, new[] { rule["email_addr"], rule["to_user_id"], rule["to_email_addr"], rule["linkman_name"] });
+            Assert.Equal(new object[] { Admin, "user-sales", "sales@privovik.local", "Hans", "Cusbox-c1" }, new[] { rule["email_addr"], rule["to_user_id"], rule["to_email_addr"], rule["linkman_name"], rule["emailbox_tag"] });
             Ui.Close(d);
 
             string drop = Drop(Admin, "hans@rhein-handel.example", "Delivery check");
             frmBase manage = CrmUi.Open("em.EmailManage");
             Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); EmailTests.Wait(() => Directory.GetFiles(drop).Length == 0 && Idle(manage)); });
             Ui.Close(manage);
-            DataRow copy = EmailTests.Mails(Sales, "Inbox").Single(r => (string)r["subject"] == "Delivery check");
+            DataRow copy = EmailTests.Mails(Sales, "Cusbox-c1").Single(r => (string)r["subject"] == "Delivery check");
             Assert.Equal("UnRead", copy["state"]);
             IBizBase mails = Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail");
             DataSet ds = mails.SelectById(copy["email_id"]);
