@@ -44,6 +44,7 @@ namespace PrivoVik.EmailManage.Client
 			tree.BeginUpdate();
 			tree.Nodes.Clear();
 			DataSet addrs = op.GetEmailAddrByUserId(userId);
+			Dictionary<string, DataTable> own = new Dictionary<string, DataTable>();
 			if (addrs != null && addrs.Tables.Count > 0)
 			{
 				foreach (DataRow a in addrs.Tables[0].Rows)
@@ -54,7 +55,15 @@ namespace PrivoVik.EmailManage.Client
 					DataSet ds = boxes.SelectByField(CEmEmailboxTags.Emailaddr, addr);
 					if (ds == null || ds.Tables.Count == 0) continue;
 					AddChildren(top, ds.Tables[0], addr, "");
+					own[addr] = ds.Tables[0];
 				}
+			}
+			// the shared customer folder (everyuser, tagged Customer) heads the customer folders of the user's accounts
+			foreach (DataRow c in boxes.SelectByField(CEmEmailboxTags.Emailaddr, "everyuser").Tables[0].Select(CEmEmailboxTags.EmailboxTag + " = 'Customer'"))
+			{
+				TreeNode top = tree.Nodes.Add(Convert.ToString(c[CEmEmailboxTags.EmailboxId]), Convert.ToString(c[CEmEmailboxTags.EmailboxName]));
+				top.Tag = new MailBoxTag("everyuser", MailBox.Customer.ToString(), top.Text);
+				foreach (KeyValuePair<string, DataTable> a in own) AddChildren(top, a.Value, a.Key, top.Name);
 			}
 			tree.ExpandAll();
 			tree.EndUpdate();

@@ -166,7 +166,7 @@ namespace PrivoVik.Tests.Email
 
         // Delivery config: a rule (mail from an address to the account goes to a user's address, into one of its
         // customer folders) is saved and found again after reopening; a mail received from that address reaches that
-        // folder too; the rule is deleted.
+        // folder too, shown in the mail window under the shared customer folder; the rule is deleted.
         [Fact]
         public void DeliveryRuleIsSavedAndDeleted()
         {
@@ -194,6 +194,11 @@ namespace PrivoVik.Tests.Email
             string drop = Drop(Admin, "hans@rhein-handel.example", "Delivery check");
             frmBase manage = CrmUi.Open("em.EmailManage");
             Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); EmailTests.Wait(() => Directory.GetFiles(drop).Length == 0 && Idle(manage)); });
+            // the addressee's customer folder in the mail window, under the shared customer folder
+            Ui.Get<ComboBox>(manage, "cmbUserList").SelectedValue = "user-sales";
+            EmailTests.Folder(manage, Sales, "Cusbox-c1");
+            Assert.Equal("客户邮件", Ui.Get<EmailBoxList>(manage, "emailBoxList1").SelectedNode.Parent.Text);
+            Assert.Contains("Delivery check", EmailTests.List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
             Ui.Close(manage);
             DataRow copy = EmailTests.Mails(Sales, "Cusbox-c1").Single(r => (string)r["subject"] == "Delivery check");
             Assert.Equal("UnRead", copy["state"]);
@@ -303,7 +308,7 @@ namespace PrivoVik.Tests.Email
                 ComboBox users = Ui.Get<ComboBox>(manage, "cmbUserList");
                 users.SelectedValue = "user-sales";
                 EmailBoxList tree = Ui.Get<EmailBoxList>(manage, "emailBoxList1");
-                Assert.Equal(new[] { "sales@privovik.local" }, tree.TreeNodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
+                Assert.Equal(new[] { "sales@privovik.local", "客户邮件" }, tree.TreeNodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
                 Assert.Single(Ui.Dialogs(() => Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(), Ok));
                 Ui.Close(manage);
             }
