@@ -18,6 +18,7 @@ namespace PrivoVik.Shipping.Client
 		protected DateTimePicker dtpTo = new DateTimePicker();
 		protected TextBox txtKey = new TextBox();
 		protected DataGridView grdReport = new DataGridView();
+		protected Button btnSearch = new Button(), btnExport = new Button();
 
 		protected CShipFinanceReport()
 		{
@@ -25,16 +26,14 @@ namespace PrivoVik.Shipping.Client
 			top.Dock = DockStyle.Top;
 			top.Height = 32;
 			dtpFrom.Value = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-			Button search = new Button();
-			search.Text = "查询";
-			search.Click += delegate { SearchData(); };
-			Button export = new Button();
-			export.Text = "导出";
-			export.Click += delegate { Export(); };
+			btnSearch.Text = "查询";
+			btnSearch.Click += delegate { SearchData(); };
+			btnExport.Text = "导出";
+			btnExport.Click += delegate { Export(); };
 			Label l1 = new Label(), l2 = new Label(), l3 = new Label();
 			l1.Text = "日期从"; l2.Text = "到"; l3.Text = "关键字";
 			l1.AutoSize = l2.AutoSize = l3.AutoSize = true;
-			top.Controls.AddRange(new Control[] { l1, dtpFrom, l2, dtpTo, l3, txtKey, search, export });
+			top.Controls.AddRange(new Control[] { l1, dtpFrom, l2, dtpTo, l3, txtKey, btnSearch, btnExport });
 			grdReport.Dock = DockStyle.Fill;
 			grdReport.ReadOnly = true;
 			grdReport.AllowUserToAddRows = false;

@@ -51,6 +51,9 @@ namespace PrivoVik.Shipping.Client
             lblBOOKINGNOTICE.Click += new EventHandler(lblType_Click);
             lblRECEIVABLESPAYABLES.Click += new EventHandler(lblType_Click);
             lblProfit.Click += new EventHandler(lblType_Click);
+            lblMONTHBUSINESS.Click += new EventHandler(lblType_Click);
+            lblOutBusiness.Click += new EventHandler(lblType_Click);
+            lblharbor.Click += new EventHandler(lblType_Click);
         }
 
 

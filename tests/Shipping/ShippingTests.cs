@@ -33,6 +33,7 @@ namespace PrivoVik.Tests.Shipping
 			DataSet ds = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").SelectById(id);
 			DataRow r = ds.Tables[0].NewRow();
 			r["cust_id"] = id; r["cust_name"] = name; r["service_provider_type"] = kind; r["deleted"] = "F";
+			if (kind == "货代") r["is_other_cust"] = "T";
 			ds.Tables[0].Rows.Add(r);
 			Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Update(ds);
 		}
@@ -375,7 +376,7 @@ namespace PrivoVik.Tests.Shipping
 		}
 
 		[Fact]
-		public void ProgressProvidersVerifyUsersAndFinanceReportsRead()
+		public void ProgressAndVerifyUsersRead()
 		{
 			frmBase progress = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShipProgress");
 			Ui.Call(progress, "SearchData");
@@ -390,26 +391,75 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Close(ship);
 			Ui.Close(progress);
 
-			frmBase providers = PrivoVik.Tests.CRM.CrmUi.Open("sm.Serviceproviders");
-			Ui.Call(providers, "SearchData");
-			Assert.NotEmpty(((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(providers, "grdFreightRate").DataSource).Rows);
-			Ui.Close(providers);
-
 			frmBase users = PrivoVik.Tests.CRM.CrmUi.Open("sm.VerifyUser");
 			Ui.Call(users, "NewData");
 			DataRow u = Ui.Get<DataSet>(users, "dsBsVerifyUser").Tables[0].Rows.Cast<DataRow>().Last();
-			u["username"] = "质检员王";
+			u["username"] = "质检员王"; u["usertype"] = "B"; // a documents clerk: the inspector picker of the verify test lists type A
 			Ui.Dialogs(() => Ui.Call(users, "SaveData"), Ui.Answer(DialogResult.OK));
 			Assert.Single(Ui.Rows("PrivoVik.Shipping.Server.CBizBsVerifyUser", "username", "质检员王").Rows);
 			Ui.Close(users);
+		}
 
-			foreach (string name in new[] { "ctlCustFactory", "ctlShipmentPlan", "ctlBOOKINGNOTICE", "ctlRECEIVABLESPAYABLES", "ctlProfit", "ctlMONTHBUSINESS", "ctlOutBusiness", "ctlHarbor" })
+		/// <summary>
+		/// A freight rate entered on its provider's partner screen is found on the shipping screen by provider and port;
+		/// OK with no rate ticked is refused, with one ticked it hands that rate back.
+		/// </summary>
+		[Fact]
+		public void FreightRateIsEnteredThenFoundAndPickedOnTheProvidersScreen()
+		{
+			Ui.Login();
+			Provider("fwd-sm3", "Zhoushan Sea Forwarding", "货代");
+			frmBase partner = PrivoVik.Tests.CRM.CrmUi.Open("crm.OtherCust", "action=edit;custid=fwd-sm3;");
+			Ui.Call(partner, "AddNewRow");
+			DataRow rate = Ui.Get<CDataSetBase>(partner, "dsTransportationData").InnerTable.Rows.Cast<DataRow>().Last();
+			rate["start_port"] = "city-1"; rate["end_port"] = "city-5"; rate["shipping_company"] = "Evergreen"; rate["freight_20gp"] = "1450";
+			Ui.Dialogs(() => Ui.Call(partner, "SaveTransportation"), Ui.Answer(DialogResult.OK));
+			Ui.Close(partner);
+
+			frmBase providers = PrivoVik.Tests.CRM.CrmUi.Open("sm.Serviceproviders");
+			Ui.Enter(Ui.Find<Control>(providers, "lkpServers"), "KeyValue", "fwd-sm3");
+			Ui.Enter(Ui.Find<Control>(providers, "lkpStartPort"), "KeyValue", "city-1");
+			Ui.Dialogs(() => Ui.Click(providers, "btnSearch"));
+			DataTable found = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(providers, "grdFreightRate").DataSource;
+			Assert.Equal("Evergreen|city-5|1450", string.Join(";", found.Rows.Cast<DataRow>().Select(r => r["shipping_company"] + "|" + r["end_port"] + "|" + r["freight_20gp"])));
+			Assert.Equal(new[] { "请选择服务商." }, Ui.Dialogs(() => Ui.Click(providers, "btnok"), Ui.Answer(DialogResult.OK)));
+			found.Rows[0]["Selected"] = true;
+			Ui.Click(providers, "btnok");
+			Assert.Equal("fwd-sm3", Ui.Get<DataRow[]>(providers, "drw").Single()["cust_id"]);
+			Ui.Dialogs(() => Ui.Click(providers, "btnClose"));
+			Assert.True(providers.IsDisposed);
+		}
+
+		/// <summary>
+		/// The finance report screen: each link opens its pane, whose search over one day lists the shipment of that day
+		/// (or its one group); the shipment plan is exported to a file, which holds the shipment.
+		/// </summary>
+		[Fact]
+		public void FinanceReportsOpenFromTheirLinksSearchAndExport()
+		{
+			Ui.Login();
+			DataSet ds = Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipHeader").SelectById("ship-rp3");
+			DataRow h = ds.Tables[0].NewRow();
+			h["ship_header_id"] = "ship-rp3"; h["ship_header_no"] = "SH-RP3-001"; h["ship_date"] = new DateTime(2031, 3, 5);
+			h["cust_name"] = "Baltic Stone Oy"; h["pod_name"] = "Helsinki"; h["signer_name"] = "sales"; h["ship_amount"] = 900m; h["back_amount"] = 400m;
+			ds.Tables[0].Rows.Add(h);
+			Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipHeader").Update(ds);
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("rp.ShipFinance");
+			Control plan = null;
+			foreach (string link in new[] { "lblCustFactory", "lblShipmentPlan", "lblBOOKINGNOTICE", "lblRECEIVABLESPAYABLES", "lblProfit", "lblMONTHBUSINESS", "lblOutBusiness", "lblharbor" })
 			{
-				Control report = (Control)CApp.CreateObject("PrivoVik.Shipping.Client." + name);
-				Ui.Get<DateTimePicker>(report, "dtpFrom").Value = new DateTime(2026, 1, 1);
-				Ui.Call(report, "SearchData");
-				Assert.NotNull(Ui.Get<DataGridView>(report, "grdReport").DataSource);
+				Ui.Click(frm, link);
+				Control pane = (Control)Ui.Get<System.Collections.Hashtable>(frm, "htControl")[Ui.Get<Control>(frm, link).Tag];
+				Ui.Get<DateTimePicker>(pane, "dtpFrom").Value = Ui.Get<DateTimePicker>(pane, "dtpTo").Value = new DateTime(2031, 3, 5);
+				Ui.Click(pane, "btnSearch");
+				DataRow row = ((DataTable)Ui.Get<DataGridView>(pane, "grdReport").DataSource).Rows.Cast<DataRow>().Single();
+				Assert.Equal(row.Table.Columns.Contains("ship_header_no") ? "SH-RP3-001" : "1", (row.Table.Columns.Contains("ship_header_no") ? row["ship_header_no"] : row["ship_count"]).ToString());
+				if (link == "lblShipmentPlan") plan = pane;
 			}
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+			Ui.Dialogs(() => Ui.Click(plan, "btnExport"), PrivoVik.Tests.CRM.CrmUi.File(file));
+			Assert.Contains("\"SH-RP3-001\",", System.IO.File.ReadAllText(file));
+			Ui.Close(frm);
 		}
 	}
 }
