@@ -1,7 +1,8 @@
 // Written for this project: the product price list (menu "pr.SkuPriceInfoList"), which no part of the first commit
 // holds, in its plainest working form: the prices at which products were quoted and sold (CBizSkuManage
 // SerachSkuPirceInfo), filtered by customer, materials and product name, taken from the navigation arguments
-// cust, materials and skuname (quotation editor, product editor) or entered in the filter bar.
+// cust (or cust_id), materials and skuname (quotation editor, product editor) or entered in the filter bar; the
+// quotation editor's so.SkuPriceAll adds the line's sizes and unit and asks for the newest price of each product.
 using System;
 using System.Collections;
 using System.Data;
@@ -56,6 +57,8 @@ namespace PrivoVik.Product.Client
 			get { return (IBizSkuManage)CApp.CreateObject("PrivoVik.Product.Server.CBizSkuManage"); }
 		}
 
+		private CParamString m_sizeFilter = new CParamString();
+
 		public override void Init(string args)
 		{
 			base.Init(args);
@@ -67,7 +70,10 @@ namespace PrivoVik.Product.Client
 		{
 			base.LoadData(args);
 			Hashtable arg = CUtil.ParseFormArgs(args);
-			lueCust.KeyValue = arg.Contains("cust") ? arg["cust"].ToString() : "";
+			lueCust.KeyValue = arg.Contains("cust") ? arg["cust"].ToString() : arg.Contains("cust_id") ? arg["cust_id"].ToString() : "";
+			m_sizeFilter = new CParamString();   // so.SkuPriceAll: the line's sizes and unit, the newest price of each
+			foreach (string key in new[] { "length", "width", "height", "main_uom", "show_each_top" })
+				if (arg.Contains(key)) m_sizeFilter.CreateSingleValueFilter(key, arg[key].ToString());
 			txtMaterials.Text = arg.Contains("materials") ? arg["materials"].ToString() : "";
 			txtSkuName.Text = arg.Contains("skuname") ? arg["skuname"].ToString() : "";
 			SearchData();
@@ -79,7 +85,7 @@ namespace PrivoVik.Product.Client
 			filter.CreateSingleValueFilter("cust", lueCust.KeyValue ?? "");
 			filter.CreateSingleValueFilter("materials", txtMaterials.Text.Trim());
 			filter.CreateSingleValueFilter("skuname", txtSkuName.Text.Trim());
-			DataSet ds = BizSku.SerachSkuPirceInfo(filter.ParamString);
+			DataSet ds = BizSku.SerachSkuPirceInfo(filter.ParamString + ";" + m_sizeFilter.ParamString);
 			grdPrice.DataSource = ds == null || ds.Tables.Count == 0 ? null : ds.Tables[0];
 		}
 	}

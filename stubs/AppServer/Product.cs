@@ -303,8 +303,16 @@ namespace PrivoVik.AppServer
 			t.Columns.Add("bill_date", typeof(DateTime));
 			AddPrices(c.Store, t, keys, "报价单", "qt_header", "qt_sku", "qt_id", "qt_no", "qt_date");
 			AddPrices(c.Store, t, keys, "销售单", "so_header", "so_sku", "so_id", "so_no", "sign_date");
+			DataTable sorted = new DataView(t, "", "bill_date DESC", DataViewRowState.CurrentRows).ToTable();
+			string top;
+			if (keys.TryGetValue("show_each_top", out top) && top == "T")   // the newest price of each customer's product
+			{
+				HashSet<string> seen = new HashSet<string>();
+				foreach (DataRow r in sorted.Select())
+					if (!seen.Add(string.Join("|", r["cust_id"], r["materials"], r["sku_name_cn"], r["length"], r["width"], r["height"], r["main_uom"]))) sorted.Rows.Remove(r);
+			}
 			DataSet ds = new DataSet();
-			ds.Tables.Add(new DataView(t, "", "bill_date DESC", DataViewRowState.CurrentRows).ToTable());
+			ds.Tables.Add(sorted);
 			return ds;
 		}
 
@@ -322,7 +330,8 @@ namespace PrivoVik.AppServer
 				if (l.RowState == DataRowState.Deleted || !heads.TryGetValue(Text(l[id]), out h)
 					|| keys.TryGetValue("cust", out v) && !Text(h["cust_id"]).Equals(v, StringComparison.OrdinalIgnoreCase)
 					|| keys.TryGetValue("materials", out v) && !Contains(l["materials"], v)
-					|| keys.TryGetValue("skuname", out v) && !Contains(l["sku_name_cn"], v) && !Contains(l["sku_name_en"], v))
+					|| keys.TryGetValue("skuname", out v) && !Contains(l["sku_name_cn"], v) && !Contains(l["sku_name_en"], v)
+					|| new[] { "length", "width", "height", "main_uom" }.Any(k => keys.TryGetValue(k, out v) && !SameValue(l[k], v)))
 					continue;
 				DataRow r = t.NewRow();
 				r["bill_type"] = type; r["bill_no"] = h[no]; r["bill_date"] = h[date];
@@ -330,6 +339,13 @@ namespace PrivoVik.AppServer
 				foreach (string col in PriceLineColumns) r[col] = col == "quantity" || col == "price" ? l[col] : Text(l[col]);
 				t.Rows.Add(r);
 			}
+		}
+
+		/// <summary>A size or unit equal to the one asked for (sizes as numbers: 1.20 is 1.2).</summary>
+		private static bool SameValue(object value, string asked)
+		{
+			decimal a, b;
+			return decimal.TryParse(Text(value), out a) && decimal.TryParse(asked, out b) ? a == b : Text(value).Equals(asked, StringComparison.OrdinalIgnoreCase);
 		}
 
 		/// <summary>The cells' texts of a sheet (the first sheet when none is named), row by row, through NPOI loaded by reflection.</summary>

@@ -43,6 +43,24 @@ namespace PrivoVik.Tests.Product
             QtUi.CloseAll();
         }
 
+        // The detail line's link (so.SkuPriceAll) sends the line's sizes, unit and customer: the newest price of each product.
+        [Fact]
+        public void TheQuotationEditorsLineLinkListsTheNewestPriceOfThatSizeForTheCustomer()
+        {
+            QtUi.Login();
+            Form frm = QuotationEditTests.Edit("qt-1");
+            GridView lines = Ui.Get<GridView>(frm, "grvSkuList");
+            lines.FocusedRowHandle = 0;   // Ceramic vase 30 x 20 x 20
+            Ui.Dialogs(() => Ui.Click(frm, "btnViewSkuPriceList"));
+            DataRow[] rows = Shown(QtUi.Open("so.SkuPriceAll", "")).Rows.Cast<DataRow>().ToArray();
+            // quoted in QT26010001 (January), sold later in SO-FI-001 (October): only the newest is shown
+            DataRow newest = Assert.Single(rows);
+            Assert.Equal(new object[] { "SO-FI-001", "cust-1", "Ceramic", "30", "20", "20", "PCS" },
+                new[] { newest["bill_no"], newest["cust_id"], newest["materials"], newest["length"], newest["width"], newest["height"], newest["main_uom"] });
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+
         [Fact]
         public void FromTheMenuAllQuotedAndSoldPricesAreListedNewestFirstAndTheFilterNarrowsThem()
         {
