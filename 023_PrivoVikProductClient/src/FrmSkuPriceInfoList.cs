@@ -72,7 +72,7 @@ namespace PrivoVik.Product.Client
 			Hashtable arg = CUtil.ParseFormArgs(args);
 			lueCust.KeyValue = arg.Contains("cust") ? arg["cust"].ToString() : arg.Contains("cust_id") ? arg["cust_id"].ToString() : "";
 			m_sizeFilter = new CParamString();   // so.SkuPriceAll: the line's sizes and unit, the newest price of each
-			foreach (string key in new[] { "length", "width", "height", "main_uom", "show_each_top" })
+			foreach (string key in new[] { "length", "width", "height", "length_uom", "main_uom", "show_each_top" })
 				if (arg.Contains(key)) m_sizeFilter.CreateSingleValueFilter(key, arg[key].ToString());
 			txtMaterials.Text = arg.Contains("materials") ? arg["materials"].ToString() : "";
 			txtSkuName.Text = arg.Contains("skuname") ? arg["skuname"].ToString() : "";

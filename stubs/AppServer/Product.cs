@@ -331,7 +331,8 @@ namespace PrivoVik.AppServer
 					|| keys.TryGetValue("cust", out v) && !Text(h["cust_id"]).Equals(v, StringComparison.OrdinalIgnoreCase)
 					|| keys.TryGetValue("materials", out v) && !Contains(l["materials"], v)
 					|| keys.TryGetValue("skuname", out v) && !Contains(l["sku_name_cn"], v) && !Contains(l["sku_name_en"], v)
-					|| new[] { "length", "width", "height", "main_uom" }.Any(k => keys.TryGetValue(k, out v) && !SameValue(l[k], v)))
+					|| new[] { "length", "width", "height", "main_uom" }.Any(k => keys.TryGetValue(k, out v) && !SameValue(l[k], v))
+					|| keys.TryGetValue("length_uom", out v) && l.Table.Columns.Contains("size_uom") && !SameValue(l["size_uom"], v))
 					continue;
 				DataRow r = t.NewRow();
 				r["bill_type"] = type; r["bill_no"] = h[no]; r["bill_date"] = h[date];
