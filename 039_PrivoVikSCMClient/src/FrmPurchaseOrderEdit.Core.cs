@@ -332,7 +332,7 @@ namespace PrivoVik.SCM.Client
 				new[] { "txtModifyUser", "Text", "modify_user_code" }, new[] { "dteModify", "EditValue", "modify_date" },
 				new[] { "chkIsProject", "EditValue", "is_project" }, new[] { "chkReturn", "EditValue", "is_return" },
 				new[] { "lueDocumentType", "KeyValue", "document_type" },
-				new[] { "btnSelectSuNo", "EditValue", "supplier_name" }, new[] { "txtSupplierId", "Text", "supplier_id" },
+				new[] { "btnSelectSuNo", "EditValue", "supplier_name" }, new[] { "txtSupplierId", "Text", "supplier_name" },
 				new[] { "txtSupplierTel", "Text", "supplier_tel" }, new[] { "txtSupplierFax", "Text", "supplier_fax" },
 				new[] { "txtSupplierEmail", "Text", "supplier_email" }, new[] { "txtSupplierZip", "Text", "supplier_zip" },
 				new[] { "txtSupplierAddress", "Text", "supplier_address" }, new[] { "txtSupplierCorporation", "Text", "supplier_corporate" },

@@ -156,7 +156,7 @@ namespace PrivoVik.SCM.Client
 			Bind(txtQpNo, "Text", "qp_no");
 			Bind(dteQueryDate, "EditValue", "qp_date");
 			Bind(btnSelectSuNo, "EditValue", "supplier_name");
-			Bind(txtSupplierId, "Text", "supplier_id");
+			Bind(txtSupplierId, "Text", "supplier_name");   // the box beside the picker button shows the supplier
 			Bind(txtSupplierTel, "Text", "supplier_tel");
 			Bind(txtSupplierFax, "Text", "supplier_fax");
 			Bind(txtSupplierEmail, "Text", "supplier_email");

@@ -41,7 +41,7 @@ namespace PrivoVik.Tests.SCM
 				((FrmSupplierSelect)f).suppliername = "宁波明辉工艺品厂";
 				f.DialogResult = DialogResult.OK;
 			});
-			Assert.Equal("宁波明辉工艺品厂", Ui.Get<global::DevExpress.XtraEditors.ButtonEdit>(frm, "btnSelectSuNo").EditValue);
+			Assert.Equal("宁波明辉工艺品厂", Ui.Get<Control>(frm, "txtSupplierId").Text);   // the box beside the picker button
 			Assert.Equal("000-0000000", Ui.Get<Control>(frm, "txtSupplierTel").Text);
 			foreach (decimal q in new[] { 10m, 5m })
 			{
