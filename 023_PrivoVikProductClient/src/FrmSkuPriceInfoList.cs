@@ -25,6 +25,7 @@ namespace PrivoVik.Product.Client
 		private readonly Button btnSearch = new Button();
 		private readonly GridControl grdPrice = new GridControl();
 		private readonly GridView grvPrice = new GridView();
+		private Hashtable m_args = new Hashtable();
 
 		public FrmSkuPriceInfoList()
 		{
@@ -57,8 +58,6 @@ namespace PrivoVik.Product.Client
 			get { return (IBizSkuManage)CApp.CreateObject("PrivoVik.Product.Server.CBizSkuManage"); }
 		}
 
-		private CParamString m_sizeFilter = new CParamString();
-
 		public override void Init(string args)
 		{
 			base.Init(args);
@@ -69,11 +68,8 @@ namespace PrivoVik.Product.Client
 		public override void LoadData(string args)
 		{
 			base.LoadData(args);
-			Hashtable arg = CUtil.ParseFormArgs(args);
+			Hashtable arg = m_args = CUtil.ParseFormArgs(args);
 			lueCust.KeyValue = arg.Contains("cust") ? arg["cust"].ToString() : arg.Contains("cust_id") ? arg["cust_id"].ToString() : "";
-			m_sizeFilter = new CParamString();   // so.SkuPriceAll: the line's sizes and unit, the newest price of each
-			foreach (string key in new[] { "length", "width", "height", "length_uom", "main_uom", "show_each_top" })
-				if (arg.Contains(key)) m_sizeFilter.CreateSingleValueFilter(key, arg[key].ToString());
 			txtMaterials.Text = arg.Contains("materials") ? arg["materials"].ToString() : "";
 			txtSkuName.Text = arg.Contains("skuname") ? arg["skuname"].ToString() : "";
 			SearchData();
@@ -85,7 +81,10 @@ namespace PrivoVik.Product.Client
 			filter.CreateSingleValueFilter("cust", lueCust.KeyValue ?? "");
 			filter.CreateSingleValueFilter("materials", txtMaterials.Text.Trim());
 			filter.CreateSingleValueFilter("skuname", txtSkuName.Text.Trim());
-			DataSet ds = BizSku.SerachSkuPirceInfo(filter.ParamString + ";" + m_sizeFilter.ParamString);
+			// so.SkuPriceAll: the line's sizes and units, and the newest price of each product
+			foreach (string key in new[] { "length", "width", "height", "length_uom", "main_uom", "show_each_top" })
+				if (m_args.Contains(key)) filter.CreateSingleValueFilter(key, m_args[key].ToString());
+			DataSet ds = BizSku.SerachSkuPirceInfo(filter.ParamString);
 			grdPrice.DataSource = ds == null || ds.Tables.Count == 0 ? null : ds.Tables[0];
 		}
 	}

@@ -333,10 +333,9 @@ namespace PrivoVik.AppServer
 		/// <summary>Sending the outbox of the checker's accounts also sends the mail the checker has approved.</summary>
 		private static void SendChecked(Call c, string[] addrs)
 		{
-			HashSet<string> users = new HashSet<string>(c.Store["em_emailsetting"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
-				&& addrs.Contains(Col(r, "email_address"), StringComparer.OrdinalIgnoreCase)).Select(r => Col(r, "user_id")));
-			foreach (DataRow r in c.Store["em_email"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Col(r, "location") == "OutboxCheck"
-				&& Col(r, "state") == "Checked" && users.Contains(Col(r, "check_user_id"))).ToList())
+			HashSet<string> users = new HashSet<string>(Live(c.Store["em_emailsetting"]).Where(r => addrs.Contains(Col(r, "email_address"), StringComparer.OrdinalIgnoreCase)).Select(r => Col(r, "user_id")));
+			foreach (DataRow r in Live(c.Store["em_email"]).Where(r => Col(r, "location") == "OutboxCheck" && Col(r, "state") == "Checked"
+				&& users.Contains(Col(r, "check_user_id"))).ToList())
 				Deliver(c, r);
 		}
 
@@ -526,8 +525,6 @@ namespace PrivoVik.AppServer
 		[Serves("CBizEmailOp::CancelEmailProcess")]
 		public static object CancelEmailProcess(Call c) { s_cancel = true; return null; }
 
-		// Setup side: mail filters applied on receive.
-
 		/// <summary>The folder the first matching filter of the account's user moves a received mail to, or Inbox.
 		/// em_email_filter: texts for sender, addressee, subject, header and content ("a和b": both, "a或b": either);
 		/// filter_include 0: every given text must match, else any; localtext "\\account\folder tag".</summary>
@@ -539,7 +536,7 @@ namespace PrivoVik.AppServer
 			Func<string, string> part = k => k == "head" ? head : k == "body" ? raw.Substring(Math.Min(raw.Length, head.Length)) : h.ContainsKey(k) ? h[k] : "";
 			Func<string, string, bool> hit = (text, words) => words.Contains("和") ? words.Split('和').All(w => text.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0)
 				: words.Split('或').Any(w => w.Length > 0 && text.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0);
-			foreach (DataRow f in c.Store["em_email_filter"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && set != null && Col(r, "current_userid") == Col(set, "user_id")))
+			foreach (DataRow f in Live(c.Store["em_email_filter"]).Where(r => set != null && Col(r, "current_userid") == Col(set, "user_id")))
 			{
 				string to = Col(f, "localtext");
 				List<bool> hits = new[] { "Sender_include|From", "recieve_include|To", "main_title_include|Subject", "mail_head_include|head", "contents_include|body" }
@@ -557,7 +554,7 @@ namespace PrivoVik.AppServer
 			DataRow mail = Row(c, "em_email", "email_id", emailId);
 			DataRow m = Row(c, "em_mime", "mime_id", Col(mail, "mime_id"));
 			Dictionary<string, string> h = Headers(m["mime_content"] as byte[]);
-			foreach (DataRow d in c.Store["em_delivery_conf"].Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Col(r, "to_email_addr").Length > 0
+			foreach (DataRow d in Live(c.Store["em_delivery_conf"]).Where(r => Col(r, "to_email_addr").Length > 0
 				&& string.Equals(Col(r, "email_addr"), account, StringComparison.OrdinalIgnoreCase) && Col(mail, "from_addr").Equals(Col(r, "from_email_addr"), StringComparison.OrdinalIgnoreCase)).ToList())
 				Store1(c, Col(d, "to_email_addr"), Col(mail, "mime_id"), h, Col(d, "emailbox_tag").Length > 0 ? Col(d, "emailbox_tag") : "Inbox", "UnRead", Col(mail, "from_addr"));
 		}

@@ -9,6 +9,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using static PrivoVik.AppServer.Rows;
 
 namespace PrivoVik.AppServer
 {
@@ -19,21 +20,6 @@ namespace PrivoVik.AppServer
 		private static bool Contains(object value, string part)
 		{
 			return Text(value).IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;
-		}
-
-		/// <summary>"k|v;k|v;" (empty pairs skipped, a later key wins) -> key (lower case) -> value.</summary>
-		public static Dictionary<string, string> ParseFilter(string filter)
-		{
-			Dictionary<string, string> keys = new Dictionary<string, string>();
-			foreach (string pair in (filter ?? "").Split(';'))
-			{
-				int bar = pair.IndexOf('|');
-				if (bar <= 0) continue;
-				string value = pair.Substring(bar + 1).Trim();
-				if (value.Length > 0)
-					keys[pair.Substring(0, bar).Trim().ToLowerInvariant()] = value;
-			}
-			return keys;
 		}
 
 		/// <summary>The group and every group below it in bs_sku_group.</summary>
@@ -70,7 +56,7 @@ namespace PrivoVik.AppServer
 		[Serves("CBizSkuManage::GetSkuList")]
 		public static DataSet GetSkuList(Call c)
 		{
-			Dictionary<string, string> keys = ParseFilter(c.Str("filter"));
+			Dictionary<string, string> keys = Params(c.Str("filter"));
 			DataTable skus = c.Store["bs_sku"];
 			HashSet<string> groups = keys.ContainsKey("group") ? GroupAndBelow(c.Store, keys["group"]) : null;
 			HashSet<string> withAttribute = null;
@@ -296,7 +282,7 @@ namespace PrivoVik.AppServer
 		[Serves("CBizSkuManage::SerachSkuPirceInfo")]
 		public static DataSet SerachSkuPirceInfo(Call c)
 		{
-			Dictionary<string, string> keys = ParseFilter(c.Str("filter"));
+			Dictionary<string, string> keys = Params(c.Str("filter"));
 			DataTable t = new DataTable("sku_price");
 			foreach (string col in new[] { "bill_type", "bill_no", "cust_id", "cust_name", "currency" }.Concat(PriceLineColumns))
 				t.Columns.Add(col, col == "quantity" || col == "price" ? typeof(decimal) : typeof(string));
@@ -321,8 +307,8 @@ namespace PrivoVik.AppServer
 		private static void AddPrices(Store store, DataTable t, Dictionary<string, string> keys, string type, string headers, string lines, string id, string no, string date)
 		{
 			Dictionary<string, DataRow> heads = new Dictionary<string, DataRow>();
-			foreach (DataRow h in store[headers].Rows)
-				if (h.RowState != DataRowState.Deleted) heads[Text(h[id])] = h;
+			foreach (DataRow h in Live(store[headers]))
+				heads[Text(h[id])] = h;
 			string v;
 			foreach (DataRow l in store[lines].Rows)
 			{
