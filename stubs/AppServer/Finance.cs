@@ -627,6 +627,7 @@ namespace PrivoVik.AppServer
 			DataTable po = c.Store["scm_po_header"];
 			DataTable t = Crud.Result(po, Live(po).Where(h => Text(h["confirmed"]) != "F").ToList(), null).Tables[0];
 			t.Columns.Add("pre_payed_amount", typeof(decimal));
+			List<DataRow> apply = ApplyLines(c.Store).Rows.Cast<DataRow>().ToList();
 			foreach (DataRow r in t.Rows)
 			{
 				if (r["payed_amount"] is DBNull) r["payed_amount"] = 0m;
@@ -634,6 +635,7 @@ namespace PrivoVik.AppServer
 				r["has_invoice_amount"] = Num(r["has_invoice_amount"]);
 				r["un_invoice_amount"] = Num(r["amount"]) - Num(r["has_invoice_amount"]);
 				r["to_invoice_amount"] = Num(r["amount"]);
+				r["po_apply_amount"] = apply.Where(a => Text(a["po_id"]) != "" ? Text(a["po_id"]) == Text(r["po_id"]) : Text(a["po_no"]) == Text(r["po_no"])).Sum(a => Num(a["approve_unpay_amount"]));
 				if (!Flag(r["pay_finish_flag"])) r["pay_finish_flag"] = Num(r["amount"]) > 0 && Num(r["unpay_amount"]) <= 0 ? "T" : "F";
 				if (!Flag(r["invoice_finish_flag"])) r["invoice_finish_flag"] = Num(r["amount"]) > 0 && Num(r["un_invoice_amount"]) <= 0 ? "T" : "F";
 			}
@@ -723,14 +725,25 @@ namespace PrivoVik.AppServer
 		public static DataSet SearchPoApplyPay(Call c)
 		{
 			Dictionary<string, string> p = Params(c.Str("filter"));
+			DataTable t = ApplyLines(c.Store);
+			foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => !Match(r, p, null, (k, v, row) =>
+				k == "pay_finish_flag" ? (bool?)true : k == "supplier_id" ? (bool?)(Text(row[k]) == v || Text(row["supplier_name"]) == v)
+				: k == "currency" || k == "po_id" ? (bool?)(Text(row[k]) == v) : null)).ToList())
+				t.Rows.Remove(r);
+			return Paged(t, new Dictionary<string, string>());
+		}
+
+		/// <summary>The lines of the confirmed apply-pays that are approved and not yet paid, with their orders' amounts.</summary>
+		private static DataTable ApplyLines(Store store)
+		{
 			DataTable t = new DataTable("po_apply_pay");
 			foreach (string col in new[] { "apply_pay_id", "apply_pay_no", "po_id", "po_no", "pay_type", "currency", "supplier_id", "supplier_name" }) t.Columns.Add(col);
 			foreach (string col in new[] { "po_amount", "verify_amount", "po_payed_amount", "po_unpay_amount", "approve_pay_amount", "approve_payed_amount", "approve_unpay_amount" })
 				t.Columns.Add(col, typeof(decimal));
-			foreach (DataRow h in Live(c.Store["fi_apply_pay"]).Where(h => Flag(h["confirmed"]) && !Flag(h["pay_finish_flag"])))
-				foreach (DataRow d in ByIds(c.Store["fi_apply_pay_detail"], "apply_pay_id", new[] { Text(h["apply_pay_id"]) }))
+			foreach (DataRow h in Live(store["fi_apply_pay"]).Where(h => Flag(h["confirmed"]) && !Flag(h["pay_finish_flag"])))
+				foreach (DataRow d in ByIds(store["fi_apply_pay_detail"], "apply_pay_id", new[] { Text(h["apply_pay_id"]) }))
 				{
-					DataRow po = PoOf(c.Store["scm_po_header"], d).FirstOrDefault();
+					DataRow po = PoOf(store["scm_po_header"], d).FirstOrDefault();
 					decimal approve = Num(d["approve_pay_amount"]) != 0 ? Num(d["approve_pay_amount"]) : Num(d["apply_pay_amount"]);
 					decimal unpaid = approve - Num(d["approve_payed_amount"]);
 					if (unpaid <= 0) continue;
@@ -738,11 +751,7 @@ namespace PrivoVik.AppServer
 						po == null ? d["po_amount"] : po["amount"], d["verify_amount"], po == null ? 0m : Num(po["payed_amount"]),
 						po == null ? 0m : Num(po["amount"]) - Num(po["payed_amount"]), approve, Num(d["approve_payed_amount"]), unpaid);
 				}
-			foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => !Match(r, p, null, (k, v, row) =>
-				k == "pay_finish_flag" ? (bool?)true : k == "supplier_id" ? (bool?)(Text(row[k]) == v || Text(row["supplier_name"]) == v)
-				: k == "currency" || k == "po_id" ? (bool?)(Text(row[k]) == v) : null)).ToList())
-				t.Rows.Remove(r);
-			return Paged(t, new Dictionary<string, string>());
+			return t;
 		}
 
 		// ---- Receive money, pay items ----
@@ -834,6 +843,9 @@ namespace PrivoVik.AppServer
 		public static void SavePayitem(Call c)
 		{
 			Unique(c, c["dsPayitem"] as DataSet, "fi_payitem", "payitem_id", "payitem_no", "付款编号");
+			foreach (DataTable t in new[] { c["dsPayitem"], c["dsPayitemDetail"] }.OfType<DataSet>().SelectMany(ds => ds.Tables.Cast<DataTable>()))
+				foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified))
+					r["local_amount"] = Text(r["currency"]) == "RMB" ? Num(r["amount"]) : Num(r["amount"]) * Num(r["chgrate"]);
 			Crud.Update(c.Store, c["dsPayitem"] as DataSet);
 			Crud.Update(c.Store, c["dsPayitemDetail"] as DataSet);
 		}
@@ -872,6 +884,8 @@ namespace PrivoVik.AppServer
 		{
 			DataSet ds = SearchPayPurcharseList(c);
 			ds.Tables.RemoveAt(1);
+			ds.Tables[0].Columns.Add("check_state");
+			foreach (DataRow r in ds.Tables[0].Rows) { r["invoice_date"] = r["pay_date"]; r["check_state"] = r["confirmed"]; }
 			return ds;
 		}
 
@@ -1121,6 +1135,8 @@ namespace PrivoVik.AppServer
 				k == "signer" ? (bool?)v.Split(',').Contains(Text(row["signer_id"])) : k == "signerOffice" ? (bool?)(Text(row["signer_office_id"]) == v)
 				: k == "supplier" ? (bool?)(Text(row["supplier_id"]) == v || Text(row["supplier_name"]).Contains(v)) : null)).ToList())
 				t.Rows.Remove(r);
+			t.Columns["payed_amount"].ColumnName = "local_amount";
+			t.Columns["unpay_amount"].ColumnName = "remnant_amount";
 			DataSet ds = new DataSet();
 			ds.Tables.Add(t.Copy());
 			ds.AcceptChanges();
