@@ -881,6 +881,8 @@ namespace PrivoVik.Finance.Client
                 // by this method.
                 CurrentRow["freight_invoice_no"]=CBillSequenceUtil.GetBillSequence("freight_invoice_no", CApp.CurrentSession.OfficeID, string.Empty);
 			    CurrentRow.EndEdit();
+                foreach (DataRow line in DsFiFreightInvoice.Tables["fi_freight_invoice_detail"].Select("", "", DataViewRowState.CurrentRows))
+                    line["freight_invoice_no"] = CurrentRow["freight_invoice_no"];
 			}
 
 			int beginExceptin = CExceptionUtil.BeginException();
@@ -1038,8 +1040,8 @@ namespace PrivoVik.Finance.Client
            DataRow row = DsFiFreightInvoice.Tables["fi_freight_invoice_detail"].NewRow();
            row.BeginEdit();
                       // The new line inherits the header's id, number and payee. On an unsaved
-                      // invoice the number can still be empty, because it is only assigned on
-                      // save.
+                      // invoice the number can still be empty; the save gives it the number it
+                      // draws.
                       row["freight_invoice_detail_id"] = CUtil.NewId();
                       row["freight_invoice_id"] = CurrentRow["freight_invoice_id"];
                       row["freight_invoice_no"] = CurrentRow["freight_invoice_no"];
