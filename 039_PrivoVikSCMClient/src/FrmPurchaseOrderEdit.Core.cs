@@ -518,7 +518,7 @@ namespace PrivoVik.SCM.Client
 			NewOrder();
 			DataRow source = ds.Tables["scm_po_header"].Rows[0];
 			foreach (DataColumn col in dsPo.Tables["scm_po_header"].Columns)
-				if (source.Table.Columns.Contains(col.ColumnName) && drwCurrentPo[col] is DBNull && col.ColumnName != "po_no"
+				if (source.Table.Columns.Contains(col.ColumnName) && drwCurrentPo[col].ToString() == "" && col.ColumnName != "po_no"
 					&& !col.ColumnName.StartsWith("confirmed_") && !col.ColumnName.StartsWith("modify_"))
 					drwCurrentPo[col] = source[col.ColumnName];
 			Hashtable ids = new Hashtable();

@@ -113,7 +113,9 @@ namespace PrivoVik.SCM.Client
                                 if (grvSku.GetDataRow(grvSku.FocusedRowHandle)["amount"].ToString() != "")
                                 {
                                     e.Row["amount"] = Convert.ToDecimal(e.Row["price"]) *
-                                                      Convert.ToDecimal(e.Row["min_quantity"]);
+                                                      Convert.ToDecimal(e.Row["min_quantity"] == DBNull.Value
+                                                          ? "0"
+                                                          : e.Row["min_quantity"]);
                                     e.Row.EndEdit();
                                 } 
                             }

@@ -351,7 +351,7 @@ namespace PrivoVik.SCM.Client
 			try
 			{
 				foreach (DataColumn col in dsQp.InnerTable.Columns)
-					if (source.Table.Columns.Contains(col.ColumnName) && drwCurrentQueryPrice[col] is DBNull && col.ColumnName != "qp_no"
+					if (source.Table.Columns.Contains(col.ColumnName) && drwCurrentQueryPrice[col].ToString() == "" && col.ColumnName != "qp_no"
 						&& !col.ColumnName.StartsWith("locked_") && !col.ColumnName.StartsWith("modify_"))
 						drwCurrentQueryPrice[col] = source[col.ColumnName];
 				Hashtable ids = new Hashtable();

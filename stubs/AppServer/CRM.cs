@@ -108,6 +108,11 @@ namespace PrivoVik.AppServer
 			on("cust_alias", r => Has(r["cust_alias"], s));
 			on("custalias", r => string.Equals(Text(r["cust_alias"]), s, StringComparison.OrdinalIgnoreCase));
 			on("custnum", r => Has(r["cust_number"], s));
+			on("custname", r => Has(r["cust_name"], s) || Has(r["cust_name_en"], s));
+			on("custezname", r => Has(r["cust_alias"], s));
+			on("materials", r => Has(r["supply_product"], s));
+			on("producttype", r => Text(r["product_type"]).Split(';', ',').Any(v => OneOf(v, s)));
+			on("cztype", r => Text(r["cz_type"]).Split(';', ',').Any(v => OneOf(v, s)));
 			on("tel", r => Has(r["tel"], s));
 			on("fax", r => Has(r["fax"], s));
 			on("country", r => OneOf(r["country"], s));
@@ -127,8 +132,8 @@ namespace PrivoVik.AppServer
 			on("email", r => Has(r["email"], s) || Linkmen(store, Text(r["cust_id"])).Any(l => Has(l["email"], s)));
 			rows = rows.Where(r => InDates(r, "input_date", p, "input_date") && InDates(r, "cooperator_apply_date", p, "apply_date")
 				&& InDates(r, "cooperator_approve_date", p, "approve_date")).ToList();
-			// a group of the tree ("grous") or of the filter ("group", a list) takes in its subgroups
-			foreach (string key in new[] { "grous", "group" })
+			// a group of the tree ("grous") or of the filter ("group", "custgroup": a list) takes in its subgroups
+			foreach (string key in new[] { "grous", "group", "custgroup" })
 				if (p.TryGetValue(key, out s))
 				{
 					HashSet<string> groups = SubGroups(store[groupTable], s.Split(','));
