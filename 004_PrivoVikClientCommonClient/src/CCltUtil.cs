@@ -163,7 +163,9 @@ namespace PrivoVik.Client.Common.Client
 					connString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + xlsName + ";Extended Properties=\"Excel 12.0;HDR=YES;\"";
 				}
 
-				mycon = new System.Data.OleDb.OleDbConnection(connString);
+				// Read through OleDbConnectionStringBuilder: where System.Data has no OleDb (Mono), the builder fails
+				// before a connection exists whose finalizer would fail too.
+				mycon = new System.Data.OleDb.OleDbConnection(new OleDbConnectionStringBuilder(connString).ConnectionString);
 				mycon.Open();
 				mycon.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables,null);
 				// sheetName goes into the SQL unchanged, so it must already be a valid Jet table
@@ -182,7 +184,10 @@ namespace PrivoVik.Client.Common.Client
 			}
 			catch (Exception ex)
 			{
-				mycon.Close();
+				if (mycon != null)
+				{
+					mycon.Close();
+				}
 				CExceptionUtil.ShowError (mycon_try, ex);
 				return null;
 			}

@@ -234,7 +234,9 @@ namespace PrivoVik.CRM.Client
                     connstr = "Provider=Microsoft.Jet.OleDb.4.0;" + "data source=" + bteFilePath.Text + ";Extended Properties=Excel 8.0;";
                 }
 
-                conn = new System.Data.OleDb.OleDbConnection(connstr);
+                // Read through OleDbConnectionStringBuilder, as the supplier import does: where System.Data has no
+                // OleDb (Mono), the builder fails before a connection exists whose finalizer would fail too.
+                conn = new System.Data.OleDb.OleDbConnection(new OleDbConnectionStringBuilder(connstr).ConnectionString);
                 conn.Open();
                 conn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
                 string strExcel = "";
