@@ -183,7 +183,10 @@ namespace PrivoVik.CRM.Client
             }
             catch(Exception ex)
             {
-                myConnection.Close();
+                if(myConnection != null)
+                {
+                    myConnection.Close();
+                }
                 PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(hiSubException, ex);
                 return;
             }

@@ -23,9 +23,9 @@ namespace PrivoVik.Tests.CRM
         }
 
         // The readers run in a process of their own, by Mono's C# shell: the test host keeps running after an exception
-        // on the finalizer thread (legacy policy), the program does not. The import button of the customer import
-        // dialog and CCltUtil.ExcelToDataSet each show the provider's error, and the process outlives the collection
-        // after them.
+        // on the finalizer thread (legacy policy), the program does not. The import button of the customer and the
+        // supplier import dialogs and CCltUtil.ExcelToDataSet each show the provider's error, and the process outlives
+        // the collection after them.
         [Fact]
         public void ImportsReportTheProviderErrorAndTheProgramStaysUp()
         {
@@ -39,7 +39,7 @@ using System.Windows.Forms;
 var timer = new Timer { Interval = 50 };
 timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { Console.WriteLine(f.GetType().GetField(""msgbox_text"", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)); f.DialogResult = DialogResult.OK; break; } };
 timer.Start();
-foreach (Form form in new Form[] { new PrivoVik.CRM.Client.FrmImportCust() })
+foreach (Form form in new Form[] { new PrivoVik.CRM.Client.FrmImportCust(), new PrivoVik.CRM.Client.FrmImportSupplier() })
 {
     form.Show();
     form.Controls.Find(""bteFilePath"", true)[0].Text = @""" + file + @""";
@@ -58,7 +58,7 @@ Console.WriteLine(""survived"");
                     child.StandardInput.Close();
                     string output = child.StandardOutput.ReadToEnd() + child.StandardError.ReadToEnd();
                     Assert.True(child.WaitForExit(60000));
-                    Assert.Equal("OleDb is not implemented.\nOleDb is not implemented.\nTrue\nsurvived", output.Trim().Replace("\r", ""));
+                    Assert.Equal("OleDb is not implemented.\nOleDb is not implemented.\nOleDb is not implemented.\nTrue\nsurvived", output.Trim().Replace("\r", ""));
                     Assert.Equal(0, child.ExitCode);
                 }
             }
