@@ -89,7 +89,7 @@ namespace PrivoVik.MainConsole
             {
                 //防止启动多个程序
                 String processName = Process.GetCurrentProcess().ProcessName;
-                Process[] pro = Process.GetProcesses(); //获取已开启的所有进程 
+                Process[] pro = Process.GetProcessesByName(processName); //获取已开启的所有进程 
                 int i = 0;
                 foreach (Process p in pro)
                 {
