@@ -128,7 +128,7 @@ namespace PrivoVik.Tests.BaseData
             Assert.Contains("公司英文名称不能为空", string.Join("|", Ui.Dialogs(() => Ui.Click(company, "btnSave"), Ui.Answer(DialogResult.OK))));
             foreach (string[] f in new[] { new[] { "txtCompanyNameEn", "Test Co." }, new[] { "txtAddress", "上海" }, new[] { "txtAddressEn", "Shanghai" }, new[] { "txtTel", "021-1234" }, new[] { "txtEmail", "a@b.c" } })
                 Ui.Enter(Ui.Get<Control>(company, f[0]), "EditValue", f[1]);
-            string logo = Path.Combine(Path.GetTempPath(), NewName("logo") + ".png");
+            string logo = Path.Combine(Files.Folder, NewName("logo") + ".png");
             using (var bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
             Ui.Call(Ui.Get<CPictureControl>(company, "picLogo"), "LoadFromFile", logo);
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(company, "btnSave"), Ui.Answer(DialogResult.OK)));
@@ -234,7 +234,7 @@ namespace PrivoVik.Tests.BaseData
         public void SharedAttachmentIsUploadedAndDownloaded()
         {
             Ui.Login("user-admin");
-            string file = Path.Combine(Path.GetTempPath(), NewName("报价") + ".txt");
+            string file = Path.Combine(Files.Folder, NewName("报价") + ".txt");
             File.WriteAllText(file, "price list");
             Form shared = Ui.Open("bs.Attachment");
             ctlAttachment ctl = Ui.Get<ctlAttachment>(shared, "ctlAttachment1");

@@ -50,8 +50,9 @@ namespace PrivoVik.Tests.BaseData
         }
 
         /// <summary>
-        /// Runs the action; each modal form that opens meanwhile is given to the next handler. Returns the
-        /// texts of the message boxes met (a message box needs a handler too, e.g. Answer(DialogResult.OK)).
+        /// Runs the action; each modal form that opens meanwhile is given to the next handler (a file dialog once
+        /// its folder is listed, see Files.Listed). Returns the texts of the message boxes met (a message box
+        /// needs a handler too, e.g. Answer(DialogResult.OK)).
         /// </summary>
         public static List<string> Dialogs(Action action, params Action<Form>[] handlers)
         {
@@ -78,6 +79,7 @@ namespace PrivoVik.Tests.BaseData
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || !f.Visible || seen.Contains(f)) continue;
+                    if (!Files.Listed(f)) continue;
                     seen.Add(f);
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     if (text != null) texts.Add((string)text.GetValue(f));

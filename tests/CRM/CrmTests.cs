@@ -129,7 +129,7 @@ namespace PrivoVik.Tests.CRM
                 f => { twins = (DataTable)Ui.Find<global::DevExpress.XtraGrid.GridControl>(f, "grdCust").DataSource; f.Close(); });
             Assert.Equal("cust-3", twins.Rows.Cast<DataRow>().Single()["cust_id"]);
 
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "price-list-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
+            string file = System.IO.Path.Combine(Files.Folder, "price-list-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
             System.IO.File.WriteAllText(file, "EUR prices");
             var tabs = Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(again, "tbcCust");
             tabs.SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(again, "tbpAttachment");
@@ -219,7 +219,7 @@ namespace PrivoVik.Tests.CRM
             Assert.Equal(new[] { "cust-7" }, Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()).ToArray());
 
             CrmUi.Tick(Rows(list), "cust-7");
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            string file = System.IO.Path.Combine(Files.Folder, Guid.NewGuid().ToString("N") + ".xls");
             Ui.Dialogs(() => Ui.Call(list, "OutputData"), CrmUi.File(file));
             var sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(System.IO.File.OpenRead(file)).GetSheetAt(0);
             Assert.Equal(1, sheet.LastRowNum);
@@ -470,7 +470,7 @@ namespace PrivoVik.Tests.CRM
         public void ImportDialogRefusesAMissingFileAndShowsTheProviderError()
         {
             frmBase list = CrmUi.Open("crm.All.List");
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CustInfo-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".xls");
+            string file = System.IO.Path.Combine(Files.Folder, "CustInfo-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".xls");
             using (var stream = System.IO.File.Create(file))
                 new NPOI.HSSF.UserModel.HSSFWorkbook().Write(stream);
             int before = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Select("").Tables[0].Rows.Count;

@@ -10,7 +10,7 @@ namespace PrivoVik.Tests.Core
         [Fact]
         public void ConfigFilesReadRecordsAsAttributesOrChildElements()
         {
-            string path = Path.Combine(Path.GetTempPath(), CUtil.NewId() + ".config");
+            string path = Path.Combine(BaseData.Files.Folder, CUtil.NewId() + ".config");
             File.WriteAllText(path, "<NewDataSet><Server><Name>Formal</Name><Value>v1</Value></Server>"
                 + "<AppServer Name='Formal' TcpPort='123'><TcpServer>127.0.0.1</TcpServer></AppServer></NewDataSet>");
             try

@@ -105,7 +105,7 @@ namespace PrivoVik.Tests.DevExpressReplacement
                 Assert.Null(view.ActiveEditor);
 
                 // Layout round trip: order, width and visibility come back from the file.
-                string file = Path.GetTempFileName();
+                string file = Path.Combine(BaseData.Files.Folder, "layout.xml");
                 try
                 {
                     view.OptionsLayout.LayoutVersion = "2";

@@ -47,13 +47,13 @@ namespace PrivoVik.Tests.Email
         [Fact]
         public void EmlFileIsImportedIntoTheFolder()
         {
-            string eml = Path.Combine(Path.GetTempPath(), "proposal.eml"), msg = Path.Combine(Path.GetTempPath(), "proposal.msg");
+            string eml = Path.Combine(Files.Folder, "proposal.eml"), msg = Path.Combine(Files.Folder, "proposal.msg");
             File.WriteAllText(eml, "From: Eva Lund <eva@nordic-design.example>\r\nTo: admin@privovik.local\r\nSubject: Design proposal\r\n"
                 + "Disposition-Notification-To: eva@nordic-design.example\r\nMIME-Version: 1.0\r\nContent-Type: multipart/mixed; boundary=\"b\"\r\n\r\n"
                 + "--b\r\nContent-Type: text/plain; charset=utf-8\r\n\r\nOur proposal for the new vase.\r\n--b\r\nContent-Type: text/plain; name=\"sketch.txt\"\r\n"
                 + "Content-Disposition: attachment; filename=\"sketch.txt\"\r\n\r\nVase sketch\r\n--b--\r\n");
             File.WriteAllText(msg, "not a message");
-            string dir = Path.Combine(Path.GetTempPath(), "mail-batch-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Files.Folder, "mail-batch-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             foreach (string n in new[] { "Batch one", "Batch two" })
                 File.WriteAllText(Path.Combine(dir, n + ".eml"), "From: eva@nordic-design.example\r\nTo: admin@privovik.local\r\nSubject: " + n + "\r\n\r\nText\r\n");
@@ -237,13 +237,13 @@ namespace PrivoVik.Tests.Email
             object show = Ui.Get<object>(manage, "emailShow1");
             Assert.Contains("The catalogue of 2027 is attached.", Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(show, "browse").BodyText);
             Ui.Get<global::DevExpress.XtraEditors.BaseListBoxControl>(show, "lsbAttach").SelectedIndex = 0;
-            string file = Path.Combine(Path.GetTempPath(), "catalogue-saved.txt");
+            string file = Path.Combine(Files.Folder, "catalogue-saved.txt");
             File.Delete(file);
             Ui.Dialogs(() => Ui.Call(show, "btnSaveAs_Click", null, EventArgs.Empty), CrmUi.File(file));
             EmailTests.Wait(() => File.Exists(file) && new FileInfo(file).Length > 0);
             Assert.Equal("Vase V-100 12.50 EUR\r\n", File.ReadAllText(file));
             // save all: into the folder the folder dialog is left on
-            string dir = Path.Combine(Path.GetTempPath(), "attachments-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Files.Folder, "attachments-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Ui.Get<FolderBrowserDialog>(show, "dlgFolder").SelectedPath = dir;
             Ui.Dialogs(() => Ui.Call(show, "btnSaveAllAttachs_Click", null, EventArgs.Empty), f => Ui.Later(f, () => f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick()));

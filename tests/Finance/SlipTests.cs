@@ -102,7 +102,7 @@ namespace PrivoVik.Tests.Finance
             GridView view = Ui.Get<GridView>(list, "grvslip");
             Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => Ui.Later(f, () => { Ui.Get<Control>(f, "txtslip_no").Text = no; Ui.Click(f, "btnOK"); }));
             Assert.Equal(2, view.RowCount);
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), no + ".xls");
+            string file = System.IO.Path.Combine(Files.Folder, no + ".xls");
             Ui.Get<SaveFileDialog>(list, "dlgSave").FileName = file;
             Ui.Dialogs(() => Ui.Click(list, "btnExport"), f => Ui.Later(f, () => All(f).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick()));
             Assert.True(new System.IO.FileInfo(file).Length > 0);

@@ -12,7 +12,7 @@ namespace PrivoVik.Tests.Installer
 	{
 		private static string Install(params string[] args)
 		{
-			string target = Path.Combine(Path.GetTempPath(), CUtil.NewId()) + Path.DirectorySeparatorChar;
+			string target = Path.Combine(BaseData.Files.Folder, CUtil.NewId()) + Path.DirectorySeparatorChar;
 			Directory.CreateDirectory(target);
 			SetupCustom action = new SetupCustom();
 			// Mono's InstallContext takes "name=value" without the leading slash.

@@ -21,7 +21,7 @@ namespace PrivoVik.Tests.LiveUpdate
         [Fact]
         public void UnzipRestoresTheFiles()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "liveupdate-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(BaseData.Files.Folder, "liveupdate-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             try
             {

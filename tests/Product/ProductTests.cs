@@ -372,7 +372,7 @@ namespace PrivoVik.Tests.Product
                     else sheet.CreateRow0(r).CreateCell(c).SetCellValue(rows[r][c]);
                 }
             book.CreateSheet("说明");
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sku-import-" + Guid.NewGuid().ToString("N") + ".xls");
+            string path = System.IO.Path.Combine(Files.Folder, "sku-import-" + Guid.NewGuid().ToString("N") + ".xls");
             using (System.IO.FileStream fs = System.IO.File.Create(path)) book.Write(fs);
             return path;
         }

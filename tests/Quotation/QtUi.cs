@@ -90,7 +90,7 @@ namespace PrivoVik.Tests.Quotation
         /// <summary>Runs an export whose file the owner's dlgSave asks for: a new temp .xls, saved with the dialog's Save button.</summary>
         public static string SaveAs(object owner, Action export)
         {
-            string path = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xls");
+            string path = Path.Combine(Files.Folder, "export-" + Guid.NewGuid().ToString("N") + ".xls");
             Ui.Get<SaveFileDialog>(owner, "dlgSave").FileName = path;
             Ui.Dialogs(export, f => f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick());
             return path;

@@ -208,7 +208,7 @@ namespace PrivoVik.Tests.Quotation
                 for (int c = 0; c < cells[r].Length; c++)
                     row.CreateCell(c).SetCellValue(cells[r][c]);
             }
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N") + ".xls");
+            string path = System.IO.Path.Combine(Files.Folder, name + "-" + Guid.NewGuid().ToString("N") + ".xls");
             using (var fs = System.IO.File.Create(path)) book.Write(fs);
             return path;
         }

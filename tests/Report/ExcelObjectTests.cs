@@ -11,7 +11,7 @@ namespace PrivoVik.Tests.Report
         [Fact]
         public void DeleteColumnCommandCopiedRowsAndCellTextReachTheSavedFile()
         {
-            string template = Path.Combine(Path.GetTempPath(), "xo-" + System.Guid.NewGuid().ToString("N") + ".xls");
+            string template = Path.Combine(BaseData.Files.Folder, "xo-" + System.Guid.NewGuid().ToString("N") + ".xls");
             string result = Path.ChangeExtension(template, ".out.xls");
             File.WriteAllBytes(template, ExcelReportTests.Template(new[] { "a", "b", "c" }, new[] { "1", "2", "3" }));
 

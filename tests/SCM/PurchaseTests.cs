@@ -318,7 +318,7 @@ namespace PrivoVik.Tests.SCM
 			total.SearchData();
 			DataRow sum = total.dtList.Rows.Cast<DataRow>().Single();
 			Assert.Equal(lines.Select("supplier_name = '宁波明辉工艺品厂'").Sum(r => Convert.ToDecimal(r["amount"])), sum["amount"]);
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "scm-total-" + Guid.NewGuid().ToString("N") + ".xls");
+			string file = System.IO.Path.Combine(Files.Folder, "scm-total-" + Guid.NewGuid().ToString("N") + ".xls");
 			total.Export(file);
 			Assert.True(new System.IO.FileInfo(file).Length > 0);
 			report.Close();

@@ -153,7 +153,7 @@ namespace PrivoVik.Tests.SaleOrder
         {
             QtUi.Login();
             string id = SoUi.AddOrder("SOA" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1");
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "合同" + Guid.NewGuid().ToString("N") + ".txt");
+            string file = System.IO.Path.Combine(Files.Folder, "合同" + Guid.NewGuid().ToString("N") + ".txt");
             System.IO.File.WriteAllText(file, "合同");
             Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
             Control ctl = Ui.Find<Control>(frm, "ctlAttachment1");

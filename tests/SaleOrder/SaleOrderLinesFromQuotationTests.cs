@@ -47,7 +47,7 @@ namespace PrivoVik.Tests.SaleOrder
             for (int r = 0; r < cells.Length; r++)
                 for (int c = 0; c < cells[r].Length; c++)
                     (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(cells[r][c]);
-            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "so-import-" + Guid.NewGuid().ToString("N") + ".xls");
+            string path = System.IO.Path.Combine(Files.Folder, "so-import-" + Guid.NewGuid().ToString("N") + ".xls");
             using (var fs = System.IO.File.Create(path)) book.Write(fs);
 
             Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);

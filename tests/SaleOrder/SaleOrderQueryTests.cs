@@ -71,7 +71,7 @@ namespace PrivoVik.Tests.SaleOrder
             Ui.Click(ctl, "btnSearch");
             DataRow admin = Grid(ctl, "grdList").Select().Single(r => (string)r["sales"] == "admin");
             Assert.True(Convert.ToDecimal(admin["amount_usd"]) >= 2500m);
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            string file = System.IO.Path.Combine(Files.Folder, Guid.NewGuid().ToString("N") + ".xls");
             Ui.Get<SaveFileDialog>(ctl, "dlgSave").FileName = file;
             // Mono's file dialog: its save button takes the name set above
             Ui.Dialogs(() => Ui.Click(ctl, "btnExport"), f => Buttons(f).First(b => b.Text.Replace("&", "").Replace("_", "").StartsWith("Save")).PerformClick());

@@ -117,7 +117,7 @@ namespace PrivoVik.Tests.Sample
             string ssId = (string)Data(frm).Tables["ss_header"].Rows[0]["ss_id"];
             // an attachment: the chosen file uploaded for this sample
             var att = Ui.Get<PrivoVik.Client.Common.Client.ctlAttachment>(frm, "ctlAttachment1");
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
+            string file = System.IO.Path.Combine(Files.Folder, "sample-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
             System.IO.File.WriteAllText(file, "sample photo");
             Ui.Get<OpenFileDialog>(att, "dlgOpenFile").FileName = file;
             Ui.Dialogs(() => Ui.Click(att, "mnuAttachmentAdd"), f => f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick());

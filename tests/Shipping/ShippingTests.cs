@@ -137,7 +137,7 @@ namespace PrivoVik.Tests.Shipping
 			doc.Tables[0].Rows[0].Delete();
 			docs.Update(doc);
 			// a file attached on the documents tab
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "packing-" + no + ".txt");
+			string file = System.IO.Path.Combine(Files.Folder, "packing-" + no + ".txt");
 			System.IO.File.WriteAllText(file, "packing list");
 			Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(again, "tbcShipping").SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(again, "tbpAttachment");
 			Ui.Dialogs(() => Ui.Call(Ui.Get<Control>(again, "ctlAttachment"), "AddAttachment"), PrivoVik.Tests.CRM.CrmUi.File(file));
@@ -456,7 +456,7 @@ namespace PrivoVik.Tests.Shipping
 				Assert.Equal(row.Table.Columns.Contains("ship_header_no") ? "SH-RP3-001" : "1", (row.Table.Columns.Contains("ship_header_no") ? row["ship_header_no"] : row["ship_count"]).ToString());
 				if (link == "lblShipmentPlan") plan = pane;
 			}
-			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+			string file = System.IO.Path.Combine(Files.Folder, Guid.NewGuid().ToString("N") + ".csv");
 			Ui.Dialogs(() => Ui.Click(plan, "btnExport"), PrivoVik.Tests.CRM.CrmUi.File(file));
 			Assert.Contains("\"SH-RP3-001\",", System.IO.File.ReadAllText(file));
 			Ui.Close(frm);

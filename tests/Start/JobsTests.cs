@@ -112,7 +112,7 @@ namespace PrivoVik.Tests.Start
                 console.NavigateForm("bs.Attachment", "");
                 Control ctl = Ui.Find<Control>(console.CurrentActiveForm, "ctlAttachment1");
                 ListView list = Ui.Find<ListView>(ctl, "lsvAttach");
-                string file = Path.Combine(Path.GetTempPath(), "附件" + CUtil.NewId() + ".txt");
+                string file = Path.Combine(Files.Folder, "附件" + CUtil.NewId() + ".txt");
                 File.WriteAllText(file, "报价说明");
 
                 // the user picks the file in the open dialog
@@ -130,6 +130,7 @@ namespace PrivoVik.Tests.Start
                 list.FocusedItem = item;
                 ((PrivoVik.Client.Common.Client.ctlAttachment)ctl).ViewAttachment();
                 Assert.Equal("报价说明", File.ReadAllText(opened));
+                File.Delete(opened);
 
                 item.Selected = true;
                 Assert.Contains("你是否确认要删除附件？", Ui.Dialogs(() => Ui.Click(ctl, "mnuAttachmentDelete"), Ui.Answer(DialogResult.Yes)));

@@ -74,7 +74,7 @@ namespace PrivoVik.Tests.Start
             DataTable t = new DataTable();
             t.Columns.Add("v");
             t.Rows.Add("");
-            string file = Path.Combine(Path.GetTempPath(), CUtil.NewId() + ".png");
+            string file = Path.Combine(Files.Folder, CUtil.NewId() + ".png");
             using (Bitmap b = new Bitmap(120, 90)) { b.SetPixel(5, 5, Color.Red); b.Save(file); }
             // the screen keeps its pictures in the item's DataSet and saves it with the record
             CRepositoryItemPictureEdit item = new CRepositoryItemPictureEdit { Tag = new PrivoVik.BaseData.Common.CDsBsPicture() };
