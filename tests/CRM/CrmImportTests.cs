@@ -56,9 +56,10 @@ Console.WriteLine(""survived"");
                 using (var child = System.Diagnostics.Process.Start(start))
                 {
                     child.StandardInput.Close();
-                    string output = child.StandardOutput.ReadToEnd() + child.StandardError.ReadToEnd();
+                    string output = child.StandardOutput.ReadToEnd(), errors = child.StandardError.ReadToEnd();
                     Assert.True(child.WaitForExit(60000));
                     Assert.Equal("OleDb is not implemented.\nOleDb is not implemented.\nOleDb is not implemented.\nTrue\nsurvived", output.Trim().Replace("\r", ""));
+                    Assert.DoesNotContain("Exception", errors);
                     Assert.Equal(0, child.ExitCode);
                 }
             }
