@@ -22,10 +22,9 @@ namespace PrivoVik.SaleOrder.Client
             tlpFields = new TableLayoutPanel();
             tlpFields.ColumnCount = 2;
             tlpFields.AutoSize = true;
-            tlpFields.Dock = DockStyle.Top;
             FlowLayoutPanel buttons = new FlowLayoutPanel();
             buttons.FlowDirection = FlowDirection.RightToLeft;
-            buttons.Dock = DockStyle.Bottom;
+            buttons.Anchor = AnchorStyles.Right;
             buttons.AutoSize = true;
             btnCancel = new Button();
             btnCancel.Text = "取消";
@@ -35,8 +34,14 @@ namespace PrivoVik.SaleOrder.Client
             btnOK.Click += new EventHandler(btnOK_Click);
             buttons.Controls.Add(btnCancel);
             buttons.Controls.Add(btnOK);
-            this.Controls.Add(tlpFields);
-            this.Controls.Add(buttons);
+            // fields above the buttons in one undocked column: the form's own size follows it
+            FlowLayoutPanel body = new FlowLayoutPanel();
+            body.FlowDirection = FlowDirection.TopDown;
+            body.WrapContents = false;
+            body.AutoSize = true;
+            body.Controls.Add(tlpFields);
+            body.Controls.Add(buttons);
+            this.Controls.Add(body);
             this.AcceptButton = btnOK;
             this.CancelButton = btnCancel;
         }
