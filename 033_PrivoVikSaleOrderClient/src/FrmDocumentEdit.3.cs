@@ -361,7 +361,7 @@ namespace PrivoVik.SaleOrder.Client
                     // The entry "traffic_type " ends with a space, while the field is read below
                     // as "traffic_type".
                     string[] strComlum ={"gross_weight","weight", "weight_uom", "size_uom", "size", "ship_date", "marks",
-                    "traffic_type ", "pol_id", "pol_name", "pod_id", "pod_name", "currency", 
+                    "traffic_type ", "pol_id", "pol_name", "currency", 
                     "rate_to_usd", "rate_to_rmb", "price_term", "price_term_describle",
                     "pay_term", "pay_term_describle", "remark"};
                     int total;

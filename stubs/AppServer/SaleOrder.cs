@@ -699,6 +699,9 @@ namespace PrivoVik.AppServer
 					foreach (DataRow s in Live(shipSku).Where(r => Text(r["ship_header_id"]) == shipId))
 					{
 						DataRow r = docSku.NewRow();
+						// the shipment line's columns, the rest (project_type ...) from its order line, as SearchSoSkuId
+						DataRow line = ByIds(c.Store["so_sku"], "so_sku_id", new[] { Text(Col(s, "so_sku_id")) }).FirstOrDefault();
+						if (line != null) Copy(line, r);
 						Copy(s, r);
 						r["doc_sku_id"] = Guid.NewGuid().ToString("N");
 						r["doc_id"] = doc["doc_id"];
