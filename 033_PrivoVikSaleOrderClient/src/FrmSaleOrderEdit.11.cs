@@ -296,6 +296,7 @@ namespace PrivoVik.SaleOrder.Client
                         }
                         // Project totals are refreshed once after all lines are in, not per row.
                         UpdateProjectFromSku();
+                        sumprice();
                         CCltUtil.waitForm.Close();
                         CMsgUtil.ShowMessage("导入完成！");
                     }
