@@ -944,6 +944,7 @@ namespace PrivoVik.SaleOrder.Client
                 if (!String.IsNullOrEmpty(msg))
                 {
                     CMsgUtil.ShowMessage(msg);
+                    dsWONo.RejectChanges();
                     return;
                 }
                 int iTryID = CExceptionUtil.BeginException();
