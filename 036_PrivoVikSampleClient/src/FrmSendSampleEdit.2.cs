@@ -775,15 +775,10 @@ namespace PrivoVik.Sample.Client
         /// <summary>
         /// 计算sku单价
         /// </summary>
-        private void ComputeSkuAmount()
+        private void ComputeSkuAmount(DataRow drwSku)
         {
             if (this.IsEmpty)
                 return;
-
-            if (this.grvSku.FocusedRowHandle < 0)
-                return;
-
-            DataRow drwSku = this.grvSku.GetDataRow(this.grvSku.FocusedRowHandle);
 
             //如果有空值则直接返回
             if (drwSku["price"] == DBNull.Value || drwSku["quantity"] == DBNull.Value)

@@ -271,7 +271,7 @@ namespace PrivoVik.Sample.Client
 				{
 					case "quantity":
 					case "price":
-						ComputeSkuAmount();
+						ComputeSkuAmount(e.Row);
 						break;
 					case "amount":
 						CalculateTotalAmount();
@@ -361,6 +361,8 @@ namespace PrivoVik.Sample.Client
 		private void btnImportSku_Click(object sender, EventArgs e)
 		{
 			ImportSku();
+			// each line's amount is computed before the line joins the table, so the total is summed after
+			CalculateTotalAmount();
 		}
 
 		/// <summary>
