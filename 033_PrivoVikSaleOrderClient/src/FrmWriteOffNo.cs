@@ -943,8 +943,8 @@ namespace PrivoVik.SaleOrder.Client
                 // If any message was collected, it is shown and nothing is sent to the server.
                 if (!String.IsNullOrEmpty(msg))
                 {
-                    CMsgUtil.ShowMessage(msg);
                     dsWONo.RejectChanges();
+                    CMsgUtil.ShowMessage(msg);
                     return;
                 }
                 int iTryID = CExceptionUtil.BeginException();
