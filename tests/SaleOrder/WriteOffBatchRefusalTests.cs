@@ -35,7 +35,6 @@ namespace PrivoVik.Tests.SaleOrder
             // back to blank, clearing the use (allowed) and the receiving back (not allowed for a number in use): refused
             DataRow row = t.Select("allocation_no = '" + a + "'").Single();
             row["Selected"] = true;
-            row.EndEdit();
             Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnBatchUpdate"), f =>
             {
                 Ui.Get<ComboBox>(f, "cboStatus").SelectedIndex = 1;
