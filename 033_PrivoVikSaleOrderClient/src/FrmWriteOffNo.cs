@@ -943,6 +943,7 @@ namespace PrivoVik.SaleOrder.Client
                 // If any message was collected, it is shown and nothing is sent to the server.
                 if (!String.IsNullOrEmpty(msg))
                 {
+                    dsWONo.RejectChanges();
                     CMsgUtil.ShowMessage(msg);
                     return;
                 }
