@@ -513,6 +513,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			try { editor.EditValue = v; } catch(Exception) { }
 			editor.IsModified = false;
 			editModified = false;
+			editOpenValue = editor.EditValue;
 			editor.EditValueChanged += OnEditorValueChanged;
 			if(editor is CheckEdit) editor.EditValueChanged += OnCheckEditorChanged;
 			editor.KeyDown += OnEditorKeyDown;
@@ -536,6 +537,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		void OnCheckEditorChanged(object sender, EventArgs e) { if(sender == activeEditor) PostEditor(); }
 		void OnEditorValueChanged(object sender, EventArgs e) { if(sender == activeEditor) editModified = true; }
 		bool editModified;
+		object editOpenValue;
 
 		/// <summary>
 		/// Writes the active editor's value to the row once it changed (an editor left open while code changed
@@ -543,7 +545,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// </summary>
 		public override bool PostEditor()
 		{
-			if(activeEditor == null || !editModified) return true;
+			if(activeEditor == null || (!editModified && SameValue(activeEditor.EditValue, editOpenValue))) return true;
 			object v = activeEditor.EditValue;
 			if(ValidatingEditor != null)
 			{
