@@ -16,6 +16,7 @@ namespace PrivoVik.Product.Client
         public FrmSkuGroupSelect()
         {
             InitializeComponent();
+            this.uctlSkuGroup1.InitSkuGroup();
         }
 
         public string SkuGroupId
