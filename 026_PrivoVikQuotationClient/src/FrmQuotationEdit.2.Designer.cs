@@ -332,7 +332,10 @@ namespace PrivoVik.Quotation.Client
             // colPrice
             // 
             this.colPrice.Caption = "FOB报价单价";
-            this.colPrice.ColumnEdit = this.cspnValue;
+            this.rpiBteTool = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.rpiBteTool.Name = "rpiBteTool";
+            this.grdSku.RepositoryItems.Add(this.rpiBteTool);
+            this.colPrice.ColumnEdit = this.rpiBteTool;
             this.colPrice.FieldName = "price";
             this.colPrice.MinWidth = 85;
             this.colPrice.Name = "colPrice";

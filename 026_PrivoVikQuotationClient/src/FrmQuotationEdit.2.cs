@@ -774,6 +774,7 @@ namespace PrivoVik.Quotation.Client
             this.bgWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgWorker_RunWorkerCompleted);
 
             this.btnSubjoinAmount.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(btnSubjoinAmount_Click);
+            this.rpiBteTool.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(rpiBteTool_ButtonClick);
             // The same handler serves a button press and a grid double-click, so it must not rely
             // on the sender's type or the event argument's type.
             this.grvSkuList.DoubleClick += new EventHandler(btnSubjoinAmount_Click);

@@ -490,6 +490,7 @@ namespace PrivoVik.Quotation.Client
         private PrivoVik.Client.Common.Client.CMemoryEdit cmeCustMarks;
         private System.Windows.Forms.ToolStripSplitButton btnPrice;
         private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cspnValue;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rpiBteTool;
         private PrivoVik.Client.Controls.CRepositoryItemSpinEdit cspnValue1;
         private System.Windows.Forms.ToolStripButton btnGenerateCostInfo;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn108;

@@ -1541,10 +1541,10 @@ namespace PrivoVik.Quotation.Client
             this.repositoryItemLookUpEdit1.DataSource = set.Tables["bs_codedict"];
             set = base2.SelectByField("type_id", "Price Term");
             this.rpiluePriceTerm.DataSource = set.Tables["bs_codedict"];
-            // The customer lookup is enabled only with the ViewAll permission, and with that
+            // The customer lookup is enabled only with the ViewAll permission, and without that
             // permission the customer column is left unbound.
             this.lueCust.Enabled = CPermissionUtil.GrantPermission("FrmQuotationHistory.ViewAll");
-            if (this.lueCust.Enabled)
+            if (!this.lueCust.Enabled)
             {
                 this.colCust.FieldName = "";
             }

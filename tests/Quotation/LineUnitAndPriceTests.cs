@@ -1,0 +1,100 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using PrivoVik.Client.Controls;
+using PrivoVik.Tests.BaseData;
+using Xunit;
+
+namespace PrivoVik.Tests.Quotation
+{
+    /// <summary>The quotation lines' units and price calculator, and the customer column of the price history.</summary>
+    [Collection("Quotation")]
+    public class LineUnitAndPriceTests
+    {
+        /// <summary>Types a text into a grid cell (the cell is left when another one is chosen).</summary>
+        internal static void TypeInCell(GridView grv, string field, string text)
+        {
+            grv.FocusedColumn = grv.Columns[field];
+            grv.ShowEditor();
+            grv.ActiveEditor.Text = text;
+        }
+
+        /// <summary>Opens a lookup cell's drop-down and picks the row of the key with Enter; the keys it listed.</summary>
+        internal static string[] PickInCell(GridView grv, string field, string key)
+        {
+            grv.FocusedColumn = grv.Columns[field];
+            grv.ShowEditor();
+            CLookUpEdit cell = (CLookUpEdit)grv.ActiveEditor;
+            cell.PerformClick(cell.Properties.Buttons[0]);
+            Form popup = Ui.Get<CLookUpPopup>(cell, "FrmPopUp");
+            DataGridView list = Ui.Get<DataGridView>(popup, "grdList");
+            string keyField = cell.Properties.DataManager.TableInfo.KeyField;
+            string[] keys = list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[keyField].Value)).ToArray();
+            list.CurrentCell = list.Rows[Array.IndexOf(keys, key)].Cells[keyField];
+            Ui.Call(popup, "List_KeyDown", list, new KeyEventArgs(Keys.Enter));
+            return keys;
+        }
+
+        // The line's unit drop-down offers each unit its price rules branch on; 平方英尺 chosen, the quantity is its square feet.
+        [Fact]
+        public void TheRuleUnitsAreOfferedAndTheChosenOneTakesTheQuantity()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
+            GridView grv = Ui.Get<GridView>(frm, "SkuView2");
+            Ui.Click(frm, "btnAddSku");
+            grv.FocusedRowHandle = 0;
+            string[] offered = PickInCell(grv, "main_uom", "平方英尺");
+            Assert.Empty(new[] { "PC", "M2", "M3", "CAI", "T" }.Except(offered));
+            TypeInCell(grv, "quantity", "5");
+            grv.FocusedColumn = grv.Columns["materials"];
+            DataRow line = grv.GetDataRow(0);
+            Assert.Equal("平方英尺", line["main_uom"]);
+            Assert.Equal(5m, line["Square_feet"]);
+            QtUi.CloseAll();
+        }
+
+        // The price cell's button opens the calculator; its price (68 RMB at 6.8 RMB/USD) and the amount reach the line.
+        [Fact]
+        public void ThePriceCellsButtonOpensTheCalculatorWhosePriceReachesTheLine()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
+            GridView grv = Ui.Get<GridView>(frm, "SkuView2");
+            Ui.Click(frm, "btnAddSku");
+            grv.FocusedRowHandle = 0;
+            TypeInCell(grv, "quantity", "4");
+            grv.FocusedColumn = grv.Columns["price"];
+            grv.ShowEditor();
+            var cell = (DevExpress.XtraEditors.ButtonEdit)grv.ActiveEditor;
+            Ui.Dialogs(() => cell.PerformClick(cell.Properties.Buttons[0]), f => Ui.Later(f, () =>
+            {
+                Ui.Get<NumericUpDown>(f, "spnCost").Text = "68";
+                Ui.Find<Button>(f, "btnOk").PerformClick();
+            }));
+            grv.FocusedColumn = grv.Columns["materials"];
+            DataRow line = grv.GetDataRow(0);
+            Assert.Equal(10m, line["price"]);
+            Assert.Equal(40m, line["amount"]);
+            QtUi.CloseAll();
+        }
+
+        // The customer column shows the customer to a user who may view all (and filter by customer), not to others.
+        [Fact]
+        public void HistoryShowsTheCustomerToWhomMayViewAll()
+        {
+            foreach (string user in new[] { "user-admin", "user-sales" })
+            {
+                QtUi.Login(user);
+                Form frm = QtUi.Open("qt.QuotationHistory");
+                GridView grv = Ui.Get<GridView>(frm, "grvList");
+                int h = Enumerable.Range(0, grv.RowCount).First(i => grv.GetDataRow(i)["cust_name"].ToString() != "");
+                string shown = grv.GetRowCellDisplayText(h, Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colCust"));
+                Assert.Equal(user == "user-admin" ? grv.GetDataRow(h)["cust_name"].ToString() : "", shown);
+                QtUi.CloseAll();
+            }
+        }
+    }
+}
