@@ -37,31 +37,38 @@ namespace PrivoVik.Tests.Quotation
             return keys;
         }
 
-        // The line's unit drop-down offers each unit its price rules branch on; 平方英尺 chosen, the quantity is its square feet.
+        // The units the line's price rules branch on are offered for a project (units) and its lines (measure units);
+        // chosen on a line, the quantity typed fills its measure.
         [Fact]
         public void TheRuleUnitsAreOfferedAndTheChosenOneTakesTheQuantity()
         {
             QtUi.Login();
-            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
-            GridView grv = Ui.Get<GridView>(frm, "SkuView2");
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.Yes));
+            GridView projects = Ui.Get<GridView>(frm, "SkuView2"), lines = Ui.Get<GridView>(frm, "grvSkuList");
             Ui.Click(frm, "btnAddSku");
-            grv.FocusedRowHandle = 0;
-            string[] offered = PickInCell(grv, "main_uom", "平方英尺");
-            Assert.Empty(new[] { "PC", "M2", "M3", "CAI", "T" }.Except(offered));
-            TypeInCell(grv, "quantity", "5");
-            grv.FocusedColumn = grv.Columns["materials"];
-            DataRow line = grv.GetDataRow(0);
-            Assert.Equal("平方英尺", line["main_uom"]);
-            Assert.Equal(5m, line["Square_feet"]);
+            projects.FocusedRowHandle = 0;
+            var units = new[] { "PC", "pc_quantity", "M2", "area", "M3", "volume", "CAI", "cai", "T", "netweight", "平方英尺", "Square_feet" };
+            Assert.Empty(units.Where((u, i) => i % 2 == 0).Except(PickInCell(projects, "main_uom", "M2")));
+            for (int i = 0; i < units.Length; i += 2)
+            {
+                Ui.Click(frm, "btnAddSkuList");
+                lines.FocusedRowHandle = lines.RowCount - 1;
+                PickInCell(lines, "main_uom", units[i]);
+                TypeInCell(lines, "quantity", "5");
+                lines.FocusedColumn = lines.Columns["materials"];
+                DataRow line = lines.GetDataRow(lines.FocusedRowHandle);
+                Assert.Equal(units[i], line["main_uom"]);
+                Assert.Equal(5m, Convert.ToDecimal(line[units[i + 1]]));
+            }
             QtUi.CloseAll();
         }
 
-        // The price cell's button opens the calculator; its price (68 RMB at 6.8 RMB/USD) and the amount reach the line.
+        // A project's price cell button opens the calculator; its price (68 RMB at 6.8 RMB/USD) and the amount reach the line.
         [Fact]
         public void ThePriceCellsButtonOpensTheCalculatorWhosePriceReachesTheLine()
         {
             QtUi.Login();
-            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.Yes));
             GridView grv = Ui.Get<GridView>(frm, "SkuView2");
             Ui.Click(frm, "btnAddSku");
             grv.FocusedRowHandle = 0;
