@@ -157,22 +157,35 @@ namespace PrivoVik.Tests.BaseData
             try { b = Get<object>(form, button); }
             catch (MissingMemberException) { b = ((Control)form).Controls.Find(button, true)[0]; }
             if (b is ToolStripItem) ((ToolStripItem)b).PerformClick();
-            else typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
+            else
+            {
+                // a click on a button or box takes the focus, which validates the box left
+                if (((Control)b).CanSelect) ((Control)b).Focus();
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
+            }
             Application.DoEvents();
         }
 
-        /// <summary>Enters a text as typing and leaving the editor does: the text goes through the editor's bindings to the row.</summary>
+        /// <summary>Enters a text into an editor as typing does (the screen's save takes it into the row).</summary>
         public static void Type(Control editor, string text)
         {
             Enter(editor, "Text", text);
         }
 
-        /// <summary>Sets an editor's property as the user's choice does, through its bindings to the row.</summary>
+        /// <summary>Sets an editor's property as the user's choice does, in the editor (focused).</summary>
         public static void Enter(Control editor, string property, object value)
         {
+            if (editor.CanSelect) editor.Focus();
             editor.GetType().GetProperty(property).SetValue(editor, value, null);
-            foreach (Binding b in editor.DataBindings)
-                b.WriteValue();
+        }
+
+        /// <summary>Picks the row of that key in a lookup's list, as the user's choice there does.</summary>
+        public static void Pick(PrivoVik.Client.Controls.CLookUpEdit lookup, string key)
+        {
+            PrivoVik.Client.Controls.CLookUpCodeDataManager data = Get<PrivoVik.Client.Controls.CLookUpCodeDataManager>(lookup, "DataManager");
+            DataTable rows = data.SearchData(data.TableInfo.KeyField, key).Tables[data.TableInfo.TableName];
+            lookup.SetValue(rows.Select(data.TableInfo.KeyField + " = '" + key + "'"));
+            Application.DoEvents();
         }
 
         /// <summary>The control of the form (at any depth) with that name.</summary>

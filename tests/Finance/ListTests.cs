@@ -184,7 +184,6 @@ namespace PrivoVik.Tests.Finance
             Form second = Ui.Open("fi.OrderCostEdit", "action=NEW");
             DataRow copy = Ui.Get<DataRow>(second, "CurrentRow");
             Ui.Get<Control>(second, "txtCostNo").Text = (string)stored["cost_no"];
-            SlipTests.Commit(second);
             copy["cust_id"] = "cust-2";
             Ui.Dialogs(() => Ui.Click(second, "btnSave"), Ui.Answer(DialogResult.OK));
             Assert.Empty(Ui.Proxy("PrivoVik.Finance.Server.CBizFiOrderCost").SelectById((string)copy["cost_id"]).Tables[0].Rows);

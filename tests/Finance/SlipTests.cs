@@ -28,16 +28,6 @@ namespace PrivoVik.Tests.Finance
             throw new Exception(value + " is not listed");
         }
 
-        /// <summary>Writes the editors' values to their bound rows, as leaving each editor does.</summary>
-        internal static void Commit(Control root)
-        {
-            foreach (Control c in root.Controls)
-            {
-                foreach (Binding b in c.DataBindings) b.WriteValue();
-                Commit(c);
-            }
-        }
-
         private static System.Collections.Generic.IEnumerable<Control> All(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
@@ -156,13 +146,11 @@ namespace PrivoVik.Tests.Finance
             cust.TextValue = "Atlantic Home Goods Inc.";
             Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(edit, "lueMoney").KeyValue = "USD";
             Ui.Get<DevExpress.XtraEditors.BaseEdit>(edit, "spngrossamount").EditValue = 4000m;
-            Commit(edit);
             DataRow slip = Ui.Get<DataRow>(edit, "CurrentSlipRow");
             slip["chgrate"] = DBNull.Value;
             Assert.Contains("汇率不能为空", Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ui.Answer(DialogResult.OK)).Single());
 
             Ui.Get<DevExpress.XtraEditors.BaseEdit>(edit, "spnChgrate").EditValue = 7m;
-            Commit(edit);
             Ui.Click(edit, "btnAddInvoice");
             Ui.Dialogs(() => Ui.Call(edit, "btnSoNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {

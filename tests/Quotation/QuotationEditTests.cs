@@ -17,14 +17,10 @@ namespace PrivoVik.Tests.Quotation
             return Ui.Get<DataSet>(frm, "dsQuotation");
         }
 
-        /// <summary>A value chosen in a lookup and the field left (the binding writes it to the header row).</summary>
+        /// <summary>A value chosen in a lookup's list.</summary>
         internal static void Pick(Form frm, string lookup, string key)
         {
-            CLookUpEdit lue = Ui.Get<CLookUpEdit>(frm, lookup);
-            lue.KeyValue = key;
-            foreach (Binding b in lue.DataBindings)
-                b.WriteValue();
-            Application.DoEvents();
+            Ui.Pick(Ui.Get<CLookUpEdit>(frm, lookup), key);
         }
 
         private static DataRow Line(Form frm, string materials, decimal quantity, decimal price)

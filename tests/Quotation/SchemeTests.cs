@@ -14,8 +14,6 @@ namespace PrivoVik.Tests.Quotation
         internal static void Enter(Control editor, string property, object value)
         {
             editor.GetType().GetProperty(property).SetValue(editor, value, null);
-            foreach (Binding b in editor.DataBindings)
-                b.WriteValue();
         }
 
         /// <summary>Chooses the grid row whose column has the value in one of the part's row pickers, then OK.</summary>

@@ -40,10 +40,7 @@ namespace PrivoVik.Tests.Report
 
         private static void Enter(Form f, string editor, object value)
         {
-            // typed, then the field is left (its binding writes the value to the row)
-            DevExpress.XtraEditors.BaseEdit e = (DevExpress.XtraEditors.BaseEdit)Ui.Get<object>(f, editor);
-            e.EditValue = value;
-            e.DataBindings["EditValue"].WriteValue();
+            ((DevExpress.XtraEditors.BaseEdit)Ui.Get<object>(f, editor)).EditValue = value;
         }
 
         [Fact]
@@ -75,13 +72,16 @@ namespace PrivoVik.Tests.Report
             Enter(f, "lueTypeCd", "excel");
             Enter(f, "lueLocationCd", "SaleOrder");
             Application.DoEvents();
-            Ui.Call(f, "Save");
+            // the remark typed last is saved by the toolbar's button, which takes no focus
+            Enter(f, "txtReportRemark", "合同模板");
+            Ui.Click(f, "btnSave");
             f.Dispose();
 
             Assert.Empty(Ui.Dialogs(() => f = Ui.Open("rp.Report")));
             DataRowView saved = Ui.Get<BindingSource>(f, "dtsReport").Cast<DataRowView>().Single(v => (string)v["report_id"] == id);
             Assert.Equal("测试合同", saved["report_name"]);
             Assert.Equal("SaleOrder", saved["location_cd"]);
+            Assert.Equal("合同模板", saved["remark"]);
             Assert.StartsWith("[~header(row=2-40)~][~groupheader(row=6,growtype=Normal~)~]", Encoding.Default.GetString((byte[])Report(id)["content"]));
             Assert.Equal("报价单", Report("rp-qt-1")["report_name"]);
 

@@ -62,14 +62,10 @@ namespace PrivoVik.Tests.SaleOrder
             return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, grid).DataSource;
         }
 
-        /// <summary>A value chosen in a lookup and the field left (the binding writes it to the row).</summary>
+        /// <summary>A value chosen in a lookup's list.</summary>
         public static void Pick(Form frm, string lookup, string key)
         {
-            PrivoVik.Client.Controls.CLookUpEdit lue = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(frm, lookup);
-            lue.KeyValue = key;
-            foreach (Binding b in lue.DataBindings)
-                b.WriteValue();
-            Application.DoEvents();
+            Ui.Pick(Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(frm, lookup), key);
         }
 
         public static void Tick(DataTable rows, string soNo)

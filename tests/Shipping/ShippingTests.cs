@@ -231,12 +231,15 @@ namespace PrivoVik.Tests.Shipping
 			{
 				Ui.Type(Ui.Get<Control>(box, "txtboxno"), "BOX-1");
 				Ui.Click(box, "btnAddSku");
+				// the height typed last, with no other box entered after it, is in the row the toolbar's save reads
+				Ui.Type(Ui.Get<Control>(box, "spnheight"), "800");
 				Ui.Click(box, "btnSave");
 			}), PickAll);
 			Ui.Close(again);
 			again = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=edit;ship_header_id=" + id);
 			DataSet ds = Ui.Get<DataSet>(again, "dsShip");
 			Assert.Equal("BOX-1", ds.Tables["sm_ship_list_new"].Rows.Cast<DataRow>().Single()["box_no"]);
+			Assert.Equal(800m, Convert.ToDecimal(ds.Tables["sm_ship_list_new"].Rows[0]["high"]));
 			Assert.Equal(skus.Rows.Count, ds.Tables["sm_ship_box_detail_new"].Rows.Count);
 			Assert.All(ds.Tables["sm_ship_sku_new"].Rows.Cast<DataRow>(), r => Assert.Equal(0m, Convert.ToDecimal(r["surplus_piece_count"])));
 			// with every piece packed, a second box is offered no goods

@@ -3,8 +3,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.LookAndFeel;
@@ -59,10 +62,10 @@ namespace DevExpress.XtraEditors
 			properties.SetOwnerEdit(this);
 			BackColor = SystemColors.Window;
 			Size = DefaultSize;
-			DataBindings.CollectionChanged += delegate { BindingFollower.Watch(DataBindings); };
+			DataBindings.CollectionChanged += delegate { BindingFollower.Watch(DataBindings); PendingInput.Track(DataBindings); };
 		}
 		protected override Size DefaultSize { get { return new Size(100, 20); } }
-		protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); BindingFollower.Watch(DataBindings); }
+		protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); BindingFollower.Watch(DataBindings); PendingInput.Track(DataBindings); }
 
 		/// <summary>The registered name of this editor; the Properties item is created from its registration.</summary>
 		[Browsable(false)] public virtual string EditorTypeName { get { return "BaseEdit"; } }
@@ -129,6 +132,7 @@ namespace DevExpress.XtraEditors
 			OnEditValueRefresh();
 			OnEditValueChanged();
 			if(byUser) OnUserChangedValue();
+			PendingInput.Note(this, byUser);
 		}
 		protected virtual void OnEditValueChanging(ChangingEventArgs e)
 		{
@@ -231,6 +235,19 @@ namespace DevExpress.XtraEditors
 		protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); Properties.RaiseKeyPress(this, e); }
 		protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); Properties.RaiseKeyUp(this, e); }
 		protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(this, e); }
+		protected override void OnValidated(EventArgs e) { base.OnValidated(e); PendingInput.Done(this); }
+		/// <summary>Writes what the editor holds for <paramref name="row"/> into it (the row's edit is ending).</summary>
+		internal void PullPending(DataRow row)
+		{
+			CommitPendingText();
+			foreach(Binding b in DataBindings)
+				if(b.DataSourceUpdateMode != DataSourceUpdateMode.Never && PendingInput.RowOf(b) == row && PendingInput.Differs(b, row))
+					try { b.WriteValue(); } catch(Exception) { }
+		}
+		/// <summary>Resolves text typed but not yet taken as the value.</summary>
+		protected virtual void CommitPendingText() { }
+		/// <summary>Whether text was typed that is taken as the value only when resolved (lookups, dates).</summary>
+		internal virtual bool HasPendingText { get { return false; } }
 		protected override void OnEnter(EventArgs e) { base.OnEnter(e); Properties.RaiseEnter(this, e); }
 		protected override void OnLeave(EventArgs e) { base.OnLeave(e); Properties.RaiseLeave(this, e); }
 		// Child controls (text box, buttons) pass their input on to the editor through these.
@@ -286,6 +303,152 @@ namespace DevExpress.XtraEditors
 					finally { busy = false; }
 				};
 			}
+		}
+	}
+
+	/// <summary>
+	/// .NET's EndCurrentEdit first writes the bindings whose control changed since they last read it; Mono's
+	/// writes none, and a toolbar click validates no box, so a value typed last was not in the row when a save
+	/// read it. An editor whose value (or typed text) was changed, not by its binding, and differs from its bound
+	/// row puts the row into an edit. When that edit ends (EndCurrentEdit, EndEdit, a move to another row) or
+	/// anything writes into the row, the row first takes the editor's value and the edit ends.
+	/// </summary>
+	static class PendingInput
+	{
+		class Pushed { public ConvertEventArgs Args; }
+		static readonly ConditionalWeakTable<DataRow, List<BaseEdit>> pending = new ConditionalWeakTable<DataRow, List<BaseEdit>>();
+		static readonly ConditionalWeakTable<DataRow, object> began = new ConditionalWeakTable<DataRow, object>();
+		static readonly ConditionalWeakTable<DataTable, object> hooked = new ConditionalWeakTable<DataTable, object>();
+		static readonly ConditionalWeakTable<Binding, Pushed> pushed = new ConditionalWeakTable<Binding, Pushed>();
+		/// <summary>Keeps what each binding last gave its control.</summary>
+		public static void Track(ControlBindingsCollection bindings)
+		{
+			foreach(Binding b in bindings)
+			{
+				Pushed p;
+				if(pushed.TryGetValue(b, out p)) continue;
+				p = new Pushed();
+				pushed.Add(b, p);
+				b.Format += delegate(object s, ConvertEventArgs e)
+				{
+					// a row read again (a row added or changed while the manager edits) keeps the input still to be taken
+					DataRow row = RowOf(b);
+					List<BaseEdit> list;
+					if(row != null && b.Control is BaseEdit && pending.TryGetValue(row, out list) && list.Contains((BaseEdit)b.Control) && Differs(b, row)) e.Value = ControlValue(b);
+					p.Args = e;
+				};
+			}
+		}
+		public static DataRow RowOf(Binding b)
+		{
+			CurrencyManager cm = b.DataSourceUpdateMode == DataSourceUpdateMode.Never ? null : b.BindingManagerBase as CurrencyManager;
+			if(cm == null || cm.Position < 0 || cm.Position >= cm.Count) return null;
+			DataRowView view = cm.Current as DataRowView;
+			return view == null ? null : view.Row;
+		}
+		static bool Blank(object v) { return v == null || v is DBNull || v as string == ""; }
+		static bool Same(object a, object b)
+		{
+			if(Blank(a) || Blank(b)) return Blank(a) && Blank(b);
+			if(a.Equals(b)) return true;
+			string x = Convert.ToString(a), y = Convert.ToString(b);
+			decimal m, n; DateTime d, e;
+			if(decimal.TryParse(x, NumberStyles.Any, null, out m) && decimal.TryParse(y, NumberStyles.Any, null, out n)) return m == n;
+			if((a is DateTime || b is DateTime) && DateTime.TryParse(x, out d) && DateTime.TryParse(y, out e)) return d == e;
+			return x == y;
+		}
+		static object ControlValue(Binding b)
+		{
+			PropertyDescriptor prop = b.Control == null ? null : TypeDescriptor.GetProperties(b.Control)[b.PropertyName];
+			return prop == null ? null : prop.GetValue(b.Control);
+		}
+		public static bool Differs(Binding b, DataRow row)
+		{
+			string field = b.BindingMemberInfo.BindingField;
+			if(row.RowState == DataRowState.Deleted || !row.Table.Columns.Contains(field)) return false;
+			return !Same(ControlValue(b), row[field]);
+		}
+		static bool DiffersFrom(BaseEdit edit, DataRow row)
+		{
+			foreach(Binding b in edit.DataBindings) if(RowOf(b) == row && Differs(b, row)) return true;
+			return false;
+		}
+		/// <summary>Whether a binding is showing its row in the control (what that changes is no input).</summary>
+		static bool InPush()
+		{
+			foreach(System.Diagnostics.StackFrame f in new System.Diagnostics.StackTrace(false).GetFrames())
+			{
+				MethodBase m = f.GetMethod();
+				if(m != null && m.DeclaringType == typeof(Binding) && m.Name == "PushData") return true;
+			}
+			return false;
+		}
+		/// <summary>The editor's value changed: by the user (<paramref name="typed"/>), by code or by its binding.</summary>
+		public static void Note(BaseEdit edit, bool typed)
+		{
+			foreach(Binding b in edit.DataBindings)
+			{
+				DataRow row = RowOf(b);
+				if(row == null) continue;
+				List<BaseEdit> list = pending.GetOrCreateValue(row);
+				Pushed p;
+				bool changed = typed || !pushed.TryGetValue(b, out p) || p.Args == null || !Same(ControlValue(b), p.Args.Value);
+				if(changed && (Differs(b, row) || edit.HasPendingText) && (typed || !InPush())) Arm(row, list, edit);
+				else if(list.Contains(edit) && !DiffersFrom(edit, row) && !edit.HasPendingText) { list.Remove(edit); if(list.Count == 0) Finish(row); }
+			}
+		}
+		static void Arm(DataRow row, List<BaseEdit> list, BaseEdit edit)
+		{
+			if(!list.Contains(edit)) list.Add(edit);
+			object seen;
+			if(!hooked.TryGetValue(row.Table, out seen))
+			{
+				hooked.Add(row.Table, null);
+				row.Table.RowChanged += OnRowChanged;
+				row.Table.ColumnChanged += OnColumnChanged;
+			}
+			if(row.RowState == DataRowState.Detached || row.HasVersion(DataRowVersion.Proposed) || began.TryGetValue(row, out seen)) return;
+			try { row.BeginEdit(); began.Add(row, null); } catch(Exception) { }
+		}
+		/// <summary>The editor was left and validated: its bindings have written it.</summary>
+		public static void Done(BaseEdit edit)
+		{
+			foreach(Binding b in edit.DataBindings)
+			{
+				DataRow row = RowOf(b);
+				List<BaseEdit> list;
+				if(row != null && pending.TryGetValue(row, out list) && list.Remove(edit) && list.Count == 0) Finish(row);
+			}
+		}
+		/// <summary>Ends the edit begun here: kept when it holds a change, else dropped (the row stays unchanged).</summary>
+		static void Finish(DataRow row)
+		{
+			object seen;
+			if(!began.TryGetValue(row, out seen)) return;
+			began.Remove(row);
+			if(!row.HasVersion(DataRowVersion.Proposed)) return;
+			DataRowVersion was = row.HasVersion(DataRowVersion.Current) ? DataRowVersion.Current : DataRowVersion.Default;
+			foreach(DataColumn c in row.Table.Columns)
+				if(!Equals(row[c, DataRowVersion.Proposed], row[c, was])) { try { row.EndEdit(); } catch(Exception) { } return; }
+			row.CancelEdit();
+		}
+		/// <summary>Something writes into a row held in edit here: it takes the editors' values and is written at once, as without the edit.</summary>
+		static void OnColumnChanged(object sender, DataColumnChangeEventArgs e)
+		{
+			object seen;
+			if(!began.TryGetValue(e.Row, out seen)) return;
+			began.Remove(e.Row);
+			try { e.Row.EndEdit(); } catch(Exception) { }
+		}
+		static void OnRowChanged(object sender, DataRowChangeEventArgs e)
+		{
+			List<BaseEdit> list;
+			if(!pending.TryGetValue(e.Row, out list)) return;
+			pending.Remove(e.Row);
+			began.Remove(e.Row);
+			if(e.Action != DataRowAction.Change && e.Action != DataRowAction.Add) return;
+			foreach(BaseEdit edit in list) if(!edit.IsDisposed) edit.PullPending(e.Row);
+			if(e.Row.HasVersion(DataRowVersion.Proposed)) e.Row.EndEdit();
 		}
 	}
 
@@ -391,7 +554,7 @@ namespace DevExpress.XtraEditors
 				try { SetEditValueCore(Properties.ParseEditText(maskBox.Text, EditValue), true); }
 				finally { typing = false; }
 			}
-			else if(internalTextChange == 0 && !ReadOnlyCore && !IsTextReadOnly) textDirty = true;
+			else if(internalTextChange == 0 && !ReadOnlyCore && !IsTextReadOnly) { textDirty = true; PendingInput.Note(this, true); }
 			if(internalTextChange == 0) typedSinceFocus = true;
 			OnTextChanged(EventArgs.Empty);
 		}
@@ -406,6 +569,8 @@ namespace DevExpress.XtraEditors
 			SetEditValueCore(Properties.ParseEditText(maskBox.Text, EditValue), true);
 		}
 		protected override void OnValidating(CancelEventArgs e) { CommitTypedText(); base.OnValidating(e); }
+		protected override void CommitPendingText() { CommitTypedText(); }
+		internal override bool HasPendingText { get { return textDirty; } }
 		protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if(!e.Handled && e.KeyCode == Keys.Enter) CommitTypedText(); }
 		/// <summary>Whether typing changes the value at once (lookups resolve the text when the editor is left).</summary>
 		protected virtual bool AcceptsTypedText { get { return true; } }
