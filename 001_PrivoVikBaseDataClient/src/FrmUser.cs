@@ -824,7 +824,7 @@ namespace PrivoVik.BaseData.Client
             EndEdit();
             // Soft delete works only in the normal view. Once deleted is "T" the row leaves the
             // 'F' filter.
-            if (this.grvUser.FocusedRowHandle >= 0 && this.btnVisibalDeleted.Visible)
+            if (this.grvUser.FocusedRowHandle >= 0 && this.btnVisibalDeleted.Available)
             {
                 DataRow dr = this.grvUser.GetDataRow(this.grvUser.FocusedRowHandle);
                 dr["deleted"] = "T";
@@ -839,7 +839,7 @@ namespace PrivoVik.BaseData.Client
             {
                 btnRevertData.Visible = btnVisibleNormal.Visible = true;
                 // The buttons must be toggled before SetUserView, because the filter reads
-                // btnVisibalDeleted.Visible.
+                // btnVisibalDeleted.Available.
                 btnNew.Visible = btnDelete.Visible = btnVisibalDeleted.Visible = false;
                 SetUserView();
             }
@@ -872,14 +872,15 @@ namespace PrivoVik.BaseData.Client
 		{
             if (this.trvOffice.SelectedNodeX == null)
             {
-                // btnVisibalDeleted.Visible doubles as the mode flag. When it is visible the
+                // btnVisibalDeleted.Available (the visibility set; Mono's Visible is false while the
+                // button overflows the toolbar) doubles as the mode flag. When it is visible the
                 // normal view is shown ('F'), otherwise the deleted view ('T'). With office "abc"
                 // selected the filter is: office_id='abc' and deleted='F'.
-                dvUser.RowFilter = "deleted" + (btnVisibalDeleted.Visible ? "='F'" : "='T'");
+                dvUser.RowFilter = "deleted" + (btnVisibalDeleted.Available ? "='F'" : "='T'");
             }
             else
             {
-                dvUser.RowFilter = "office_id='" + this.trvOffice.SelectedNodeX.Value + "' and deleted" + (btnVisibalDeleted.Visible ? "='F'" : "='T'");
+                dvUser.RowFilter = "office_id='" + this.trvOffice.SelectedNodeX.Value + "' and deleted" + (btnVisibalDeleted.Available ? "='F'" : "='T'");
             }
             grvUser.BestFitColumns();
             // Changing the filter can move the focused row, so the edit form's position is synced
