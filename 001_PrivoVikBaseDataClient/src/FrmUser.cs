@@ -734,6 +734,7 @@ namespace PrivoVik.BaseData.Client
 			row["hire_date"] = System.DateTime.Now;
 
 			dsUser.InnerTable.Rows.Add(row);
+            grvUser.FocusedRowHandle = grvUser.GetRowHandle(dvUser.Count - 1); // Mono's grid does not focus the added row
 
             // The edit form is created once and reused. It is shown modally only if it is not
             // already open.

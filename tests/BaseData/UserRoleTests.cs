@@ -43,8 +43,6 @@ namespace PrivoVik.Tests.BaseData
             List<string> texts = Ui.Dialogs(() => Ui.Click(users, "btnNew"),
                 f => Ui.Later(f, () =>
                 {
-                    // the dialog opens on the row in focus; the new row is the office's last
-                    Ui.Click(f, "btnNext");
                     Ui.Type(Ui.Get<Control>(f, "txtUserCode"), code);
                     Ui.Type(Ui.Get<Control>(f, "txtUserName"), "新用户");
                     Ui.Click(f, "btnSave");

@@ -37,5 +37,37 @@ namespace PrivoVik.Tests.BaseData
             Assert.All(Enumerable.Range(0, grid.RowCount), h => Assert.Equal("F", grid.GetDataRow(h)["deleted"]));
             Ui.Close(users);
         }
+
+        // 新增 opens the dialog on a new row: what is typed there makes a new user and leaves the focused one as it was.
+        [Fact]
+        public void NewUserIsANewRow()
+        {
+            Ui.Login("user-admin");
+            Form users = Ui.Open("bs.User");
+            XTreeView offices = Ui.Get<XTreeView>(users, "trvOffice");
+            offices.SelectedNode = All(offices.Nodes).Single(n => "off-hq".Equals(((XTreeNode)n).Value));
+            var grid = Grid(users);
+            grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => (string)grid.GetDataRow(h)["user_code"] == "admin");
+            foreach (string code in new[] { "n" + Guid.NewGuid().ToString("N").Substring(0, 6), "m" + Guid.NewGuid().ToString("N").Substring(0, 6) })
+            {
+                string shown = null;
+                var texts = Ui.Dialogs(() => Ui.Click(users, "btnNew"),
+                    f => Ui.Later(f, () =>
+                    {
+                        shown = Ui.Get<Control>(f, "txtUserCode").Text;
+                        Ui.Type(Ui.Get<Control>(f, "txtUserCode"), code);
+                        Ui.Type(Ui.Get<Control>(f, "txtUserName"), "用户" + code);
+                        Ui.Click(f, "btnSave");
+                        Ui.Click(f, "btnClose");
+                    }),
+                    Ui.Answer(DialogResult.OK),
+                    Ui.Answer(DialogResult.No));
+                Assert.Equal("", shown);
+                Assert.Contains("保存成功", texts);
+                Assert.Equal("用户" + code, Ui.Rows("PrivoVik.BaseData.Server.CBizBsUser", "user_code", code).Rows[0]["user_name"]);
+            }
+            Assert.Equal("系统管理员", Ui.Rows("PrivoVik.BaseData.Server.CBizBsUser", "user_code", "admin").Rows[0]["user_name"]);
+            Ui.Close(users);
+        }
     }
 }
