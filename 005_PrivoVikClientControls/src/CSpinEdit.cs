@@ -121,7 +121,9 @@ namespace PrivoVik.Client.Controls
                 // never shown.
                 if(!CanView)
                 {
+                    bd.ControlUpdateMode = ControlUpdateMode.Never;  // Mono: a removed binding still pushes its value later
                     this.DataBindings.Remove(bd);
+                    this.EditValue = null;  // Mono's binding pushed the value on Add, before it was removed
                     this.Enabled=false;
                 }
                 if(!CanUpdate)
