@@ -1,6 +1,7 @@
 // The application-server stand-in written for this project: reads the criteria XML that 006
-// CXmlCriteria.GetXml writes (format and value syntax at the top of 006 CXmlCriteria.cs) and tests
-// rows against it in code, so no user text is ever put into a DataTable.Select expression.
+// CXmlCriteria.GetXml writes (format and value syntax at the top of 006 CXmlCriteria.cs) and the where
+// text of the data rights (FromSql), and tests rows against them in code, so no user text is ever put into
+// a DataTable.Select expression.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -50,6 +51,109 @@ namespace PrivoVik.AppServer
 					c.Sorts.Add(new KeyValuePair<string, bool>(p.Value.GetAttribute("Name"), p.Value.GetAttribute("Asc") == "false"));
 			}
 			return c;
+		}
+
+		/// <summary>
+		/// The where text that the data-rights screen (020 CtlDataRightConfig) stores beside its criteria, e.g.
+		/// "((user_code =N'sales' or user_code  LIKE N'%a%') and email  is not null)", read as a group: parentheses
+		/// nest, "and" binds before "or"; a condition is a column, an operator (= &lt;&gt; &lt; &lt;= &gt; &gt;=, LIKE,
+		/// is [not] null) and a literal (N'text' or 'text' with '' for a quote, or a number). Each literal becomes
+		/// a filter value; text of another shape is refused.
+		/// </summary>
+		public static Group FromSql(string sql)
+		{
+			SqlReader reader = new SqlReader(sql);
+			Group g = reader.ReadOr();
+			reader.Expect(null);
+			return g;
+		}
+
+		private class SqlReader
+		{
+			private readonly string m_sql;
+			private readonly List<string> m_tokens = new List<string>();
+			private int m_next;
+
+			public SqlReader(string sql)
+			{
+				m_sql = sql;
+				Match m = Regex.Match(sql, @"\G\s*(?:(N?'(?:[^']|'')*')|(<=|>=|<>|[=<>()])|([A-Za-z_][\w.]*)|(-?\d+(?:\.\d+)?))\s*");
+				int end = 0;
+				for (; m.Success && m.Length > 0; m = m.NextMatch())
+				{
+					m_tokens.Add(m.Groups[1].Value + m.Groups[2].Value + m.Groups[3].Value + m.Groups[4].Value);
+					end = m.Index + m.Length;
+				}
+				if (end < sql.Length) Fail();
+			}
+
+			private string Peek { get { return m_next < m_tokens.Count ? m_tokens[m_next] : null; } }
+			private bool IsWord(string word) { return string.Equals(Peek, word, StringComparison.OrdinalIgnoreCase); }
+			private string Take() { if (Peek == null) Fail(); return m_tokens[m_next++]; }
+			private void Fail() { throw new CallException("The data right's condition is not a condition the data-rights screen writes: " + m_sql); }
+
+			public void Expect(string token)
+			{
+				if (token == null ? Peek != null : !(Peek == token || IsWord(token))) Fail();
+				if (token != null) m_next++;
+			}
+
+			public Group ReadOr()
+			{
+				Group or = new Group { And = false };
+				or.Groups.Add(ReadAnd());
+				while (IsWord("or")) { m_next++; or.Groups.Add(ReadAnd()); }
+				return or.Groups.Count == 1 ? or.Groups[0] : or;
+			}
+
+			private Group ReadAnd()
+			{
+				Group and = new Group();
+				for (;;)
+				{
+					if (Peek == "(") { m_next++; and.Groups.Add(ReadOr()); Expect(")"); }
+					else and.Filters.Add(ReadCondition());
+					if (!IsWord("and")) return and;
+					m_next++;
+				}
+			}
+
+			private Filter ReadCondition()
+			{
+				string column = Take();
+				if (!Regex.IsMatch(column, @"^[A-Za-z_]")) Fail();
+				string value;
+				if (IsWord("is"))
+				{
+					m_next++;
+					bool not = IsWord("not");
+					if (not) m_next++;
+					Expect("null");
+					value = not ? "<>[null]" : "=[null]";
+				}
+				else if (IsWord("like"))
+				{
+					m_next++;
+					value = "?" + Literal(Take());
+				}
+				else
+				{
+					string op = Take();
+					if (Array.IndexOf(new[] { "=", "<>", "<", "<=", ">", ">=" }, op) < 0) Fail();
+					value = op + Literal(Take());
+				}
+				Filter f = new Filter(column, null);
+				f.Values.Add(value);
+				return f;
+			}
+
+			private string Literal(string token)
+			{
+				if (Regex.IsMatch(token, @"^-?\d")) return token;
+				if (!token.EndsWith("'") || token.Length < 2 || !(token.StartsWith("'") || token.StartsWith("N'"))) Fail();
+				string inner = token.Substring(token.IndexOf('\'') + 1);
+				return inner.Substring(0, inner.Length - 1).Replace("''", "'");
+			}
 		}
 
 		public class Group

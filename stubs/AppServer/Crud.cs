@@ -34,6 +34,14 @@ namespace PrivoVik.AppServer
 					{
 						string xml = c.Has("criterias") ? c.Str("criterias") : c.Str("criteriaString");
 						Criteria criteria = Criteria.Parse(xml);
+						Criteria.Group rights = DataRights(c, table);
+						if (rights != null)
+						{
+							Criteria.Group both = new Criteria.Group();
+							both.Groups.Add(criteria.Root);
+							both.Groups.Add(rights);
+							criteria.Root = both;
+						}
 						int total;
 						List<DataRow> rows = Query(table, criteria, out total);
 						c.Out["totalRecords"] = total;
@@ -54,6 +62,26 @@ namespace PrivoVik.AppServer
 				default:
 					return Update(c.Store, c["ds"] as DataSet);
 			}
+		}
+
+		/// <summary>
+		/// The data rights of the caller's roles on the table (bs_data_right rows with the query right and a query
+		/// condition): a row is shown when it meets the condition of one of them; null when none has one.
+		/// </summary>
+		public static Criteria.Group DataRights(Call c, DataTable table)
+		{
+			string user = c.Session == null ? null : c.Session.UserId;
+			if (string.IsNullOrEmpty(user))
+				return null;
+			HashSet<string> roles = new HashSet<string>();
+			foreach (DataRow r in Rows.Live(c.Store["bs_role_user"]))
+				if (Rows.Text(r["user_id"]) == user) roles.Add(Rows.Text(r["role_id"]));
+			Criteria.Group any = new Criteria.Group { And = false };
+			foreach (DataRow r in Rows.Live(c.Store["bs_data_right"]))
+				if (roles.Contains(Rows.Text(r["role_id"])) && string.Equals(Rows.Text(r["table_name"]), table.TableName, StringComparison.OrdinalIgnoreCase)
+					&& Rows.Text(r["can_query"]) == "T" && Rows.Text(r["query_where_condition"]).Trim().Length > 0)
+					any.Groups.Add(Criteria.FromSql(Rows.Text(r["query_where_condition"])));
+			return any.Groups.Count == 0 ? null : any;
 		}
 
 		/// <summary>The rows of a table that meet the criteria, sorted and paged; total is the count before paging.</summary>

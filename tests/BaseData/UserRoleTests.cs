@@ -138,6 +138,8 @@ namespace PrivoVik.Tests.BaseData
             Assert.Contains("tel", Ui.Rows("PrivoVik.Permission.Server.CBizBsDataRightRoleColumn", "role_id", "role-admin")
                 .Rows.Cast<DataRow>().Select(r => (string)r["column_name"]));
             Ui.Close(roles);
+            // the condition would hide the other users from the administrator in the tests that follow
+            ((PrivoVik.Permission.Common.IBizSbDataRight)CApp.CreateObject("PrivoVik.Permission.Server.CBizDataRightOperator")).DeleteDataRightByRole("role-admin");
         }
     }
 }
