@@ -181,6 +181,25 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(config);
         }
 
+        // The client-machine check is seeded off; switched on in the function config for an office, the start checks the
+        // machines of that office only.
+        [Fact]
+        public void ClientCheckIsSwitchedOnInTheFunctionConfig()
+        {
+            Ui.Login("user-admin");
+            ClientAuthention start = new ClientAuthention();
+            Assert.False(start.GetInitTools("System.InitTool"));
+            foreach (string value in new[] { "T", "F" })
+            {
+                Form config = Ui.Open("sys.FunctionConfig");
+                Value(Module(config, "HQ", "grp.sys"), "System.InitTool", value);
+                Assert.Contains("保存成功.", Ui.Dialogs(() => Ui.Click(config, "btnSave"), Ui.Answer(DialogResult.OK)));
+                Ui.Close(config);
+                Assert.Equal(value == "T", start.GetInitTools("System.InitTool"));
+                Assert.Equal("F", CFunctionConfigUtil.CurrentConfig["System.InitTool", "off-sales"]);
+            }
+        }
+
         // A menu item is entered with its permission and screen, saved, and found by its name.
         [Fact]
         public void MenuItemIsSavedAndFoundByName()
