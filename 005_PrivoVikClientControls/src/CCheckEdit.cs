@@ -86,7 +86,8 @@ namespace PrivoVik.Client.Controls
 				{
 					// The removal raises CollectionChanged as a Remove action, which this handler
 					// ignores.
-					b.ControlUpdateMode = ControlUpdateMode.Never;  // Mono: a removed binding still pushes its value later
+					b.ControlUpdateMode = ControlUpdateMode.Never;  // Mono: a removed binding still pushes and pulls its value later
+					b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
 					DataBindings.Remove(b);
 					EditValue = null;  // Mono's binding pushed the value on Add, before it was removed
 					Enabled = false;

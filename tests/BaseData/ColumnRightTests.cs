@@ -16,7 +16,8 @@ namespace PrivoVik.Tests.BaseData
         private static readonly string[] Hidden = { "tel", "sex", "active", "contact_address", "zip" };
 
         // The sales clerk's role may not view these user columns: the user dialog's phone, sex and active editors and a
-        // memo and spin editor bound to such a column show nothing and are disabled; the e-mail, not ruled, shows.
+        // memo and spin editor bound to such a column show nothing, are disabled and leave the row as it was; the e-mail,
+        // not ruled, shows.
         [Fact]
         public void FieldWithoutTheViewRightShowsNothing()
         {
@@ -57,9 +58,11 @@ namespace PrivoVik.Tests.BaseData
                 {
                     shown = string.Join("|", new[] { "txtTel", "lueSex", "chkActive", "txtEmail" }.Select(n => Ui.Get<Control>(f, n))
                         .Select(c => c.Name + "=" + c.Text + (c is CCheckEdit ? ((CCheckEdit)c).Checked.ToString() : "") + (c.Enabled ? "" : " disabled")));
-                    f.DialogResult = DialogResult.Cancel;
-                });
+                    Ui.Later(f, () => Ui.Click(f, "btnClose"));
+                }, Ui.Answer(DialogResult.Yes));
                 Assert.Equal("txtTel= disabled|lueSex= disabled|chkActive=有效False disabled|txtEmail=sales@localhost", shown);
+                DataRow sales = Ui.Rows("PrivoVik.BaseData.Server.CBizBsUser", "user_code", "sales").Rows[0];
+                Assert.Equal("010-0000001|F|T", sales["tel"] + "|" + sales["sex"] + "|" + sales["active"]);
                 Ui.Close(users);
 
                 DataTable user = new DataTable("bs_user");
@@ -76,6 +79,7 @@ namespace PrivoVik.Tests.BaseData
                 spin.DataBindings.Add("EditValue", user, "zip");
                 Assert.Equal(new[] { "", "" }, new[] { memo.Text, spin.Text });
                 Assert.False(memo.Enabled || spin.Enabled);
+                Assert.Equal(new object[] { "上海", 200000m }, user.Rows[0].ItemArray);
                 form.Close();
             }
             finally
