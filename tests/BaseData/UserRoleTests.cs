@@ -43,8 +43,6 @@ namespace PrivoVik.Tests.BaseData
             List<string> texts = Ui.Dialogs(() => Ui.Click(users, "btnNew"),
                 f => Ui.Later(f, () =>
                 {
-                    // the dialog opens on the row in focus; the new row is the office's last
-                    Ui.Click(f, "btnNext");
                     Ui.Type(Ui.Get<Control>(f, "txtUserCode"), code);
                     Ui.Type(Ui.Get<Control>(f, "txtUserName"), "新用户");
                     Ui.Click(f, "btnSave");
@@ -140,6 +138,8 @@ namespace PrivoVik.Tests.BaseData
             Assert.Contains("tel", Ui.Rows("PrivoVik.Permission.Server.CBizBsDataRightRoleColumn", "role_id", "role-admin")
                 .Rows.Cast<DataRow>().Select(r => (string)r["column_name"]));
             Ui.Close(roles);
+            // the condition would hide the other users from the administrator in the tests that follow
+            ((PrivoVik.Permission.Common.IBizSbDataRight)CApp.CreateObject("PrivoVik.Permission.Server.CBizDataRightOperator")).DeleteDataRightByRole("role-admin");
         }
     }
 }
