@@ -14,7 +14,8 @@ namespace PrivoVik.EmailManage.Client
 {
 	/// <summary>
 	/// The mail grid of the mail window (written for this project from its callers): lists the mail of one folder
-	/// through SearchEmail, shows the focused mail in MailContentView and counts the unread rows.
+	/// (sender, addressees, subject, date, follow state) through SearchEmail, shows the focused mail in
+	/// MailContentView (an unread one is marked read) and counts the unread rows.
 	/// </summary>
 	public class UctlEmailList : UserControl
 	{
@@ -35,6 +36,10 @@ namespace PrivoVik.EmailManage.Client
 			grdemail = new GridControl();
 			grvEmail = new GridView(grdemail);
 			grdemail.MainView = grvEmail;
+			grvEmail.OptionsBehavior.Editable = false;
+			foreach (string[] c in new[] { new[] { CEmEmailTags.FromAddr, "发件人", "150" }, new[] { CEmEmailTags.ToAddr, "收件人", "150" },
+				new[] { CEmEmailTags.Subject, "主题", "260" }, new[] { CEmEmailTags.Date, "日期", "120" }, new[] { CEmEmailTags.FollowState, "跟进", "60" } })
+				grvEmail.Columns.AddVisible(c[0], c[1]).Width = int.Parse(c[2]);
 			grdemail.Dock = DockStyle.Fill;
 			Controls.Add(grdemail);
 			grvEmail.FocusedRowChanged += delegate { if (!suspended) ShowCurrent(); };
@@ -90,12 +95,12 @@ namespace PrivoVik.EmailManage.Client
 			lastFilter = filter; lastBox = box; lastUser = user; CurrentLocation = box;
 			DataSet ds = BizEmailOp.SearchEmail(filter, user);
 			mails = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
-			grdemail.DataSource = mails;
 			int unread = 0;
 			if (ds != null && ds.Tables.Count > 1 && ds.Tables[1].Rows.Count > 0) unread = Convert.ToInt32(ds.Tables[1].Rows[0][0]);
 			else if (mails != null && mails.Columns.Contains(CEmEmailTags.State))
 				foreach (DataRow r in mails.Rows) if (Convert.ToString(r[CEmEmailTags.State]) == MailBox.UnRead.ToString()) unread++;
 			UnReadEmailCount = unread;
+			grdemail.DataSource = mails;
 			if (!suspended) ShowCurrent();
 		}
 
@@ -123,6 +128,13 @@ namespace PrivoVik.EmailManage.Client
 		{
 			DataRowView r = CurrentMailRow;
 			if (r == null || MailContentView == null) return;
+			MailContentView.Visible = true;
+			if (Convert.ToString(r[CEmEmailTags.State]) == MailBox.UnRead.ToString())
+			{
+				SetState(r, MailBox.Read);
+				r.Row[CEmEmailTags.State] = MailBox.Read.ToString();
+				UnReadEmailCount--;
+			}
 			MailContentView.Show(Convert.ToString(r[CEmEmailTags.EmailAddr]), Convert.ToString(r[CEmEmailTags.MimeId]), BizEmailOp, Convert.ToString(r[CEmEmailTags.EmailId]), this, CustomerOf(r));
 		}
 
@@ -172,12 +184,17 @@ namespace PrivoVik.EmailManage.Client
 		{
 			DataRowView r = CurrentMailRow;
 			if (r == null) return;
+			SetState(r, state);
+			refresh();
+		}
+
+		private static void SetState(DataRowView r, MailBox state)
+		{
 			IBizBase biz = (IBizBase)CApp.CreateObject("PrivoVik.EmailManage.Server.CBizEmEmail");
 			DataSet ds = biz.SelectById(Convert.ToString(r[CEmEmailTags.EmailId]));
 			if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0) return;
 			ds.Tables[0].Rows[0][CEmEmailTags.State] = state.ToString();
 			biz.Update(ds);
-			refresh();
 		}
 
 		/// <summary>Shows the follow state the reader has just saved on the focused row.</summary>

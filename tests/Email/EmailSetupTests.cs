@@ -194,14 +194,14 @@ namespace PrivoVik.Tests.Email
             string drop = Drop(Admin, "hans@rhein-handel.example", "Delivery check");
             frmBase manage = CrmUi.Open("em.EmailManage");
             Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); EmailTests.Wait(() => Directory.GetFiles(drop).Length == 0 && Idle(manage)); });
+            DataRow copy = EmailTests.Mails(Sales, "Cusbox-c1").Single(r => (string)r["subject"] == "Delivery check");
+            Assert.Equal("UnRead", copy["state"]);
             // the addressee's customer folder in the mail window, under the shared customer folder
             Ui.Get<ComboBox>(manage, "cmbUserList").SelectedValue = "user-sales";
             EmailTests.Folder(manage, Sales, "Cusbox-c1");
             Assert.Equal("客户邮件", Ui.Get<EmailBoxList>(manage, "emailBoxList1").SelectedNode.Parent.Text);
             Assert.Contains("Delivery check", EmailTests.List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
             Ui.Close(manage);
-            DataRow copy = EmailTests.Mails(Sales, "Cusbox-c1").Single(r => (string)r["subject"] == "Delivery check");
-            Assert.Equal("UnRead", copy["state"]);
             IBizBase mails = Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmail");
             DataSet ds = mails.SelectById(copy["email_id"]);
             ds.Tables[0].Rows[0].Delete();

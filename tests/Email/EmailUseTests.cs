@@ -1,0 +1,104 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using PrivoVik.Client.Common.Client;
+using PrivoVik.Common;
+using PrivoVik.EmailManage.Client;
+using PrivoVik.EmailManage.Common;
+using PrivoVik.Tests.BaseData;
+using PrivoVik.Tests.CRM;
+using Xunit;
+
+namespace PrivoVik.Tests.Email
+{
+    /// <summary>The mail window as a person uses it: the reader, read state, drafts and mail sent back, follow colours,
+    /// decoded subjects, messages, a schedule from a mail, the quotation's sale mail.</summary>
+    [Collection("BaseData")]
+    public class EmailUseTests
+    {
+        private const string Admin = "admin@privovik.local", Sales = "sales@privovik.local";
+
+        private static UctlEmailList List(frmBase manage) { return Ui.Get<UctlEmailList>(manage, "emailList"); }
+
+        private static void Focus(frmBase manage, string subject)
+        {
+            DataTable t = EmailTests.List(manage);
+            List(manage).grvEmail.FocusedRowHandle = List(manage).grvEmail.GetRowHandle(t.Rows.IndexOf(t.Select("subject = '" + subject + "'")[0]));
+            Application.DoEvents();
+        }
+
+        /// <summary>A double-click on the focused row of the list, as the mouse gives it.</summary>
+        private static void DoubleClick(frmBase manage)
+        {
+            DataGridView grid = List(manage).grdemail.Controls.OfType<DataGridView>().First();
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        private static DataRow Mail(string account, string location, string subject)
+        {
+            return EmailTests.Mails(account, location).SingleOrDefault(r => (string)r["subject"] == subject);
+        }
+
+        private static object Writer(Form send) { return Ui.Get<object>(send, "EmailEditor"); }
+
+        private static object New(frmBase manage, string to, string subject)
+        {
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(manage, "btnNewEmail_ButtonClick", null, EventArgs.Empty)));
+            object writer = Writer(Application.OpenForms.OfType<FrmSendEmail>().Last());
+            Ui.Get<Control>(writer, "txtTo").Text = to;
+            Ui.Get<Control>(writer, "txtSubject").Text = subject;
+            return writer;
+        }
+
+        private static void Send(object writer, Func<bool> delivered)
+        {
+            Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(writer, "btnSend").PerformButtonClick(); EmailTests.Wait(delivered); });
+        }
+
+        // The reader shows the focused mail beside the list; showing an unread mail marks it read and the folder's
+        // unread count drops.
+        [Fact]
+        public void ShownMailIsReadAndItsFolderRecounted()
+        {
+            Ui.Login("user-admin");
+            var op = (IBizEmailOp)CApp.CreateObject("PrivoVik.EmailManage.Server.CBizEmailOp");
+            op.ReceiveEmail(Admin, System.Text.Encoding.UTF8.GetBytes("From: eva@nordic-design.example\r\nTo: admin@privovik.local\r\nSubject: Vase colours\r\n\r\nBlue and green.\r\n"), "Inbox", "UnRead", "");
+            System.Threading.Thread.Sleep(20);
+            op.ReceiveEmail(Admin, System.Text.Encoding.UTF8.GetBytes("From: eva@nordic-design.example\r\nTo: admin@privovik.local\r\nSubject: Vase sizes\r\n\r\nTwo sizes.\r\n"), "Inbox", "UnRead", "");
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, Admin, "Inbox");
+            Control reader = Ui.Get<Control>(manage, "emailShow1");
+            Assert.True(reader.Visible);
+            int unread = EmailTests.Mails(Admin, "Inbox").Count(r => (string)r["state"] == "UnRead");
+            Assert.Equal("UnRead", Mail(Admin, "Inbox", "Vase colours")["state"]);
+            Focus(manage, "Vase colours");
+            Assert.Contains("Blue and green.", Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(reader, "browse").BodyText);
+            Assert.Equal("Read", Mail(Admin, "Inbox", "Vase colours")["state"]);
+            Assert.Equal(unread - 1, EmailTests.Mails(Admin, "Inbox").Count(r => (string)r["state"] == "UnRead"));
+            string node = Ui.Get<EmailBoxList>(manage, "emailBoxList1").SelectedNode.Text;
+            Assert.Equal(unread - 1, node.Contains("(") ? int.Parse(node.Substring(node.LastIndexOf('(') + 1).TrimEnd(')')) : 0);
+            Ui.Close(manage);
+        }
+
+        /// <summary>Logs the user in as a new start of the program does (the permissions are read again).</summary>
+        private static void As(string user)
+        {
+            Ui.Login(user);
+            foreach (string f in new[] { "m_dsOwnPermission", "m_alOwnPermission" })
+                typeof(CPermissionUtil).GetField(f, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+        }
+
+        private static void Check(string value)
+        {
+            Ui.Login("user-admin");
+            DataSet ds = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").SelectById("em.EnableEmailCheck");
+            ds.Tables[0].Rows[0]["default_value"] = value;
+            Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").Update(ds);
+            CFunctionConfigUtil.CurrentConfig.ClearCache();
+        }
+    }
+}
