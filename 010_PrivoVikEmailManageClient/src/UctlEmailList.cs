@@ -15,7 +15,8 @@ namespace PrivoVik.EmailManage.Client
 	/// <summary>
 	/// The mail grid of the mail window (written for this project from its callers): lists the mail of one folder
 	/// (sender, addressees, subject, date, follow state) through SearchEmail, shows the focused mail in
-	/// MailContentView (an unread one is marked read) and counts the unread rows.
+	/// MailContentView (an unread one is marked read) and counts the unread rows; a double-click opens a mail still
+	/// being written (draft, outbox, sent back by the audit) in the writer.
 	/// </summary>
 	public class UctlEmailList : UserControl
 	{
@@ -43,6 +44,7 @@ namespace PrivoVik.EmailManage.Client
 			grdemail.Dock = DockStyle.Fill;
 			Controls.Add(grdemail);
 			grvEmail.FocusedRowChanged += delegate { if (!suspended) ShowCurrent(); };
+			grvEmail.DoubleClick += delegate { OpenInWriter(); };
 			FollowedColor = Color.Red;
 			UnFollowColor = Color.Black;
 		}
@@ -159,6 +161,15 @@ namespace PrivoVik.EmailManage.Client
 			frm.MailList = this;
 			if (MainForm != null) MainForm.AddForm(frm, args);
 			else { frm.Init(args); frm.Show(); }
+		}
+
+		/// <summary>A draft, a mail of the outbox or one the audit sent back goes to the writer to be finished.</summary>
+		private void OpenInWriter()
+		{
+			DataRowView r = CurrentMailRow;
+			if (r != null && (Array.IndexOf(new[] { MailBox.Draft.ToString(), MailBox.Outbox.ToString() }, Convert.ToString(r[CEmEmailTags.Location])) >= 0
+				|| Convert.ToString(r[CEmEmailTags.State]) == MailBox.CheckBack.ToString()))
+				CallSendEmailFrm(EmailOpType.Edit, Convert.ToString(r[CEmEmailTags.EmailAddr]));
 		}
 
 		public void Add(string emailAddr)

@@ -84,6 +84,27 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
+        // A saved draft opens again in the writer from its folder (double-click), is finished and sent.
+        [Fact]
+        public void DraftIsOpenedAgainFinishedAndSent()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, Admin, "Inbox");
+            object writer = New(manage, "eva@nordic-design.example", "Fair dates");
+            Ui.Dialogs(() => Ui.Get<ToolStripItem>(writer, "toolSaveToDraft").PerformClick());
+            foreach (FrmSendEmail open in Application.OpenForms.OfType<FrmSendEmail>().ToList()) Ui.Close(open);
+            EmailTests.Folder(manage, Admin, "Draft");
+            Focus(manage, "Fair dates");
+            Assert.Empty(Ui.Dialogs(() => DoubleClick(manage)));
+            writer = Writer(Application.OpenForms.OfType<FrmSendEmail>().Single());
+            Assert.Equal("Fair dates", Ui.Get<Control>(writer, "txtSubject").Text);
+            Assert.Equal("eva@nordic-design.example", Ui.Get<Control>(writer, "txtTo").Text);
+            Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(writer, "htmlEdit").BodyText = "We are at the fair from 3 to 6 March.";
+            Send(writer, () => Mail(Admin, "SentBox", "Fair dates") != null);
+            Assert.Null(Mail(Admin, "Draft", "Fair dates"));
+            Ui.Close(manage);
+        }
+
         /// <summary>Logs the user in as a new start of the program does (the permissions are read again).</summary>
         private static void As(string user)
         {
