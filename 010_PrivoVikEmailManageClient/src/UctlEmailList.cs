@@ -16,7 +16,8 @@ namespace PrivoVik.EmailManage.Client
 	/// The mail grid of the mail window (written for this project from its callers): lists the mail of one folder
 	/// (sender, addressees, subject, date, follow state) through SearchEmail, shows the focused mail in
 	/// MailContentView (an unread one is marked read) and counts the unread rows; a double-click opens a mail still
-	/// being written (draft, outbox, sent back by the audit) in the writer.
+	/// being written (draft, outbox, sent back by the audit) in the writer; each row is painted with the colour of
+	/// its follow state.
 	/// </summary>
 	public class UctlEmailList : UserControl
 	{
@@ -45,8 +46,11 @@ namespace PrivoVik.EmailManage.Client
 			Controls.Add(grdemail);
 			grvEmail.FocusedRowChanged += delegate { if (!suspended) ShowCurrent(); };
 			grvEmail.DoubleClick += delegate { OpenInWriter(); };
-			FollowedColor = Color.Red;
-			UnFollowColor = Color.Black;
+			grvEmail.RowStyle += delegate(object s, RowStyleEventArgs e)
+			{
+				DataRow r = grvEmail.GetDataRow(e.RowHandle);
+				if (r != null) e.Appearance.BackColor = Convert.ToString(r[CEmEmailTags.FollowState]) == "已跟进" ? FollowedColor : UnFollowColor;
+			};
 		}
 
 		private IBizEmailOp mBizEmailOp;

@@ -121,5 +121,33 @@ namespace PrivoVik.Tests.Email
             Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").Update(ds);
             CFunctionConfigUtil.CurrentConfig.ClearCache();
         }
+
+        // The colours chosen for followed and not followed mail (as the window's colour buttons and its stored
+        // choice set them) paint the list's rows by their follow state.
+        [Fact]
+        public void FollowedMailIsPaintedInItsColour()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, Admin, "Inbox");
+            List(manage).FollowedColor = Color.Orange;
+            List(manage).UnFollowColor = Color.White;
+            Focus(manage, "Order confirmation");
+            Ui.Get<global::DevExpress.XtraEditors.ComboBoxEdit>(Ui.Get<object>(manage, "emailShow1"), "cbostate").SelectedIndex = 1;
+            DataGridView grid = List(manage).grdemail.Controls.OfType<DataGridView>().First();
+            Func<string, Color> painted = subject =>
+            {
+                DataTable t = EmailTests.List(manage);
+                int row = List(manage).grvEmail.GetRowHandle(t.Rows.IndexOf(t.Select("subject = '" + subject + "'")[0]));
+                Color seen = Color.Empty;
+                DataGridViewCellFormattingEventHandler look = (s, e) => { if (e.RowIndex == row) seen = e.CellStyle.BackColor; };
+                grid.CellFormatting += look;
+                object shown = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible).FormattedValue;
+                grid.CellFormatting -= look;
+                return seen;
+            };
+            Assert.Equal(Color.Orange.ToArgb(), painted("Order confirmation").ToArgb());
+            Assert.Equal(Color.White.ToArgb(), painted("Catalogue 2027").ToArgb());
+            Ui.Close(manage);
+        }
     }
 }
