@@ -71,7 +71,7 @@ namespace PrivoVik.Tests.Email
                 Ui.Get<TextBox>(f, "txtBatch").Text = dir;
                 Ui.Click(f, "btnOk");
             }), Ok, Ok, Ok, m => { m.DialogResult = DialogResult.OK; Ui.Later(import, import.Close); });
-            Assert.Equal(new[] { "请输入信件导入源", "请先安装OutLook!", "导入完成!", "Finished import" }, texts);
+            Assert.Equal(new[] { "请输入信件导入源", "请先安装OutLook!", "导入完成!", "邮件导入完毕。" }, texts);
             Assert.NotNull(Mail("admin@privovik.local", "Inbox", "Batch two"));
             Assert.Empty(Directory.GetFiles(dir));
             DataRow mail = EmailTests.Mails("admin@privovik.local", "Inbox").Single(r => (string)r["subject"] == "Design proposal");
@@ -267,7 +267,7 @@ namespace PrivoVik.Tests.Email
 
             // the catalogue's sender is a customer's linkman already: adding him again is refused
             Ui.Call(show, "dDBReceive_ArrowButtonClick", null, EventArgs.Empty);
-            Assert.Contains("Contactalreadyexists", Ui.Dialogs(() => Ui.Call(show, "bbitemaddlinkman_ItemClick", null, null), f => Ui.Later(f, () =>
+            Assert.Contains("该联系人已存在。", Ui.Dialogs(() => Ui.Call(show, "bbitemaddlinkman_ItemClick", null, null), f => Ui.Later(f, () =>
             {
                 Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
                 Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
@@ -312,7 +312,7 @@ namespace PrivoVik.Tests.Email
                 name.Text = "Quotation follow-up";
                 Ui.Click(f, "btnOK");
             }), Ok, Ok);
-            Assert.Equal(new[] { "Name cannot be empty", "Save successfully" }, texts);
+            Assert.Equal(new[] { "名称不能为空。", "保存成功。" }, texts);
             DataRow file = Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "biz_id", "qt-1").Select("f_name = 'Quotation follow-up.eml'").Single();
             Assert.Equal("qt", file["biz_type"]);
             Ui.Close(Application.OpenForms.OfType<FrmSendEmail>().Last());

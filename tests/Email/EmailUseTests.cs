@@ -149,5 +149,23 @@ namespace PrivoVik.Tests.Email
             Assert.Equal(Color.White.ToArgb(), painted("Catalogue 2027").ToArgb());
             Ui.Close(manage);
         }
+
+        // Messages of the mail screens read as sentences: a system folder can't be edited, a timed mail needs a subject.
+        [Fact]
+        public void MessagesReadAsSentences()
+        {
+            frmBase folders = CrmUi.Open("em.MailBoxManager");
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(folders, "grvEmailBox");
+            grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["is_system"] == "T");
+            Assert.Equal(new[] { "系统文件夹不能修改。" }, Ui.Dialogs(() => Ui.Click(folders, "btnEdit"), Ui.Answer(DialogResult.OK)));
+            Ui.Close(folders);
+
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, Admin, "Inbox");
+            object writer = New(manage, Sales, "");
+            Assert.Equal(new[] { "邮件主题不能为空。" }, Ui.Dialogs(() => Ui.Call(writer, "TSMenuTimingSend_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK)));
+            Ui.Close(Application.OpenForms.OfType<FrmSendEmail>().Last());
+            Ui.Close(manage);
+        }
     }
 }
