@@ -122,6 +122,45 @@ namespace PrivoVik.Tests.Email
             CFunctionConfigUtil.CurrentConfig.ClearCache();
         }
 
+        // The sales user has the mail window; a mail submitted for audit and sent back opens again in the writer,
+        // is corrected and submitted again in its place.
+        [Fact]
+        public void SalesMailSentBackIsCorrectedAndSubmittedAgain()
+        {
+            Check("T");
+            try
+            {
+                As("user-sales");
+                Assert.True(CPermissionUtil.GrantPermission("em.EmailManage"));
+                frmBase manage = Ui.Open("em.EmailManage");
+                EmailTests.Folder(manage, Sales, "Inbox");
+                object writer = New(manage, Admin, "Offer for vases");
+                Assert.Contains("邮件成功提交审核！", Ui.Dialogs(() => Ui.Call(writer, "btnToVerify_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK)));
+                Ui.Close(manage);
+
+                As("user-admin");
+                manage = CrmUi.Open("em.EmailManage");
+                EmailTests.Folder(manage, Admin, "Waiting");
+                Focus(manage, "Offer for vases");
+                Ui.Dialogs(() => Ui.Click(manage, "btnCheckBack"));
+                Ui.Close(manage);
+
+                As("user-sales");
+                manage = Ui.Open("em.EmailManage");
+                EmailTests.Folder(manage, Sales, "OutboxCheck");
+                Focus(manage, "Offer for vases");
+                Assert.Empty(Ui.Dialogs(() => DoubleClick(manage)));
+                writer = Writer(Application.OpenForms.OfType<FrmSendEmail>().Last());
+                Assert.Equal("Offer for vases", Ui.Get<Control>(writer, "txtSubject").Text);
+                Ui.Get<Control>(writer, "txtSubject").Text = "Offer for vases, corrected";
+                Assert.Contains("邮件成功提交审核！", Ui.Dialogs(() => Ui.Call(writer, "btnToVerify_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK)));
+                Assert.Null(Mail(Sales, "OutboxCheck", "Offer for vases"));
+                Assert.Equal("Waiting", Mail(Sales, "OutboxCheck", "Offer for vases, corrected")["state"]);
+                Ui.Close(manage);
+            }
+            finally { As("user-admin"); Check("F"); }
+        }
+
         // The colours chosen for followed and not followed mail (as the window's colour buttons and its stored
         // choice set them) paint the list's rows by their follow state.
         [Fact]
