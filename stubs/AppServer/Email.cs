@@ -143,7 +143,7 @@ namespace PrivoVik.AppServer
 			return m == null ? null : m["mime_content"] as byte[];
 		}
 
-		/// <summary>The header fields of RFC 822 bytes (unfolded; first occurrence wins).</summary>
+		/// <summary>The header fields of RFC 822 bytes (unfolded, encoded words decoded; first occurrence wins).</summary>
 		private static Dictionary<string, string> Headers(byte[] data)
 		{
 			Dictionary<string, string> h = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -153,9 +153,15 @@ namespace PrivoVik.AppServer
 			foreach (string line in head.Split('\n'))
 			{
 				int colon = line.IndexOf(':');
-				if (colon > 0 && !h.ContainsKey(line.Substring(0, colon).Trim())) h[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Trim();
+				if (colon > 0 && !h.ContainsKey(line.Substring(0, colon).Trim())) h[line.Substring(0, colon).Trim()] = DecodeWords(line.Substring(colon + 1).Trim());
 			}
 			return h;
+		}
+
+		/// <summary>RFC 2047 words ("=?utf-8?b?...?=") as text, by the mail library the client uses.</summary>
+		private static string DecodeWords(string text)
+		{
+			return (string)Type.GetType("PrivoVik.Email.Mime.MimeUtils, PrivoVik.EmailManage.Common", true).GetMethod("DecodeWords").Invoke(null, new object[] { text });
 		}
 
 		/// <summary>The bare addresses of an address header ("Name &lt;a@b&gt;, c@d").</summary>

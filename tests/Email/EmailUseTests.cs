@@ -189,6 +189,18 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
+        // A subject in Chinese (sent in RFC 2047 words) is stored and listed as written.
+        [Fact]
+        public void ChineseSubjectIsStoredAndListedDecoded()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, Admin, "Inbox");
+            Send(New(manage, "eva@nordic-design.example", "销售合同 SO26010001"), () => Mail(Admin, "SentBox", "销售合同 SO26010001") != null);
+            EmailTests.Folder(manage, Admin, "SentBox");
+            Assert.Contains("销售合同 SO26010001", EmailTests.List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
+            Ui.Close(manage);
+        }
+
         // Messages of the mail screens read as sentences: a system folder can't be edited, a timed mail needs a subject.
         [Fact]
         public void MessagesReadAsSentences()
