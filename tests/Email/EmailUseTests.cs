@@ -218,5 +218,21 @@ namespace PrivoVik.Tests.Email
             Ui.Close(Application.OpenForms.OfType<FrmSendEmail>().Last());
             Ui.Close(manage);
         }
+
+        // The mail window's schedule button adds a schedule of the focused mail: it keeps the mail's id and its
+        // title names the subject (schedule config em.EmailShow).
+        [Fact]
+        public void ScheduleIsMadeFromAMail()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, Admin, "Inbox");
+            Focus(manage, "Sample request");
+            Ui.Dialogs(() => Ui.Click(manage, "btnSchedule"), f => Ui.Later(f, () => { Ui.Click(f, "btnAdd"); Ui.Click(f, "btnClose"); }),
+                f => { Ui.Enter(Ui.Get<Control>(f, "lueActorMulti"), "KeyValue", "user-admin"); Ui.Later(f, () => Ui.Click(f, "btnOk")); });
+            var schedules = (PrivoVik.BaseData.Common.IBizScheduleOperator)CApp.CreateObject("PrivoVik.BaseData.Server.CBizScheduleOperator");
+            DataRow schedule = schedules.SearchSchedule("bizType|em.EmailShow;bizId|mail-4;").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("邮件跟进: Sample request", schedule["schedule_title"]);
+            Ui.Close(manage);
+        }
     }
 }
