@@ -234,5 +234,22 @@ namespace PrivoVik.Tests.Email
             Assert.Equal("邮件跟进: Sample request", schedule["schedule_title"]);
             Ui.Close(manage);
         }
+
+        // The quotation's sale mail fills the seeded template with the quotation's number and lines.
+        [Fact]
+        public void SaleMailFillsTheQuotationTemplate()
+        {
+            frmBase edit = CrmUi.Open("qt.Quotation", "action=edit;qtid=qt-1;");
+            Assert.Empty(Ui.Dialogs(() => Ui.Call(edit, "btnSendEmail_Click", null, EventArgs.Empty)));
+            FrmEmailSale sale = Application.OpenForms.OfType<FrmEmailSale>().Last();
+            object writer = Writer(sale);
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(writer, "btnGethtml")));
+            string body = Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(writer, "htmlEdit").BodyText;
+            Assert.Contains("QT26010001", body);
+            Assert.Contains("Ceramic vase", body);
+            Assert.Contains("Wooden photo frame", body);
+            Ui.Close(sale);
+            Ui.Close(edit);
+        }
     }
 }
