@@ -44,6 +44,17 @@ namespace PrivoVik.EmailManage.Client
 			this.attach = attach;
 			this.location = location;
 			info.Text = subject + " -> " + to;
+			hidden = !isShow;
+		}
+
+		/// <summary>A single mail's progress is not shown at first (the writer reports it in its status bar); it
+		/// is created all the same, so the writer's "show detail" can show it.</summary>
+		private bool hidden;
+
+		protected override void SetVisibleCore(bool value)
+		{
+			if (hidden && value) { hidden = false; base.SetVisibleCore(true); value = false; }
+			base.SetVisibleCore(value);
 		}
 
 		private FrmSendMailState()

@@ -162,7 +162,7 @@ namespace PrivoVik.EmailManage.Client
 				args += ";emailid=" + r[CEmEmailTags.EmailId] + ";mimeid=" + r[CEmEmailTags.MimeId];
 			// the writer quotes (and on forward keeps the attachments of) the mail shown in the reader
 			FrmSendEmail frm = new FrmSendEmail(MailContentView == null || args.IndexOf("emailid=") < 0 ? null : MailContentView.CurrentMime);
-			frm.MailList = this;
+			if (type == EmailOpType.Edit) frm.MailList = this; // saving a mail being edited shows its subject and addressees on its row
 			if (MainForm != null) MainForm.AddForm(frm, args);
 			else { frm.Init(args); frm.Show(); }
 		}

@@ -84,14 +84,17 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
-        // A saved draft opens again in the writer from its folder (double-click), is finished and sent.
+        // A new mail saved as a draft leaves the listed mail as it is; the draft opens again in the writer from its
+        // folder (double-click), is finished and sent.
         [Fact]
         public void DraftIsOpenedAgainFinishedAndSent()
         {
             frmBase manage = CrmUi.Open("em.EmailManage");
             EmailTests.Folder(manage, Admin, "Inbox");
+            string shown = (string)List(manage).CurrentMailRow["subject"];
             object writer = New(manage, "eva@nordic-design.example", "Fair dates");
             Ui.Dialogs(() => Ui.Get<ToolStripItem>(writer, "toolSaveToDraft").PerformClick());
+            Assert.Equal(shown, List(manage).CurrentMailRow["subject"]);
             foreach (FrmSendEmail open in Application.OpenForms.OfType<FrmSendEmail>().ToList()) Ui.Close(open);
             EmailTests.Folder(manage, Admin, "Draft");
             Focus(manage, "Fair dates");
@@ -102,6 +105,8 @@ namespace PrivoVik.Tests.Email
             Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(writer, "htmlEdit").BodyText = "We are at the fair from 3 to 6 March.";
             Send(writer, () => Mail(Admin, "SentBox", "Fair dates") != null);
             Assert.Null(Mail(Admin, "Draft", "Fair dates"));
+            // the writer reports the send in its status bar; its progress window stays out of sight
+            Assert.DoesNotContain(Application.OpenForms.OfType<FrmSendMailState>(), f => f.Visible);
             Ui.Close(manage);
         }
 
