@@ -251,7 +251,7 @@ namespace PrivoVik.Tests.Email
             Assert.Empty(Ui.Dialogs(() => Ui.Click(writer, "btnGethtml")));
             string body = Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(writer, "htmlEdit").BodyText;
             Assert.Contains("QT26010001", body);
-            Assert.Contains("Ceramic vase", body);
+            Assert.Contains("1. P0001，Ceramic vase（Ceramic）：100 PCS × 2.9 = 290", body);
             Assert.Contains("Wooden photo frame", body);
             Ui.Close(sale);
             Ui.Close(edit);
