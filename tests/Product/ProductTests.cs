@@ -34,7 +34,7 @@ namespace PrivoVik.Tests.Product
             return (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(list, "grdSku").DataSource;
         }
 
-        private static void SelectNode(TreeView tree, string text)
+        internal static void SelectNode(TreeView tree, string text)
         {
             TreeNode node = Flatten(tree.Nodes).First(n => n.Text == text);
             for (TreeNode p = node.Parent; p != null; p = p.Parent) p.Expand();

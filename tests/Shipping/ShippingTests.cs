@@ -385,10 +385,13 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Call(progress, "SearchData");
 			DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(progress, "grdPurchase").DataSource;
 			Assert.NotEmpty(rows.Rows);
-			// the shipment link opens the new-model shipment that carries the line
+			// the shipment link (a read-only cell, whose editor opens read-only) opens the new-model shipment that carries the line
 			var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(progress, "grvPurchase");
 			for (int i = 0; i < grv.RowCount; i++) if (grv.GetDataRow(i)["ship_header_no"].ToString() == "SMN26010001") grv.FocusedRowHandle = i;
-			Ui.Call(progress, "LinkShipNo_Click", null, EventArgs.Empty);
+			grv.FocusedColumn = grv.Columns.ColumnByFieldName("ship_header_no");
+			grv.ShowEditor();
+			Assert.True(grv.ActiveEditor.Properties.ReadOnly);
+			Ui.Call(grv.ActiveEditor, "OnClick", EventArgs.Empty);
 			Form ship = PrivoVik.Tests.CRM.CrmUi.Last<PrivoVik.Shipping.Client.frmShippingEditNew>();
 			Assert.Equal("shipn-1", NewHeader(ship)["ship_header_id"]);
 			Ui.Close(ship);

@@ -741,15 +741,15 @@ namespace DevExpress.XtraEditors
 				else { r -= w; v.Bounds = new Rectangle(r, c.Top, w, c.Height); }
 			}
 		}
-		/// <summary>Clicks a button as the user would (nothing happens for a read-only editor or a disabled button).</summary>
+		/// <summary>Clicks a button as the user would (nothing happens for a disabled editor or button; a read-only editor's buttons work).</summary>
 		public void PerformClick(EditorButton button)
 		{
-			if(button == null || !button.Enabled || !Enabled || Properties.ReadOnly) return;
+			if(button == null || !button.Enabled || !Enabled) return;
 			OnClickButton(new EditorButtonObjectInfoArgs(button, button.Appearance));
 		}
 		internal void OnButtonPressedCore(EditorButton button)
 		{
-			if(!button.Enabled || !Enabled || Properties.ReadOnly) return;
+			if(!button.Enabled || !Enabled) return;
 			OnPressButton(new EditorButtonObjectInfoArgs(button, button.Appearance));
 		}
 		protected virtual void OnPressButton(EditorButtonObjectInfoArgs buttonInfo)
@@ -801,7 +801,7 @@ namespace DevExpress.XtraEditors
 				return 17;
 			}
 		}
-		bool IsEnabled { get { return Button.Enabled && owner.Enabled && !owner.Properties.ReadOnly; } }
+		bool IsEnabled { get { return Button.Enabled && owner.Enabled; } }
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);

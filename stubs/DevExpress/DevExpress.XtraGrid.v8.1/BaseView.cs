@@ -478,11 +478,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public bool CanEditCell(int rowHandle, GridColumn column)
 		{
-			if(column == null || !IsDataRow(rowHandle) || !IsEditable) return false;
-			if(!column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly) return false;
+			if(!CanShowEditor(rowHandle, column) || column.OptionsColumn.ReadOnly) return false;
 			RepositoryItem item = GetRowCellRepositoryItem(rowHandle, column);
 			return item == null || !item.ReadOnly;
 		}
+		/// <summary>Whether the cell opens its editor: a read-only column or item opens it read-only.</summary>
+		bool CanShowEditor(int rowHandle, GridColumn column) { return column != null && IsDataRow(rowHandle) && IsEditable && column.OptionsColumn.AllowEdit; }
 		internal virtual bool IsEditable { get { return true; } }
 		internal virtual bool IsMultiSelect { get { return false; } }
 		protected virtual bool RaiseShowingEditor() { return true; }
@@ -493,13 +494,14 @@ namespace DevExpress.XtraGrid.Views.Base
 			if(activeEditor != null) return;
 			int h = FocusedRowHandle;
 			GridColumn col = FocusedColumn;
-			if(!CanEditCell(h, col) || Dgv == null) return;
+			if(!CanShowEditor(h, col) || Dgv == null) return;
 			RepositoryItem item = GetRowCellRepositoryItem(h, col);
 			if(!RaiseShowingEditor()) return;
 			int ci = shown.IndexOf(col);
 			if(ci < 0 || h >= Dgv.RowCount) return;
 			BaseEdit editor = CreateEditor(item);
 			if(editor == null) return;
+			if(!CanEditCell(h, col)) editor.Properties.ReadOnly = true;
 			MakeRowVisible(h, false);
 			Rectangle rc = Dgv.GetCellDisplayRectangle(ci, h, false);
 			if(rc.IsEmpty) rc = new Rectangle(0, 0, col.Width, Dgv.RowTemplate.Height);
@@ -543,7 +545,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// </summary>
 		public override bool PostEditor()
 		{
-			if(activeEditor == null || !editModified) return true;
+			if(activeEditor == null || !editModified || !CanEditCell(editHandle, editColumn)) return true;
 			object v = activeEditor.EditValue;
 			if(ValidatingEditor != null)
 			{
