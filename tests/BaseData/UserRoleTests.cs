@@ -14,7 +14,7 @@ namespace PrivoVik.Tests.BaseData
     [Collection("BaseData")]
     public class UserRoleTests
     {
-        private static TreeNode Node(TreeView tree, Func<TreeNode, bool> test)
+        internal static TreeNode Node(TreeView tree, Func<TreeNode, bool> test)
         {
             Stack<TreeNode> todo = new Stack<TreeNode>(tree.Nodes.Cast<TreeNode>());
             while (todo.Count > 0)
@@ -26,7 +26,7 @@ namespace PrivoVik.Tests.BaseData
             throw new InvalidOperationException("no such node");
         }
 
-        private static object Value(TreeNode n)
+        internal static object Value(TreeNode n)
         {
             return n is XTreeNode ? ((XTreeNode)n).Value : null;
         }

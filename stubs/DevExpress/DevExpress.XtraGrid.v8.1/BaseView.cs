@@ -171,7 +171,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			if(Dgv != null && Dgv.IsHandleCreated)
 			{
 				refreshPosted = true;
-				try { Dgv.BeginInvoke((MethodInvoker)delegate { refreshPosted = false; EnsureRows(); }); }
+				// the rows may be mapped again (while painting) before this runs: the grid's lines follow them here
+				try { Dgv.BeginInvoke((MethodInvoker)delegate { refreshPosted = false; EnsureRows(); if(painting == 0) SyncGrid(); }); }
 				catch(Exception) { refreshPosted = false; }
 			}
 		}
@@ -181,7 +182,8 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// <summary>Recomputes the handle→list index map after data changes, keeping the focused row.</summary>
 		internal void EnsureRows()
 		{
-			if(!dirty) return;
+			// a list's listeners are told in turn: one told before this view may read it before it hears of the change
+			if(!dirty && rows.Count == (list == null ? 0 : list.Count)) return;
 			object focusedKey = this.focusedKey;
 			int prev = focusedHandle;
 			dirty = false;
