@@ -293,6 +293,7 @@ namespace PrivoVik.Client.Common.Client
             tabControl1.TabPages.Add(tabPage);
 
             tabControl1.SelectedTab = tabPage;
+            if (CurrentActiveForm != frmN) tabControl1_Selected(tabControl1, null); // Mono raises no Selected for a tab selected before the control has its handle (the first, 工作台)
 
             // Init and LoadData run after the form is shown and its tab is selected. LoadData gets
             // Parameter and args joined by ";", e.g. "P" and "A" give "P;A".
@@ -353,6 +354,7 @@ namespace PrivoVik.Client.Common.Client
                 tabControl1.TabPages.Add(tabPage);
 
                 tabControl1.SelectedTab = tabPage;
+                if (CurrentActiveForm != frm) tabControl1_Selected(tabControl1, null);
             }
             else
             {

@@ -19,7 +19,7 @@ namespace PrivoVik.Tests.Start
             new StartTests().Dispose();
         }
 
-        private static FrmConsole Console(string user = "admin")
+        internal static FrmConsole Console(string user = "admin")
         {
             Assert.Equal(DialogResult.OK, StartTests.Login(user, user).DialogResult);
             // a fresh start reads the user's own permissions again
@@ -30,7 +30,7 @@ namespace PrivoVik.Tests.Start
             return console;
         }
 
-        private static DataRow Add(string proxy, params object[] fieldsAndValues)
+        internal static DataRow Add(string proxy, params object[] fieldsAndValues)
         {
             IBizBase biz = Ui.Proxy("PrivoVik.BaseData.Server." + proxy);
             DataSet ds = biz.SelectById("-");
@@ -99,7 +99,7 @@ namespace PrivoVik.Tests.Start
             }
         }
 
-        private static FrmSchedulePop[] CSchedulePopUtil_Pops()
+        internal static FrmSchedulePop[] CSchedulePopUtil_Pops()
         {
             return (FrmSchedulePop[])typeof(CSchedulePopUtil).GetProperty("frmPops", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null, null);
         }
