@@ -128,7 +128,7 @@ namespace PrivoVik.Tests.BaseData
             Assert.Contains("公司英文名称不能为空", string.Join("|", Ui.Dialogs(() => Ui.Click(company, "btnSave"), Ui.Answer(DialogResult.OK))));
             foreach (string[] f in new[] { new[] { "txtCompanyNameEn", "Test Co." }, new[] { "txtAddress", "上海" }, new[] { "txtAddressEn", "Shanghai" }, new[] { "txtTel", "021-1234" }, new[] { "txtEmail", "a@b.c" } })
                 Ui.Enter(Ui.Get<Control>(company, f[0]), "EditValue", f[1]);
-            string logo = Path.Combine(Path.GetTempPath(), NewName("logo") + ".png");
+            string logo = Path.Combine(Files.Folder, NewName("logo") + ".png");
             using (var bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
             Ui.Call(Ui.Get<CPictureControl>(company, "picLogo"), "LoadFromFile", logo);
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(company, "btnSave"), Ui.Answer(DialogResult.OK)));
@@ -179,6 +179,25 @@ namespace PrivoVik.Tests.BaseData
             Module(config, "HQ", "grp.qt");
             Assert.Equal("15", Ui.Get<DataSet>(config, "dsGridSource").Tables[0].Select("config_id='qt.Profit'").Single()["default_value"]);
             Ui.Close(config);
+        }
+
+        // The client-machine check is seeded off; switched on in the function config for an office, the start checks the
+        // machines of that office only.
+        [Fact]
+        public void ClientCheckIsSwitchedOnInTheFunctionConfig()
+        {
+            Ui.Login("user-admin");
+            ClientAuthention start = new ClientAuthention();
+            Assert.False(start.GetInitTools("System.InitTool"));
+            foreach (string value in new[] { "T", "F" })
+            {
+                Form config = Ui.Open("sys.FunctionConfig");
+                Value(Module(config, "HQ", "grp.sys"), "System.InitTool", value);
+                Assert.Contains("保存成功.", Ui.Dialogs(() => Ui.Click(config, "btnSave"), Ui.Answer(DialogResult.OK)));
+                Ui.Close(config);
+                Assert.Equal(value == "T", start.GetInitTools("System.InitTool"));
+                Assert.Equal("F", CFunctionConfigUtil.CurrentConfig["System.InitTool", "off-sales"]);
+            }
         }
 
         // A menu item is entered with its permission and screen, saved, and found by its name.
@@ -234,7 +253,7 @@ namespace PrivoVik.Tests.BaseData
         public void SharedAttachmentIsUploadedAndDownloaded()
         {
             Ui.Login("user-admin");
-            string file = Path.Combine(Path.GetTempPath(), NewName("报价") + ".txt");
+            string file = Path.Combine(Files.Folder, NewName("报价") + ".txt");
             File.WriteAllText(file, "price list");
             Form shared = Ui.Open("bs.Attachment");
             ctlAttachment ctl = Ui.Get<ctlAttachment>(shared, "ctlAttachment1");

@@ -517,6 +517,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			try { editor.EditValue = v; } catch(Exception) { }
 			editor.IsModified = false;
 			editModified = false;
+			editOpenValue = editor.EditValue;
 			editor.EditValueChanged += OnEditorValueChanged;
 			if(editor is CheckEdit) editor.EditValueChanged += OnCheckEditorChanged;
 			editor.KeyDown += OnEditorKeyDown;
@@ -540,6 +541,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		void OnCheckEditorChanged(object sender, EventArgs e) { if(sender == activeEditor) PostEditor(); }
 		void OnEditorValueChanged(object sender, EventArgs e) { if(sender == activeEditor) editModified = true; }
 		bool editModified;
+		object editOpenValue;
 
 		/// <summary>
 		/// Writes the active editor's value to the row once it changed (an editor left open while code changed
@@ -547,7 +549,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// </summary>
 		public override bool PostEditor()
 		{
-			if(activeEditor == null || !editModified || !CanEditCell(editHandle, editColumn)) return true;
+			if(activeEditor == null || (!editModified && SameValue(activeEditor.EditValue, editOpenValue)) || !CanEditCell(editHandle, editColumn)) return true;
 			object v = activeEditor.EditValue;
 			if(ValidatingEditor != null)
 			{
