@@ -206,7 +206,7 @@ namespace PrivoVik.BaseData.Client
             // the new ones.
             this.dsTask.Clear();
 
-            // With no filter and the default pager, this gives "pageindex|0;pagesize|30;".
+            // With no filter and the default pager, this gives "pageindex|1;pagesize|30;".
             _filter = this._filter + "pageindex|" + this.pclRecord.PageIndex + ";pagesize|" + this.pclRecord.PageSize + ";";
 
             DataSet ds = bizTaskOperator.SearchTask(_filter);

@@ -17,7 +17,7 @@ namespace PrivoVik.Client.Controls
     {
         private static readonly int[] PageSizes = { 10, 15, 20, 30, 50, 100, 200, 500 };
 
-        private int m_PageIndex;
+        private int m_PageIndex = 1;
         private int m_PageSize = 30;
         private int m_RecordCount;
         private bool m_SearchEditStyle;
@@ -107,13 +107,14 @@ namespace PrivoVik.Client.Controls
         #region properties
 
         /// <summary>
-        /// The current page, from 1 (0 before the first search).
+        /// The current page, from 1. The start value 0 that list designers set is page 1, the page
+        /// the server lists for it, so the pager shows 1 and its first ">" goes to page 2.
         /// </summary>
-        [DefaultValue(0)]
+        [DefaultValue(1)]
         public int PageIndex
         {
             get { return m_PageIndex; }
-            set { m_PageIndex = value; ShowPaging(); }
+            set { m_PageIndex = Math.Max(1, value); ShowPaging(); }
         }
 
         [DefaultValue(30)]

@@ -560,7 +560,7 @@ namespace PrivoVik.CRM.Client
             this.pgcCust.BackColor = System.Drawing.Color.FromArgb(215, 231, 217);
             resources.ApplyResources(this.pgcCust, "pgcCust");
             this.pgcCust.Name = "pgcCust";
-            this.pgcCust.PageIndex = 1;
+            this.pgcCust.PageIndex = 0;
             this.pgcCust.PageSize = 30;
             this.pgcCust.ParamString = "";
             this.pgcCust.RecordCount = 0;

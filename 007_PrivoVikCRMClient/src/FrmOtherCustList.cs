@@ -1524,7 +1524,7 @@ namespace PrivoVik.CRM.Client
                this.pgcCust.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(231)))), ((int)(((byte)(217)))));
                resources.ApplyResources(this.pgcCust, "pgcCust");
                this.pgcCust.Name = "pgcCust";
-               this.pgcCust.PageIndex = 1;
+               this.pgcCust.PageIndex = 0;
                this.pgcCust.PageSize = 30;
                this.pgcCust.RecordCount = 0;
                this.pgcCust.SearchButtonVisible = false;

@@ -107,8 +107,7 @@ namespace PrivoVik.EmailManage.Client
         {
             int recordCount = 0;
             // The offset comes from the controller's PageIndex, not from GetData's argument. With
-            // PageSize 30 and PageIndex 3, it skips 60 rows and takes 30. PageIndex 0 would give
-            // an offset of -30.
+            // PageSize 30 and PageIndex 3, it skips 60 rows and takes 30.
             ds = biz.Select(criteria.GetXml((pcl.PageIndex-1) * pcl.PageSize, pclPage.PageSize), out recordCount);
             pcl.RecordCount = recordCount;
             BindData();

@@ -758,8 +758,8 @@ namespace PrivoVik.Finance.Client
 		#region 窗体设计器生成的代码
 		/// <summary>
 		/// Tag is set here to the form name, and Init passes it to the permission check. PageIndex
-		/// starts at 0, so the first load asks for page 0. The check columns map "T" to ticked and
-		/// "F" to unticked.
+		/// starts at 0, which the pager takes as page 1, so the first load asks for page 1. The
+		/// check columns map "T" to ticked and "F" to unticked.
 		/// </summary>
 		private void InitializeComponent()
 		{

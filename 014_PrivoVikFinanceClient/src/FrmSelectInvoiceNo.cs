@@ -114,7 +114,7 @@ namespace PrivoVik.Finance.Client
             //过滤条件传进去
             string paramstring = "";
             // Empty filters are left out. Each pair is "key|value;". With only invoice number A1
-            // and the default page, this gives "invoice_no|A1;pageindex|0;pagesize|30;".
+            // and the default page, this gives "invoice_no|A1;pageindex|1;pagesize|30;".
             if (txtInvoiceNo.Text != "")
             {
                 paramstring += "invoice_no|" + txtInvoiceNo.Text + ";";

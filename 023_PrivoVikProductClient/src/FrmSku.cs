@@ -186,7 +186,7 @@ namespace PrivoVik.Product.Client
             // ";group|7;".
             string filter = string.Format(strParam, "deleted", "F");
             // Only paging keeps the current page index. Every other caller, such as a new group,
-            // filter or refresh, starts again at page 0.
+            // filter or refresh, starts again at the first page (the pager takes 0 as page 1).
             if (!(sender is PrivoVik.Client.Controls.CPageController))
                 pclSku.PageIndex = 0;
 

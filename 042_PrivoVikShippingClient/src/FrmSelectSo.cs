@@ -162,7 +162,7 @@ namespace PrivoVik.Shipping.Client
             }
 
             // Paging is always appended. For example, order number A1 on the first page of 30
-            // gives "so_no|A1;pageindex|0;pagesize|30;".
+            // gives "so_no|A1;pageindex|1;pagesize|30;".
             filter += "pageindex|" + pgcSo.PageIndex.ToString() + ";pagesize|" + pgcSo.PageSize.ToString() + ";";
 
             // Tables[0] holds the rows of the current page, and the first cell of Tables[1] holds

@@ -112,7 +112,7 @@ namespace PrivoVik.Shipping.Client
                 this.m_filter += "priceend|" + this.dtepriceend.Value.ToString() + ";";
             }
             // Paging always goes last. With only a start port chosen on the first page, the filter
-            // is "start_port|<key>;pageindex|0;pagesize|30;".
+            // is "start_port|<key>;pageindex|1;pagesize|30;".
             this.m_filter += "pageindex|" + this.pgcFreightRate.PageIndex.ToString() + ";" + "pagesize|" + this.pgcFreightRate.PageSize.ToString() + ";";
             try
             {

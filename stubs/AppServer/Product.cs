@@ -49,7 +49,7 @@ namespace PrivoVik.AppServer
 		/// <summary>
 		/// The SKUs the filter keys select (see SkuKeys; name matches sku_name or sku_name_cn, group takes the
 		/// groups below it too, attribute matches an attribute value), sorted by Index_Field/Index_Type and paged
-		/// by pageindex/pagesize. Tables[0] bs_sku (with picture_content from bs_picture when isAllFiled),
+		/// by pageindex (1-based)/pagesize. Tables[0] bs_sku (with picture_content from bs_picture when isAllFiled),
 		/// Tables[1] the count before paging; with a cust key Tables[2] holds the customer's formulas of those
 		/// SKUs (bs_expres joined with materials and sku_name).
 		/// </summary>
@@ -88,13 +88,8 @@ namespace PrivoVik.AppServer
 			for (int i = 0; i < rows.Count; i++) indexed.Add(new KeyValuePair<int, DataRow>(i, rows[i]));
 			indexed.Sort((a, b) => { int r = Crud.Compare(a.Value[sort], b.Value[sort]); return r != 0 ? (desc ? -r : r) : a.Key.CompareTo(b.Key); });
 			rows = indexed.ConvertAll(p => p.Value);
-			int total = rows.Count, page, size;
-			if (keys.ContainsKey("pagesize") && int.TryParse(keys["pagesize"], out size) && size > 0)
-			{
-				int.TryParse(keys.ContainsKey("pageindex") ? keys["pageindex"] : "0", out page);
-				int start = Math.Max(0, page) * size;
-				rows = start >= rows.Count ? new List<DataRow>() : rows.GetRange(start, Math.Min(size, rows.Count - start));
-			}
+			int total = rows.Count;
+			rows = Page(rows, keys);
 
 			DataSet ds = Crud.Result(skus, rows, null);
 			if (c["isAllFiled"] is bool && (bool)c["isAllFiled"])

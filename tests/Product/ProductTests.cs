@@ -65,7 +65,14 @@ namespace PrivoVik.Tests.Product
             Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pclSku").PageSize = 3;
             SelectNode(tree, "所有产品");
             Assert.Equal(3, Shown(list).Rows.Count);
-            Assert.True(Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pclSku").RecordCount >= 4);
+            PrivoVik.Client.Controls.CPageController pager = Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pclSku");
+            Assert.True(pager.RecordCount >= 4);
+            // the pager shows the page listed, and its first ">" lists the next rows
+            Assert.Equal("1", Ui.Find<TextBox>(pager, "txtPage").Text);
+            string[] first = Shown(list).Rows.Cast<DataRow>().Select(r => (string)r["sku_id"]).ToArray();
+            Ui.Click(pager, "btnNext");
+            Assert.Equal("2", Ui.Find<TextBox>(pager, "txtPage").Text);
+            Assert.Empty(first.Intersect(Shown(list).Rows.Cast<DataRow>().Select(r => (string)r["sku_id"])));
 
             // the find dialog's keys: name (Chinese or plain) in all groups
             FrmSkuFilter filter = Ui.Get<FrmSkuFilter>(list, "FrmFilter");
