@@ -200,6 +200,7 @@ namespace PrivoVik.Shipping.Client
             this.spnRateToUsd.TextChanged += new System.EventHandler(this.spnRateToUsd_TextChanged);
             this.spnRateToRmb.TextChanged += new System.EventHandler(this.spnRateToRmb_TextChanged);
             this.tbcShipping.SelectedPageChanged +=new DevExpress.XtraTab.TabPageChangedEventHandler(tbcShipping_SelectedPageChanged);
+            this.pgcLcList.PageClick += delegate { _SearchTransportation(); };
         }
 
         /// <summary>

@@ -406,6 +406,33 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Close(users);
 		}
 
+		/// <summary>The transport tab lists the rates between the shipment's ports a page at a time; its pager's ">" lists the next.</summary>
+		[Fact]
+		public void TransportTabPagerListsTheNextRates()
+		{
+			Ui.Login();
+			DataSet rates = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmTransportationData").SelectById("tr-1");
+			foreach (string id in new[] { "tr-pg-1", "tr-pg-2" })
+			{
+				DataRow r = rates.Tables[0].NewRow();
+				r.ItemArray = rates.Tables[0].Rows[0].ItemArray;
+				r["transportation_id"] = id; r["cust_id"] = "fwd-pg"; r["start_port"] = "city-3"; r["end_port"] = "city-7";
+				rates.Tables[0].Rows.Add(r);
+			}
+			Ui.Proxy("PrivoVik.CRM.Server.CBizCrmTransportationData").Update(rates);
+			frmBase edit = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEdit", "action=edit;ship_header_id=ship-so-1");
+			Ui.Pick(Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(edit, "luePol"), "city-3");
+			Ui.Pick(Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(edit, "luePod"), "city-7");
+			PrivoVik.Client.Controls.CPageController pager = Ui.Get<PrivoVik.Client.Controls.CPageController>(edit, "pgcLcList");
+			pager.PageSize = 1;
+			Ui.Get<DevExpress.XtraTab.XtraTabControl>(edit, "tbcShipping").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(edit, "tbpTransportationData");
+			Func<object> shown = () => ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(edit, "grd_Transportation").DataSource).Rows.Cast<DataRow>().Single()["transportation_id"];
+			object first = shown();
+			Ui.Click(pager, "btnNext");
+			Assert.NotEqual(first, shown());
+			Ui.Close(edit);
+		}
+
 		/// <summary>
 		/// A freight rate entered on its provider's partner screen is found on the shipping screen by provider and port;
 		/// OK with no rate ticked is refused, with one ticked it hands that rate back.
