@@ -14,7 +14,8 @@ namespace PrivoVik.Client.Common.Client
 	public class FrmSchedulePop : System.Windows.Forms.Form 
 	{
         /// <summary>
-        /// These are the final pop-up size and the vertical step between stacked pop-ups.
+        /// These are the final pop-up size and the vertical step between stacked pop-ups: the form's designed
+        /// size as its font scaled it, taken by ShowForm.
         /// </summary>
         private static int MaxWidth = 197;
         private static int MaxHeight = 112;
@@ -84,14 +85,16 @@ namespace PrivoVik.Client.Common.Client
             // Snooze is reset to 10 minutes on every show, overriding the designer value of 1.
             spnMinute.Value = 10;
 
+            MaxWidth = Width;
+            MaxHeight = Height;
             Width = MaxWidth;
 
             Screen[] ss = Screen.AllScreens;
             Screen s = ss[0];
                      
             Height = 34;
-            // Each index moves the pop-up up by 112. Index 0 has its bottom at the working-area
-            // height, and index 2 sits 224 higher.
+            // Each index moves the pop-up up by MaxHeight. Index 0 has its bottom at the working-area
+            // height, and index 2 sits 2 * MaxHeight higher.
             Location = new Point(s.WorkingArea.Width - MaxWidth - 20, s.WorkingArea.Height - 34 - index * MaxHeight);
 
             this.TopMost = true;
@@ -102,7 +105,7 @@ namespace PrivoVik.Client.Common.Client
         private void ScrollShow()
         {
             // Each 15 ms tick grows the form by 10 and moves it up by 10, so the bottom edge stays
-            // put. From 34 it takes 8 ticks, ending at 114.
+            // put. From 34 it grows until it reaches MaxHeight.
             if (Height < MaxHeight)
             {
                 Height += 10;
@@ -128,10 +131,12 @@ namespace PrivoVik.Client.Common.Client
         //初始化事件;
         private void InitEvent()
         {
-            lklClose.Click += new EventHandler(lklClose_Click);
-            lklViewSchedule.Click += new EventHandler(lklViewSchedule_Click);
-            lklViewBiz.Click += new EventHandler(lklViewBiz_Click);
-            lklRespite.Click += new EventHandler(lklRespite_Click);
+            // LinkClicked comes at the end of the link's mouse-up, so the pop-up may be disposed there
+            // (Mono's Click comes before it, and the link is then redrawn)
+            lklClose.LinkClicked += new LinkLabelLinkClickedEventHandler(lklClose_Click);
+            lklViewSchedule.LinkClicked += new LinkLabelLinkClickedEventHandler(lklViewSchedule_Click);
+            lklViewBiz.LinkClicked += new LinkLabelLinkClickedEventHandler(lklViewBiz_Click);
+            lklRespite.LinkClicked += new LinkLabelLinkClickedEventHandler(lklRespite_Click);
         }
 
         //处理计时器事件

@@ -31,7 +31,7 @@ namespace PrivoVik.Tests.Start
             }
         }
 
-        // 查看业务 of a customer follow-up opens the customer in its editor; of a task, the task.
+        // 查看业务 of a customer follow-up, clicked with the mouse, opens the customer in its editor; of a task, the task.
         [Fact]
         public void ViewBusinessOfACustomerOrTaskReminderOpensTheCustomerAndTheTask()
         {
@@ -47,14 +47,14 @@ namespace PrivoVik.Tests.Start
                 Ui.Call(console, "timerPop_Tick", null, EventArgs.Empty);
                 Func<string, FrmSchedulePop> pop = id => JobsTests.CSchedulePopUtil_Pops().Single(p => p != null && Ui.Get<string>(p, "scheduleId") == id);
 
-                Assert.Empty(Ui.Dialogs(() => Ui.Click(pop(cust), "lklViewBiz")));
+                Assert.Empty(Ui.Dialogs(() => Ui.Mouse(Ui.Get<LinkLabel>(pop(cust), "lklViewBiz"))));
                 Assert.Equal("PrivoVik.CRM.Client.FrmCustEdit", console.CurrentActiveForm.GetType().FullName);
                 Assert.Equal("cust-2", Ui.Get<string>(console.CurrentActiveForm, "CurrentCustId"));
 
                 string title = null;
-                Ui.Dialogs(() => Ui.Click(pop(task), "lklViewBiz"), f => { title = Ui.Find<Control>(f, "txtTitle").Text; f.Close(); });
+                Ui.Dialogs(() => Ui.Mouse(Ui.Get<LinkLabel>(pop(task), "lklViewBiz")), f => { title = Ui.Find<Control>(f, "txtTitle").Text; f.Close(); });
                 Assert.Equal("客户回访", title);
-                foreach (FrmSchedulePop p in JobsTests.CSchedulePopUtil_Pops().Where(p => p != null)) Ui.Click(p, "lklClose");
+                foreach (FrmSchedulePop p in JobsTests.CSchedulePopUtil_Pops().Where(p => p != null)) Ui.Mouse(Ui.Get<LinkLabel>(p, "lklClose"));
             }
         }
     }

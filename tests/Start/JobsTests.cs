@@ -84,18 +84,18 @@ namespace PrivoVik.Tests.Start
 
                 // postponed by the default 10 minutes: the next tick leaves it out
                 string later = Ui.Get<string>(pops[0], "scheduleId");
-                Ui.Click(pops[0], "lklRespite");
+                Ui.Mouse(Ui.Get<LinkLabel>(pops[0], "lklRespite"));
                 Assert.True((DateTime)Ui.Proxy("PrivoVik.BaseData.Server.CBizBsSchedule").SelectById(later).Tables[0].Rows[0]["alarm_time"] > DateTime.Now.AddMinutes(9));
 
                 // "view business" opens the configured screen with the record's id
-                Ui.Click(pops[1], "lklViewBiz");
+                Ui.Mouse(Ui.Get<LinkLabel>(pops[1], "lklViewBiz"));
                 TargetForm target = (TargetForm)console.CurrentActiveForm;
                 Assert.Contains("id=42;from=pop", target.Calls.Last());
                 Assert.True(pops.All(p => p.IsDisposed));
 
                 Ui.Call(console, "timerPop_Tick", timer, EventArgs.Empty);
                 Assert.DoesNotContain(CSchedulePopUtil_Pops(), p => p != null && Ui.Get<string>(p, "scheduleId") == later);
-                foreach (FrmSchedulePop p in CSchedulePopUtil_Pops().Where(p => p != null)) Ui.Click(p, "lklClose");
+                foreach (FrmSchedulePop p in CSchedulePopUtil_Pops().Where(p => p != null)) Ui.Mouse(Ui.Get<LinkLabel>(p, "lklClose"));
             }
         }
 
