@@ -230,6 +230,9 @@ namespace PrivoVik.BaseData.Client
 			}
 
 			//先设置Position
+            // Mono's manager keeps a position past the end of a narrowed list until it hears of the
+            // change, and refuses any move then (the grid may tell of the change first)
+            if (BindingContext[dvUser].Position >= dvUser.Count) ((CurrencyManager)BindingContext[dvUser]).Refresh();
             BindingContext[dvUser].Position = idx;
 
 
