@@ -14,7 +14,8 @@ namespace PrivoVik.Client.Controls
     /// the editor. Drop-down tables show their rows from the server (SearchData); dialog tables
     /// show the rows picked before, kept in LookUpData\&lt;Name&gt;.xml (LoadLocalData). Text
     /// typed in the editor filters the rows on key and display text; Enter or a double click
-    /// picks the row. With multi-select, rows are ticked and every tick passes all ticked rows.
+    /// picks the row. With multi-select, rows are ticked and every tick passes all ticked rows;
+    /// Enter closes the list with them.
     /// </summary>
     public class CLookUpPopup : Form
     {
@@ -70,8 +71,12 @@ namespace PrivoVik.Client.Controls
             m_Edit.MaskBox.KeyPress += delegate { m_Typed = true; };
             m_Edit.MaskBox.TextChanged += delegate { if (Visible && m_Typed) txtSearch.Text = m_GetTextValue(); };
             m_Edit.MaskBox.KeyDown += new KeyEventHandler(Edit_KeyDown);
+            // while the list is open, Enter and Esc are its keys, not the dialog's accept and cancel buttons
+            m_Edit.MaskBox.PreviewKeyDown += delegate(object s, PreviewKeyDownEventArgs e) { if (Visible && (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape)) e.IsInputKey = true; };
             m_Edit.Leave += delegate { if (!ContainsFocus) Visible = false; };
             Deactivate += delegate { if (!m_Edit.ContainsFocus) Visible = false; };
+            // the list closed, the editor has the keys again (a click in the list took them)
+            VisibleChanged += delegate { if (!Visible && ContainsFocus) m_Edit.Focus(); };
         }
 
         /// <summary>
@@ -285,6 +290,17 @@ namespace PrivoVik.Client.Controls
             m_SetValue(new DataRow[] { row });
         }
 
+        /// <summary>
+        /// Multi-select: closes the list, passing the rows ticked (a tick clicked in its box too).
+        /// </summary>
+        private void Accept()
+        {
+            grdList.EndEdit();
+            DataRow[] rows = m_View.Table.Select(SelectedColumn + " = true");
+            m_SetValue(rows.Length > 0 ? rows : null);
+            Visible = false;
+        }
+
         private void MoveCurrent(int step)
         {
             if (grdList.Rows.Count == 0)
@@ -311,7 +327,10 @@ namespace PrivoVik.Client.Controls
                     MoveCurrent(-1);
                     break;
                 case Keys.Enter:
-                    PickCurrent();
+                    if (m_MultiSelect)
+                        Accept();
+                    else
+                        PickCurrent();
                     break;
                 case Keys.Escape:
                     Visible = false;
@@ -319,7 +338,7 @@ namespace PrivoVik.Client.Controls
                 default:
                     return;
             }
-            e.Handled = true;
+            e.SuppressKeyPress = true;
         }
     }
 }

@@ -168,6 +168,34 @@ namespace PrivoVik.Tests.BaseData
             Application.DoEvents();
         }
 
+        /// <summary>A left click of the mouse in the middle of a control, through its window (Click, then a link's LinkClicked).</summary>
+        public static void Mouse(Control c)
+        {
+            IntPtr at = (IntPtr)((c.Height / 2 << 16) | c.Width / 2);
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x201, (IntPtr)1, at) });
+            wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x202, IntPtr.Zero, at) });
+            Application.DoEvents();
+        }
+
+        /// <summary>A key pressed where the keyboard focus is, as the message loop hands it on (dialog keys first).</summary>
+        public static void Key(Keys key)
+        {
+            Control c = Application.OpenForms.Cast<Form>().Select(f => Focused(f)).First(x => x != null);
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int msg in new[] { 0x100, 0x102, 0x101 })
+            {
+                Message m = Message.Create(c.Handle, msg, (IntPtr)(msg == 0x102 ? (int)key & 0x7f : (int)key), IntPtr.Zero);
+                if (c.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed) wndProc.Invoke(c, new object[] { m });
+            }
+            Application.DoEvents();
+        }
+
+        private static Control Focused(Control c)
+        {
+            return c.Controls.Cast<Control>().Select(Focused).FirstOrDefault(x => x != null) ?? (c.Focused ? c : null);
+        }
+
         /// <summary>Enters a text into an editor as typing does (the screen's save takes it into the row).</summary>
         public static void Type(Control editor, string text)
         {

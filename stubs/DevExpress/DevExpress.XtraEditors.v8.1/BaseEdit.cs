@@ -806,6 +806,7 @@ namespace DevExpress.XtraEditors
 		{
 			base.OnMouseDown(e);
 			if(e.Button != MouseButtons.Left || !IsEnabled) return;
+			if(!owner.ContainsFocus && owner.CanFocus) owner.Focus(); // a click on its button focuses the editor
 			pressed = true; Invalidate();
 			owner.OnButtonPressedCore(Button);
 		}

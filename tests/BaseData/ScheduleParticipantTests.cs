@@ -1,0 +1,40 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrivoVik.Client.Controls;
+using Xunit;
+
+namespace PrivoVik.Tests.BaseData
+{
+    [Collection("BaseData")]
+    public class ScheduleParticipantTests
+    {
+        // The participants' drop-down opened with the mouse on its button: Enter closes the drop-down with the
+        // participants ticked and leaves the dialog open; the next Enter saves it.
+        [Fact]
+        public void EnterInTheOpenParticipantListClosesTheListNotTheDialog()
+        {
+            Ui.Login("user-admin");
+            Form list = Ui.Open("wd.Schedule");
+            string title = "Enter " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bool listClosed = false, dialogOpen = false;
+            Ui.Dialogs(() => Ui.Click(list, "btnNew"), f => Ui.Later(f, () =>
+            {
+                CLookUpEdit actors = Ui.Get<CLookUpEdit>(f, "lueActorMulti");
+                Ui.Enter(actors, "KeyValue", "user-sales");
+                Ui.Type(Ui.Get<Control>(f, "txtTitle"), title);
+                Ui.Mouse(actors.Controls.Cast<Control>().First(c => c != actors.MaskBox));
+                Form drop = Application.OpenForms.OfType<CLookUpPopup>().Single(p => p.Visible);
+                Ui.Key(Keys.Enter);
+                listClosed = !drop.Visible;
+                dialogOpen = f.Visible;
+                if (dialogOpen) Ui.Key(Keys.Enter);
+            }));
+            Assert.True(listClosed);
+            Assert.True(dialogOpen);
+            Assert.Equal(new[] { "user-sales" }, Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "schedule_title", title).Rows.Cast<DataRow>().Select(r => (string)r["actor_id"]));
+            Ui.Close(list);
+        }
+    }
+}
