@@ -606,8 +606,8 @@ namespace PrivoVik.Client.Controls
 			if(VisualStyleRenderer.IsSupported)
 				vsr = new VisualStyleRenderer(VisualStyleElement.Button.CheckBox.UncheckedNormal);
 
-			// One bitmap is reused for all three images; this relies on Images.Add taking its own
-			// copy when each state is added, and the order Add is called in sets state indices 0,
+			// One bitmap is drawn for all three images, each added as a copy of it (Mono's image list
+			// keeps the image it is given); the order Add is called in sets state indices 0,
 			// 1 and 2 as unchecked, checked and indeterminate.
 			Rectangle rect = new Rectangle(0, 0, StateImageList.ImageSize.Width, StateImageList.ImageSize.Height);
 			Bitmap b = new Bitmap(StateImageList.ImageSize.Width, StateImageList.ImageSize.Height);
@@ -624,7 +624,7 @@ namespace PrivoVik.Client.Controls
 					vsr.DrawBackground(g, rect);
 				}
 
-				StateImageList.Images.Add(b, Color.Transparent);
+				StateImageList.Images.Add(new Bitmap(b), Color.Transparent);
 
 				// checked
 
@@ -636,7 +636,7 @@ namespace PrivoVik.Client.Controls
 					vsr.DrawBackground(g, rect);
 				}
 
-				StateImageList.Images.Add(b, Color.Transparent);
+				StateImageList.Images.Add(new Bitmap(b), Color.Transparent);
 
 				// indeterminate
 
@@ -648,7 +648,7 @@ namespace PrivoVik.Client.Controls
 					vsr.DrawBackground(g, rect);
 				}
 
-				StateImageList.Images.Add(b, Color.Transparent);
+				StateImageList.Images.Add(new Bitmap(b), Color.Transparent);
 			}
 		}
 

@@ -90,6 +90,22 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(roles);
         }
 
+        // A role picked shows its permissions ticked: a ticked function's box is drawn unlike an unticked one's.
+        [Fact]
+        public void RolePickedShowsItsPermissionsTicked()
+        {
+            Ui.Login("user-admin");
+            Form roles = Ui.Open("sys.Role");
+            XTreeView offices = Ui.Get<XTreeView>(roles, "trvOffice");
+            offices.SelectedNode = Node(offices, n => "role-sales".Equals(Value(n)));
+            Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(roles, "tbcRole").SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(roles, "pgcPermission");
+            XTreeView functions = Ui.Get<XTreeView>(roles, "trvPermission");
+            Func<string, System.Drawing.Bitmap> box = id => (System.Drawing.Bitmap)functions.StateImageList.Images[Node(functions, n => id.Equals(Value(n))).StateImageIndex];
+            System.Drawing.Bitmap on = box("wd.WorkDesk"), off = box("sm.ShippingList");
+            Assert.Contains(Enumerable.Range(0, on.Width * on.Height), i => on.GetPixel(i % on.Width, i / on.Width) != off.GetPixel(i % on.Width, i / on.Width));
+            Ui.Close(roles);
+        }
+
         // A role's data rights on a table of a module: the query right, a filter stored as criteria and
         // SQL, and an imported column right, all saved with the role.
         [Fact]
