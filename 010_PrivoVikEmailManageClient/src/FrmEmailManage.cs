@@ -116,6 +116,7 @@ namespace PrivoVik.EmailManage.Client
             toolbar.Font = new System.Drawing.Font("微软雅黑", 9);
             emailShow1.Visible = false;
             emailList.DistributeTo += new EventHandler<DistributeToEventArgs>(emailList_DistributeTo);
+            emailList.MailSended = OnMailSended;
             MouseWheel += new MouseEventHandler(FrmEmailManage_MouseWheel);
         }
 
@@ -717,7 +718,7 @@ namespace PrivoVik.EmailManage.Client
                 {
                     MailBoxTag tag = emailBoxList1.SelectedNode.Tag as MailBoxTag;
                     //发件箱，草稿箱和垃圾箱重新刷新数据
-                    if (tag.Tag == MailBox.DraftBox.ToString() || tag.Tag == MailBox.Outbox.ToString() || tag.Tag == MailBox.RecycleBin.ToString())
+                    if (tag.Tag == MailBox.Draft.ToString() || tag.Tag == MailBox.Outbox.ToString() || tag.Tag == MailBox.RecycleBin.ToString())
                     {
                         searchEmailFilter = string.Empty;
                         SetSearchEmailFilter(tag.Email, tag.Tag);

@@ -32,6 +32,8 @@ namespace PrivoVik.EmailManage.Client
 
 		public event EventHandler<DistributeToEventArgs> DistributeTo;
 		public event EventHandler OnUnReadEmailCountChanged, dragrowitemClicked, pgSearchClicked, menuaddlist, menuaddcust, menuaddsupplier, menuothercustors;
+		/// <summary>Handed on to each writer the list opens, told when its mail is sent.</summary>
+		public SendEmailHandler MailSended;
 
 		public UctlEmailList()
 		{
@@ -162,6 +164,7 @@ namespace PrivoVik.EmailManage.Client
 				args += ";emailid=" + r[CEmEmailTags.EmailId] + ";mimeid=" + r[CEmEmailTags.MimeId];
 			// the writer quotes (and on forward keeps the attachments of) the mail shown in the reader
 			FrmSendEmail frm = new FrmSendEmail(MailContentView == null || args.IndexOf("emailid=") < 0 ? null : MailContentView.CurrentMime);
+			frm.MailSended = MailSended;
 			if (type == EmailOpType.Edit) frm.MailList = this; // saving a mail being edited shows its subject and addressees on its row
 			if (MainForm != null) MainForm.AddForm(frm, args);
 			else { frm.Init(args); frm.Show(); }

@@ -85,7 +85,7 @@ namespace PrivoVik.Tests.Email
         }
 
         // A new mail saved as a draft leaves the listed mail as it is; the draft opens again in the writer from its
-        // folder (double-click), is finished and sent.
+        // folder (double-click), is finished and sent, and the draft folder shown lists it no more.
         [Fact]
         public void DraftIsOpenedAgainFinishedAndSent()
         {
@@ -105,6 +105,8 @@ namespace PrivoVik.Tests.Email
             Ui.Get<PrivoVik.Client.Controls.WinHtmlEditor.WinHtmlEditorControl>(writer, "htmlEdit").BodyText = "We are at the fair from 3 to 6 March.";
             Send(writer, () => Mail(Admin, "SentBox", "Fair dates") != null);
             Assert.Null(Mail(Admin, "Draft", "Fair dates"));
+            // the draft folder shown is listed again without the mail sent
+            Assert.DoesNotContain("Fair dates", EmailTests.List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
             // the writer reports the send in its status bar; its progress window stays out of sight
             Assert.DoesNotContain(Application.OpenForms.OfType<FrmSendMailState>(), f => f.Visible);
             Ui.Close(manage);
