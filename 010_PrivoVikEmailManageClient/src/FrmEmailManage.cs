@@ -371,6 +371,8 @@ namespace PrivoVik.EmailManage.Client
             // Selects the logged-in user's entry; Find returns -1 when the code is not in the
             // list.
             this.dtsUserList.Position = this.dtsUserList.Find("user_code", CApp.CurrentSession.UserCode);
+            // Mono's combo takes the position of a refilled list only when it holds one row or the position changes.
+            this.cmbUserList.SelectedIndex = this.dtsUserList.Position;
         }
 
         private System.Collections.Generic.List<string> recieveList;

@@ -112,6 +112,16 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
+        // The administrator's mail window opens on his own mail, his name chosen in the user list.
+        [Fact]
+        public void UserListShowsWhoseMailIsShown()
+        {
+            Ui.Login("user-admin");
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            Assert.Equal("系统管理员", Ui.Get<ComboBox>(manage, "cmbUserList").Text);
+            Ui.Close(manage);
+        }
+
         /// <summary>Logs the user in as a new start of the program does (the permissions are read again).</summary>
         private static void As(string user)
         {
