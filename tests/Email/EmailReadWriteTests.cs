@@ -239,6 +239,8 @@ namespace PrivoVik.Tests.Email
             Ui.Get<global::DevExpress.XtraEditors.BaseListBoxControl>(show, "lsbAttach").SelectedIndex = 0;
             string file = Path.Combine(Files.Folder, "catalogue-saved.txt");
             File.Delete(file);
+            // the Save As dialog shows the test's own folder, not the runner's (whose files change and may be images)
+            Ui.Get<SaveFileDialog>(show, "dlgSave").InitialDirectory = Files.Folder;
             Ui.Dialogs(() => Ui.Call(show, "btnSaveAs_Click", null, EventArgs.Empty), CrmUi.File(file));
             EmailTests.Wait(() => File.Exists(file) && new FileInfo(file).Length > 0);
             Assert.Equal("Vase V-100 12.50 EUR\r\n", File.ReadAllText(file));
