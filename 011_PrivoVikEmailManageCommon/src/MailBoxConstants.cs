@@ -36,7 +36,6 @@ namespace PrivoVik.EmailManage.Common
         // Folder and state names the mail screens (010) use. They travel to the server by name
         // (ToString / Enum.Parse), so each has a value of its own.
         Allbox = 20,
-        DraftBox = 21,
         Outbox = 22,
         OutboxCheck = 23,
         SentBox = 24,
