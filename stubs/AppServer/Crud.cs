@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace PrivoVik.AppServer
@@ -124,9 +125,16 @@ namespace PrivoVik.AppServer
 			return indexed.ConvertAll(p => p.Value);
 		}
 
-		/// <summary>Rows whose column equals the value, or one of its values when it is a list "a;b" (or an array).</summary>
+		/// <summary>Rows whose column equals the value, or one of its values when it is a list "a;b" (or an array);
+		/// a string "&lt;&gt;x" gives the rows whose column is not x (020 FrmRole's users "&lt;&gt;T" of deleted).</summary>
 		public static List<DataRow> Matching(DataTable table, DataColumn column, object value)
 		{
+			string not = value as string;
+			if (not != null && not.StartsWith("<>"))
+			{
+				List<DataRow> equal = Matching(table, column, not.Substring(2));
+				return Rows.Live(table).Where(r => !equal.Contains(r)).ToList();
+			}
 			List<object> wanted = new List<object>();
 			if (value is object[])
 				foreach (object o in (object[])value) wanted.Add(Filter.Convert(Text(o), column));

@@ -98,6 +98,9 @@ namespace PrivoVik.Tests.BaseData
             Form roles = Ui.Open("sys.Role");
             XTreeView offices = Ui.Get<XTreeView>(roles, "trvOffice");
             offices.SelectedNode = Node(offices, n => "role-sales".Equals(Value(n)));
+            // its users by name (the user list asks for the users whose deleted is "<>T")
+            global::DevExpress.XtraGrid.Views.Grid.GridView users = Ui.Get<global::DevExpress.XtraGrid.GridControl>(roles, "grdRoleUser").MainView as global::DevExpress.XtraGrid.Views.Grid.GridView;
+            Assert.Equal("业务员", users.GetRowCellDisplayText(0, "user_id"));
             Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(roles, "tbcRole").SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(roles, "pgcPermission");
             XTreeView functions = Ui.Get<XTreeView>(roles, "trvPermission");
             Func<string, System.Drawing.Bitmap> box = id => (System.Drawing.Bitmap)functions.StateImageList.Images[Node(functions, n => id.Equals(Value(n))).StateImageIndex];
