@@ -190,6 +190,15 @@ namespace PrivoVik.Tests.BaseData
             Application.DoEvents();
         }
 
+        /// <summary>Clicks the button of the focused line's cell of that field, as the user does (its editor stays open).</summary>
+        public static void CellButton(DevExpress.XtraGrid.Views.Grid.GridView view, string field)
+        {
+            view.FocusedColumn = view.Columns[field];
+            view.ShowEditor();
+            var cell = (DevExpress.XtraEditors.ButtonEdit)view.ActiveEditor;
+            cell.PerformClick(cell.Properties.Buttons[0]);
+        }
+
         /// <summary>The control of the form (at any depth) with that name.</summary>
         public static T Find<T>(Control root, string name) where T : Control
         {

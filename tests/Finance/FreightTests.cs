@@ -12,15 +12,6 @@ namespace PrivoVik.Tests.Finance
     [Collection("BaseData")]
     public class FreightTests
     {
-        /// <summary>Clicks the button of the focused line's cell, as the user does.</summary>
-        internal static void CellButton(GridView view, string column)
-        {
-            view.FocusedColumn = view.Columns[column];
-            view.ShowEditor();
-            var cell = (DevExpress.XtraEditors.ButtonEdit)view.ActiveEditor;
-            cell.PerformClick(cell.Properties.Buttons[0]);
-        }
-
         // A new freight invoice's lines are stored with the number the save draws.
         [Fact]
         public void NewFreightInvoiceLinesGetTheNumberDrawnAtSave()
@@ -47,7 +38,7 @@ namespace PrivoVik.Tests.Finance
             Ui.Click(edit, "btnAddInvoice");
             GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
             lines.FocusedRowHandle = 0;
-            Ui.Dialogs(() => CellButton(lines, "so_no"), f => Ui.Later(f, () =>
+            Ui.Dialogs(() => Ui.CellButton(lines, "so_no"), f => Ui.Later(f, () =>
             {
                 Ui.Click(f, "btnSearch");
                 DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "so_no", "SO-FI-001");

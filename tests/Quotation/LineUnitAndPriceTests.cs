@@ -24,10 +24,8 @@ namespace PrivoVik.Tests.Quotation
         /// <summary>Opens a lookup cell's drop-down and picks the row of the key with Enter; the keys it listed.</summary>
         internal static string[] PickInCell(GridView grv, string field, string key)
         {
-            grv.FocusedColumn = grv.Columns[field];
-            grv.ShowEditor();
+            Ui.CellButton(grv, field);
             CLookUpEdit cell = (CLookUpEdit)grv.ActiveEditor;
-            cell.PerformClick(cell.Properties.Buttons[0]);
             Form popup = Ui.Get<CLookUpPopup>(cell, "FrmPopUp");
             DataGridView list = Ui.Get<DataGridView>(popup, "grdList");
             string keyField = cell.Properties.DataManager.TableInfo.KeyField;
@@ -73,10 +71,7 @@ namespace PrivoVik.Tests.Quotation
             Ui.Click(frm, "btnAddSku");
             grv.FocusedRowHandle = 0;
             TypeInCell(grv, "quantity", "4");
-            grv.FocusedColumn = grv.Columns["price"];
-            grv.ShowEditor();
-            var cell = (DevExpress.XtraEditors.ButtonEdit)grv.ActiveEditor;
-            Ui.Dialogs(() => cell.PerformClick(cell.Properties.Buttons[0]), f => Ui.Later(f, () =>
+            Ui.Dialogs(() => Ui.CellButton(grv, "price"), f => Ui.Later(f, () =>
             {
                 Ui.Get<NumericUpDown>(f, "spnCost").Text = "68";
                 Ui.Find<Button>(f, "btnOk").PerformClick();

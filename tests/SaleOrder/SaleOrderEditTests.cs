@@ -125,10 +125,7 @@ namespace PrivoVik.Tests.SaleOrder
             // the button of the line's surcharge cell (its editor stays open while the dialog runs)
             var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSku");
             grv.FocusedRowHandle = 0;
-            grv.FocusedColumn = grv.Columns["subjoin_amount"];
-            grv.ShowEditor();
-            var cell = (global::DevExpress.XtraEditors.ButtonEdit)grv.ActiveEditor;
-            Ui.Dialogs(() => cell.PerformClick(cell.Properties.Buttons[0]), f => Ui.Later(f, () =>
+            Ui.Dialogs(() => Ui.CellButton(grv, "subjoin_amount"), f => Ui.Later(f, () =>
             {
                 DataTable costs = ((DataView)Ui.Get<DataGridView>(f, "grdCost").DataSource).Table;
                 DataRow cost = costs.NewRow();
