@@ -190,6 +190,14 @@ namespace PrivoVik.Tests.BaseData
             Application.DoEvents();
         }
 
+        /// <summary>Focuses the row of the view whose field holds that value, as the user's click on it does.</summary>
+        public static void Focus(DevExpress.XtraGrid.Views.Grid.GridView view, string field, string value)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (view.GetDataRow(i)[field].ToString() == value) { view.FocusedRowHandle = i; return; }
+            throw new Exception(value + " is not listed");
+        }
+
         /// <summary>Clicks the button of the focused line's cell of that field, as the user does (its editor stays open).</summary>
         public static void CellButton(DevExpress.XtraGrid.Views.Grid.GridView view, string field)
         {

@@ -12,13 +12,6 @@ namespace PrivoVik.Tests.Finance
     [Collection("BaseData")]
     public class DocumentTests
     {
-        internal static void Focus(GridView view, string column, string value)
-        {
-            for (int i = 0; i < view.RowCount; i++)
-                if (view.GetDataRow(i)[column].ToString() == value) { view.FocusedRowHandle = i; return; }
-            throw new Exception(value + " is not listed");
-        }
-
         internal static void Type(Form form, string column, string text)
         {
             Ui.Find<TextBox>(form, "txt" + column).Text = text;
@@ -84,7 +77,7 @@ namespace PrivoVik.Tests.Finance
 
             Form list = Ui.Open("fi.PayitemList");
             GridView view = Ui.Get<GridView>(list, "grvHeader");
-            Func<string, string> act = button => { Focus(view, "payitem_id", id); return Ui.Dialogs(() => Ui.Click(list, button), Ui.Answer(DialogResult.OK)).Single(); };
+            Func<string, string> act = button => { Ui.Focus(view, "payitem_id", id); return Ui.Dialogs(() => Ui.Click(list, button), Ui.Answer(DialogResult.OK)).Single(); };
             Assert.Contains("还未审核", act("btnPayment"));
             Assert.Contains("审核成功", act("btnConfirm"));
             Assert.Contains("付款成功", act("btnPayment"));

@@ -57,7 +57,7 @@ namespace PrivoVik.Tests.Finance
             Pick(edit, "lueSupplier", "supp-1");
             Ui.Dialogs(() => Ui.Call(edit, "btnPoApplyPay_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
-                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "apply_pay_no", "AP-FI-001");
+                Ui.Focus(Ui.Get<GridView>(f, "grvList"), "apply_pay_no", "AP-FI-001");
                 Ui.Click(f, "btnOk");
             }));
             GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
@@ -87,7 +87,7 @@ namespace PrivoVik.Tests.Finance
             Ui.Click(edit, "btnAddInvoice");
             Ui.Dialogs(() => Ui.Call(edit, "btnFreightNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
-                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "freight_invoice_no", "FR-FI-001");
+                Ui.Focus(Ui.Get<GridView>(f, "grvList"), "freight_invoice_no", "FR-FI-001");
                 Ui.Click(f, "btnOk");
             }));
             GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
@@ -124,7 +124,7 @@ namespace PrivoVik.Tests.Finance
             Ui.Dialogs(() => Ui.Call(edit, "btnInvoice_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
                 Ui.Click(f, "btnSearch");
-                DocumentTests.Focus(Ui.Get<GridView>(f, "grvPoNo"), "po_no", "PO-FI-002");
+                Ui.Focus(Ui.Get<GridView>(f, "grvPoNo"), "po_no", "PO-FI-002");
                 Ui.Call(f, "gridPoNo_GridDblClick", null, null);
             }));
             GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
@@ -155,7 +155,7 @@ namespace PrivoVik.Tests.Finance
             Ui.Click(edit, "btnAddInvoice");
             Ui.Dialogs(() => Ui.Call(edit, "btnInvoiceNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
-                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-002");
+                Ui.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-002");
                 Ui.Click(f, "btnOk");
             }));
             GridView lines = Ui.Get<GridView>(edit, "grvInvoice");

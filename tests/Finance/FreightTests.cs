@@ -41,7 +41,7 @@ namespace PrivoVik.Tests.Finance
             Ui.Dialogs(() => Ui.CellButton(lines, "so_no"), f => Ui.Later(f, () =>
             {
                 Ui.Click(f, "btnSearch");
-                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "so_no", "SO-FI-001");
+                Ui.Focus(Ui.Get<GridView>(f, "grvList"), "so_no", "SO-FI-001");
                 Ui.Click(f, "btnOk");
             }));
             Assert.Equal("SO-FI-001", lines.GetDataRow(0)["so_no"]);

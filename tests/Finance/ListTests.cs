@@ -169,7 +169,7 @@ namespace PrivoVik.Tests.Finance
             Form edit = Ui.Open("fi.OrderCostEdit", "action=NEW");
             Ui.Dialogs(() => Ui.Call(edit, "btnSelectShipNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
-                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-001");
+                Ui.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-001");
                 Ui.Click(f, "btnOk");
             }));
             DataRow cost = Ui.Get<DataRow>(edit, "CurrentRow");
@@ -220,7 +220,7 @@ namespace PrivoVik.Tests.Finance
             Ui.Login("user-admin");
             Form edit = Ui.Open("fi.ApplyPayEdit", "action=new");
             EditorTests.Pick(edit, "lueSupplier", "supp-1");
-            Action<Form> pick = f => Ui.Later(f, () => { DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "po_no", "PO-FI-002"); Ui.Click(f, "btnOk"); });
+            Action<Form> pick = f => Ui.Later(f, () => { Ui.Focus(Ui.Get<GridView>(f, "grvList"), "po_no", "PO-FI-002"); Ui.Click(f, "btnOk"); });
             Ui.Call(edit, "btnAddDetail_Click", null, EventArgs.Empty);
             Ui.Dialogs(() => Ui.Call(edit, "btnPoNo_Click", null, EventArgs.Empty), pick);
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ui.Answer(DialogResult.OK)).Single());

@@ -44,7 +44,7 @@ namespace PrivoVik.Tests.Finance
             suppliers.FocusedRowHandle = Enumerable.Range(0, suppliers.RowCount).First(i => suppliers.GetDataRow(i)["supplier_id"].ToString() == "supp-2" && suppliers.GetDataRow(i)["currency"].ToString() == "RMB");
             Ui.Call(Ui.Get<DataGridView>(suppliers, "Dgv"), "OnDoubleClick", EventArgs.Empty);
             GridView orders = Ui.Get<GridView>(summary, "grvPoNo");
-            DocumentTests.Focus(orders, "po_id", po[0]);
+            Ui.Focus(orders, "po_id", po[0]);
             Assert.Equal(3000m, orders.GetFocusedDataRow()["po_apply_amount"]);
             Assert.Empty(Ui.Dialogs(() => Ui.Click(summary, "btnGeneratePayPurchase")));
             DataRow line = PrivoVik.Finance.Client.FrmPayPurcharseEdit.dsFiPayPurcharse.Tables["fi_pay_purcharse_detail"].Rows.Cast<DataRow>().Single();
@@ -78,7 +78,7 @@ namespace PrivoVik.Tests.Finance
                 new object[] { "po_no", "PO-FI-002", "paying_amount", 100m });
             Form history = Ui.Open("fi.PayPurcharseHistory");
             GridView view = Ui.Get<GridView>(history, "grvInvoice");
-            DocumentTests.Focus(view, "pay_purcharse_id", id);
+            Ui.Focus(view, "pay_purcharse_id", id);
             Assert.Equal(new object[] { new DateTime(2026, 11, 3), "T" }, new[] { view.GetFocusedDataRow()["invoice_date"], view.GetFocusedDataRow()["check_state"] });
             Ui.Close(history);
         }
@@ -96,7 +96,7 @@ namespace PrivoVik.Tests.Finance
             edit.Close();
             Form list = Ui.Open("fi.PayitemList");
             GridView view = Ui.Get<GridView>(list, "grvHeader");
-            DocumentTests.Focus(view, "payitem_id", id);
+            Ui.Focus(view, "payitem_id", id);
             Assert.Equal(680m, view.GetFocusedDataRow()["local_amount"]);
             list.Close();
         }

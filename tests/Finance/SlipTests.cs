@@ -137,7 +137,7 @@ namespace PrivoVik.Tests.Finance
             Form edit = Ui.Open("fi.FiSlipEdit", "action=new");
             Ui.Dialogs(() => Ui.Call(edit, "btnSelectSoNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
-                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-001");
+                Ui.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-001");
                 Ui.Click(f, "btnOk");
             }));
             Assert.Equal(6000m, Ui.Get<DataRow>(edit, "CurrentSlipRow")["gross_amount"]);
@@ -154,7 +154,7 @@ namespace PrivoVik.Tests.Finance
             Ui.Click(edit, "btnAddInvoice");
             Ui.Dialogs(() => Ui.Call(edit, "btnSoNo_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
-                DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "so_no", "SO-FI-001");
+                Ui.Focus(Ui.Get<GridView>(f, "grvList"), "so_no", "SO-FI-001");
                 Ui.Click(f, "btnOk");
             }));
             DataTable lines = Ui.Get<DataSet>(edit, "DsSlip").Tables["fi_slip_detail"];

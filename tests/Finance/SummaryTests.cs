@@ -14,7 +14,7 @@ namespace PrivoVik.Tests.Finance
     {
         private static DataRow Find(GridView view, string column, string value)
         {
-            DocumentTests.Focus(view, column, value);
+            Ui.Focus(view, column, value);
             return view.GetFocusedDataRow();
         }
 

@@ -28,7 +28,7 @@ namespace PrivoVik.Tests.SaleOrder
             });
             DataTable t = Ui.Get<DataSet>(frm, "dsWONo").Tables[0];
             var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvList");
-            Action<string> focus = no => grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["allocation_no"] == no);
+            Action<string> focus = no => Ui.Focus(grv, "allocation_no", no);
             focus(a);
             Ui.Dialogs(() => Ui.Click(frm, "btnUse"), f => { Ui.Get<TextBox>(f, "txtSoNo").Text = "SO-WO-" + from; Ui.Get<TextBox>(f, "txtInvoiceNo").Text = "INV-WO-" + from; Ui.Click(f, "btnOK"); });
 

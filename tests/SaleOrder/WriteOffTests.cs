@@ -38,7 +38,7 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnBuy"), Buy(from), Ui.Answer(DialogResult.OK)), m => m != null && m.Contains("重复"));
 
             var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvList");
-            grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["allocation_no"] == no);
+            Ui.Focus(grv, "allocation_no", no);
             Ui.Dialogs(() => Ui.Click(frm, "btnUse"), f =>
             {
                 Ui.Get<TextBox>(f, "txtSoNo").Text = "SO26010002";

@@ -38,7 +38,7 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Dialogs(() => Ui.Click(list, "btnAdd"), f =>
 			{
 				Ui.Click(f, "btnSearch");
-				PrivoVik.Tests.Finance.DocumentTests.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-002");
+				Ui.Focus(Ui.Get<GridView>(f, "grvList"), "ship_header_no", "SH-FI-002");
 				Ui.Click(f, "btnOk");
 			});
 			Form ed = (Form)Ui.Get<Hashtable>(QtUi.Main, "htForm")["sm.AddDocument"];
