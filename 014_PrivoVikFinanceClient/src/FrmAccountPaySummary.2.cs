@@ -234,12 +234,12 @@ namespace PrivoVik.Finance.Client
             }
             // This mask text is what the date editor reports when no date is entered, so only a
             // filled-in date adds a bound.
-            if (this.dteBegin.EditValue.ToString() != "____-__-__")
+            if (this.dteBegin.Text != "____-__-__")
             {
                 filter = filter + "sign_date_begin|" + this.dteBegin.EditValue + ";";
             }
 
-            if (this.dteEnd.EditValue.ToString() != "____-__-__")
+            if (this.dteEnd.Text != "____-__-__")
             {
                 filter = filter + "sign_date_end|" + this.dteEnd.EditValue + ";";
             }
@@ -368,12 +368,12 @@ namespace PrivoVik.Finance.Client
                 filter = filter + "currency|" + this.FilterCurrency + ";";
             }
 
-            if (this.dteBegin.EditValue.ToString() != "____-__-__")
+            if (this.dteBegin.Text != "____-__-__")
             {
                 filter = filter + "sign_date_begin|" + this.dteBegin.EditValue + ";";
             }
 
-            if (this.dteEnd.EditValue.ToString() != "____-__-__")
+            if (this.dteEnd.Text != "____-__-__")
             {
                 filter = filter + "sign_date_end|" + this.dteEnd.EditValue + ";";
             }

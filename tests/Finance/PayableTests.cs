@@ -52,6 +52,18 @@ namespace PrivoVik.Tests.Finance
             Ui.Close(summary);
         }
 
+        // The order tab of the payable summary searches with its dates left empty.
+        [Fact]
+        public void PayableSummaryOrderTabSearchesWithoutDates()
+        {
+            Ui.Login("user-admin");
+            Form summary = Ui.Open("fi.AccountPaySummary");
+            Ui.Get<DevExpress.XtraTab.XtraTabControl>(summary, "tbcPurchase").SelectedTabPageIndex = 1;
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(summary, "btnSearch")));
+            Assert.True(Ui.Get<GridView>(summary, "grvPoNo").RowCount > 0);
+            Ui.Close(summary);
+        }
+
         // The purchase pay status shows each order's paid and unpaid amounts.
         [Fact]
         public void PurchasePayStatusShowsPaidAndUnpaid()
