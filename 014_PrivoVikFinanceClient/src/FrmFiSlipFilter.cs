@@ -84,11 +84,11 @@ namespace PrivoVik.Finance.Client {
 
         private void edteslip_datee_EditValueChanged(object sender, EventArgs e)
         {
-            // The date editors hold the mask text ____-__-__ when empty, so the dates are compared
+            // The date editors show the mask text ____-__-__ when empty, so the dates are compared
             // only when both are filled; otherwise Convert.ToDateTime would be handed the
             // placeholder.
-            if (dteslip_dates != null && dteslip_dates.EditValue.ToString() != "____-__-__"
-                && edteslip_datee != null && edteslip_datee.EditValue.ToString() != "____-__-__")
+            if (dteslip_dates != null && dteslip_dates.Text != "____-__-__"
+                && edteslip_datee != null && edteslip_datee.Text != "____-__-__")
             {
                 DateTime dteslip_dates1 = Convert.ToDateTime(dteslip_dates.EditValue.ToString());
                 DateTime edteslip_datee1 = Convert.ToDateTime(edteslip_datee.EditValue.ToString());

@@ -90,7 +90,8 @@ namespace PrivoVik.Tests.Finance
             string claimed = NewSlip(no + "A", "user-admin"), free = NewSlip(no + "B", null);
             Form list = Ui.Open("fi.FiSlip");
             GridView view = Ui.Get<GridView>(list, "grvslip");
-            Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => Ui.Later(f, () => { Ui.Get<Control>(f, "txtslip_no").Text = no; Ui.Click(f, "btnOK"); }));
+            // an end date alone, the start left empty, is taken without comparing the two
+            Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => Ui.Later(f, () => { Ui.Get<Control>(f, "edteslip_datee").Text = DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"); Ui.Get<Control>(f, "txtslip_no").Text = no; Ui.Click(f, "btnOK"); }));
             Assert.Equal(2, view.RowCount);
             string file = System.IO.Path.Combine(Files.Folder, no + ".xls");
             Ui.Get<SaveFileDialog>(list, "dlgSave").FileName = file;
