@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
@@ -51,5 +52,35 @@ namespace PrivoVik.Tests.DevExpressReplacement
                 Assert.Equal("One", code.Text);
             }
         }
+
+        // A row whose ColumnChanging replaces a picked value (010's system folder address) shows the stored
+        // value in the editor, so the refused pick is not written again at the next edit.
+        [Fact]
+        public void PickChangedByTheRowShowsTheStoredValue()
+        {
+            DataTable t = new DataTable("t");
+            t.Columns.Add("addr", typeof(string));
+            t.Rows.Add("everyemail");
+            int refused = 0;
+            t.ColumnChanging += (s, e) => { if((string)e.ProposedValue != "everyemail") { e.ProposedValue = "everyemail"; refused++; } };
+            using(Form form = new Form())
+            {
+                ComboBoxEdit addr = new ComboBoxEdit();
+                addr.Properties.Items.AddRange(new object[] { "everyemail", "a@b.c" });
+                form.Controls.Add(addr);
+                form.Show();
+                addr.DataBindings.Add("EditValue", t, "addr");
+                Application.DoEvents();
+                addr.ShowPopup();
+                ListBox list = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<ListBox>()).Single();
+                list.SelectedIndex = 1;
+                addr.ClosePopup();
+                Assert.Equal("everyemail", t.Rows[0]["addr"]);
+                Assert.Equal("everyemail", addr.Text);
+                form.BindingContext[t].EndCurrentEdit();
+                Assert.Equal(1, refused);
+            }
+        }
+
     }
 }

@@ -154,7 +154,7 @@ namespace DevExpress.XtraEditors
 			foreach(Binding b in DataBindings)
 			{
 				if(b.DataSourceUpdateMode == DataSourceUpdateMode.Never) continue;
-				try { b.WriteValue(); } catch(Exception) { }
+				try { b.WriteValue(); ShowStored(b, PendingInput.RowOf(b)); } catch(Exception) { }
 			}
 		}
 		public virtual void Reset() { EditValue = null; isModified = false; }
@@ -242,8 +242,10 @@ namespace DevExpress.XtraEditors
 			CommitPendingText();
 			foreach(Binding b in DataBindings)
 				if(b.DataSourceUpdateMode != DataSourceUpdateMode.Never && PendingInput.RowOf(b) == row && PendingInput.Differs(b, row))
-					try { b.WriteValue(); } catch(Exception) { }
+					try { b.WriteValue(); ShowStored(b, row); } catch(Exception) { }
 		}
+		/// <summary>A row that stored another value than the one written (its ColumnChanging changed it) is shown, as .NET's binding shows it.</summary>
+		static void ShowStored(Binding b, DataRow row) { if(row != null && PendingInput.Differs(b, row)) b.ReadValue(); }
 		/// <summary>Resolves text typed but not yet taken as the value.</summary>
 		protected virtual void CommitPendingText() { }
 		/// <summary>Whether text was typed that is taken as the value only when resolved (lookups, dates).</summary>
