@@ -82,5 +82,34 @@ namespace PrivoVik.Tests.DevExpressReplacement
             }
         }
 
+        // A lookup whose list (a BindingSource) gets its data after the bound row gave the key (029's report
+        // type and location) shows the key's text.
+        [Fact]
+        public void LookupShowsTextOfListFilledLater()
+        {
+            DataTable t = new DataTable("t");
+            t.Columns.Add("code", typeof(string));
+            t.Rows.Add("B");
+            DataTable codes = new DataTable("codes");
+            codes.Columns.Add("id", typeof(string));
+            codes.Columns.Add("text", typeof(string));
+            codes.Rows.Add("A", "One");
+            codes.Rows.Add("B", "Two");
+            using(Form form = new Form())
+            {
+                BindingSource list = new BindingSource();
+                LookUpEdit code = new LookUpEdit();
+                code.Properties.DataSource = list;
+                code.Properties.ValueMember = "id";
+                code.Properties.DisplayMember = "text";
+                form.Controls.AddRange(new Control[] { new Button(), code });
+                form.Show();
+                code.DataBindings.Add("EditValue", t, "code");
+                Application.DoEvents();
+                list.DataSource = codes;
+                Application.DoEvents();
+                Assert.Equal("Two", code.MaskBox.Text);
+            }
+        }
     }
 }

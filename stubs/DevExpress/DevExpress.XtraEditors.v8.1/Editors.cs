@@ -406,7 +406,8 @@ namespace DevExpress.XtraEditors
 			if(g == null || g.CurrentRow == null || g.CurrentRow.Index < 0) return;
 			SetEditValueCore(Properties.GetKeyValue(g.CurrentRow.Index), true);
 		}
-		protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); }
+		// the text of the key is looked up again (the list may have changed), unless the user is typing
+		protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); if(MaskBox != null && !MaskBox.Focused) UpdateMaskBoxText(); }
 	}
 
 	/// <summary>Lookup with its list Columns.</summary>

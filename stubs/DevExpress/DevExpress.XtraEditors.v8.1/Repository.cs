@@ -564,7 +564,20 @@ namespace DevExpress.XtraEditors.Repository
 		public override string EditorTypeName { get { return "LookUpEdit"; } }
 		public RepositoryItemLookUpEditBase() { }
 		[AttributeProvider(typeof(IListSource)), DefaultValue(null)]
-		public object DataSource { get { return dataSource; } set { if(dataSource == value) return; dataSource = value; OnDataSourceChanged(); } }
+		public object DataSource
+		{
+			get { return dataSource; }
+			set
+			{
+				if(dataSource == value) return;
+				// a list that fills or changes later (a BindingSource given its DataSource after the editor's value) is shown again
+				if(dataSource is IBindingList) ((IBindingList)dataSource).ListChanged -= OnListChanged;
+				dataSource = value;
+				if(dataSource is IBindingList) ((IBindingList)dataSource).ListChanged += OnListChanged;
+				OnDataSourceChanged();
+			}
+		}
+		void OnListChanged(object sender, ListChangedEventArgs e) { OnDataSourceChanged(); }
 		[DefaultValue("")] public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnDataSourceChanged(); } }
 		[DefaultValue("")] public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnDataSourceChanged(); } }
 		public int DropDownRows { get; set; } = 7;
