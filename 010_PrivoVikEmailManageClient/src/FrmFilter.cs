@@ -313,6 +313,8 @@ namespace PrivoVik.EmailManage.Client
             if (mResult != null)
             {
                 TxtMoveto.Text = mResult["MoveTo"];
+                // into the row now: Mono's EndEdit on Save does not take a plain TextBox's changed text
+                TxtMoveto.DataBindings["Text"].WriteValue();
                 // theLocalText is written into the row's localtext on Save, and only when it is
                 // non-empty.
                 theLocalText = mResult["localtext"];

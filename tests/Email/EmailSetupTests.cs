@@ -78,6 +78,7 @@ namespace PrivoVik.Tests.Email
             DataRow rule = Ui.Get<BindingSource>(f, "dtEmailFilter").List.Cast<DataRowView>().Single(r => (string)r["filter_name"] == "Fair offers").Row;
             Assert.Equal("Special offer", rule["main_title_include"]);
             Assert.Equal(@"\\" + Admin + @"\Cusbox-9", rule["localtext"]);
+            Assert.Equal(@"\\" + Admin + @"\展会", rule["MoveTo"]);
             Ui.Close(f);
 
             string drop = Drop(Admin, "bo@lamps.example", "Special offer on lamps", "Meeting on Friday");
