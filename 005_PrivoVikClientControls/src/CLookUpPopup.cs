@@ -291,11 +291,13 @@ namespace PrivoVik.Client.Controls
         }
 
         /// <summary>
-        /// Multi-select: closes the list, passing the rows ticked (a tick clicked in its box too).
+        /// Multi-select: closes the list, passing the rows ticked (a tick clicked in its box too, whose row the grid
+        /// still holds in its edit).
         /// </summary>
         private void Accept()
         {
             grdList.EndEdit();
+            grdList.BindingContext[m_View].EndCurrentEdit();
             DataRow[] rows = m_View.Table.Select(SelectedColumn + " = true");
             m_SetValue(rows.Length > 0 ? rows : null);
             Visible = false;

@@ -245,7 +245,21 @@ namespace PrivoVik.Tests.Email
             EmailTests.Folder(manage, Admin, "Inbox");
             Focus(manage, "Sample request");
             Ui.Dialogs(() => Ui.Click(manage, "btnSchedule"), f => Ui.Later(f, () => { Ui.Click(f, "btnAdd"); Ui.Click(f, "btnClose"); }),
-                f => { Ui.Enter(Ui.Get<Control>(f, "lueActorMulti"), "KeyValue", "user-admin"); Ui.Later(f, () => Ui.Click(f, "btnOk")); });
+                f => Ui.Later(f, () =>
+                {
+                    // the participant ticked with the mouse in the open drop-down, then Enter
+                    PrivoVik.Client.Controls.CLookUpEdit actors = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(f, "lueActorMulti");
+                    Ui.Mouse(actors.Controls.Cast<Control>().First(c => c != actors.MaskBox));
+                    DataGridView list = Application.OpenForms.OfType<PrivoVik.Client.Controls.CLookUpPopup>().Single(p => p.Visible).Controls.OfType<DataGridView>().First();
+                    Rectangle box = list.GetCellDisplayRectangle(0, list.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => "系统管理员".Equals(c.Value))).Index, false);
+                    IntPtr at = (IntPtr)((box.Top + box.Height / 2) << 16 | (box.Left + box.Width / 2));
+                    MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+                    wndProc.Invoke(list, new object[] { Message.Create(list.Handle, 0x201, (IntPtr)1, at) });
+                    wndProc.Invoke(list, new object[] { Message.Create(list.Handle, 0x202, IntPtr.Zero, at) });
+                    Application.DoEvents();
+                    Ui.Key(Keys.Enter);
+                    Ui.Click(f, "btnOk");
+                }));
             var schedules = (PrivoVik.BaseData.Common.IBizScheduleOperator)CApp.CreateObject("PrivoVik.BaseData.Server.CBizScheduleOperator");
             DataRow schedule = schedules.SearchSchedule("bizType|em.EmailShow;bizId|mail-4;").Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal("邮件跟进: Sample request", schedule["schedule_title"]);
