@@ -135,8 +135,8 @@ namespace PrivoVik.EmailManage.Client
 		private void ShowCurrent()
 		{
 			DataRowView r = CurrentMailRow;
+			if (MailContentView != null) MailContentView.Visible = r != null; // no mail listed, none shown
 			if (r == null || MailContentView == null) return;
-			MailContentView.Visible = true;
 			if (Convert.ToString(r[CEmEmailTags.State]) == MailBox.UnRead.ToString())
 			{
 				SetState(r, MailBox.Read);

@@ -107,6 +107,8 @@ namespace PrivoVik.Tests.Email
             Assert.Null(Mail(Admin, "Draft", "Fair dates"));
             // the draft folder shown is listed again without the mail sent
             Assert.DoesNotContain("Fair dates", EmailTests.List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
+            // and the reader no longer shows the mail sent: an empty folder shows none
+            Assert.True(EmailTests.List(manage).Rows.Count > 0 || !Ui.Get<Control>(manage, "emailShow1").Visible);
             // the writer reports the send in its status bar; its progress window stays out of sight
             Assert.DoesNotContain(Application.OpenForms.OfType<FrmSendMailState>(), f => f.Visible);
             Ui.Close(manage);
