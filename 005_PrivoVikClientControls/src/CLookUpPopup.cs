@@ -296,6 +296,7 @@ namespace PrivoVik.Client.Controls
         private void Accept()
         {
             grdList.EndEdit();
+            grdList.BindingContext[m_View].EndCurrentEdit();
             DataRow[] rows = m_View.Table.Select(SelectedColumn + " = true");
             m_SetValue(rows.Length > 0 ? rows : null);
             Visible = false;

@@ -10,8 +10,8 @@ namespace PrivoVik.Tests.BaseData
     [Collection("BaseData")]
     public class ScheduleParticipantTests
     {
-        // The participants' drop-down opened with the mouse on its button: Enter closes the drop-down with the
-        // participants ticked and leaves the dialog open; the next Enter saves it.
+        // The participants' drop-down opened with the mouse on its button and the box of the row it shows first ticked:
+        // Enter closes the drop-down with the participants ticked and leaves the dialog open; the next Enter saves it.
         [Fact]
         public void EnterInTheOpenParticipantListClosesTheListNotTheDialog()
         {
@@ -19,13 +19,17 @@ namespace PrivoVik.Tests.BaseData
             Form list = Ui.Open("wd.Schedule");
             string title = "Enter " + Guid.NewGuid().ToString("N").Substring(0, 6);
             bool listClosed = false, dialogOpen = false;
+            string actor = null;
             Ui.Dialogs(() => Ui.Click(list, "btnNew"), f => Ui.Later(f, () =>
             {
                 CLookUpEdit actors = Ui.Get<CLookUpEdit>(f, "lueActorMulti");
-                Ui.Enter(actors, "KeyValue", "user-sales");
                 Ui.Type(Ui.Get<Control>(f, "txtTitle"), title);
                 Ui.Mouse(actors.Controls.Cast<Control>().First(c => c != actors.MaskBox));
                 Form drop = Application.OpenForms.OfType<CLookUpPopup>().Single(p => p.Visible);
+                DataGridView grid = Ui.Get<DataGridView>(drop, "grdList");
+                actor = (string)((DataRowView)grid.CurrentRow.DataBoundItem)["user_id"];
+                System.Drawing.Rectangle tick = grid.GetCellDisplayRectangle(0, grid.CurrentRow.Index, false);
+                Ui.Mouse(grid, new System.Drawing.Point(tick.X + tick.Width / 2, tick.Y + tick.Height / 2));
                 Ui.Key(Keys.Enter);
                 listClosed = !drop.Visible;
                 dialogOpen = f.Visible;
@@ -33,7 +37,7 @@ namespace PrivoVik.Tests.BaseData
             }));
             Assert.True(listClosed);
             Assert.True(dialogOpen);
-            Assert.Equal(new[] { "user-sales" }, Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "schedule_title", title).Rows.Cast<DataRow>().Select(r => (string)r["actor_id"]));
+            Assert.Equal(new[] { actor }, Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "schedule_title", title).Rows.Cast<DataRow>().Select(r => (string)r["actor_id"]));
             Ui.Close(list);
         }
     }

@@ -169,9 +169,10 @@ namespace PrivoVik.Tests.BaseData
         }
 
         /// <summary>A left click of the mouse in the middle of a control, through its window (Click, then a link's LinkClicked).</summary>
-        public static void Mouse(Control c)
+        public static void Mouse(Control c, System.Drawing.Point? point = null)
         {
-            IntPtr at = (IntPtr)((c.Height / 2 << 16) | c.Width / 2);
+            System.Drawing.Point p = point ?? new System.Drawing.Point(c.Width / 2, c.Height / 2);
+            IntPtr at = (IntPtr)((p.Y << 16) | p.X);
             MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
             wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x201, (IntPtr)1, at) });
             wndProc.Invoke(c, new object[] { Message.Create(c.Handle, 0x202, IntPtr.Zero, at) });
