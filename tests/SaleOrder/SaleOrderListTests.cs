@@ -26,7 +26,7 @@ namespace PrivoVik.Tests.SaleOrder
 
             // nothing ticked: refused with a message
             Assert.Contains("请先选择未审核的数据", Ui.Dialogs(() => Ui.Click(list, "btnConfirm"), Ui.Answer(DialogResult.OK)));
-            SoUi.Tick(rows, "SOL" + tag + "A");
+            SoUi.Tick(list, "SOL" + tag + "A");
             Ui.Dialogs(() => Ui.Click(list, "btnConfirm"), Ui.Answer(DialogResult.OK));
             Assert.Equal("T", SoUi.Row("CBizSoHeader", a)["can_purchase"]);
             Ui.Dialogs(() => Ui.Click(list, "btnLock"), Ui.Answer(DialogResult.OK));
@@ -40,7 +40,7 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal("F", SoUi.Row("CBizSoHeader", a)["lock"]);
 
             // delete the ticked unapproved orders (both), after the question
-            SoUi.Tick(rows, "SOL" + tag + "B");
+            SoUi.Tick(list, "SOL" + tag + "B");
             Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK));
             Assert.Null(SoUi.Row("CBizSoHeader", a));
             Assert.Null(SoUi.Row("CBizSoHeader", b));
@@ -55,12 +55,12 @@ namespace PrivoVik.Tests.SaleOrder
             string a = SoUi.AddOrder("SOC" + tag + "A", "cust-2"), b = SoUi.AddOrder("SOC" + tag + "B", "cust-2"), c = SoUi.AddOrder("SOC" + tag + "C", "cust-2", "user-admin");
             Form list = QtUi.Open("so.SaleOrderList", "cust=cust-2");
             DataTable rows = SoUi.Shown(list, "grdSaleOrder");
-            SoUi.Tick(rows, "SOC" + tag + "A");
-            SoUi.Tick(rows, "SOC" + tag + "C");
+            SoUi.Tick(list, "SOC" + tag + "A");
+            SoUi.Tick(list, "SOC" + tag + "C");
             // two signers: refused
             Assert.Contains("对不起，签约人不一致，请重新选择", Ui.Dialogs(() => Ui.Click(list, "btnReset"), Ui.Answer(DialogResult.OK)));
-            rows.Select("so_no = 'SOC" + tag + "C'")[0]["Selected"] = false;
-            SoUi.Tick(rows, "SOC" + tag + "B");
+            SoUi.Tick(list, "SOC" + tag + "C");   // a second click unticks it
+            SoUi.Tick(list, "SOC" + tag + "B");
             Ui.Dialogs(() => Ui.Click(list, "btnReset"), Ui.Answer(DialogResult.OK));
             Assert.Equal("user-admin", SoUi.Row("CBizSoHeader", a)["checker_id"]);   // bs_check: user-sales is checked by user-admin
             Assert.Equal("user-admin", SoUi.Row("CBizSoHeader", b)["checker_id"]);

@@ -68,11 +68,15 @@ namespace PrivoVik.Tests.SaleOrder
             Ui.Pick(Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(frm, lookup), key);
         }
 
-        public static void Tick(DataTable rows, string soNo)
+        /// <summary>Ticks the order's 选择 box in the sale order list with the mouse.</summary>
+        public static void Tick(Form list, string soNo)
         {
-            DataRow row = rows.Select("so_no = '" + soNo + "'")[0];
-            row["Selected"] = true;
-            row.EndEdit();
+            global::DevExpress.XtraGrid.GridControl grid = Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdSaleOrder");
+            global::DevExpress.XtraGrid.Views.Grid.GridView view = (global::DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            DataGridView cells = grid.Controls.OfType<DataGridView>().Single();
+            int row = Enumerable.Range(0, view.RowCount).First(i => (string)view.GetDataRow(i)["so_no"] == soNo);
+            System.Drawing.Rectangle r = cells.GetCellDisplayRectangle(cells.Columns["colSelected"].Index, row, false);
+            Ui.Mouse(cells, new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         }
     }
 }

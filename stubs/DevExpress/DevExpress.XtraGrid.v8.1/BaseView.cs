@@ -431,7 +431,7 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// <summary>The repository item that shows/edits the cell (CustomRowCellEdit may replace the column's).</summary>
 		public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
 		{
-			return column == null ? null : CustomCellEdit(rowHandle, column, column.ColumnEdit);
+			return column == null ? null : CustomCellEdit(rowHandle, column, column.RealColumnEdit);
 		}
 		protected virtual RepositoryItem CustomCellEdit(int rowHandle, GridColumn column, RepositoryItem item) { return item; }
 

@@ -117,7 +117,9 @@ namespace DevExpress.XtraGrid.Columns
 			}
 		}
 		public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(true); } }
-		public RepositoryItem RealColumnEdit { get { return columnEdit; } }
+		static readonly RepositoryItemCheckEdit boolEdit = new RepositoryItemCheckEdit();
+		/// <summary>The editor the view uses: ColumnEdit, or a check box for a bool column without one, as DevExpress gives it.</summary>
+		public RepositoryItem RealColumnEdit { get { return columnEdit ?? (ColumnType == typeof(bool) ? boolEdit : null); } }
 		public FormatInfo DisplayFormat { get { return displayFormat; } }
 		public FormatInfo GroupFormat { get { return groupFormat; } }
 		public OptionsColumn OptionsColumn { get { return optionsColumn; } }

@@ -93,7 +93,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				shown = OrderedVisible();
 				foreach(GridColumn c in shown)
 				{
-					DataGridViewColumn dc = c.ColumnEdit is RepositoryItemCheckEdit ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+					DataGridViewColumn dc = c.RealColumnEdit is RepositoryItemCheckEdit ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
 					dc.Tag = c;
 					dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
 					dc.HeaderText = c.GetTextCaption();
@@ -204,7 +204,7 @@ namespace DevExpress.XtraGrid.Views.Base
 				if(app.Options.UseForeColor && !app.ForeColor.IsEmpty) { e.CellStyle.ForeColor = app.ForeColor; e.CellStyle.SelectionForeColor = app.ForeColor; }
 				if(app.Options.UseFont && app.IsFontAssigned) e.CellStyle.Font = app.Font;
 				HorzAlignment ha = app.TextOptions.HAlignment;
-				if(ha == HorzAlignment.Default && !(c.ColumnEdit is RepositoryItemCheckEdit))
+				if(ha == HorzAlignment.Default && !(c.RealColumnEdit is RepositoryItemCheckEdit))
 				{
 					Type t = GetColumnType(c);
 					if(t == typeof(decimal) || t == typeof(double) || t == typeof(int) || t == typeof(long) || t == typeof(float) || t == typeof(short)) ha = HorzAlignment.Far;
