@@ -86,8 +86,6 @@ namespace PrivoVik.Client.Controls
 				{
 					// The removal raises CollectionChanged as a Remove action, which this handler
 					// ignores.
-					b.ControlUpdateMode = ControlUpdateMode.Never;  // Mono: a removed binding still pushes and pulls its value later
-					b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
 					DataBindings.Remove(b);
 					EditValue = null;  // Mono's binding pushed the value on Add, before it was removed
 					Enabled = false;

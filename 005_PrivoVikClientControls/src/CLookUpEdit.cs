@@ -976,14 +976,10 @@ namespace PrivoVik.Client.Controls
                 // display text of a hidden key never reaches the form.
                 if (CanViewKeyValue == false)
                 {
-                    db.ControlUpdateMode = ControlUpdateMode.Never;  // Mono: a removed binding still pushes and pulls its value later
-                    db.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                     DataBindings.Remove(db);
 
                     if (DataBindings["TextValue"] != null)
                     {
-                        DataBindings["TextValue"].ControlUpdateMode = ControlUpdateMode.Never;
-                        DataBindings["TextValue"].DataSourceUpdateMode = DataSourceUpdateMode.Never;
                         DataBindings.Remove(DataBindings["TextValue"]);
                     }
                     this.EditValue = null;  // Mono's binding pushed the value on Add, before it was removed

@@ -101,8 +101,6 @@ namespace PrivoVik.Client.Controls
                 // When a field is hidden, its binding is removed and the control is disabled.
                 if (!CanView)
                 {
-                    bd.ControlUpdateMode = ControlUpdateMode.Never;  // Mono: a removed binding still pushes and pulls its value later
-                    bd.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                     this.DataBindings.Remove(bd);
                     this.EditValue = null;  // Mono's binding pushed the value on Add, before it was removed
                     this.Enabled = false;

@@ -121,8 +121,6 @@ namespace PrivoVik.Client.Controls
                 // never shown.
                 if(!CanView)
                 {
-                    bd.ControlUpdateMode = ControlUpdateMode.Never;  // Mono: a removed binding still pushes and pulls its value later
-                    bd.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                     this.DataBindings.Remove(bd);
                     this.EditValue = null;  // Mono's binding pushed the value on Add, before it was removed
                     this.Enabled=false;

@@ -206,8 +206,6 @@ namespace PrivoVik.Client.Controls
                 {
                     // Without view rights the binding is dropped so the value is not shown, and
                     // the editor is disabled.
-                    bd.ControlUpdateMode = ControlUpdateMode.Never;  // Mono: a removed binding still pushes and pulls its value later
-                    bd.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                     DataBindings.Remove(bd);
                     EditValue = null;  // Mono's binding pushed the value on Add, before it was removed
                     Enabled = false;

@@ -16,11 +16,6 @@ namespace PrivoVik.Tests.BaseData
             return Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(users, "grvUser");
         }
 
-        private static System.Collections.Generic.IEnumerable<TreeNode> All(TreeNodeCollection nodes)
-        {
-            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(All(n.Nodes)));
-        }
-
         // After the deleted users are shown, the normal view lists the users that are not deleted again.
         [Fact]
         public void NormalViewComesBackAfterTheDeletedView()
@@ -45,7 +40,7 @@ namespace PrivoVik.Tests.BaseData
             Ui.Login("user-admin");
             Form users = Ui.Open("bs.User");
             XTreeView offices = Ui.Get<XTreeView>(users, "trvOffice");
-            offices.SelectedNode = All(offices.Nodes).Single(n => "off-hq".Equals(((XTreeNode)n).Value));
+            offices.SelectedNode = UserRoleTests.Node(offices, n => "off-hq".Equals(UserRoleTests.Value(n)));
             var grid = Grid(users);
             grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).Single(h => (string)grid.GetDataRow(h)["user_code"] == "admin");
             foreach (string code in new[] { "n" + Guid.NewGuid().ToString("N").Substring(0, 6), "m" + Guid.NewGuid().ToString("N").Substring(0, 6) })

@@ -62,7 +62,13 @@ namespace DevExpress.XtraEditors
 			properties.SetOwnerEdit(this);
 			BackColor = SystemColors.Window;
 			Size = DefaultSize;
-			DataBindings.CollectionChanged += delegate { BindingFollower.Watch(DataBindings); PendingInput.Track(DataBindings); };
+			DataBindings.CollectionChanged += delegate(object s, CollectionChangeEventArgs e)
+			{
+				// Mono: a removed binding still pushes and pulls its value later
+				Binding removed = e.Action == CollectionChangeAction.Remove ? e.Element as Binding : null;
+				if(removed != null) { removed.ControlUpdateMode = ControlUpdateMode.Never; removed.DataSourceUpdateMode = DataSourceUpdateMode.Never; }
+				BindingFollower.Watch(DataBindings); PendingInput.Track(DataBindings);
+			};
 		}
 		protected override Size DefaultSize { get { return new Size(100, 20); } }
 		protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); BindingFollower.Watch(DataBindings); PendingInput.Track(DataBindings); }
