@@ -31,8 +31,9 @@ namespace PrivoVik.Tests.Email
                 Form f = make();
                 f.Show();
                 Application.DoEvents();
-                // the progress of receiving and the writer's status bar (attachment total, sending) are blank until the code writes them
-                faults.AddRange(Layout.Faults(f, "mailboxInfo", "processInfo", "attachmentSummary", "sendingState"));
+                // the progress of receiving, the writer's status bar (attachment total, sending) and the timed send's chosen
+                // time are blank until the code writes them
+                faults.AddRange(Layout.Faults(f, "mailboxInfo", "processInfo", "attachmentSummary", "sendingState", "lbltimes"));
                 f.Dispose();
             }
             Assert.Empty(faults);
