@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -14,8 +15,9 @@ namespace PrivoVik.Tests.BaseData
     /// What the user would see wrong on a shown screen: a control outside its parent's client area, two visible
     /// siblings on each other (a splitter may lie on the edge of the Fill panel beside it), a label, button, group,
     /// tab page, check edit, toolbar or menu item without a caption or captioned with a number, a visible grid
-    /// column without a caption. Every visible page of each tab control is looked at (the page shown first is
-    /// shown again after); panels, groups, tab pages and user controls are looked into, editors and grids are not.
+    /// column without a caption or captioned with a field name of its bound table. Every visible page of each tab
+    /// control is looked at (the page shown first is shown again after); panels, groups, tab pages and user controls
+    /// are looked into, editors and grids are not.
     /// What shows nothing is passed over: a control of no size (Mono gives it one pixel), a blank label or button
     /// that is a rule line or an empty cell of a layout; a button's image is its caption.
     /// </summary>
@@ -93,9 +95,17 @@ namespace PrivoVik.Tests.BaseData
                 if (c is ToolStrip && m_menus.Add((ToolStrip)c))
                     Items(((ToolStrip)c).Items, name);
                 if (c is GridControl && ((GridControl)c).MainView is ColumnView)
-                    foreach (GridColumn col in ((ColumnView)((GridControl)c).MainView).Columns)
+                {
+                    ColumnView view = (ColumnView)((GridControl)c).MainView;
+                    ITypedList fields = view.DataSource as ITypedList;
+                    foreach (GridColumn col in view.Columns)
                         if (col.Visible)
+                        {
                             Caption(col.Caption, name + "/" + col.Name);
+                            if (fields != null && fields.GetItemProperties(null).Find(col.Caption.Trim(), false) != null)
+                                m_faults.Add(name + "/" + col.FieldName + " captioned with the field name \"" + col.Caption + "\"");
+                        }
+                }
                 if (c is Panel || c is GroupBox || c is ContainerControl || c is XtraTabControl || c is TabControl)
                     Check(c, name);
                 else
