@@ -878,15 +878,25 @@ namespace PrivoVik.AppServer
 		[Serves("CBizFiPayPurcharse::SearchPayList")]
 		public static DataSet SearchPayPurcharsePay(Call c) { return SearchPayPurcharseList(c); }
 
-		/// <summary>The payments (confirmed or not) as one table, newest first (T1 the count).</summary>
+		/// <summary>The payment lines (confirmed or not), each with its payment's fields, newest first, paged (T1 the
+		/// count); 应付款 (order_amount) is what the line's approval left unpaid before it.</summary>
 		[Serves("CBizFiPayPurcharse::SearchPurcharseHistory")]
 		public static DataSet SearchPurcharseHistory(Call c)
 		{
-			DataSet ds = SearchPayPurcharseList(c);
-			ds.Tables.RemoveAt(1);
-			ds.Tables[0].Columns.Add("check_state");
-			foreach (DataRow r in ds.Tables[0].Rows) { r["invoice_date"] = r["pay_date"]; r["check_state"] = r["confirmed"]; }
-			return ds;
+			Dictionary<string, string> p = Params(c.Str("filter"));
+			DataSet ds = List(c, string.Join(";", p.Where(kv => !Paging.Contains(kv.Key)).Select(kv => kv.Key + "|" + kv.Value)), "fi_pay_purcharse", "fi_pay_purcharse_detail", "pay_purcharse_id", "invoice_date", Confirmed);
+			DataTable t = ds.Tables[1].Copy();
+			foreach (DataColumn col in ds.Tables[0].Columns) if (!t.Columns.Contains(col.ColumnName)) t.Columns.Add(col.ColumnName, col.DataType);
+			t.Columns.Add("check_state"); t.Columns.Add("order_amount", typeof(decimal));
+			ILookup<string, DataRow> heads = ds.Tables[0].Rows.Cast<DataRow>().ToLookup(h => Text(h["pay_purcharse_id"]));
+			foreach (DataRow r in t.Rows)
+			{
+				DataRow h = heads[Text(r["pay_purcharse_id"])].First();
+				foreach (DataColumn col in ds.Tables[0].Columns) r[col.ColumnName] = h[col];
+				r["invoice_date"] = h["pay_date"]; r["check_state"] = h["confirmed"]; r["order_amount"] = r["approve_unpay_amount"];
+				if (Text(r["currency"]) == "") r["currency"] = h["bill_currency"];
+			}
+			return Paged(t, p);
 		}
 
 		[Serves("CBizFiPayPurcharse::DeleteVerifyList")]

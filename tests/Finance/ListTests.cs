@@ -57,8 +57,9 @@ namespace PrivoVik.Tests.Finance
             return v is DBNull ? 0m : Convert.ToDecimal(v);
         }
 
-        // A confirmed purchase payment adds to the order's paid amount (and is listed in the history); a
-        // confirmed one is not deleted; unconfirmed again it gives the amount back and can be deleted.
+        // A confirmed purchase payment adds to the order's paid amount (and its line is listed in the history with
+        // the order and the amounts); a confirmed one is not deleted; unconfirmed again it gives the amount back and
+        // can be deleted.
         [Fact]
         public void PurchasePaymentConfirmPostsToThePayable()
         {
@@ -66,7 +67,7 @@ namespace PrivoVik.Tests.Finance
             decimal paid = Po("po-fi-2", "payed_amount");
             string id = NewDoc("fi_pay_purcharse", "fi_pay_purcharse_detail", "pay_purcharse_id",
                 new object[] { "pay_purcharse_no", "PP-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "supp-1", "invoice_date", DateTime.Today, "confirmed", "F" },
-                new object[] { "po_id", "po-fi-2", "po_no", "PO-FI-002", "paying_amount", 3000m });
+                new object[] { "po_id", "po-fi-2", "po_no", "PO-FI-002", "approve_unpay_amount", 5000m, "paying_amount", 3000m, "remain_amount", 2000m });
             Form list = Ui.Open("fi.PayPurcharseList");
             GridView view = Ui.Get<GridView>(list, "grvInvoice");
             Assert.Contains("审核成功", Act(list, view, "pay_purcharse_id", id, "btnConfirm"));
@@ -74,7 +75,9 @@ namespace PrivoVik.Tests.Finance
             Assert.Contains("未审核", Act(list, view, "pay_purcharse_id", id, "btnDelete"));
 
             Form history = Ui.Open("fi.PayPurcharseHistory");
-            Assert.Contains(Enumerable.Range(0, Ui.Get<GridView>(history, "grvInvoice").RowCount), i => Ui.Get<GridView>(history, "grvInvoice").GetDataRow(i)["pay_purcharse_id"].ToString() == id);
+            GridView lines = Ui.Get<GridView>(history, "grvInvoice");
+            Ui.Focus(lines, "pay_purcharse_id", id);
+            Assert.Equal(new object[] { "PO-FI-002", 5000m, 3000m, 2000m }, new[] { "po_no", "order_amount", "paying_amount", "remain_amount" }.Select(f => lines.GetFocusedDataRow()[f]));
             history.Close();
 
             Assert.Contains("撤销审核成功", Act(list, view, "pay_purcharse_id", id, "btnCancelConfirm"));
