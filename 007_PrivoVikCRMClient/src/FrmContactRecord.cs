@@ -24,14 +24,14 @@ namespace PrivoVik.CRM.Client
 
 		public FrmContactRecord()
 		{
-			this.Text = "Contact record";
+			this.Text = "联系记录";
 			this.ClientSize = new System.Drawing.Size(420, 300);
-			string[] names = { "Title", "Type", "Time", "Linkman" };
+			string[] names = { "Title", "Type", "Time", "Linkman" }, captions = { "主题", "联系类型", "联系时间", "联系人" };
 			Control[] editors = { txtTitle, txtType, dteTime, cboLinkman };
 			for (int i = 0; i < editors.Length; i++)
 			{
 				Label l = new Label();
-				l.Text = names[i];
+				l.Text = captions[i];
 				l.SetBounds(10, 13 + i * 30, 70, 20);
 				editors[i].Name = (i == 2 ? "dte" : i == 3 ? "cbo" : "txt") + names[i];
 				editors[i].SetBounds(85, 10 + i * 30, 325, 22);
@@ -45,9 +45,9 @@ namespace PrivoVik.CRM.Client
 			txtContent.Multiline = true;
 			txtContent.SetBounds(10, 130, 400, 125);
 			btnOK.Name = "btnOK";
-			btnOK.Text = "OK";
+			btnOK.Text = "确定";
 			btnOK.SetBounds(250, 265, 75, 25);
-			btnCancel.Text = "Cancel";
+			btnCancel.Text = "取消";
 			btnCancel.DialogResult = DialogResult.Cancel;
 			btnCancel.SetBounds(335, 265, 75, 25);
 			this.Controls.AddRange(new Control[] { txtContent, btnOK, btnCancel });
@@ -78,7 +78,7 @@ namespace PrivoVik.CRM.Client
 		{
 			if (txtTitle.Text.Trim() == "")
 			{
-				CMsgUtil.ShowMessage("Title ?");
+				CMsgUtil.ShowMessage("主题不能为空!");
 				return;
 			}
 			drwRecord["contact_title"] = txtTitle.Text;

@@ -22,18 +22,18 @@ namespace PrivoVik.CRM.Client
 		public string VerifyType = "Cust";
 		private string custId = "";
 		private TextBox[] texts = new TextBox[4];
-		private static readonly string[] Fields = { "cust_name", "email", "tel", "fax" };
+		private static readonly string[] Fields = { "cust_name", "email", "tel", "fax" }, Captions = { "名称", "电子邮件", "电话", "传真" };
 		private Button btnCheck = new Button();
 		private Button btnOK = new Button();
 
 		public FrmCustVerify()
 		{
-			this.Text = "Verify";
+			this.Text = "冲突查询";
 			this.ClientSize = new System.Drawing.Size(360, 165);
 			for (int i = 0; i < texts.Length; i++)
 			{
 				Label l = new Label();
-				l.Text = Fields[i];
+				l.Text = Captions[i];
 				l.SetBounds(10, 13 + i * 30, 70, 20);
 				texts[i] = new TextBox();
 				texts[i].Name = "txt" + Fields[i];
@@ -42,10 +42,10 @@ namespace PrivoVik.CRM.Client
 				this.Controls.Add(texts[i]);
 			}
 			btnCheck.Name = "btnCheck";
-			btnCheck.Text = "Check";
+			btnCheck.Text = "查询";
 			btnCheck.SetBounds(190, 130, 75, 25);
 			btnOK.Name = "btnOK";
-			btnOK.Text = "OK";
+			btnOK.Text = "确定";
 			btnOK.DialogResult = DialogResult.OK;
 			btnOK.SetBounds(275, 130, 75, 25);
 			this.Controls.AddRange(new Control[] { btnCheck, btnOK });
@@ -115,7 +115,7 @@ namespace PrivoVik.CRM.Client
 				else found.Merge(ds);
 			}
 			if (found == null || found.Tables.Count == 0 || found.Tables[0].Rows.Count == 0)
-				CMsgUtil.ShowMessage("OK: 0");
+				CMsgUtil.ShowMessage("没有找到相同的记录。");
 			else
 				new FrmVerifyExistsCustList().ShowForm(found);
 			return found;

@@ -15,16 +15,16 @@ namespace PrivoVik.CRM.Client
 
 		public FrmReasonEdit()
 		{
-			this.Text = "Reason";
+			this.Text = "原因";
 			this.ClientSize = new System.Drawing.Size(360, 160);
 			txtReason.Name = "txtReason";
 			txtReason.Multiline = true;
 			txtReason.SetBounds(10, 10, 340, 105);
 			btnOK.Name = "btnOK";
-			btnOK.Text = "OK";
+			btnOK.Text = "确定";
 			btnOK.DialogResult = DialogResult.OK;
 			btnOK.SetBounds(190, 125, 75, 25);
-			btnCancel.Text = "Cancel";
+			btnCancel.Text = "取消";
 			btnCancel.DialogResult = DialogResult.Cancel;
 			btnCancel.SetBounds(275, 125, 75, 25);
 			this.Controls.AddRange(new Control[] { txtReason, btnOK, btnCancel });

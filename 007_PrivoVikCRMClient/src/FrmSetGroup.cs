@@ -15,22 +15,22 @@ namespace PrivoVik.CRM.Client
 		private Button btnOK = new Button();
 		private Button btnCancel = new Button();
 
-		public FrmSetCustGroup() : this("PrivoVik.CRM.Server.CBizCrmGroup")
+		public FrmSetCustGroup() : this("PrivoVik.CRM.Server.CBizCrmGroup", "客户组")
 		{
 		}
 
-		protected FrmSetCustGroup(string proxy)
+		protected FrmSetCustGroup(string proxy, string title)
 		{
-			this.Text = "Group";
+			this.Text = title;
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.ClientSize = new System.Drawing.Size(300, 80);
 			cboGroup.Name = "cboGroup";
 			cboGroup.DropDownStyle = ComboBoxStyle.DropDownList;
 			cboGroup.SetBounds(10, 10, 280, 22);
 			btnOK.Name = "btnOK";
-			btnOK.Text = "OK";
+			btnOK.Text = "确定";
 			btnOK.SetBounds(130, 45, 75, 25);
-			btnCancel.Text = "Cancel";
+			btnCancel.Text = "取消";
 			btnCancel.SetBounds(215, 45, 75, 25);
 			btnCancel.DialogResult = DialogResult.Cancel;
 			this.Controls.AddRange(new Control[] { cboGroup, btnOK, btnCancel });
@@ -51,7 +51,7 @@ namespace PrivoVik.CRM.Client
 		{
 			if (GroupId == "")
 			{
-				CMsgUtil.ShowMessage(Properties.Resources.CustGroup + "?");
+				CMsgUtil.ShowMessage("请选择" + this.Text + "!");
 				return;
 			}
 			this.DialogResult = DialogResult.OK;
@@ -61,7 +61,7 @@ namespace PrivoVik.CRM.Client
 	/// <summary>The same on the supplier groups (crm_supplier_group).</summary>
 	public class FrmSetSupplierGroup : FrmSetCustGroup
 	{
-		public FrmSetSupplierGroup() : base("PrivoVik.CRM.Server.CBizCrmSupplierGroup")
+		public FrmSetSupplierGroup() : base("PrivoVik.CRM.Server.CBizCrmSupplierGroup", "供应商组")
 		{
 		}
 	}

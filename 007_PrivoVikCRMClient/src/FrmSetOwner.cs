@@ -25,7 +25,7 @@ namespace PrivoVik.Client.Common.Client
 
 		public FrmSetOwner()
 		{
-			this.Text = "Owner";
+			this.Text = "负责人/部门";
 			this.FormBorderStyle = FormBorderStyle.FixedDialog;
 			this.ClientSize = new System.Drawing.Size(300, 110);
 			cboOffice.Name = "cboOffice";
@@ -34,9 +34,9 @@ namespace PrivoVik.Client.Common.Client
 			cboOffice.SetBounds(10, 10, 280, 22);
 			cboUser.SetBounds(10, 40, 280, 22);
 			btnOK.Name = "btnOK";
-			btnOK.Text = "OK";
+			btnOK.Text = "确定";
 			btnOK.SetBounds(130, 75, 75, 25);
-			btnCancel.Text = "Cancel";
+			btnCancel.Text = "取消";
 			btnCancel.SetBounds(215, 75, 75, 25);
 			btnCancel.DialogResult = DialogResult.Cancel;
 			this.Controls.AddRange(new Control[] { cboOffice, cboUser, btnOK, btnCancel });
@@ -68,7 +68,7 @@ namespace PrivoVik.Client.Common.Client
 			DataRowView office = cboOffice.SelectedItem as DataRowView, user = cboUser.SelectedItem as DataRowView;
 			if (office == null || user == null)
 			{
-				CMsgUtil.ShowMessage("Office / user ?");
+				CMsgUtil.ShowMessage("请选择部门和负责人!");
 				return;
 			}
 			officeId = office["office_id"].ToString();

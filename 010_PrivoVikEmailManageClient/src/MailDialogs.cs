@@ -31,6 +31,7 @@ namespace PrivoVik.EmailManage.Client
 			b.Text = text; b.DialogResult = result;
 			if (click != null) b.Click += click;
 			buttons.Controls.Add(b);
+			buttons.SendToBack(); // docked first, so the dialog's own controls fill the space above it, not behind it
 			return b;
 		}
 
@@ -48,11 +49,12 @@ namespace PrivoVik.EmailManage.Client
 		{
 			TableLayoutPanel p = new TableLayoutPanel();
 			p.Dock = DockStyle.Fill; p.ColumnCount = 2;
-			AddField(p, LinkmanTags.LinkmanName, txtName); AddField(p, LinkmanTags.Email, txtEmail);
-			AddField(p, LinkmanTags.Mobile, txtMobile); AddField(p, LinkmanTags.Company, txtCompany);
+			Text = Properties.Resources.Contact;
+			AddField(p, "姓名", txtName); AddField(p, "邮件地址", txtEmail);
+			AddField(p, "手机", txtMobile); AddField(p, "公司", txtCompany);
 			Controls.Add(p);
-			AddButton("Cancel", DialogResult.Cancel, null);
-			AddButton("OK", DialogResult.None, delegate { Save(); });
+			AddButton("取消", DialogResult.Cancel, null);
+			AddButton("确定", DialogResult.None, delegate { Save(); });
 		}
 
 		private static void AddField(TableLayoutPanel p, string label, TextBox box)
@@ -128,12 +130,12 @@ namespace PrivoVik.EmailManage.Client
 		public FrmSendDSN(string addr, string mimeId, Mime mime, IBizEmailOp biz)
 		{
 			this.addr = addr; this.mimeId = mimeId; this.mime = mime; this.biz = biz;
-			Height = 140;
+			Height = 140; Text = "阅读回执";
 			Label l = new Label(); l.Dock = DockStyle.Fill;
 			l.Text = mime.MainEntity.DSN + " : " + mime.MainEntity.Subject;
 			Controls.Add(l);
-			AddButton("Cancel", DialogResult.Cancel, null);
-			AddButton("OK", DialogResult.OK, delegate { Send(); });
+			AddButton("取消", DialogResult.Cancel, null);
+			AddButton("确定", DialogResult.OK, delegate { Send(); });
 		}
 
 		private void Send()
@@ -155,12 +157,12 @@ namespace PrivoVik.EmailManage.Client
 
 		public FrmUpdateFilter(Dictionary<string, string> args)
 		{
-			Height = 150;
+			Height = 150; Text = "邮件过滤";
 			Label l = new Label(); l.Dock = DockStyle.Top; l.Text = args["localtext"] + " -> " + args["MoveTo"];
 			txtKeys.Dock = DockStyle.Top;
 			Controls.Add(txtKeys); Controls.Add(l);
-			AddButton("Cancel", DialogResult.Cancel, null);
-			AddButton("OK", DialogResult.OK, delegate
+			AddButton("取消", DialogResult.Cancel, null);
+			AddButton("确定", DialogResult.OK, delegate
 			{
 				foreach (string k in txtKeys.Text.Split(';'))
 					if (k.Trim().Length > 0) keys.Add(k.Trim());
@@ -178,10 +180,10 @@ namespace PrivoVik.EmailManage.Client
 
 		public FrmEmailBoxSelect()
 		{
-			boxes.Dock = DockStyle.Fill;
+			boxes.Dock = DockStyle.Fill; Text = "选择文件夹";
 			Controls.Add(boxes);
-			AddButton("Cancel", DialogResult.Cancel, null);
-			AddButton("OK", DialogResult.OK, delegate
+			AddButton("取消", DialogResult.Cancel, null);
+			AddButton("确定", DialogResult.OK, delegate
 			{
 				MailBoxTag tag = boxes.SelectedNode == null ? null : boxes.SelectedNode.Tag as MailBoxTag;
 				if (tag == null) { DialogResult = DialogResult.None; return; }
@@ -205,12 +207,12 @@ namespace PrivoVik.EmailManage.Client
 
 		public FrmLinkmanSelect()
 		{
-			list.Dock = DockStyle.Fill; list.SelectionMode = SelectionMode.MultiExtended;
+			list.Dock = DockStyle.Fill; list.SelectionMode = SelectionMode.MultiExtended; Text = Properties.Resources.AddressBook;
 			Controls.Add(list);
-			AddButton("OK", DialogResult.Yes, null);
-			AddButton("Bcc", DialogResult.None, delegate { Take(bcc); });
-			AddButton("Cc", DialogResult.None, delegate { Take(cc); });
-			AddButton("To", DialogResult.None, delegate { Take(to); });
+			AddButton("确定", DialogResult.Yes, null);
+			AddButton(Properties.Resources.StringAddresseeBcc, DialogResult.None, delegate { Take(bcc); });
+			AddButton(Properties.Resources.StringAddresseeCc, DialogResult.None, delegate { Take(cc); });
+			AddButton(Properties.Resources.StringAddresseeTo, DialogResult.None, delegate { Take(to); });
 		}
 
 		private void Take(List<string> into)
@@ -240,10 +242,10 @@ namespace PrivoVik.EmailManage.Client
 
 		public FrmSelectStationery()
 		{
-			list.Dock = DockStyle.Fill; list.DisplayMember = CEmEmailTempletTags.TempletName; list.ValueMember = CEmEmailTempletTags.TempletId;
+			list.Dock = DockStyle.Fill; Text = "选择信纸"; list.DisplayMember = CEmEmailTempletTags.TempletName; list.ValueMember = CEmEmailTempletTags.TempletId;
 			Controls.Add(list);
-			AddButton("Cancel", DialogResult.Cancel, null);
-			AddButton("OK", DialogResult.OK, delegate
+			AddButton("取消", DialogResult.Cancel, null);
+			AddButton("确定", DialogResult.OK, delegate
 			{
 				if (list.SelectedValue == null) { DialogResult = DialogResult.None; return; }
 				Mime m = new Mime();
@@ -267,8 +269,8 @@ namespace PrivoVik.EmailManage.Client
 
 		public FrmImportLinkMans()
 		{
-			Height = 120;
-			AddButton("Cancel", DialogResult.Cancel, null);
+			Height = 120; Text = "导入联系人";
+			AddButton("取消", DialogResult.Cancel, null);
 			AddButton("...", DialogResult.None, delegate
 			{
 				using (OpenFileDialog d = new OpenFileDialog())

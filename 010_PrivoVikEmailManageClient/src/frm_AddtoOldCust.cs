@@ -23,8 +23,8 @@ namespace PrivoVik.EmailManage.Client
 			list.Dock = DockStyle.Fill;
 			list.DisplayMember = CCrmCustInfoTags.CustName; list.ValueMember = CCrmCustInfoTags.CustId;
 			Controls.Add(list);
-			AddButton("Cancel", DialogResult.Cancel, null);
-			AddButton("OK", DialogResult.None, delegate { Save(); });
+			AddButton("取消", DialogResult.Cancel, null);
+			AddButton("确定", DialogResult.None, delegate { Save(); });
 			Load += delegate
 			{
 				IBizBase biz = (IBizBase)CApp.CreateObject(kind == "othercust" ? "PrivoVik.CRM.Server.CBizVwCrmOther" : "PrivoVik.CRM.Server.CBizVwCrmCust");

@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using PrivoVik.CRM.Client;
+using PrivoVik.Tests.BaseData;
 using Xunit;
 
 namespace PrivoVik.Tests.CRM
@@ -26,6 +29,35 @@ namespace PrivoVik.Tests.CRM
                 Application.DoEvents();
                 // the customer editor's header is a frame round its captioned groups 基本信息 and 相关单据
                 faults.AddRange(PrivoVik.Tests.BaseData.Layout.Faults(form, "gpbHeader"));
+                form.Dispose();
+            }
+            Assert.Empty(faults);
+        }
+
+        // The dialogs written for this project: the filters that 查找 opens on the contact summary, public pool, linkman
+        // and supplier lists and on the partner's freight rates, and the reason, group, owner, contact record and duplicate
+        // check dialogs. Placed and captioned (Layout), and no window title, label or button is an English word or a
+        // search key (cust, user, OK ...) where the first-commit screens show Chinese.
+        [Fact]
+        public void WrittenDialogsCaptionTheirFieldsInChinese()
+        {
+            List<string> faults = new List<string>();
+            Action<Form> check = f =>
+            {
+                faults.AddRange(Layout.Faults(f));
+                faults.AddRange(new[] { f }.Concat(f.Controls.Cast<Control>()).Where(c => (c is Form || c is Label || c is ButtonBase)
+                    && c.Text.Any(char.IsLetter) && c.Text.All(ch => ch < 128)).Select(c => f.GetType().Name + "/" + c.Name + " \"" + c.Text + "\""));
+                f.DialogResult = DialogResult.Cancel;
+            };
+            foreach (string menu in new[] { "crm.ContactManage", "crm.OpenCust", "crm.Linkman", "scm.Supplier.List" })
+                Ui.Dialogs(() => Ui.Call(CrmUi.Open(menu), "SearchData"), check);
+            Ui.Dialogs(() => Ui.Call(CrmUi.Open("crm.OtherCust"), "btn_find_data_Click", null, EventArgs.Empty), check);
+            foreach (Form form in new Form[] { new FrmReasonEdit(), new FrmSetCustGroup(), new FrmSetSupplierGroup(),
+                new PrivoVik.Client.Common.Client.FrmSetOwner(), new FrmContactRecord(), new FrmCustVerify() })
+            {
+                form.Show();
+                Application.DoEvents();
+                check(form);
                 form.Dispose();
             }
             Assert.Empty(faults);

@@ -81,7 +81,7 @@ namespace PrivoVik.Tests.CRM
             Type(edit, "txtAlias", "BALTIC");
             DataRow cust = Ui.Get<DataRow>(edit, "drwCurrentCust");
             string id = cust["cust_id"].ToString();
-            Assert.Equal(new[] { "Save succeed" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+            Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
 
             DataRow saved = CrmUi.Cust(id);
             Assert.Equal("Baltic Trade OU", saved["cust_name"]);
@@ -109,13 +109,13 @@ namespace PrivoVik.Tests.CRM
             frmBase edit = CrmUi.Open("crm.All.Edit", "action=edit;custid=cust-2;");
             DataSet ds = Ui.Get<DataSet>(edit, "dsCust");
             Action<Form> click = f => ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick();
-            Assert.Equal(new[] { "Name null!\r\n" }, Ui.Dialogs(() => Ui.Call(edit, "AddLinkman"),
+            Assert.Equal(new[] { "姓名不能为空!\r\n" }, Ui.Dialogs(() => Ui.Call(edit, "AddLinkman"),
                 f => Ui.Later(f, () => { click(f); Ui.Find<Control>(f, "txtName").Text = "Klaus Meyer"; Ui.Find<Control>(f, "txtEmail").Text = "klaus@rhein-handel.example"; click(f); }), Ok));
-            Assert.Equal(new[] { "Title ?" }, Ui.Dialogs(() => Ui.Call(edit, "AddRecord"),
+            Assert.Equal(new[] { "主题不能为空!" }, Ui.Dialogs(() => Ui.Call(edit, "AddRecord"),
                 f => Ui.Later(f, () => { click(f); Ui.Find<Control>(f, "txtTitle").Text = "Catalogue 2026"; click(f); }), Ok));
             Ui.Call(edit, "AddCallIn");
             ds.Tables["crm_cust_call_in"].Rows[0]["call_in_aim"] = "samples arrived";
-            Assert.Equal(new[] { "Save succeed" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+            Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
 
             frmBase again = CrmUi.Open("crm.All.Edit", "action=edit;custid=cust-2;");
             DataSet back = Ui.Get<DataSet>(again, "dsCust");
@@ -284,7 +284,7 @@ namespace PrivoVik.Tests.CRM
 
             tree.SelectedNode = tree.Nodes[0];
             grid.FocusedRowHandle = handle("Asia");
-            Assert.Equal(new[] { "Can no del group p!" }, Ui.Dialogs(() => Ui.Call(form, "DeleteData"), Ok));
+            Assert.Equal(new[] { "该客户组下的分组中还有客户，不能删除!" }, Ui.Dialogs(() => Ui.Call(form, "DeleteData"), Ok));
             grid.FocusedRowHandle = handle("Korea");
             Ui.Call(form, "DeleteData");
             Ui.Dialogs(() => Ui.Call(form, "SaveData"), Ok);
@@ -369,10 +369,10 @@ namespace PrivoVik.Tests.CRM
             frmBase edit = CrmUi.Open("crm.OtherCust", "action=new");
             Ui.Call(edit, "NewCust");
             string id = Ui.Get<DataRow>(edit, "drwCurrentCust")["cust_id"].ToString();
-            Assert.Equal(new[] { "Server name null!\r\n" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+            Assert.Equal(new[] { "单位名称不能为空!\r\n" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
             Type(edit, "txtName", "Qingdao Harbour Yard");
             Ui.Enter(Ui.Find<Control>(edit, "lueServiceProviderType"), "KeyValue", "YARD");
-            Assert.Equal(new[] { "Save succeed!" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
+            Assert.Equal(new[] { "保存成功!" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
             Assert.Equal("T", CrmUi.Cust(id)["is_other_cust"]);
 
             frmBase again = CrmUi.Open("crm.OtherCust", "action=edit;custid=" + id + ";");
@@ -481,7 +481,7 @@ namespace PrivoVik.Tests.CRM
                 Ui.Click(f, "btnImport");
                 f.Close();
             }), Ok, Ok);
-            Assert.Equal(new[] { "Find file!", "OleDb is not implemented." }, texts);
+            Assert.Equal(new[] { "找不到要导入的文件，请重新选择!", "OleDb is not implemented." }, texts);
             Assert.Equal(before, Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Select("").Tables[0].Rows.Count);
         }
 

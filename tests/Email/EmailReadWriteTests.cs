@@ -78,7 +78,7 @@ namespace PrivoVik.Tests.Email
             Assert.Equal("Imported", mail["state"]);
             Assert.Contains("Design proposal", EmailTests.List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
             // the imported mail asks for the read receipt its sender wants when shown: sent once, not asked again
-            Ui.Dialogs(() => Focus(manage, "Design proposal"), Press("OK"));
+            Ui.Dialogs(() => Focus(manage, "Design proposal"), Press("确定"));
             Assert.Single(EmailTests.Mails("admin@privovik.local", "SentBox").Where(r => (string)r["subject"] == "Read: Design proposal" && (string)r["to_addr"] == "eva@nordic-design.example"));
             Assert.Empty(Ui.Dialogs(() => { Focus(manage, "Catalogue 2027"); Focus(manage, "Design proposal"); }));
             Ui.Close(manage);
@@ -271,12 +271,12 @@ namespace PrivoVik.Tests.Email
             Ui.Call(show, "dDBReceive_ArrowButtonClick", null, EventArgs.Empty);
             Assert.Contains("该联系人已存在。", Ui.Dialogs(() => Ui.Call(show, "bbitemaddlinkman_ItemClick", null, null), f => Ui.Later(f, () =>
             {
-                Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
-                Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+                Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+                Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "取消").PerformClick();
             }), Ok));
             Focus(manage, "Sample request");
             Ui.Call(show, "dDBReceive_ArrowButtonClick", null, EventArgs.Empty);
-            Ui.Dialogs(() => Ui.Call(show, "bbitemaddlinkman_ItemClick", null, null), Press("OK"));
+            Ui.Dialogs(() => Ui.Call(show, "bbitemaddlinkman_ItemClick", null, null), Press("确定"));
             Assert.Equal("Lena Berg", Ui.Rows("PrivoVik.EmailManage.Server.CBizCrmLinkman", "email", "lena@oslo-interior.example").Rows[0]["linkman_name"]);
 
             Assert.Empty(Ui.Dialogs(() => Ui.Call(show, "bbitemaddcust_ItemClick", null, null)));

@@ -70,7 +70,7 @@ namespace PrivoVik.Tests.Email
             {
                 EmailBoxList boxes = Ui.Get<EmailBoxList>(d, "boxes");
                 boxes.SelectedNode = Node(boxes, "展会");
-                Ui.Get<FlowLayoutPanel>(d, "buttons").Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                Ui.Get<FlowLayoutPanel>(d, "buttons").Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
             });
             Ui.Dialogs(() => Ui.Click(f, "btnSave"), Ok);
             Ui.Close(f);

@@ -128,7 +128,7 @@ namespace PrivoVik.Tests.Email
             Func<string, string, System.Collections.Generic.List<string>> add = (name, email) => Ui.Dialogs(() => Ui.Click(book, "btnAdd"), f =>
             {
                 Ui.Get<TextBox>(f, "txtName").Text = name;
-                Button ok = Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "OK");
+                Button ok = Ui.Get<FlowLayoutPanel>(f, "buttons").Controls.OfType<Button>().First(b => b.Text == "确定");
                 Ui.Later(f, () => { ok.PerformClick(); Ui.Get<TextBox>(f, "txtEmail").Text = email; ok.PerformClick(); });
             }, Ok, Ok);
             Assert.Equal(2, add("Mia Berg", "mia@nordic-design.example").Count);
