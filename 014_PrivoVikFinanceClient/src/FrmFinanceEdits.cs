@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Client.Common.Client;
+using PrivoVik.Client.Controls;
 using PrivoVik.Common;
 using PrivoVik.Finance.Common;
 
@@ -27,6 +28,7 @@ namespace PrivoVik.Finance.Client
             AddField("op_user_name", "业务员", false);
             AddField("payterm", "付款方式", false);
             AddField("remark", "备注", false);
+            CGridColumns.Show(grvDetail, "order_no", "订单号", "currency", "币别", "amount", "金额", "chgrate", "汇率", "local_amount", "折RMB金额", "remark", "备注");
         }
 
         private IBizReceMoneyOp Biz
@@ -132,6 +134,8 @@ namespace PrivoVik.Finance.Client
             AddField("limit_date", "付款期限", false);
             AddField("order_no", "订单号", false);
             AddField("remark", "备注", false);
+            CGridColumns.Show(grvDetail, "so_no", "销售单号", "po_no", "采购单号", "currency", "币别", "amount", "金额", "chgrate", "汇率",
+                "local_amount", "折RMB金额", "remark", "备注");
         }
 
         private IBizPayitemOp Biz
@@ -225,6 +229,8 @@ namespace PrivoVik.Finance.Client
             AddField("company_name", "公司", false);
             AddField("signer_name", "业务员", false);
             AddField("remark", "备注", false);
+            CGridColumns.Show(grvDetail, "po_invoice_no", "采购发票号", "po_no", "采购单号", "amount", "发票金额", "no_tax_amount", "计税金额", "tax", "退税率",
+                "apply_drawback_amount", "申请退税额", "drawback_amount", "实际退税额");
         }
 
         private IBizFiExportRebate Biz
@@ -385,7 +391,8 @@ namespace PrivoVik.Finance.Client
             this.Controls.Add(lblTitle);
         }
 
-        protected void Show(DataSet ds, params string[] captions)
+        /// <summary>A tab per table, captioned by captions, showing the columns of shown (field and caption pairs) at the same index.</summary>
+        protected void Show(DataSet ds, string[] captions, params string[][] shown)
         {
             tabs.TabPages.Clear();
             for (int i = 0; i < ds.Tables.Count && i < captions.Length; i++)
@@ -400,7 +407,7 @@ namespace PrivoVik.Finance.Client
                 view.OptionsBehavior.Editable = false;
                 grid.Dock = DockStyle.Fill;
                 grid.DataSource = ds.Tables[i];
-                view.PopulateColumns();
+                CGridColumns.Show(view, shown[i]);
                 page.Controls.Add(grid);
                 tabs.TabPages.Add(page);
             }
@@ -426,7 +433,13 @@ namespace PrivoVik.Finance.Client
             ds.Tables.Add(order.Tables[0].Copy());
             foreach (DataTable t in history.Tables) ds.Tables.Add(t.Copy());
             lblTitle.Text = "销售合同 " + ht["so_no"] + "  " + ht["cust_name"];
-            Show(ds, "应收", "收款", "运费");
+            Show(ds, new string[] { "应收", "收款", "运费" },
+                new string[] { "so_no", "销售订单号", "cust_name", "客户", "signer_name", "签约人", "sign_date", "签约日期", "currency", "币别", "amount", "合同金额",
+                    "sea_freight", "海运费", "ship_amount", "出货金额", "receive_amount", "已收金额", "unrec_amount", "未收金额", "receive_amount_rmb", "已收款(RMB)",
+                    "drawback_amount", "退税金额(RMB)", "receive_finish_flag", "结款完成", "force_finish_note", "结款说明" },
+                new string[] { "so_no", "销售单号", "slip_no", "水单编号", "slip_date", "收汇日期", "receive_type", "收款类型", "currency", "币别",
+                    "cur_receive_amount", "收汇金额", "chgrate", "折人民币汇率", "receive_amount_rmb", "折人民币金额", "remark", "备注" },
+                new string[] { "freight_invoice_no", "费用发票号", "so_no", "销售单号", "freight_name", "费用类别", "paying_amount", "付款金额", "remarks", "备注" });
         }
     }
 
@@ -444,7 +457,19 @@ namespace PrivoVik.Finance.Client
             ds.Tables.Add(order.Tables[0].Copy());
             foreach (DataTable t in history.Tables) ds.Tables.Add(t.Copy());
             lblTitle.Text = "采购合同 " + poNo + "  " + ht["supplier_name"];
-            Show(ds, "应付", "付款申请", "付款", "发票");
+            Show(ds, new string[] { "应付", "付款申请", "付款", "发票" },
+                new string[] { "po_no", "采购单号", "supplier_name", "供应商", "currency", "币别", "amount", "合同金额", "po_apply_amount", "申请待付款",
+                    "verify_amount", "到货金额", "payed_amount", "已付金额", "unpay_amount", "未付金额", "to_invoice_amount", "应开票金额",
+                    "has_invoice_amount", "已开票金额", "un_invoice_amount", "未开票金额", "pay_finish_flag", "结款完成", "invoice_finish_flag", "开票完成",
+                    "remark", "备注", "po_ship_date", "船期" },
+                new string[] { "po_no", "采购单号", "apply_pay_no", "付款申请单号", "apply_date", "申请日期", "apply_user_name", "申请人",
+                    "apply_pay_date", "申请付款日期", "approve_pay_date", "核准付款日期", "pay_type", "付款类型", "currency", "币别",
+                    "apply_pay_amount", "本次申请付款额", "approve_pay_amount", "本次核准付款额", "approve_payed_amount", "已付金额",
+                    "approve_unpay_amount", "未付金额", "remark", "备注" },
+                new string[] { "po_no", "采购合同号", "pay_purcharse_no", "采购付款单号", "pay_date", "付款日期", "pay_user_name", "经手人",
+                    "pay_type", "付款类型", "bill_currency", "币别", "paying_amount", "本次付款", "remark", "备注" },
+                new string[] { "po_no", "采购合同号", "po_invoice_no", "采购发票号", "invoice_type", "发票类型", "invoice_currency", "币别",
+                    "invoice_date", "开票日期", "total_amount", "开票金额", "remark", "备注" });
         }
     }
 }

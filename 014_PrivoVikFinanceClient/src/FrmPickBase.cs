@@ -23,6 +23,8 @@ namespace PrivoVik.Finance.Client
         protected GridControl grdList = new GridControl();
         protected GridView grvList = new GridView();
         private List<DataRow> m_Selected = new List<DataRow>();
+        /// <summary>The columns shown: field and caption pairs, as CGridColumns.Show takes them.</summary>
+        protected string[] Shown = new string[0];
 
         protected FrmPickBase(bool multiSelect)
         {
@@ -75,7 +77,7 @@ namespace PrivoVik.Finance.Client
         {
             DataTable table = Search(txtKey.Text.Trim());
             grdList.DataSource = table;
-            grvList.PopulateColumns();
+            CGridColumns.Show(grvList, Shown);
         }
 
         private void Choose()
@@ -119,7 +121,11 @@ namespace PrivoVik.Finance.Client
     /// <summary>Picks a shipment; its row (with the shipment's detail columns) is drSelected.</summary>
     public class FrmSelectShipNo : FrmPickBase
     {
-        public FrmSelectShipNo() : base(false) { this.Text = "选择出货单"; }
+        public FrmSelectShipNo() : base(false)
+        {
+            this.Text = "选择出货单";
+            Shown = new string[] { "ship_header_no", "出货单号", "so_no", "销售订单号", "invoice_no", "外销发票号" };
+        }
 
         public DataRow drSelected
         {
@@ -136,7 +142,12 @@ namespace PrivoVik.Finance.Client
     /// <summary>Picks a freight invoice line to pay.</summary>
     public class FrmSelectFreightInvoice : FrmPickBase
     {
-        public FrmSelectFreightInvoice() : base(false) { this.Text = "选择运费发票"; }
+        public FrmSelectFreightInvoice() : base(false)
+        {
+            this.Text = "选择运费发票";
+            Shown = new string[] { "freight_invoice_no", "费用发票号", "invoice_no", "外销发票号", "so_no", "销售订单号", "amount", "发票金额",
+                "supplier_name", "客户", "freight_name", "费用类别" };
+        }
 
         public DataRow drSelected
         {
@@ -175,7 +186,12 @@ namespace PrivoVik.Finance.Client
         public string SupplierId;
         public string SupplierName;
 
-        public FrmSelectPoAccountPay() { this.Text = "选择采购合同"; }
+        public FrmSelectPoAccountPay()
+        {
+            this.Text = "选择采购合同";
+            Shown = new string[] { "po_no", "采购单号", "po_amount", "合同金额", "po_apply_amount", "申请待付款", "verify_amount", "到货金额",
+                "payed_amount", "合同已付", "unpay_amount", "合同未付" };
+        }
 
         protected override string PartyName { get { return SupplierName; } }
 
@@ -192,7 +208,13 @@ namespace PrivoVik.Finance.Client
         public string SupplierId;
         public string SupplierName;
 
-        public FrmSelectPoApplyPay() { this.Text = "选择付款申请"; }
+        public FrmSelectPoApplyPay()
+        {
+            this.Text = "选择付款申请";
+            Shown = new string[] { "apply_pay_no", "付款申请单号", "po_no", "采购单号", "po_amount", "合同金额", "verify_amount", "到货金额",
+                "po_payed_amount", "合同已付", "po_unpay_amount", "合同未付", "pay_type", "付款用途", "approve_pay_amount", "核准付款金额",
+                "approve_payed_amount", "已付金额", "approve_unpay_amount", "未付金额" };
+        }
 
         protected override string PartyName { get { return SupplierName; } }
 
@@ -209,7 +231,12 @@ namespace PrivoVik.Finance.Client
         public string CustId;
         public string CustName;
 
-        public FrmSelectSoAccountRec() { this.Text = "选择销售合同"; }
+        public FrmSelectSoAccountRec()
+        {
+            this.Text = "选择销售合同";
+            Shown = new string[] { "so_no", "销售单号", "so_amount", "合同金额", "sea_freight", "海运费", "ship_amount", "出货金额",
+                "so_receive_amount", "合同已收", "so_unrec_amount", "合同未收" };
+        }
 
         protected override string PartyName { get { return CustName; } }
 

@@ -60,7 +60,7 @@ namespace PrivoVik.Permission.Client
 		{
 			public readonly DataRow Row;
 			public ColumnItem(DataRow row) { Row = row; }
-			public override string ToString() { return Row["column_desc"] + " (" + Row["column_name"] + ")"; }
+			public override string ToString() { return Row["column_desc"].ToString(); }
 		}
 	}
 }

@@ -52,7 +52,8 @@ namespace PrivoVik.Permission.Client
 				editors[i].Name = names[i];
 				editors[i].Location = new Point(116, 12 + i * 28);
 				editors[i].Size = new Size(230, 22);
-				this.Controls.Add(label);
+				if (captions[i].Length > 0)
+					this.Controls.Add(label);
 				this.Controls.Add(editors[i]);
 			}
 			Button ok = CDialogButtons.Add(this, 130);

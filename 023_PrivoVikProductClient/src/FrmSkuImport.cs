@@ -2,6 +2,9 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using PrivoVik.Client.Controls;
 using PrivoVik.Common;
 using PrivoVik.Product.Common;
 
@@ -23,7 +26,8 @@ namespace PrivoVik.Product.Client
         private Button btnGroup = new Button();
         private Button btnImport = new Button();
         private Button btnClose = new Button();
-        private DataGridView grdResult = new DataGridView();
+        private GridControl grdResult = new GridControl();
+        private GridView grvResult = new GridView();
 
         public FrmSkuImport()
         {
@@ -57,8 +61,11 @@ namespace PrivoVik.Product.Client
             grdResult.Location = new Point(12, 75);
             grdResult.Size = new Size(616, 333);
             grdResult.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            grdResult.ReadOnly = true;
-            grdResult.AllowUserToAddRows = false;
+            grdResult.MainView = grvResult;
+            grvResult.GridControl = grdResult;
+            grvResult.OptionsBehavior.Editable = false;
+            CGridColumns.Show(grvResult, "materials", "石种", "materials_en", "客户石种", "sku_name", "中文品名", "sku_name_en", "英文品名", "sku_model_cn", "加工方式(中文)",
+                "sku_model", "加工方式(英文)", "length", "长度", "width", "宽度", "height", "厚度", "length_uom", "尺寸单位", "origin", "产地", "sku_code", "产品编码");
             Controls.AddRange(new Control[] { lblFile, txtFile, btnBrowse, lblSheet, cboSheet, lblGroup, txtGroup, btnGroup, btnImport, btnClose, grdResult });
         }
 

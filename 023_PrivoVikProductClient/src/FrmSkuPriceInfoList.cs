@@ -36,7 +36,7 @@ namespace PrivoVik.Product.Client
 			btnSearch.Text = "查询";
 			btnSearch.Name = "btnSearch";
 			btnSearch.Click += delegate { SearchData(); };
-			foreach (object[] f in new object[][] { new object[] { "客户", lueCust }, new object[] { "材质", txtMaterials }, new object[] { "品名", txtSkuName } })
+			foreach (object[] f in new object[][] { new object[] { "客户", lueCust }, new object[] { "石种", txtMaterials }, new object[] { "中文品名", txtSkuName } })
 				pnlFilter.Controls.AddRange(new Control[] { new Label { Text = (string)f[0], AutoSize = true, Margin = new Padding(3, 6, 0, 0) }, (Control)f[1] });
 			pnlFilter.Controls.Add(btnSearch);
 			pnlFilter.Dock = DockStyle.Top;
@@ -44,10 +44,8 @@ namespace PrivoVik.Product.Client
 			grdPrice.MainView = grvPrice;
 			grvPrice.GridControl = grdPrice;
 			grvPrice.OptionsBehavior.Editable = false;
-			string[] columns = { "bill_type", "单据", "bill_no", "单号", "bill_date", "日期", "cust_name", "客户", "materials", "材质", "sku_name_cn", "品名",
-				"sku_name_en", "英文品名", "length", "长", "width", "宽", "height", "高", "quantity", "数量", "main_uom", "单位", "price", "单价", "currency", "币别" };
-			for (int i = 0; i < columns.Length; i += 2)
-				grvPrice.Columns.AddVisible(columns[i], columns[i + 1]);
+			CGridColumns.Show(grvPrice, "bill_type", "单据", "bill_no", "单号", "bill_date", "日期", "cust_name", "客户", "materials", "石种", "sku_name_cn", "中文品名",
+				"sku_name_en", "英文品名", "length", "长度", "width", "宽度", "height", "厚度", "main_uom", "计量单位", "quantity", "数量", "currency", "币别", "price", "单价");
 			grdPrice.Dock = DockStyle.Fill;
 			this.Controls.Add(grdPrice);
 			this.Controls.Add(pnlFilter);

@@ -57,8 +57,8 @@ namespace PrivoVik.Quotation.Client
 
         public FrmSpecModelFilter()
         {
-            this.Text = "规格型号过滤";
-            QtDialogLayout.Build(this, new string[] { "规格名称", "录入人" }, new Control[] { txtSpecName, txtInputUser });
+            this.Text = "规格模板过滤";
+            QtDialogLayout.Build(this, new string[] { "规格模板编号", "录入人" }, new Control[] { txtSpecName, txtInputUser });
         }
 
         public new string ParamString

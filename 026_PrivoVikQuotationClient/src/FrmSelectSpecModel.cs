@@ -20,11 +20,11 @@ namespace PrivoVik.Quotation.Client
 
         public FrmSelectSpecModel()
         {
-            this.Text = "选择规格型号";
+            this.Text = "选择规格模板";
             QtGrid.Setup(grdDetail);
             grdDetail.CellDoubleClick += delegate(object s, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) btnOk_Click(s, e); };
             txtSpecName.KeyDown += delegate(object s, KeyEventArgs e) { if (e.KeyCode == Keys.F5 || e.KeyCode == Keys.Enter) { Search(); e.Handled = true; } };
-            QtDialogLayout.Build(this, new string[] { "规格名称(回车检索)" }, new Control[] { txtSpecName }, grdDetail, btnOk_Click);
+            QtDialogLayout.Build(this, new string[] { "规格模板编号(回车检索)" }, new Control[] { txtSpecName }, grdDetail, btnOk_Click);
             this.AcceptButton = null;
         }
 
@@ -55,8 +55,8 @@ namespace PrivoVik.Quotation.Client
             string filter = txtSpecName.Text.Trim() == "" ? "" : "spec_name|" + txtSpecName.Text.Trim() + ";";
             DataSet ds = bizSpecModelOperator.SearchSpecModel(filter);
             grdDetail.DataSource = ds == null || ds.Tables.Count == 0 ? null : ds.Tables[0];
-            QtGrid.Caption(grdDetail, "spec_name", "规格名称", "length", "长", "width", "宽", "height", "厚", "pcs", "片数",
-                "length_total", "总长", "cai", "才", "area", "面积", "volume", "体积", "size_uom", "尺寸单位");
+            QtGrid.Caption(grdDetail, "spec_name", "规格模板编号", "length", "长度", "width", "宽度", "height", "厚度", "pcs", "片数",
+                "length_total", "米数", "cai", "才数", "area", "平方数", "volume", "立方数", "size_uom", "尺寸单位");
         }
 
         private void btnOk_Click(object sender, EventArgs e)

@@ -110,7 +110,8 @@ namespace PrivoVik.Tests.BaseData
         }
 
         // A role's data rights on a table of a module: the query right, a filter stored as criteria and
-        // SQL, and an imported column right, all saved with the role.
+        // SQL, and an imported column right (listed by its caption), all saved with the role; the dialogs show
+        // captions only.
         [Fact]
         public void RoleGetsDataRightsOnATable()
         {
@@ -123,9 +124,11 @@ namespace PrivoVik.Tests.BaseData
             XTreeView functions = Ui.Get<XTreeView>(roles, "trvPermission");
             functions.SelectedNode = Node(functions, n => "grp.bs".Equals(Value(n)) && n.Text == "数据权限设置");
             CtlDataRightConfig rights = Ui.Get<CtlDataRightConfig>(roles, "ctlDataRight");
+            List<string> faults = new List<string>();
 
             Ui.Dialogs(() => Ui.Click(rights, "btnAddTable"), f =>
             {
+                faults.AddRange(Layout.Faults(f));
                 Ui.Find<ListBox>(f, "lstTable").SelectedValue = "bs_user";
                 Ui.Later(f, () => Ui.Click(f, "btnOk"));
             });
@@ -135,6 +138,7 @@ namespace PrivoVik.Tests.BaseData
             query.Checked = true;
             Ui.Dialogs(() => Ui.Click(rights, "btnAddFilter"), f =>
             {
+                faults.AddRange(Layout.Faults(f));
                 Ui.Find<ComboBox>(f, "cboField").SelectedValue = "fld-user-code";
                 Ui.Find<ComboBox>(f, "cboOperator").SelectedItem = "=";
                 Ui.Find<TextBox>(f, "txtValue").Text = "sales";
@@ -142,10 +146,12 @@ namespace PrivoVik.Tests.BaseData
             });
             Ui.Dialogs(() => Ui.Click(rights, "btnImportColumn"), f =>
             {
+                faults.AddRange(Layout.Faults(f));
                 CheckedListBox columns = Ui.Find<CheckedListBox>(f, "lstColumn");
-                columns.SetItemChecked(columns.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Contains("(tel)")), true);
+                columns.SetItemChecked(columns.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "电话"), true);
                 Ui.Later(f, () => Ui.Click(f, "btnOk"));
             });
+            Assert.Empty(faults);
             Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(roles, "btnSave"), Ui.Answer(DialogResult.OK)));
 
             DataSet saved = ((PrivoVik.Permission.Common.IBizSbDataRight)CApp.CreateObject("PrivoVik.Permission.Server.CBizDataRightOperator")).SelectByRole("role-admin");

@@ -366,7 +366,7 @@ namespace PrivoVik.Tests.Product
             Assert.Equal("Ceramic vase", Ui.Get<DataSet>(body, "SkuSet").Tables[0].Rows[0]["sku_name"]);
             Assert.Equal(new[] { "颜色", "釉面" }, Ui.Get<DataSet>(body, "SkuAttriSet").Tables[0].Select("", "orderby").Select(r => (string)r["attri_name"]));
         }
-            private static string Workbook(params string[][] rows)
+            internal static string Workbook(params string[][] rows)
         {
             NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
             NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("产品");
