@@ -90,7 +90,15 @@ namespace PrivoVik.Tests.Quotation
 
             Form qt = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.No));
             Ui.Click(qt, "btnAddSkuList");
-            Ui.Dialogs(() => Ui.Click(qt, "btnSpecModel"), PickRow("grdDetail", "spec_id", id));
+            // the picker captions the lines as the spec model editor does
+            DataGridViewColumn[] shownColumns = null;
+            Ui.Dialogs(() => Ui.Click(qt, "btnSpecModel"), f =>
+            {
+                shownColumns = Ui.Get<DataGridView>(f, "grdDetail").Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.Name != "spec_name").ToArray();
+                PickRow("grdDetail", "spec_id", id)(f);
+            });
+            var lineCaptions = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvInvoice").Columns;
+            Assert.All(shownColumns, c => Assert.Equal(lineCaptions[c.Name].Caption, c.HeaderText));
             DataRow line = Ui.Get<DataSet>(qt, "dsQuotation").Tables["qt_sku"].Rows[0];
             Assert.Equal(2000m, Convert.ToDecimal(line["length"]));
             Assert.Equal(6m, line["area"]);
