@@ -154,6 +154,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		void OnListChanged(object sender, ListChangedEventArgs e)
 		{
+			if(e.ListChangedType == ListChangedType.Reset) HideEditor();   // the list refilled in place: its rows are new, as in SetList
 			if(e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted) { dirty = true; PostRefresh(); return; }
 			if(e.ListChangedType == ListChangedType.ItemChanged && sortInfo.Count == 0 && e.NewIndex >= 0 && e.NewIndex < (list == null ? 0 : list.Count) && !dirty)
 			{
@@ -508,6 +509,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			Rectangle rc = Dgv.GetCellDisplayRectangle(ci, h, false);
 			if(rc.IsEmpty) rc = new Rectangle(0, 0, col.Width, Dgv.RowTemplate.Height);
 			rc.Offset(Dgv.Location);
+			if(editor is CheckEdit) { editor.Text = ""; rc.X += (rc.Width - 15) / 2; rc.Width = 15; }   // a check cell shows its box alone, where the closed cell draws it
 			editor.Bounds = rc;
 			editHandle = h; editColumn = col;
 			activeEditor = editor;
