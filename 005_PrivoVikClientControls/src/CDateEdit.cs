@@ -28,7 +28,7 @@ namespace PrivoVik.Client.Controls
         private int m_Showing;
         private bool m_DateEditValue;
         private bool m_Typing;
-        private ToolStripDropDown m_DropDown;
+        private CalendarDropDown m_DropDown;
         private MonthCalendar m_Calendar;
 
         public event EventHandler ValueChanged;
@@ -295,7 +295,7 @@ namespace PrivoVik.Client.Controls
                 ToolStripControlHost host = new ToolStripControlHost(m_Calendar);
                 host.Margin = Padding.Empty;
                 host.Padding = Padding.Empty;
-                m_DropDown = new ToolStripDropDown();
+                m_DropDown = new CalendarDropDown();
                 m_DropDown.Padding = Padding.Empty;
                 m_DropDown.Items.Add(host);
             }
@@ -306,8 +306,21 @@ namespace PrivoVik.Client.Controls
         private void Calendar_DateSelected(object sender, DateRangeEventArgs e)
         {
             DateTime time = m_IsNull ? DateTime.MinValue : m_DateValue;
-            m_DropDown.Close();
+            m_DropDown.CloseUp();
             SetDateByUser(e.Start.Date + time.TimeOfDay);
+        }
+
+        /// <summary>
+        /// The calendar's drop-down. One closed by code keeps Mono's keyboard (keys and Tab go nowhere, and a
+        /// click where it lay does not take it back); CloseUp gives it back, as a click on an item does.
+        /// </summary>
+        private class CalendarDropDown : ToolStripDropDown
+        {
+            public void CloseUp()
+            {
+                Close();
+                OnItemClicked(new ToolStripItemClickedEventArgs(Items[0]));
+            }
         }
 
         protected override void Dispose(bool disposing)
