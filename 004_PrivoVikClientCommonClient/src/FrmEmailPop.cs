@@ -31,11 +31,12 @@ namespace PrivoVik.Client.Common.Client
             this.lklView = new LinkLabel();
             this.lklView.Text = "查看";
             this.lklView.SetBounds(6, 88, 60, 18);
-            this.lklView.Click += new EventHandler(lklView_Click);
+            // LinkClicked comes at the end of the link's mouse-up, so the pop-up may be disposed there
+            this.lklView.LinkClicked += new LinkLabelLinkClickedEventHandler(lklView_Click);
             this.lklClose = new LinkLabel();
             this.lklClose.Text = "关闭";
             this.lklClose.SetBounds(PopWidth - 50, 88, 44, 18);
-            this.lklClose.Click += new EventHandler(lklClose_Click);
+            this.lklClose.LinkClicked += new LinkLabelLinkClickedEventHandler(lklClose_Click);
             this.Controls.AddRange(new Control[] { this.lblAddr, this.lblInfo, this.lklView, this.lklClose });
             this.BackgroundImage = Properties.Resources.AlarmPop_BG;
             this.BackgroundImageLayout = ImageLayout.Stretch;
@@ -77,14 +78,14 @@ namespace PrivoVik.Client.Common.Client
             this.Dispose();
         }
 
-        private void lklView_Click(object sender, EventArgs e)
+        private void lklView_Click(object sender, LinkLabelLinkClickedEventArgs e)
         {
             DataRow drw = this.drwEmail;
             this.CloseForm();
             CSchedulePopUtil.CurrentUtil.ViewEmailBiz(null, drw);
         }
 
-        private void lklClose_Click(object sender, EventArgs e)
+        private void lklClose_Click(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.CloseForm();
         }

@@ -335,7 +335,7 @@ namespace PrivoVik.Tests.Email
             Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(manage, "btnReceive").PerformButtonClick(); EmailTests.Wait(() => !File.Exists(Path.Combine(drop, "2.eml"))); EmailTests.Wait(() => Ui.Get<object>(manage, "recieveProgressDialog") == null || !Ui.Get<bool>(Ui.Get<object>(manage, "recieveProgressDialog"), "IsBusy")); });
             FrmEmailPop pop = null;
             EmailTests.Wait(() => (pop = Application.OpenForms.OfType<FrmEmailPop>().LastOrDefault(p => p.Visible && Ui.Get<Label>(p, "lblInfo").Text.Contains("Order 4711 shipped"))) != null);
-            Assert.Empty(Ui.Dialogs(() => Ui.Call(pop, "lklView_Click", null, EventArgs.Empty)));
+            Assert.Empty(Ui.Dialogs(() => Ui.Mouse(Ui.Get<LinkLabel>(pop, "lklView"), new System.Drawing.Point(4, 9))));
             FrmEmailDetail detail = CrmUi.Last<FrmEmailDetail>();
             Assert.Equal("Order 4711 shipped", Ui.Get<Control>(Ui.Get<object>(detail, "emailShow1"), "txtSubject").Text);
             Assert.Empty(Ui.Dialogs(() => Ui.Call(detail, "btnReply_ButtonClick", null, EventArgs.Empty)));
