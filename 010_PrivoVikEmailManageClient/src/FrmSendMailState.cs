@@ -59,7 +59,7 @@ namespace PrivoVik.EmailManage.Client
 
 		private FrmSendMailState()
 		{
-			Text = Properties.Resources.StringSendingState.Replace("{0}", "");
+			Text = string.Format(Properties.Resources.StringSendingState, 0);
 			Width = 360; Height = 110;
 			info.Dock = DockStyle.Top; bar.Dock = DockStyle.Bottom;
 			Controls.Add(info); Controls.Add(bar);
@@ -83,10 +83,12 @@ namespace PrivoVik.EmailManage.Client
 		private void Report(int value)
 		{
 			bar.Value = Math.Max(0, Math.Min(100, value));
+			Text = string.Format(Properties.Resources.StringSendingState, bar.Value);
 			if (ProgressChanged != null) ProgressChanged(this, new ProgressChangedArgs(value));
 		}
 
-		/// <summary>Sends and raises SendComplete with the outcome.</summary>
+		/// <summary>Sends, closes after a good send (a failure stays shown with its error), and raises SendComplete
+		/// with the outcome.</summary>
 		public void Send()
 		{
 			if (IsBusy) return;
@@ -104,6 +106,7 @@ namespace PrivoVik.EmailManage.Client
 			}
 			IsBusy = false;
 			Report(100);
+			if (result.Success) Close();
 			if (SendComplete != null) SendComplete(this, result);
 		}
 

@@ -109,8 +109,9 @@ namespace PrivoVik.Tests.Email
             Assert.DoesNotContain("Fair dates", EmailTests.List(manage).Rows.Cast<DataRow>().Select(r => (string)r["subject"]));
             // and the reader no longer shows the mail sent: an empty folder shows none
             Assert.True(EmailTests.List(manage).Rows.Count > 0 || !Ui.Get<Control>(manage, "emailShow1").Visible);
-            // the writer reports the send in its status bar; its progress window stays out of sight
+            // the progress window stays out of sight, closed after the good send with the percentage in its title
             Assert.DoesNotContain(Application.OpenForms.OfType<FrmSendMailState>(), f => f.Visible);
+            Assert.Equal("正在发送 100%", Ui.Get<Form>(writer, "sendFrom").Text);
             Ui.Close(manage);
         }
 
