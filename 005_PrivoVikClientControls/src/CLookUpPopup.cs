@@ -171,7 +171,7 @@ namespace PrivoVik.Client.Controls
             }
             grdList.Columns.Clear();
             if (m_MultiSelect)
-                AddColumn(SelectedColumn, "", 30, true);
+                AddColumn(SelectedColumn, "选择", 40, true);
             GridColumn[] columns = info.GetGridColumns();
             if (columns != null)
             {

@@ -19,7 +19,7 @@ namespace PrivoVik.Tests.BaseData
             Form list = Ui.Open("wd.Schedule");
             string title = "Enter " + Guid.NewGuid().ToString("N").Substring(0, 6);
             bool listClosed = false, dialogOpen = false;
-            string actor = null;
+            string actor = null, tickCaption = null;
             Ui.Dialogs(() => Ui.Click(list, "btnNew"), f => Ui.Later(f, () =>
             {
                 CLookUpEdit actors = Ui.Get<CLookUpEdit>(f, "lueActorMulti");
@@ -28,6 +28,7 @@ namespace PrivoVik.Tests.BaseData
                 Form drop = Application.OpenForms.OfType<CLookUpPopup>().Single(p => p.Visible);
                 DataGridView grid = Ui.Get<DataGridView>(drop, "grdList");
                 actor = (string)((DataRowView)grid.CurrentRow.DataBoundItem)["user_id"];
+                tickCaption = grid.Columns[0].HeaderText;
                 System.Drawing.Rectangle tick = grid.GetCellDisplayRectangle(0, grid.CurrentRow.Index, false);
                 Ui.Mouse(grid, new System.Drawing.Point(tick.X + tick.Width / 2, tick.Y + tick.Height / 2));
                 Ui.Key(Keys.Enter);
@@ -37,6 +38,7 @@ namespace PrivoVik.Tests.BaseData
             }));
             Assert.True(listClosed);
             Assert.True(dialogOpen);
+            Assert.Equal("选择", tickCaption);
             Assert.Equal(new[] { actor }, Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "schedule_title", title).Rows.Cast<DataRow>().Select(r => (string)r["actor_id"]));
             Ui.Close(list);
         }
