@@ -240,7 +240,16 @@ namespace DevExpress.XtraEditors
 		protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); Properties.RaiseKeyDown(this, e); }
 		protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); Properties.RaiseKeyPress(this, e); }
 		protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); Properties.RaiseKeyUp(this, e); }
-		protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(this, e); }
+		protected override void OnValidating(CancelEventArgs e)
+		{
+			// Mono's binding writes its value back as the box is validated, changed or not; .NET's only a changed one
+			List<Binding> unchanged = new List<Binding>();
+			foreach(Binding b in DataBindings)
+				if(b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && PendingInput.Unchanged(b)) { unchanged.Add(b); b.DataSourceUpdateMode = DataSourceUpdateMode.Never; }
+			try { base.OnValidating(e); }
+			finally { foreach(Binding b in unchanged) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
+			Properties.RaiseValidating(this, e);
+		}
 		protected override void OnValidated(EventArgs e) { base.OnValidated(e); PendingInput.Done(this); }
 		/// <summary>Writes what the editor holds for <paramref name="row"/> into it (the row's edit is ending).</summary>
 		internal void PullPending(DataRow row)
@@ -276,8 +285,9 @@ namespace DevExpress.XtraEditors
 	/// Mono's CurrencyManager passes a changed row on to its bound controls only while it holds the row in its
 	/// own edit, so after EndCurrentEdit a value the code writes into the current row (a booked number) never
 	/// reaches the control (.NET passes it on). Each manager an editor binds through is watched once: when its
-	/// current new or modified row (not in edit) changes, a bound control (of any kind) that still shows nothing
-	/// re-reads the row's value; controls showing a value, maybe unsaved input, are left alone.
+	/// current new or modified row (not in edit) changes, a bound editor that shows what its binding last gave it
+	/// (no input pending) and any other bound control that still shows nothing re-read the row's value; controls
+	/// holding the user's unsaved input are left alone.
 	/// </summary>
 	static class BindingFollower
 	{
@@ -305,7 +315,7 @@ namespace DevExpress.XtraEditors
 							string field = x.BindingMemberInfo.BindingField;
 							PropertyDescriptor prop = x.Control == null ? null : TypeDescriptor.GetProperties(x.Control)[x.PropertyName];
 							if(prop == null || x.ControlUpdateMode == ControlUpdateMode.Never || !view.Row.Table.Columns.Contains(field)) continue;
-							if(Empty(prop.GetValue(x.Control)) && !Empty(view.Row[field])) x.ReadValue();
+							if(x.Control is BaseEdit ? PendingInput.Unchanged(x) : Empty(prop.GetValue(x.Control)) && !Empty(view.Row[field])) x.ReadValue();
 						}
 					}
 					finally { busy = false; }
@@ -328,7 +338,7 @@ namespace DevExpress.XtraEditors
 		static readonly ConditionalWeakTable<DataRow, object> began = new ConditionalWeakTable<DataRow, object>();
 		static readonly ConditionalWeakTable<DataTable, object> hooked = new ConditionalWeakTable<DataTable, object>();
 		static readonly ConditionalWeakTable<Binding, Pushed> pushed = new ConditionalWeakTable<Binding, Pushed>();
-		/// <summary>Keeps what each binding last gave its control.</summary>
+		/// <summary>Keeps what each binding last gave its control or took from it.</summary>
 		public static void Track(ControlBindingsCollection bindings)
 		{
 			foreach(Binding b in bindings)
@@ -345,6 +355,7 @@ namespace DevExpress.XtraEditors
 					if(row != null && b.Control is BaseEdit && pending.TryGetValue(row, out list) && list.Contains((BaseEdit)b.Control) && Differs(b, row)) e.Value = ControlValue(b);
 					p.Args = e;
 				};
+				b.Parse += delegate(object s, ConvertEventArgs e) { p.Args = e; };   // what it wrote, the row holds too
 			}
 		}
 		public static DataRow RowOf(Binding b)
@@ -375,6 +386,15 @@ namespace DevExpress.XtraEditors
 			string field = b.BindingMemberInfo.BindingField;
 			if(row.RowState == DataRowState.Deleted || !row.Table.Columns.Contains(field)) return false;
 			return !Same(ControlValue(b), row[field]);
+		}
+		/// <summary>Whether the binding's editor shows what the binding last gave it, with no input pending.</summary>
+		public static bool Unchanged(Binding b)
+		{
+			DataRow row = RowOf(b);
+			List<BaseEdit> list;
+			Pushed p;
+			if(row != null && pending.TryGetValue(row, out list) && list.Contains(b.Control as BaseEdit)) return false;
+			return pushed.TryGetValue(b, out p) && p.Args != null && Same(ControlValue(b), p.Args.Value);
 		}
 		static bool DiffersFrom(BaseEdit edit, DataRow row)
 		{
