@@ -59,7 +59,7 @@ namespace PrivoVik.Tests.BaseData
                     shown = string.Join("|", new[] { "txtTel", "lueSex", "chkActive", "txtEmail" }.Select(n => Ui.Get<Control>(f, n))
                         .Select(c => c.Name + "=" + c.Text + (c is CCheckEdit ? ((CCheckEdit)c).Checked.ToString() : "") + (c.Enabled ? "" : " disabled")));
                     Ui.Later(f, () => Ui.Click(f, "btnClose"));
-                }, Ui.Answer(DialogResult.Yes));
+                });
                 Assert.Equal("txtTel= disabled|lueSex= disabled|chkActive=有效False disabled|txtEmail=sales@localhost", shown);
                 DataRow sales = Ui.Rows("PrivoVik.BaseData.Server.CBizBsUser", "user_code", "sales").Rows[0];
                 Assert.Equal("010-0000001|F|T", sales["tel"] + "|" + sales["sex"] + "|" + sales["active"]);

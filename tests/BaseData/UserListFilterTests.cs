@@ -30,7 +30,7 @@ namespace PrivoVik.Tests.BaseData
             Assert.Equal("off-sales", grid.GetFocusedDataRow()["office_id"]);
             Assert.Equal(grid.RowCount, Ui.Get<Control>(users, "grdUser").Controls.OfType<DataGridView>().First().RowCount);
             string opened = null;
-            Ui.Dialogs(() => Ui.Click(users, "btnEdit"), f => Ui.Later(f, () => { opened = Ui.Get<Control>(f, "txtUserCode").Text; Ui.Click(f, "btnClose"); }), Ui.Answer(DialogResult.No));
+            Ui.Dialogs(() => Ui.Click(users, "btnEdit"), f => Ui.Later(f, () => { opened = Ui.Get<Control>(f, "txtUserCode").Text; Ui.Click(f, "btnClose"); }));
             Assert.Equal(grid.GetFocusedDataRow()["user_code"], opened);
             Ui.Close(users);
         }

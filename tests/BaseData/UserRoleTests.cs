@@ -55,8 +55,7 @@ namespace PrivoVik.Tests.BaseData
                     CheckedListBox roles = Ui.Find<CheckedListBox>(f, "lstRole");
                     roles.SetItemChecked(roles.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "业务员"), true);
                     Ui.Later(f, () => Ui.Click(f, "btnOk"));
-                },
-                Ui.Answer(DialogResult.Yes));
+                });
             Assert.Contains("保存成功", texts);
             DataRow user = Ui.Rows("PrivoVik.BaseData.Server.CBizBsUser", "user_code", code).Rows[0];
             Assert.Equal("off-hq", user["office_id"]);

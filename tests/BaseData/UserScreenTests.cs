@@ -55,8 +55,7 @@ namespace PrivoVik.Tests.BaseData
                         Ui.Click(f, "btnSave");
                         Ui.Click(f, "btnClose");
                     }),
-                    Ui.Answer(DialogResult.OK),
-                    Ui.Answer(DialogResult.No));
+                    Ui.Answer(DialogResult.OK));
                 Assert.Equal("", shown);
                 Assert.Contains("保存成功", texts);
                 Assert.Equal("用户" + code, Ui.Rows("PrivoVik.BaseData.Server.CBizBsUser", "user_code", code).Rows[0]["user_name"]);

@@ -182,7 +182,7 @@ namespace PrivoVik.Tests.Finance
             Assert.Equal("BL-FI-001", stored["bill_no"]);
             Assert.Equal(100m, stored["amount"]);
             Assert.NotEqual("", stored["cost_no"].ToString());
-            Ui.Dialogs(() => edit.Close(), Ui.Answer(DialogResult.No));
+            Ui.Dialogs(() => edit.Close());
 
             Form second = Ui.Open("fi.OrderCostEdit", "action=NEW");
             DataRow copy = Ui.Get<DataRow>(second, "CurrentRow");
@@ -212,7 +212,7 @@ namespace PrivoVik.Tests.Finance
             string id = args.Substring(args.IndexOf('=') + 1);
             Assert.Equal(id, ds.Tables[0].Rows[0][0].ToString());
             Assert.Single(ds.Tables[lines].Rows);
-            Ui.Dialogs(() => edit.Close(), Ui.Answer(DialogResult.No));
+            Ui.Dialogs(() => edit.Close());
         }
     
         // An application for payment takes the supplier's contracts from the picker (each only once), is numbered
@@ -236,7 +236,7 @@ namespace PrivoVik.Tests.Finance
             Assert.Equal("supp-1", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["supplier_id"]);
             Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(edit, "btnConfirm"), Ui.Answer(DialogResult.OK)).Single());
             Assert.Equal("T", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["confirmed"]);
-            Ui.Dialogs(() => edit.Close(), Ui.Answer(DialogResult.No));
+            Ui.Dialogs(() => edit.Close());
         }
     }
 }

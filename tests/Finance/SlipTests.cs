@@ -178,7 +178,7 @@ namespace PrivoVik.Tests.Finance
             Assert.Equal("SO-FI-001", Postings(id).Single()["order_no"]);
             Ui.Dialogs(() => Ui.Click(edit, "btnUnConfirm"), Ui.Answer(DialogResult.OK));
             Assert.Empty(Postings(id));
-            Ui.Dialogs(() => edit.Close(), Ui.Answer(DialogResult.No));
+            Ui.Dialogs(() => edit.Close());
         }
     }
 }
