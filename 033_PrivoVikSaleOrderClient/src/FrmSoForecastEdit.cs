@@ -61,6 +61,18 @@ namespace PrivoVik.SaleOrder.Client
             lblState = Field("状态", new Label());
             grdDetail = new DataGridView();
             grdDetail.Dock = DockStyle.Fill;
+            // the cost lines' captions; ids and states are not shown
+            string[] captions = { "cost_name", "费用名称", "inout", "收支", "amount", "金额", "rate_to_rmb", "兑人民币汇率", "amount_rmb", "折人民币金额",
+                "actual_amount", "实际金额", "actual_amount_rmb", "实际折人民币金额", "remark", "备注" };
+            grdDetail.DataBindingComplete += delegate
+            {
+                foreach (DataGridViewColumn c in grdDetail.Columns)
+                {
+                    int i = Array.IndexOf(captions, c.DataPropertyName);
+                    c.Visible = i >= 0;
+                    if (i >= 0) c.HeaderText = captions[i + 1];
+                }
+            };
             this.Controls.Add(grdDetail);
             this.Controls.Add(tlpHeader);
             this.Controls.Add(tlsForecast);

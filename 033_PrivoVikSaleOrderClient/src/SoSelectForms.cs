@@ -6,6 +6,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Client.Controls;
 using PrivoVik.Common;
@@ -78,7 +80,8 @@ namespace PrivoVik.SaleOrder.Client
     public class FrmSoPickList : FrmSoDialog
     {
         public TextBox txtSoNo;
-        protected DataGridView grdList;
+        protected GridControl grdList;
+        protected GridView grvList = new GridView();
         private Button btnSearch;
 
         public FrmSoPickList(string title, string searchLabel)
@@ -88,10 +91,10 @@ namespace PrivoVik.SaleOrder.Client
             btnSearch = Add("", new Button());
             btnSearch.Text = "查询";
             btnSearch.Click += delegate { Search(); };
-            grdList = Add("", new DataGridView());
-            grdList.Size = new System.Drawing.Size(640, 300);
-            grdList.AllowUserToAddRows = grdList.AllowUserToDeleteRows = false;
-            grdList.CellDoubleClick += delegate { if (CheckInput()) this.DialogResult = DialogResult.OK; };
+            grdList = Add("", new GridControl());
+            grdList.MainView = grvList;
+            grdList.Size = new System.Drawing.Size(900, 300);
+            grvList.DoubleClick += delegate { if (CheckInput()) this.DialogResult = DialogResult.OK; };
         }
 
         protected virtual void Search() { }
@@ -114,13 +117,13 @@ namespace PrivoVik.SaleOrder.Client
         protected DataRow[] Chosen()
         {
             List<DataRow> rows = new List<DataRow>();
-            grdList.EndEdit();
+            grvList.CloseEditor();
             if (Rows == null) return rows.ToArray();
             if (Rows.Columns.Contains("Selected"))
                 foreach (DataRow r in Rows.Rows)
                     if (r["Selected"] is bool && (bool)r["Selected"]) rows.Add(r);
-            if (rows.Count == 0 && grdList.CurrentRow != null && grdList.CurrentRow.DataBoundItem is DataRowView)
-                rows.Add(((DataRowView)grdList.CurrentRow.DataBoundItem).Row);
+            if (rows.Count == 0 && grvList.GetFocusedDataRow() != null)
+                rows.Add(grvList.GetFocusedDataRow());
             return rows.ToArray();
         }
     }
@@ -130,7 +133,11 @@ namespace PrivoVik.SaleOrder.Client
     {
         public string doc_id;
 
-        public FrmSelectDoc() : base("选择报关单", "报关单号") { }
+        public FrmSelectDoc() : base("选择报关单", "报关单号")
+        {
+            CGridColumns.Show(grvList, "doc_no", "报关单证号", "invoice_no", "外销发票号", "so_no", "销售订单号", "cust_name", "客户", "ship_date", "出货日期",
+                "signer_name", "业务员", "pol_name", "装运港", "pod_name", "目的港", "currency", "币别", "amount", "出货金额", "status", "当前状态");
+        }
 
         protected override void Search()
         {
@@ -174,7 +181,12 @@ namespace PrivoVik.SaleOrder.Client
         public DataRow[] drwSkusList;
         private string shipHeaderId = "";
 
-        public FrmSelectSmSku() : base("选择货物", "发票号") { }
+        public FrmSelectSmSku() : base("选择货物", "发票号")
+        {
+            CGridColumns.Show(grvList, "Selected", "选择", "sku_index", "序号", "po_no", "采购订单号", "materials", "石种", "sku_name_cn", "中文品名",
+                "sku_name_en", "英文品名", "length", "长度", "width", "宽度", "height", "厚度", "quantity", "数量", "quantity_uom", "计量单位",
+                "price", "单价", "amount", "金额");
+        }
 
         private IBizSmHeader bizSm
         {

@@ -50,10 +50,8 @@ namespace PrivoVik.Sample.Client
 			grvList.GridControl = grdList;
 			grdList.ViewCollection.Add(grvList);
 			grvList.OptionsBehavior.Editable = false;
-			string[] cols = { "ss_no", "寄样单号", "status", "状态", "send_date", "寄样日期", "cust_name", "客户", "courier_name", "快递公司",
-				"courier_no", "快递单号", "sender_code", "寄样人", "amount", "金额", "currency", "币种", "confirmed_date", "审核日期" };
-			for (int i = 0; i < cols.Length; i += 2)
-				grvList.Columns.AddVisible(cols[i], cols[i + 1]);
+			CGridColumns.Show(grvList, "ss_no", "寄样单号", "status", "状态", "send_date", "寄样日期", "cust_name", "客户", "courier_name", "快递公司",
+				"courier_no", "快件单号", "sender_code", "寄样人", "amount", "样品费", "currency", "样品费币别", "confirmed_date", "审核日期");
 			grdList.Dock = DockStyle.Fill;
 			pgcList.Dock = DockStyle.Top;
 			ctsList.Dock = DockStyle.Top;

@@ -7,6 +7,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Common;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Client.Controls;
@@ -17,7 +19,8 @@ namespace PrivoVik.SCM.Client
 	public abstract class FrmScmList : frmBase
 	{
 		protected readonly ToolStrip tlpList = new ToolStrip();
-		protected readonly DataGridView grdList = new DataGridView();
+		protected readonly GridControl grdList = new GridControl();
+		protected readonly GridView grvList = new GridView();
 		protected readonly CPageController pgcList = new CPageController();
 		private DataTable m_dtList;
 		private string m_filter = "";
@@ -32,20 +35,23 @@ namespace PrivoVik.SCM.Client
 			tlpList.Items.Add(Button("btnUnconfirm", unconfirmText, delegate { ConfirmSelected(false); }));
 			tlpList.Items.Add(Button("btnRefresh", "刷新", delegate { SearchData(); }));
 			tlpList.Items.Add(Button("btnClose", "关闭", delegate { Close(); }));
+			grdList.MainView = grvList;
 			grdList.Dock = DockStyle.Fill;
-			grdList.AllowUserToAddRows = false;
-			grdList.AllowUserToDeleteRows = false;
-			grdList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			grdList.CellDoubleClick += delegate(object s, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) EditCurrent(); };
-			grdList.DataBindingComplete += delegate
-			{
-				foreach (DataGridViewColumn col in grdList.Columns) col.ReadOnly = col.Name != "Selected";
-			};
+			grvList.DoubleClick += delegate { EditCurrent(); };
 			pgcList.Dock = DockStyle.Bottom;
 			pgcList.PageClick += delegate { SearchData(); };
 			Controls.Add(grdList);
 			Controls.Add(pgcList);
 			Controls.Add(tlpList);
+		}
+
+		/// <summary>The list's columns (field, caption ...) after the tick column 选择, which alone is edited.</summary>
+		protected void ShowColumns(params string[] fieldsAndCaptions)
+		{
+			List<string> all = new List<string>(new[] { "Selected", "选择" });
+			all.AddRange(fieldsAndCaptions);
+			CGridColumns.Show(grvList, all.ToArray());
+			foreach (DevExpress.XtraGrid.Columns.GridColumn col in grvList.Columns) col.OptionsColumn.AllowEdit = col.FieldName == "Selected";
 		}
 
 		private static ToolStripButton Button(string name, string text, EventHandler click)
@@ -119,7 +125,7 @@ namespace PrivoVik.SCM.Client
 		{
 			get
 			{
-				grdList.EndEdit();
+				grvList.CloseEditor();
 				List<string> ids = new List<string>();
 				if (m_dtList == null) return "";
 				foreach (DataRow r in m_dtList.Rows)
@@ -131,7 +137,7 @@ namespace PrivoVik.SCM.Client
 
 		private DataRow CurrentRow
 		{
-			get { return grdList.CurrentRow != null && grdList.CurrentRow.DataBoundItem is DataRowView ? ((DataRowView)grdList.CurrentRow.DataBoundItem).Row : null; }
+			get { return grvList.GetFocusedDataRow(); }
 		}
 
 		public void ConfirmSelected(bool confirm)
@@ -177,6 +183,8 @@ namespace PrivoVik.SCM.Client
 		public FrmPurchaseOrderList() : base("审核", "撤消审核")
 		{
 			Text = "采购单列表";
+			ShowColumns("po_no", "采购单号", "supplier_name", "供应商", "signer_name", "采购人", "sign_date", "采购日期", "currency", "采购单币别",
+				"amount", "合同金额", "confirmed", "审核");
 		}
 
 		private IBizPurchaseOrderOperator bizPoOperator
@@ -233,6 +241,8 @@ namespace PrivoVik.SCM.Client
 		public FrmQueryPriceList() : base("锁定", "解锁")
 		{
 			Text = "询价单列表";
+			ShowColumns("qp_no", "询价单编号", "qt_no", "对客户报价单号", "supplier_name", "供应商", "query_type", "询价方式", "qp_date", "询价日期",
+				"usefulness_date", "失效日期", "querier_name", "询价人", "is_restore", "是否回复", "remark", "备注", "locked", "锁定");
 			tlpList.Items.Insert(0, new ToolStripLabel("询价单号"));
 			tlpList.Items.Insert(1, txtQpNo);
 			tlpList.Items.Insert(2, new ToolStripLabel("供应商"));

@@ -4,6 +4,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using PrivoVik.Client.Controls;
 using PrivoVik.Common;
 using PrivoVik.SCM.Common;
 
@@ -13,7 +16,8 @@ namespace PrivoVik.SCM.Client
 	{
 		private readonly TextBox txtNo = new TextBox();
 		private readonly TextBox txtMaterials = new TextBox();
-		private readonly DataGridView grdSku = new DataGridView();
+		private readonly GridControl grdSku = new GridControl();
+		protected readonly GridView grvSku = new GridView();
 		private DataTable m_dtSku;
 		private bool m_all;
 		/// <summary>True: the picker chooses projects (result in drwSkus), false: lines (result in drwSkusList).</summary>
@@ -47,8 +51,8 @@ namespace PrivoVik.SCM.Client
 			btnOk.Text = "确定";
 			btnOk.Click += delegate { Confirm(); };
 			bottom.Controls.AddRange(new Control[] { btnCancel, btnOk });
+			grdSku.MainView = grvSku;
 			grdSku.Dock = DockStyle.Fill;
-			grdSku.AllowUserToAddRows = false;
 			Controls.Add(grdSku);
 			Controls.Add(top);
 			Controls.Add(bottom);
@@ -106,11 +110,11 @@ namespace PrivoVik.SCM.Client
 		/// <summary>The ticked lines (or the current one when none is ticked) become drwSkusList.</summary>
 		public void Confirm()
 		{
-			grdSku.EndEdit();
+			grvSku.CloseEditor();
 			if (m_dtSku == null) return;
 			DataRow[] picked = m_dtSku.Select("Selected = true");
-			if (picked.Length == 0 && grdSku.CurrentRow != null && grdSku.CurrentRow.DataBoundItem is DataRowView)
-				picked = new DataRow[] { ((DataRowView)grdSku.CurrentRow.DataBoundItem).Row };
+			if (picked.Length == 0 && grvSku.GetFocusedDataRow() != null)
+				picked = new DataRow[] { grvSku.GetFocusedDataRow() };
 			if (chkstatus) drwSkus = picked;
 			else drwSkusList = picked;
 			if (picked.Length == 0)
@@ -125,7 +129,11 @@ namespace PrivoVik.SCM.Client
 	/// <summary>Quotation lines (CBizQueryPriceOperator.SearchQuoteSku).</summary>
 	public class FrmSelectQtSku : FrmSkuPicker
 	{
-		public FrmSelectQtSku() : base("选择报价单明细", "报价单号") { }
+		public FrmSelectQtSku() : base("选择报价单明细", "报价单号")
+		{
+			CGridColumns.Show(grvSku, "Selected", "选择", "qt_no", "报价单号", "sku_index", "序号", "project_title", "工程名称", "materials", "石种", "sku_name_cn", "中文品名",
+				"sku_name_en", "英文品名", "length", "长度", "width", "宽度", "height", "厚度", "quantity", "数量", "main_uom", "计量单位", "price", "FOB报价单价", "amount", "FOB报价总金额");
+		}
 
 		/// <summary>The order is kept by projects (true) or by lines only (false); the title says which.</summary>
 		public void VisableTbc(bool visible)
@@ -142,7 +150,11 @@ namespace PrivoVik.SCM.Client
 	/// <summary>Sale-order lines (CBizPurchaseOrderOperator.SearchSoSku).</summary>
 	public class FrmSelectSoSku : FrmSkuPicker
 	{
-		public FrmSelectSoSku() : base("选择销售单明细", "销售单号") { }
+		public FrmSelectSoSku() : base("选择销售单明细", "销售单号")
+		{
+			CGridColumns.Show(grvSku, "Selected", "选择", "so_no", "销售订单号", "project_title", "工程名称", "materials", "石种", "sku_name_cn", "中文品名", "sku_name_en", "英文品名",
+				"length", "长度", "width", "宽度", "height", "厚度", "quantity", "数量", "quantity_uom", "计量单位", "price", "单价", "amount", "金额");
+		}
 		protected override string NoKey { get { return "so_no"; } }
 		protected override DataSet Search(string filter)
 		{
@@ -153,7 +165,11 @@ namespace PrivoVik.SCM.Client
 	/// <summary>Query-price lines (CBizPurchaseOrderOperator.SearchQpSku).</summary>
 	public class FrmSelectQpSku : FrmSkuPicker
 	{
-		public FrmSelectQpSku() : base("选择询价单明细", "询价单号") { }
+		public FrmSelectQpSku() : base("选择询价单明细", "询价单号")
+		{
+			CGridColumns.Show(grvSku, "Selected", "选择", "qp_no", "询价单号", "sku_index", "序号", "project_title", "工程唛头", "materials", "石种", "supplier_name", "供应商",
+				"sku_name_en", "中文品名", "length", "长度", "width", "宽度", "height", "厚度", "min_quantity", "数量", "main_uom", "计量单位", "price", "工厂单价(￥)", "amount", "总金额(￥)");
+		}
 		protected override string NoKey { get { return "qp_no"; } }
 		protected override DataSet Search(string filter)
 		{

@@ -8,6 +8,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Common;
 using PrivoVik.Client.Common.Client;
+using PrivoVik.Client.Controls;
 using PrivoVik.SCM.Common;
 
 namespace PrivoVik.SCM.Client
@@ -47,6 +48,7 @@ namespace PrivoVik.SCM.Client
 			grdList.ViewCollection.Add(grvList);
 			grdList.Dock = DockStyle.Fill;
 			grvList.OptionsBehavior.Editable = false;
+			CGridColumns.Show(grvList, "supplier_name", "供应商", "currency", "币别", "po_count", "采购单数", "quantity", "数量", "amount", "金额");
 			Controls.Add(grdList);
 			Controls.Add(filter);
 		}
@@ -86,7 +88,6 @@ namespace PrivoVik.SCM.Client
 		{
 			DataSet ds = bizReportPo.SearchPurchaseTotal(ParamString);
 			grdList.DataSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
-			grvList.PopulateColumns();
 		}
 
 		public void Export(string fileName)

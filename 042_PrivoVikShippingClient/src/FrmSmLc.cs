@@ -5,7 +5,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Client.Common.Client;
+using PrivoVik.Client.Controls;
 using PrivoVik.Common;
 using PrivoVik.Shipping.Common;
 
@@ -14,7 +17,8 @@ namespace PrivoVik.Shipping.Client
 	public class FrmSmLcList : frmBase
 	{
 		private readonly ToolStrip tlsLc = new ToolStrip();
-		private readonly DataGridView grdLc = new DataGridView();
+		private readonly GridControl grdLc = new GridControl();
+		private readonly GridView grvLc = new GridView();
 		private readonly FrmSmLcFilter frmFilter = new FrmSmLcFilter();
 		private DataTable dtLc;
 		private string filter = "";
@@ -35,9 +39,11 @@ namespace PrivoVik.Shipping.Client
 			AddButton("btnConfirm", "审核", delegate { Act(false, "审核", delegate(string ids) { BizLc.ConfirmLcList(ids, true); }); });
 			AddButton("btnUnconfirm", "撤销审核", delegate { Act(true, "撤销审核", delegate(string ids) { BizLc.CancelConfirmLcList(ids, false); }); });
 			AddButton("btnRefresh", "刷新", delegate { SearchData(filter); });
+			grdLc.MainView = grvLc;
+			CGridColumns.Show(grvLc, "Selected", "选择", "lc_no", "信用证号", "issue_date", "来证日期", "load_date", "装运日期", "cust_name", "客户名称",
+				"valid_date", "有效期", "incoterm", "价格条款", "currency", "币别", "amount", "金额", "issuing_bank", "开证行", "check_status", "审核");
 			grdLc.Dock = DockStyle.Fill;
-			grdLc.AllowUserToAddRows = false;
-			grdLc.CellDoubleClick += delegate { EditData(); };
+			grvLc.DoubleClick += delegate { EditData(); };
 			this.Controls.Add(grdLc);
 			this.Controls.Add(tlsLc);
 		}
@@ -79,15 +85,15 @@ namespace PrivoVik.Shipping.Client
 
 		private void EditData()
 		{
-			if (grdLc.CurrentRow == null || !(grdLc.CurrentRow.DataBoundItem is DataRowView)) return;
-			DataRow r = ((DataRowView)grdLc.CurrentRow.DataBoundItem).Row;
+			DataRow r = grvLc.GetFocusedDataRow();
+			if (r == null) return;
 			NavigateForm("sm.LcEdit", "action=edit;lcid=" + r["lc_id"] + (r["check_status"].ToString() == "T" ? ";IsReadOnly=T" : ""));
 		}
 
 		/// <summary>Runs the action on the ";"-joined ids of the selected letters that are (confirmed) or are not confirmed yet.</summary>
 		private void Act(bool confirmed, string what, Action<string> action)
 		{
-			grdLc.EndEdit();
+			grvLc.CloseEditor();
 			string ids = "";
 			if (dtLc != null)
 				foreach (DataRow r in dtLc.Select("Selected = true"))
@@ -133,6 +139,7 @@ namespace PrivoVik.Shipping.Client
 			AddField("ship_from", "装运港", false);
 			AddField("ship_to", "目的港", false);
 			AddField("remark", "备注", false);
+			CGridColumns.Show(grvDetail, "so_no", "销售单号", "cust_name", "客户名称", "currency", "币别", "amount", "金额", "remark", "备注");
 		}
 
 		private static IBizLcOp BizLc

@@ -1,12 +1,16 @@
 // Written for this project: the eight shipping finance report panes that FrmReport creates by name, each a date
 // filter and a grid over its CBizShipFinance call, with export to a CSV file.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Common;
+using PrivoVik.Client.Controls;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Shipping.Common;
 
@@ -17,7 +21,13 @@ namespace PrivoVik.Shipping.Client
 		protected DateTimePicker dtpFrom = new DateTimePicker();
 		protected DateTimePicker dtpTo = new DateTimePicker();
 		protected TextBox txtKey = new TextBox();
-		protected DataGridView grdReport = new DataGridView();
+		protected GridControl grdReport = new GridControl();
+		protected GridView grvReport = new GridView();
+		/// <summary>The captions of the report columns, as the shipping and finance screens caption these fields.</summary>
+		private static readonly string[] Captions = { "ship_header_no", "出货单号", "ship_date", "出货日期", "so_no", "销售单号", "invoice_no", "外销发票号",
+			"cust_name", "客户", "pod_name", "目的港", "ship_currency", "出货币别", "ship_amount", "出货金额", "invoice_amount", "发票金额",
+			"back_amount", "收汇金额", "received", "已收金额", "open_amount", "未收金额", "operate_forwarder_name", "操作货代",
+			"appoint_forwarder_name", "指定货代", "ship_count", "出货次数", "month", "月份", "signer_name", "业务员" };
 		protected Button btnSearch = new Button(), btnExport = new Button();
 
 		protected CShipFinanceReport()
@@ -34,9 +44,9 @@ namespace PrivoVik.Shipping.Client
 			l1.Text = "日期从"; l2.Text = "到"; l3.Text = "关键字";
 			l1.AutoSize = l2.AutoSize = l3.AutoSize = true;
 			top.Controls.AddRange(new Control[] { l1, dtpFrom, l2, dtpTo, l3, txtKey, btnSearch, btnExport });
+			grdReport.MainView = grvReport;
 			grdReport.Dock = DockStyle.Fill;
-			grdReport.ReadOnly = true;
-			grdReport.AllowUserToAddRows = false;
+			grvReport.OptionsBehavior.Editable = false;
 			Controls.Add(grdReport);
 			Controls.Add(top);
 		}
@@ -57,7 +67,13 @@ namespace PrivoVik.Shipping.Client
 		{
 			IBizShipFinance biz = CApp.CreateObject("PrivoVik.Shipping.Server.CBizShipFinance") as IBizShipFinance;
 			DataSet ds = Search(biz, Filter);
-			grdReport.DataSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
+			DataTable dt = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
+			grdReport.DataSource = dt;
+			List<string> shown = new List<string>();
+			if (dt != null)
+				foreach (DataColumn c in dt.Columns)
+					if (Array.IndexOf(Captions, c.ColumnName) >= 0) shown.AddRange(new[] { c.ColumnName, Captions[Array.IndexOf(Captions, c.ColumnName) + 1] });
+			CGridColumns.Show(grvReport, shown.ToArray());
 		}
 
 		private void Export()

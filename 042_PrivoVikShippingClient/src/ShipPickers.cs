@@ -4,7 +4,10 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Common;
+using PrivoVik.Client.Controls;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Shipping.Common;
 using PrivoVik.SaleOrder.Common;
@@ -14,7 +17,8 @@ namespace PrivoVik.Shipping.Client
 	/// <summary>A grid of rows with a "Selected" check column and OK/Cancel.</summary>
 	public class CShipPickForm : Form
 	{
-		protected DataGridView grid = new DataGridView();
+		protected GridControl grid = new GridControl();
+		protected GridView view = new GridView();
 		protected DataTable Data;
 		protected Button btnOk = new Button();
 
@@ -22,8 +26,8 @@ namespace PrivoVik.Shipping.Client
 		{
 			Size = new Size(760, 460);
 			StartPosition = FormStartPosition.CenterParent;
+			grid.MainView = view;
 			grid.Dock = DockStyle.Fill;
-			grid.AllowUserToAddRows = false;
 			Panel bottom = new Panel();
 			bottom.Dock = DockStyle.Bottom;
 			bottom.Height = 34;
@@ -33,7 +37,7 @@ namespace PrivoVik.Shipping.Client
 			btnOk.Location = new Point(560, 5);
 			cancel.Location = new Point(650, 5);
 			cancel.DialogResult = DialogResult.Cancel;
-			btnOk.Click += delegate { grid.EndEdit(); if (Accept()) DialogResult = DialogResult.OK; };
+			btnOk.Click += delegate { view.CloseEditor(); if (Accept()) DialogResult = DialogResult.OK; };
 			bottom.Controls.Add(btnOk);
 			bottom.Controls.Add(cancel);
 			Controls.Add(grid);
@@ -58,8 +62,8 @@ namespace PrivoVik.Shipping.Client
 		{
 			if (Data == null) return new DataRow[0];
 			DataRow[] rows = Data.Select("Selected = true");
-			if (rows.Length == 0 && grid.CurrentRow != null && grid.CurrentRow.DataBoundItem is DataRowView)
-				rows = new DataRow[] { ((DataRowView)grid.CurrentRow.DataBoundItem).Row };
+			if (rows.Length == 0 && view.GetFocusedDataRow() != null)
+				rows = new DataRow[] { view.GetFocusedDataRow() };
 			return rows;
 		}
 
@@ -92,7 +96,12 @@ namespace PrivoVik.Shipping.Client
 		public DataTable DtHasAddedSku;
 		public DataRow[] drwSkusList = new DataRow[0];
 
-		public frmSelectSvSku() { Text = "选择销售货物"; }
+		public frmSelectSvSku()
+		{
+			Text = "选择销售货物";
+			CGridColumns.Show(view, "Selected", "选择", "so_no", "销售单号", "po_no", "采购订单号", "materials", "石种", "sku_name_cn", "中文品名", "sku_name_en", "英文品名",
+				"length", "长度", "width", "宽度", "height", "厚度", "quantity", "数量", "quantity_uom", "计量单位", "price", "单价", "amount", "金额");
+		}
 
 		public bool SearchData()
 		{
@@ -114,7 +123,12 @@ namespace PrivoVik.Shipping.Client
 		public bool AddProject;
 		public DataRow[] drwSkusList = new DataRow[0];
 
-		public frmSelectPoSku() { Text = "选择采购货物"; }
+		public frmSelectPoSku()
+		{
+			Text = "选择采购货物";
+			CGridColumns.Show(view, "Selected", "选择", "po_no", "采购订单号", "materials", "石种", "supplier_name", "供应商", "sku_name_cn", "中文品名",
+				"length", "长度", "width", "宽度", "height", "厚度", "quantity", "数量", "quantity_uom", "计量单位", "price", "单价", "amount", "金额");
+		}
 
 		public bool SearchData()
 		{
@@ -135,6 +149,8 @@ namespace PrivoVik.Shipping.Client
 		public string usertype = "";
 		public DataRow[] drwsSo = new DataRow[0];
 
+		public FrmVerifyUserSelect() { CGridColumns.Show(view, "Selected", "选择", "username", "用户中文名", "username_en", "用户英文名", "note", "备注"); }
+
 		protected override void OnLoad(EventArgs e)
 		{
 			Text = frmname;
@@ -152,7 +168,11 @@ namespace PrivoVik.Shipping.Client
 		public string soId = "";
 		public string soNO = "";
 
-		public FrmAllocationSelect() { Text = "选择核销单号"; }
+		public FrmAllocationSelect()
+		{
+			Text = "选择核销单号";
+			CGridColumns.Show(view, "Selected", "选择", "allocation_no", "核销单号", "allocation_status", "状态", "buy_user_code", "申领人", "buy_date", "申领日期");
+		}
 
 		protected override void OnLoad(EventArgs e)
 		{
@@ -183,6 +203,8 @@ namespace PrivoVik.Shipping.Client
 		public string cust_id = "";
 		public string cust_name = "";
 
+		public FrmOtherCustSelect() { CGridColumns.Show(view, "Selected", "选择", "cust_name", "客户名称", "cust_alias", "客户简称", "email", "邮箱", "country", "国家或地区"); }
+
 		protected override void OnLoad(EventArgs e)
 		{
 			Text = FormText;
@@ -208,7 +230,15 @@ namespace PrivoVik.Shipping.Client
 		public TextBox txtSoNo = new TextBox();
 		public DataRow[] drwSkusList = new DataRow[0];
 
-		public FrmSelectSmSku() { Text = "选择出货货物"; txtSoNo.Dock = DockStyle.Top; txtSoNo.ReadOnly = true; Controls.Add(txtSoNo); }
+		public FrmSelectSmSku()
+		{
+			Text = "选择出货货物";
+			txtSoNo.Dock = DockStyle.Top;
+			txtSoNo.ReadOnly = true;
+			Controls.Add(txtSoNo);
+			CGridColumns.Show(view, "Selected", "选择", "so_no", "销售单号", "po_no", "采购单号", "materials", "石种", "sku_name_cn", "中文品名", "sku_name_en", "英文品名",
+				"length", "长度", "width", "宽度", "height", "厚度", "quantity", "数量", "quantity_uom", "计量单位", "price", "单价", "amount", "金额");
+		}
 
 		public void ChkStatus1()
 		{
@@ -234,6 +264,9 @@ namespace PrivoVik.Shipping.Client
 		public FrmSelectSku(string boxNo, decimal length, decimal width, decimal height, decimal netWeight, decimal area, decimal quantity, DataTable skus)
 		{
 			Text = "装箱货物 " + boxNo;
+			CGridColumns.Show(view, "Selected", "选择", "sku_name_cn", "中文品名", "sku_name_en", "英文品名", "materials", "石种", "materials_en", "客户石种",
+				"length", "长度", "width", "宽度", "height", "厚度", "quantity", "数量", "quantity_uom", "计量单位",
+				"finished_piece_count", "已完成片数", "surplus_piece_count", "剩余片数");
 			DataTable dt = skus == null ? new DataTable() : skus.Copy();
 			if (dt.Columns.Contains("surplus_piece_count"))
 				foreach (DataRow r in dt.Select("ISNULL(surplus_piece_count,0)<=0")) dt.Rows.Remove(r);
@@ -249,7 +282,7 @@ namespace PrivoVik.Shipping.Client
 		public Hashtable HtPoNo = new Hashtable();
 		public string ParamString = "";
 
-		public frmPrintSet() { Text = "打印设置"; }
+		public frmPrintSet() { Text = "打印设置"; CGridColumns.Show(view, "Selected", "选择", "po_no", "采购订单号"); }
 
 		public DialogResult ShowForm()
 		{

@@ -6,7 +6,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Client.Common.Client;
+using PrivoVik.Client.Controls;
 using PrivoVik.Common;
 using PrivoVik.Shipping.Common;
 using PrivoVik.BaseData.Common;
@@ -17,7 +20,8 @@ namespace PrivoVik.Shipping.Client
 	{
 		private DataSet dsShip;
 		private TableLayoutPanel tlpHeader;
-		private DataGridView grdSku;
+		private GridControl grdSku;
+		private GridView grvSku;
 		private ToolStrip tlsShip;
 		private TextBox txtShipNo, txtSoNo, txtInvoiceNo, txtCustName, txtCurrency, txtRemark;
 		private DateTimePicker dtpShipDate;
@@ -64,9 +68,12 @@ namespace PrivoVik.Shipping.Client
 			txtCurrency = Field("币种", new TextBox());
 			txtRemark = Field("唛头", new TextBox());
 			lblAmount = Field("出货金额", new Label());
-			grdSku = new DataGridView();
+			grdSku = new GridControl();
+			grdSku.MainView = grvSku = new GridView();
+			CGridColumns.Show(grvSku, "sku_index", "序号", "po_no", "采购订单号", "materials", "石种", "sku_name_cn", "中文品名", "sku_name_en", "英文品名",
+				"length", "长度", "width", "宽度", "height", "厚度", "quantity", "数量", "quantity_uom", "计量单位", "price", "单价", "amount", "金额",
+				"package_no", "箱号", "container_no", "柜号", "gross_weight", "毛重", "net_weight", "净重");
 			grdSku.Dock = DockStyle.Fill;
-			grdSku.AllowUserToAddRows = false;
 			this.Controls.Add(grdSku);
 			this.Controls.Add(tlpHeader);
 			this.Controls.Add(tlsShip);
@@ -224,14 +231,14 @@ namespace PrivoVik.Shipping.Client
 
 		private void DeleteSku()
 		{
-			if (grdSku.CurrentRow == null || !(grdSku.CurrentRow.DataBoundItem is DataRowView)) return;
-			((DataRowView)grdSku.CurrentRow.DataBoundItem).Row.Delete();
+			if (grvSku.GetFocusedDataRow() == null) return;
+			grvSku.GetFocusedDataRow().Delete();
 			ShowAmount();
 		}
 
 		public bool SaveData()
 		{
-			grdSku.EndEdit();
+			grvSku.UpdateCurrentRow();
 			ReadEditors();
 			if (Header["so_no"].ToString() == "")
 			{

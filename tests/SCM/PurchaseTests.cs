@@ -208,10 +208,10 @@ namespace PrivoVik.Tests.SCM
 			foreach (var c in new[] { Tuple.Create("scm.Po.PurchaseOrderList", "po_id", "dsPo", "scm_po_header", typeof(FrmPurchaseOrderEdit)), Tuple.Create("scm.qp.QueryPriceList", "qp_id", "dsQp", "scm_qp_header", typeof(FrmQueryPriceEdit)) })
 			{
 				frmBase list = PrivoVik.Tests.CRM.CrmUi.Open(c.Item1);
-				DataGridView grid = Ui.Get<DataGridView>(list, "grdList");
-				grid.CurrentCell = grid.Rows[grid.RowCount - 1].Cells[1];
-				object id = ((DataRowView)grid.CurrentRow.DataBoundItem)[c.Item2];
-				Ui.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, grid.RowCount - 1));
+				var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList");
+				grv.FocusedRowHandle = grv.RowCount - 1;
+				object id = grv.GetFocusedDataRow()[c.Item2];
+				Ui.Call(Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdList").Controls.OfType<DataGridView>().Single(), "OnDoubleClick", EventArgs.Empty);
 				Form edit = Ui.Get<System.Collections.Hashtable>(PrivoVik.Tests.CRM.CrmUi.Main, "htForm").Values.OfType<Form>().Single(f => f.GetType() == c.Item5);
 				Assert.Equal(id, Ui.Get<DataSet>(edit, c.Item3).Tables[c.Item4].Rows[0][c.Item2]);
 				Ui.Close(edit);

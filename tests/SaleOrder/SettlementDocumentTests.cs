@@ -18,8 +18,7 @@ namespace PrivoVik.Tests.SaleOrder
             QtUi.Login();
             Form ed = QtUi.Open("sm.AddDocument", "action=docother", Ui.Answer(DialogResult.Yes), f => Ui.Later(f, () =>
             {
-                DataGridView grd = Ui.Get<DataGridView>(f, "grdList");
-                grd.CurrentCell = grd.Rows.Cast<DataGridViewRow>().Single(r => (string)((DataRowView)r.DataBoundItem)["doc_id"] == "doc-1").Cells[0];
+                Ui.Focus(Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList"), "doc_id", "doc-1");
                 Ui.Click(f, "btnOK");
             }));
             DataSet ds = Ui.Get<DataSet>(ed, "dsDoc");

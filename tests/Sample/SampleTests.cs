@@ -161,6 +161,8 @@ namespace PrivoVik.Tests.Sample
             Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal("F", r["confirmed"]));
             Assert.Equal(rows.Rows.Count, Ui.Get<PrivoVik.Client.Controls.CPageController>(list, "pgcList").RecordCount);
             var grv = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList");
+            // captioned as the sample editor names these fields
+            Assert.Equal("寄样单号 状态 寄样日期 客户 快递公司 快件单号 寄样人 样品费 样品费币别 审核日期", string.Join(" ", grv.VisibleColumns.Select(c => c.Caption)));
             grv.FocusedRowHandle = rows.Rows.IndexOf(rows.Select("ss_id = 'ss-2'")[0]);
             Ui.Dialogs(() => Ui.Click(list, "btnConfirm"), Ui.Answer(DialogResult.Yes));
             Assert.Equal("T", Row("ss-2")["confirmed"]);

@@ -19,12 +19,16 @@ namespace PrivoVik.Tests.Shipping
 			return (DataSet)f.GetType().GetProperty("DsSmShipHeader", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f, null);
 		}
 
-		/// <summary>Ticks every row of a shipping picker and confirms it.</summary>
+		/// <summary>Ticks every row of a shipping picker, its columns captioned, and confirms it.</summary>
 		private static void PickAll(Form f)
 		{
-			Application.DoEvents();
-			foreach (DataRow r in ((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows) r["Selected"] = true;
-			Ui.Get<Button>(f, "btnOk").PerformClick();
+			Ui.Later(f, () =>
+			{
+				System.Collections.Generic.List<string> faults = ShippingLayoutTests.Faults(f);
+				foreach (DataRow r in ((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(f, "grid").DataSource).Rows) r["Selected"] = true;
+				Ui.Get<Button>(f, "btnOk").PerformClick();
+				Assert.Empty(faults);
+			});
 		}
 
 		/// <summary>A service provider of a kind (kept out of the seed, whose partner lists other tests count).</summary>
@@ -89,16 +93,18 @@ namespace PrivoVik.Tests.Shipping
 			foreach (string[] k in new[] { new[] { "lueAppointForwarderName", "appoint_forwarder_name", "Ningbo Ocean Forwarding Co." },
 				new[] { "lueAppointFumigationName", "appoint_fumigation_name", "Ningbo Fumigation Services" }, new[] { "lueAppointCourierName", "appoint_courier_name", "Beilun Container Yard" } })
 			{
-				Ui.Dialogs(() => Ui.Click(frm, k[0]), f => { Application.DoEvents(); Assert.Single(((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows); PickAll(f); });
+				Ui.Dialogs(() => Ui.Click(frm, k[0]), f => { Application.DoEvents(); Assert.Single(((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(f, "grid").DataSource).Rows); PickAll(f); });
 				Assert.Equal(k[2], ds.Tables["sm_ship_header"].Rows[0][k[1]]);
 			}
 			// a free allocation number is picked; saved, the shipment uses it, deleted, it is free again
 			Func<object> allocation = () => Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", "000000102").Rows[0]["allocation_status"];
-			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f =>
+			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f => Ui.Later(f, () =>
 			{
-				foreach (DataRow r in ((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows) r["Selected"] = (string)r["allocation_no"] == "000000102";
+				System.Collections.Generic.List<string> faults = ShippingLayoutTests.Faults(f);
+				foreach (DataRow r in ((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(f, "grid").DataSource).Rows) r["Selected"] = (string)r["allocation_no"] == "000000102";
 				Ui.Get<Button>(f, "btnOk").PerformClick();
-			});
+				Assert.Empty(faults);
+			}));
 			// the booked number written into the row reaches the bound editor, so the save goes through
 			Assert.DoesNotContain("出货单号不能为空", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
 			head = OldShip(frm).Tables["sm_ship_header"].Rows[0];
@@ -108,7 +114,7 @@ namespace PrivoVik.Tests.Shipping
 			// a used allocation number is no longer offered
 			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f =>
 			{
-				Assert.DoesNotContain(((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows.Cast<DataRow>(), r => (string)r["allocation_no"] == "000000102");
+				Assert.DoesNotContain(((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(f, "grid").DataSource).Rows.Cast<DataRow>(), r => (string)r["allocation_no"] == "000000102");
 				f.DialogResult = DialogResult.Cancel;
 			});
 			Assert.Equal(no, Ui.Get<Control>(frm, "txtShipNo").Text);
@@ -244,7 +250,7 @@ namespace PrivoVik.Tests.Shipping
 			Assert.All(ds.Tables["sm_ship_sku_new"].Rows.Cast<DataRow>(), r => Assert.Equal(0m, Convert.ToDecimal(r["surplus_piece_count"])));
 			// with every piece packed, a second box is offered no goods
 			Ui.Dialogs(() => Ui.Call(again, "OpenBoxes"), box => Ui.Later(box, () => { Ui.Click(box, "btnAddSku"); box.Close(); }),
-				f => { Application.DoEvents(); Assert.Empty(((DataTable)Ui.Get<DataGridView>(f, "grid").DataSource).Rows); f.DialogResult = DialogResult.Cancel; });
+				f => { Application.DoEvents(); Assert.Empty(((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(f, "grid").DataSource).Rows); f.DialogResult = DialogResult.Cancel; });
 			Assert.Contains("出货单(新) " + no, Print(() => Ui.Call(again, "PrintData"), "rp-sm-2"));
 			Ui.Close(again);
 		}
@@ -485,7 +491,7 @@ namespace PrivoVik.Tests.Shipping
 				Control pane = (Control)Ui.Get<System.Collections.Hashtable>(frm, "htControl")[Ui.Get<Control>(frm, link).Tag];
 				Ui.Get<DateTimePicker>(pane, "dtpFrom").Value = Ui.Get<DateTimePicker>(pane, "dtpTo").Value = new DateTime(2031, 3, 5);
 				Ui.Click(pane, "btnSearch");
-				DataRow row = ((DataTable)Ui.Get<DataGridView>(pane, "grdReport").DataSource).Rows.Cast<DataRow>().Single();
+				DataRow row = ((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(pane, "grdReport").DataSource).Rows.Cast<DataRow>().Single();
 				Assert.Equal(row.Table.Columns.Contains("ship_header_no") ? "SH-RP3-001" : "1", (row.Table.Columns.Contains("ship_header_no") ? row["ship_header_no"] : row["ship_count"]).ToString());
 				if (link == "lblShipmentPlan") plan = pane;
 			}
