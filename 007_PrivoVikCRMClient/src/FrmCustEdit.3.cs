@@ -83,11 +83,10 @@ namespace PrivoVik.CRM.Client
                         {
                             if (nrow["tel"].ToString() == "" && nrow["fax"].ToString() == "")
                             {
-                                // BeginEdit is called here but EndEdit is not, so the values are
-                                // still pending when the row is saved.
                                 nrow.BeginEdit();
                                 nrow["tel"] = this.txtTel.Text;
                                 nrow["fax"] = this.txtFax.Text;
+                                nrow.EndEdit();
                             }
                         }
                     }

@@ -112,8 +112,7 @@ namespace PrivoVik.Tests.BaseData
         private static readonly List<string> Errors = new List<string>();
 
         /// <summary>
-        /// Closes a screen. A "save changes?" question is answered No: under Mono the bindings write their
-        /// (unchanged) values back when the screen is left, so a screen only looked at may ask.
+        /// Closes a screen. A "save changes?" question is answered No (a screen whose rows were changed asks).
         /// </summary>
         public static void Close(Form screen)
         {

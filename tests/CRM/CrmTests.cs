@@ -155,6 +155,18 @@ namespace PrivoVik.Tests.CRM
             Assert.Equal("user-sales", schedule["actor_id"]);
         }
 
+        // Saving a customer whose first contact has no phone or fax gives that contact the customer's and stores
+        // it; closing the editor then asks nothing.
+        [Fact]
+        public void SavedCustomerClosesWithoutQuestion()
+        {
+            frmBase edit = CrmUi.Open("crm.All.Edit", "action=edit;custid=cust-1;");
+            string first = (string)Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(edit, "grvLinkman").GetDataRow(0)["linkman_id"];
+            Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ok));
+            Assert.Equal(CrmUi.Cust("cust-1")["tel"], Ui.Rows("PrivoVik.CRM.Server.CBizCrmLinkman", "linkman_id", first).Rows[0]["tel"]);
+            Assert.Empty(Ui.Dialogs(() => edit.Close()));
+        }
+
         private static DataTable Rows(frmBase list)
         {
             return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;

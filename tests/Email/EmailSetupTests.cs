@@ -221,7 +221,7 @@ namespace PrivoVik.Tests.Email
         /// bindings write their values back on leaving, so it asks to save again: answered No).</summary>
         private static void AccountEditor(frmBase list, string button, Action<Form> step)
         {
-            Ui.Dialogs(() => Ui.Click(list, button), f => Ui.Later(f, () => { try { step(f); Ui.Click(f, "btnSave"); } finally { f.Close(); } }), Ok, Ui.Answer(DialogResult.No));
+            Ui.Dialogs(() => Ui.Click(list, button), f => Ui.Later(f, () => { try { step(f); Ui.Click(f, "btnSave"); } finally { f.Close(); } }), Ok);
         }
 
         // Server types and accounts: a new server type is saved; a new account with that server type is saved beside

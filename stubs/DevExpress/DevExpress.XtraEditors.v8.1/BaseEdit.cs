@@ -299,6 +299,7 @@ namespace DevExpress.XtraEditors
 			{
 				CurrencyManager cm = b.BindingManagerBase as CurrencyManager;
 				object seen;
+				if(cm != null) PendingInput.HoldPlain(cm);
 				if(cm == null || watched.TryGetValue(cm, out seen)) continue;
 				watched.Add(cm, null);
 				bool busy = false;
@@ -338,6 +339,7 @@ namespace DevExpress.XtraEditors
 		static readonly ConditionalWeakTable<DataRow, object> began = new ConditionalWeakTable<DataRow, object>();
 		static readonly ConditionalWeakTable<DataTable, object> hooked = new ConditionalWeakTable<DataTable, object>();
 		static readonly ConditionalWeakTable<Binding, Pushed> pushed = new ConditionalWeakTable<Binding, Pushed>();
+		static readonly ConditionalWeakTable<Binding, object> held = new ConditionalWeakTable<Binding, object>();
 		/// <summary>Keeps what each binding last gave its control or took from it.</summary>
 		public static void Track(ControlBindingsCollection bindings)
 		{
@@ -378,7 +380,7 @@ namespace DevExpress.XtraEditors
 		}
 		static object ControlValue(Binding b)
 		{
-			PropertyDescriptor prop = b.Control == null ? null : TypeDescriptor.GetProperties(b.Control)[b.PropertyName];
+			PropertyDescriptor prop = b.Control == null ? null : TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true);   // as the binding finds it ("keyvalue")
 			return prop == null ? null : prop.GetValue(b.Control);
 		}
 		public static bool Differs(Binding b, DataRow row)
@@ -386,6 +388,23 @@ namespace DevExpress.XtraEditors
 			string field = b.BindingMemberInfo.BindingField;
 			if(row.RowState == DataRowState.Deleted || !row.Table.Columns.Contains(field)) return false;
 			return !Same(ControlValue(b), row[field]);
+		}
+		/// <summary>
+		/// Mono's binding of a plain control (not an editor) writes the control's value back whenever the control is
+		/// validated, as closing a form validates them all; a value equal to the row's is not written, as on .NET.
+		/// </summary>
+		public static void HoldPlain(CurrencyManager cm)
+		{
+			foreach(Binding b in cm.Bindings)
+			{
+				object seen;
+				if(b.Control == null || b.Control is BaseEdit || held.TryGetValue(b, out seen)) continue;
+				held.Add(b, null);
+				CancelEventHandler write = (CancelEventHandler)Delegate.CreateDelegate(typeof(CancelEventHandler), b, "ControlValidatingHandler", false, false);
+				if(write == null) continue;
+				b.Control.Validating -= write;
+				b.Control.Validating += delegate(object s, CancelEventArgs e) { DataRow row = RowOf(b); if(row == null || Differs(b, row)) write(s, e); };
+			}
 		}
 		/// <summary>Whether the binding's editor shows what the binding last gave it, with no input pending.</summary>
 		public static bool Unchanged(Binding b)
