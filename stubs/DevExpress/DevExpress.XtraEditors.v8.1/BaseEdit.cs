@@ -351,11 +351,11 @@ namespace DevExpress.XtraEditors
 				pushed.Add(b, p);
 				b.Format += delegate(object s, ConvertEventArgs e)
 				{
-					// a row read again (a row added or changed while the manager edits) keeps the input still to be taken
+					// a row read again (a row added or changed while the manager edits) keeps the input still to be taken (not what the row gave)
 					DataRow row = RowOf(b);
 					List<BaseEdit> list;
 					if(row != null && b.Control is BaseEdit && pending.TryGetValue(row, out list) && list.Contains((BaseEdit)b.Control) && Differs(b, row)) e.Value = ControlValue(b);
-					p.Args = e;
+					else p.Args = e;
 				};
 				b.Parse += delegate(object s, ConvertEventArgs e) { p.Args = e; };   // what it wrote, the row holds too
 			}
