@@ -15,9 +15,9 @@ namespace PrivoVik.Tests.BaseData
     /// What the user would see wrong on a shown screen: a control outside its parent's client area, two visible
     /// siblings on each other (a splitter may lie on the edge of the Fill panel beside it), a label, button, group,
     /// tab page, check edit, toolbar or menu item without a caption or captioned with a number, a visible grid
-    /// column without a caption or captioned with a field name of its bound table. Every visible page of each tab
-    /// control is looked at (the page shown first is shown again after); panels, groups, tab pages and user controls
-    /// are looked into, editors and grids are not.
+    /// column without a caption or captioned with a field name of its bound table (a plain DataGridView's too). Every
+    /// visible page of each tab control is looked at (the page shown first is shown again after); panels, groups, tab
+    /// pages and user controls are looked into, editors and grids are not.
     /// What shows nothing is passed over: a control of no size (Mono gives it one pixel), a blank label or button
     /// that is a rule line or an empty cell of a layout; a button's image is its caption.
     /// </summary>
@@ -106,6 +106,12 @@ namespace PrivoVik.Tests.BaseData
                                 m_faults.Add(name + "/" + col.FieldName + " captioned with the field name \"" + col.Caption + "\"");
                         }
                 }
+                DataGridView table = c as DataGridView;
+                ITypedList tableFields = table == null ? null : table.DataSource as ITypedList ?? (table.DataSource as IListSource)?.GetList() as ITypedList;
+                if (tableFields != null)
+                    foreach (DataGridViewColumn col in table.Columns)
+                        if (col.Visible && tableFields.GetItemProperties(null).Find(col.HeaderText.Trim(), false) != null)
+                            m_faults.Add(name + "/" + col.DataPropertyName + " captioned with the field name \"" + col.HeaderText + "\"");
                 if (c is Panel || c is GroupBox || c is ContainerControl || c is XtraTabControl || c is TabControl)
                     Check(c, name);
                 else
