@@ -61,18 +61,12 @@ namespace PrivoVik.SaleOrder.Client
             lblState = Field("状态", new Label());
             grdDetail = new DataGridView();
             grdDetail.Dock = DockStyle.Fill;
-            // the cost lines' captions; ids and states are not shown
-            string[] captions = { "cost_name", "费用名称", "inout", "收支", "amount", "金额", "rate_to_rmb", "兑人民币汇率", "amount_rmb", "折人民币金额",
+            // the cost lines' columns and captions; ids and states are not shown
+            grdDetail.AutoGenerateColumns = false;
+            string[] shown = { "cost_name", "费用名称", "inout", "收支", "amount", "金额", "rate_to_rmb", "兑人民币汇率", "amount_rmb", "折人民币金额",
                 "actual_amount", "实际金额", "actual_amount_rmb", "实际折人民币金额", "remark", "备注" };
-            grdDetail.DataBindingComplete += delegate
-            {
-                foreach (DataGridViewColumn c in grdDetail.Columns)
-                {
-                    int i = Array.IndexOf(captions, c.DataPropertyName);
-                    c.Visible = i >= 0;
-                    if (i >= 0) c.HeaderText = captions[i + 1];
-                }
-            };
+            for (int i = 0; i < shown.Length; i += 2)
+                grdDetail.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = shown[i], HeaderText = shown[i + 1] });
             this.Controls.Add(grdDetail);
             this.Controls.Add(tlpHeader);
             this.Controls.Add(tlsForecast);

@@ -168,32 +168,15 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
-        /// <summary>Logs the user in as a new start of the program does (the permissions are read again).</summary>
-        private static void As(string user)
-        {
-            Ui.Login(user);
-            foreach (string f in new[] { "m_dsOwnPermission", "m_alOwnPermission" })
-                typeof(CPermissionUtil).GetField(f, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
-        }
-
-        private static void Check(string value)
-        {
-            Ui.Login("user-admin");
-            DataSet ds = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").SelectById("em.EnableEmailCheck");
-            ds.Tables[0].Rows[0]["default_value"] = value;
-            Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").Update(ds);
-            PrivoVik.Common.CFunctionConfigUtil.CurrentConfig.ClearCache();
-        }
-
         // With mail checking on, a user without the audit right can't put mail into the outbox but submits it for
         // audit; the checker finds it waiting, sends one back and approves the other, which is sent.
         [Fact]
         public void SubmittedMailIsAuditedAndSent()
         {
-            Check("T");
+            EmailUseTests.Check("T");
             try
             {
-                As("user-sales");
+                EmailUseTests.As("user-sales");
                 frmBase manage = Ui.Open("em.EmailManage");
                 EmailTests.Folder(manage, "sales@privovik.local", "Inbox");
                 foreach (string subject in new[] { "Offer A", "Offer B" })
@@ -204,7 +187,7 @@ namespace PrivoVik.Tests.Email
                 }
                 Ui.Close(manage);
 
-                As("user-admin");
+                EmailUseTests.As("user-admin");
                 manage = CrmUi.Open("em.EmailManage");
                 EmailTests.Folder(manage, "admin@privovik.local", "Waiting");
                 Focus(manage, "Offer A");
@@ -217,13 +200,13 @@ namespace PrivoVik.Tests.Email
                 Ui.Close(manage);
 
                 // the sender finds the mail sent back among the submitted ones
-                As("user-sales");
+                EmailUseTests.As("user-sales");
                 manage = Ui.Open("em.EmailManage");
                 EmailTests.Folder(manage, "sales@privovik.local", "OutboxCheck");
                 Assert.Equal("CheckBack", EmailTests.List(manage).Select("subject = 'Offer A'").Single()["state"]);
                 Ui.Close(manage);
             }
-            finally { As("user-admin"); Check("F"); }
+            finally { EmailUseTests.As("user-admin"); EmailUseTests.Check("F"); }
         }
         // Reading a received mail: body and attachment (saved to a file, and all into a folder), the follow state kept, a new mail to the
         // sender; the sender's customer opens from the sender; an unknown sender becomes a linkman (a known one is

@@ -126,14 +126,15 @@ namespace PrivoVik.Tests.Email
         }
 
         /// <summary>Logs the user in as a new start of the program does (the permissions are read again).</summary>
-        private static void As(string user)
+        internal static void As(string user)
         {
             Ui.Login(user);
             foreach (string f in new[] { "m_dsOwnPermission", "m_alOwnPermission" })
                 typeof(CPermissionUtil).GetField(f, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
         }
 
-        private static void Check(string value)
+        /// <summary>Turns the mail audit (em.EnableEmailCheck) on ("T") or off ("F"), as the administrator.</summary>
+        internal static void Check(string value)
         {
             Ui.Login("user-admin");
             DataSet ds = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").SelectById("em.EnableEmailCheck");

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using PrivoVik.Client.Common.Client;
 using PrivoVik.Common;
@@ -16,30 +15,15 @@ namespace PrivoVik.Tests.Email
     [Collection("BaseData")]
     public class SendProgressTests
     {
-        private static void As(string user)
-        {
-            Ui.Login(user);
-            foreach (string f in new[] { "m_dsOwnPermission", "m_alOwnPermission" })
-                typeof(CPermissionUtil).GetField(f, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-        }
-
-        private static void Audit(string on)
-        {
-            DataSet ds = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").SelectById("em.EnableEmailCheck");
-            ds.Tables[0].Rows[0]["default_value"] = on;
-            Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig").Update(ds);
-            CFunctionConfigUtil.CurrentConfig.ClearCache();
-        }
-
         // A mail submitted for audit is passed and sent (审核通过并发送): it is sent and the progress window is gone.
         [Fact]
         public void APassedMailIsSentAndItsProgressWindowCloses()
         {
-            As("user-admin");
-            Audit("T");
+            EmailUseTests.As("user-admin");
+            EmailUseTests.Check("T");
             try
             {
-                As("user-sales");
+                EmailUseTests.As("user-sales");
                 frmBase manage = Ui.Open("em.EmailManage");
                 EmailTests.Folder(manage, "sales@privovik.local", "Inbox");
                 Assert.Empty(Ui.Dialogs(() => Ui.Call(manage, "btnNewEmail_ButtonClick", null, EventArgs.Empty)));
@@ -49,7 +33,7 @@ namespace PrivoVik.Tests.Email
                 Ui.Dialogs(() => Ui.Call(writer, "btnToVerify_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK));
                 Ui.Close(manage);
 
-                As("user-admin");
+                EmailUseTests.As("user-admin");
                 manage = CrmUi.Open("em.EmailManage");
                 EmailTests.Folder(manage, "admin@privovik.local", "Waiting");
                 DataTable t = EmailTests.List(manage);
@@ -60,7 +44,7 @@ namespace PrivoVik.Tests.Email
                 Assert.DoesNotContain(Application.OpenForms.OfType<FrmSendMailState>(), f => f.Visible);
                 Ui.Close(manage);
             }
-            finally { As("user-admin"); Audit("F"); }
+            finally { EmailUseTests.As("user-admin"); EmailUseTests.Check("F"); }
         }
     }
 }
