@@ -231,8 +231,9 @@ namespace PrivoVik.Shipping.Client
 
 		private void DeleteSku()
 		{
-			if (grvSku.GetFocusedDataRow() == null) return;
-			grvSku.GetFocusedDataRow().Delete();
+			DataRow r = grvSku.GetFocusedDataRow();
+			if (r == null) return;
+			r.Delete();
 			ShowAmount();
 		}
 

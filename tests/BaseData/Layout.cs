@@ -37,6 +37,13 @@ namespace PrivoVik.Tests.BaseData
             return layout.m_faults;
         }
 
+        /// <summary>The captions found wrong alone (no place of a control), once the screen has drawn.</summary>
+        public static List<string> CaptionFaults(Control screen)
+        {
+            Application.DoEvents();
+            return Faults(screen).Where(f => f.Contains(" captioned")).ToList();
+        }
+
         /// <summary>For Ui.Dialogs: notes the faults of the dialog, then cancels it.</summary>
         public static Action<Form> Check(List<string> faults)
         {

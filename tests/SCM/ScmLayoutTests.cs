@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using PrivoVik.SCM.Client;
 using PrivoVik.Tests.BaseData;
-using PrivoVik.Tests.Shipping;
 using Xunit;
 
 namespace PrivoVik.Tests.SCM
@@ -17,19 +16,19 @@ namespace PrivoVik.Tests.SCM
 		{
 			Ui.Login();
 			List<string> faults = new List<string>();
-			Action<Form> check = f => { ((FrmSkuPicker)f).SearchData(); faults.AddRange(ShippingLayoutTests.Faults(f)); f.DialogResult = DialogResult.Cancel; };
+			Action<Form> check = f => { ((FrmSkuPicker)f).SearchData(); faults.AddRange(Layout.CaptionFaults(f)); f.DialogResult = DialogResult.Cancel; };
 			Form po = Ui.Open("scm.Po.PurchaseOrder", "action=new;");
 			Ui.Dialogs(() => Ui.Call(po, "AddFromQp", "S"), check);
 			Ui.Dialogs(() => Ui.Call(po, "AddFromSo", "S"), check);
 			Form qp = Ui.Open("scm.qp.QueryPrice", "action=new;");
 			Ui.Dialogs(() => Ui.Call(qp, "AddSkuFromQtList"), check);
 			Form poList = Ui.Open("scm.Po.PurchaseOrderList"), qpList = Ui.Open("scm.qp.QueryPriceList"), report = Ui.Open("scm.Report");
-			faults.AddRange(ShippingLayoutTests.Faults(poList));
-			faults.AddRange(ShippingLayoutTests.Faults(qpList));
+			faults.AddRange(Layout.CaptionFaults(poList));
+			faults.AddRange(Layout.CaptionFaults(qpList));
 			Ui.Click(report, "lblPurchaseTotal");
 			ctlPurchaseTotal total = (ctlPurchaseTotal)Ui.Get<System.Collections.Hashtable>(report, "htControl")["PrivoVik.SCM.Client.ctlPurchaseTotal"];
 			total.SearchData();
-			faults.AddRange(ShippingLayoutTests.Faults(total));
+			faults.AddRange(Layout.CaptionFaults(total));
 			foreach (Form f in new[] { po, qp, poList, qpList, report }) Ui.Close(f);
 			Assert.Empty(faults);
 		}

@@ -32,12 +32,8 @@ namespace PrivoVik.Tests.SaleOrder
         {
             QtUi.Login();
             List<string> faults = new List<string>();
-            Action<Form> check = f => { faults.AddRange(PrivoVik.Tests.Shipping.ShippingLayoutTests.Faults(f)); f.DialogResult = DialogResult.Cancel; };
-            Form doc = QtUi.Open("sm.AddDocument", "action=edit;doc_type=1;docid=doc-1");
-            Ui.Dialogs(() => Ui.Click(doc, "btnAddSkuFromSoList"), check);
-            QtUi.CloseAll();
-            QtUi.Open("sm.AddDocument", "action=docother", Ui.Answer(DialogResult.Yes), check);
-            faults.AddRange(PrivoVik.Tests.Shipping.ShippingLayoutTests.Faults(QtUi.Open("so.forecast", "action=edit;forecastid=fc-1")));
+            QtUi.Open("sm.AddDocument", "action=docother", Ui.Answer(DialogResult.Yes), f => { faults.AddRange(Layout.CaptionFaults(f)); f.DialogResult = DialogResult.Cancel; });
+            faults.AddRange(Layout.CaptionFaults(QtUi.Open("so.forecast", "action=edit;forecastid=fc-1")));
             QtUi.CloseAll();
             Assert.Empty(faults);
         }

@@ -8,28 +8,22 @@ using Xunit;
 
 namespace PrivoVik.Tests.Shipping
 {
-	/// <summary>The screens written for this project caption their columns as the first-commit screens caption the same fields.</summary>
+	/// <summary>The screens written for this project caption their columns as the first-commit screens caption the same fields
+	/// (the letter-of-credit editor's header is wider than its window at test size, seen, not mended: captions alone are checked).</summary>
 	[Collection("Shipping")]
 	public class ShippingLayoutTests
 	{
-		/// <summary>The captions that Layout.Faults finds wrong (the letter-of-credit editor's header is wider than its window at test size, seen, not mended).</summary>
-		public static List<string> Faults(Control screen)
-		{
-			Application.DoEvents();
-			return Layout.Faults(screen).Where(f => f.Contains(" captioned")).ToList();
-		}
-
 		[Fact]
 		public void ShipmentLettersOfCreditAndFinanceReportsCaptionTheirColumns()
 		{
 			frmBase ship = CrmUi.Open("sm.ShippingEditNEW", "action=new;sono=SO26010001");
-			List<string> faults = Faults(ship);
+			List<string> faults = Layout.CaptionFaults(ship);
 			frmBase list = CrmUi.Open("sm.LcList");
-			faults.AddRange(Faults(list));
+			faults.AddRange(Layout.CaptionFaults(list));
 			Ui.Get<ToolStrip>(list, "tlsLc").Items["btnAdd"].PerformClick();
 			Form edit = CrmUi.Last<PrivoVik.Shipping.Client.FrmSmLcEdit>();
 			Ui.Click(edit, "btnAddLine");
-			faults.AddRange(Faults(edit));
+			faults.AddRange(Layout.CaptionFaults(edit));
 			Ui.Close(edit);
 			Ui.Close(list);
 			frmBase report = CrmUi.Open("rp.ShipFinance");
@@ -38,7 +32,7 @@ namespace PrivoVik.Tests.Shipping
 				Ui.Click(report, link);
 				Control pane = (Control)Ui.Get<System.Collections.Hashtable>(report, "htControl")[Ui.Get<Control>(report, link).Tag];
 				Ui.Click(pane, "btnSearch");
-				faults.AddRange(Faults(pane));
+				faults.AddRange(Layout.CaptionFaults(pane));
 			}
 			Ui.Close(report);
 			Assert.Empty(faults);

@@ -24,7 +24,7 @@ namespace PrivoVik.Tests.Shipping
 		{
 			Ui.Later(f, () =>
 			{
-				System.Collections.Generic.List<string> faults = ShippingLayoutTests.Faults(f);
+				System.Collections.Generic.List<string> faults = Layout.Faults(f);
 				foreach (DataRow r in ((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(f, "grid").DataSource).Rows) r["Selected"] = true;
 				Ui.Get<Button>(f, "btnOk").PerformClick();
 				Assert.Empty(faults);
@@ -100,7 +100,7 @@ namespace PrivoVik.Tests.Shipping
 			Func<object> allocation = () => Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", "000000102").Rows[0]["allocation_status"];
 			Ui.Dialogs(() => Ui.Click(frm, "btnallocationno"), f => Ui.Later(f, () =>
 			{
-				System.Collections.Generic.List<string> faults = ShippingLayoutTests.Faults(f);
+				System.Collections.Generic.List<string> faults = Layout.Faults(f);
 				foreach (DataRow r in ((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(f, "grid").DataSource).Rows) r["Selected"] = (string)r["allocation_no"] == "000000102";
 				Ui.Get<Button>(f, "btnOk").PerformClick();
 				Assert.Empty(faults);
