@@ -106,8 +106,9 @@ namespace PrivoVik.Finance.Client
             txt.Name = "txt" + column;
             txt.Tag = column;
             int col = m_Field % 3, row = m_Field / 3;
-            lbl.SetBounds(8 + col * 285, 8 + row * 28, 95, 18);
-            txt.SetBounds(105 + col * 285, 5 + row * 28, 175, 21);
+            // three columns within the 823 px the console gives a screen at 1024x768
+            lbl.SetBounds(8 + col * 265, 8 + row * 28, 85, 18);
+            txt.SetBounds(95 + col * 265, 5 + row * 28, 165, 21);
             pnlHeader.Controls.Add(lbl);
             pnlHeader.Controls.Add(txt);
             pnlHeader.Height = 40 + row * 28;

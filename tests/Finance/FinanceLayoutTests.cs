@@ -6,7 +6,8 @@ using Xunit;
 
 namespace PrivoVik.Tests.Finance
 {
-    /// <summary>The finance screens and pickers written for this project (014) show captions, not field names.</summary>
+    /// <summary>The finance screens and pickers written for this project (014) show captions, not field names, and
+    /// every control in view at the size the console gives a screen at 1024x768.</summary>
     [Collection("BaseData")]
     public class FinanceLayoutTests
     {
@@ -17,10 +18,12 @@ namespace PrivoVik.Tests.Finance
             List<string> faults = new List<string>();
             Action<Form> check = f => Ui.Later(f, () => Layout.Check(faults)(f));
             foreach (string[] s in new[] { new[] { "fi.ReceMoneyEdit", "action=new" }, new[] { "fi.PayitemEditEdit", "action=new" },
-                new[] { "fi.PayRebateEdit", "action=new" }, new[] { "fi.AccSoStatement", "so_id=so-fi-1;so_no=SO-FI-001" },
-                new[] { "fi.AccPoStatement", "po_id=po-fi-1;po_no=PO-FI-001" } })
+                new[] { "fi.PayRebateEdit", "action=new" }, new[] { "fi.CreditEdit", "action=new" }, new[] { "sm.LcEdit", "action=new" },
+                new[] { "fi.AccSoStatement", "so_id=so-fi-1;so_no=SO-FI-001" }, new[] { "fi.AccPoStatement", "po_id=po-fi-1;po_no=PO-FI-001" } })
             {
                 Form screen = Ui.Open(s[0], s[1]);
+                screen.ClientSize = new System.Drawing.Size(823, 694); // what the console gives a screen at 1024x768
+                Application.DoEvents();
                 faults.AddRange(Layout.Faults(screen));
                 Ui.Close(screen);
             }
