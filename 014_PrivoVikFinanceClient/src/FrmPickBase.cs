@@ -25,6 +25,8 @@ namespace PrivoVik.Finance.Client
         private List<DataRow> m_Selected = new List<DataRow>();
         /// <summary>The columns shown: field and caption pairs, as CGridColumns.Show takes them.</summary>
         protected string[] Shown = new string[0];
+        /// <summary>The shown columns that hold a code: field and code table pairs; the cell shows the code's name, as an editor's lookup does.</summary>
+        protected string[] Codes = new string[0];
 
         protected FrmPickBase(bool multiSelect)
         {
@@ -78,6 +80,12 @@ namespace PrivoVik.Finance.Client
             DataTable table = Search(txtKey.Text.Trim());
             grdList.DataSource = table;
             CGridColumns.Show(grvList, Shown);
+            for (int i = 0; i + 1 < Codes.Length; i += 2)
+            {
+                CRepositoryItemLookUpEdit lookup = new CRepositoryItemLookUpEdit();
+                lookup.CodeTableName = Codes[i + 1];
+                grvList.Columns[Codes[i]].ColumnEdit = lookup;
+            }
         }
 
         private void Choose()
@@ -214,6 +222,7 @@ namespace PrivoVik.Finance.Client
             Shown = new string[] { "apply_pay_no", "付款申请单号", "po_no", "采购单号", "po_amount", "合同金额", "verify_amount", "到货金额",
                 "po_payed_amount", "合同已付", "po_unpay_amount", "合同未付", "pay_type", "付款用途", "approve_pay_amount", "核准付款金额",
                 "approve_payed_amount", "已付金额", "approve_unpay_amount", "未付金额" };
+            Codes = new string[] { "pay_type", "bs_codedict_popaytype" };
         }
 
         protected override string PartyName { get { return SupplierName; } }

@@ -45,8 +45,8 @@ namespace PrivoVik.Tests.Finance
             return row;
         }
 
-        // A purchase payment takes the supplier's approved applications; paying more than is unpaid is refused;
-        // saved, it is numbered and reopens with its line and total.
+        // A purchase payment takes the supplier's approved applications (the picker shows each one's use by name);
+        // paying more than is unpaid is refused; saved, it is numbered and reopens with its line and total.
         [Fact]
         public void PurchasePaymentIsEnteredSavedAndReopened()
         {
@@ -55,11 +55,14 @@ namespace PrivoVik.Tests.Finance
             Ui.Click(edit, "btnAddInvoice");
             Assert.Contains("请先选择供应商", Ui.Dialogs(() => Ui.Call(edit, "btnPoApplyPay_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK)).Single());
             Pick(edit, "lueSupplier", "supp-1");
+            string use = null;
             Ui.Dialogs(() => Ui.Call(edit, "btnPoApplyPay_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
             {
                 Ui.Focus(Ui.Get<GridView>(f, "grvList"), "apply_pay_no", "AP-FI-001");
+                use = Ui.Get<GridView>(f, "grvList").GetFocusedRowCellDisplayText("pay_type");
                 Ui.Click(f, "btnOk");
             }));
+            Assert.Equal("预付款", use);
             GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
             lines.FocusedRowHandle = 0;
             Assert.Contains("不能大于未付款", Ui.Dialogs(() => lines.SetFocusedRowCellValue("paying_amount", 9000m), Ui.Answer(DialogResult.OK)).Single());
