@@ -886,6 +886,8 @@ namespace PrivoVik.AppServer
 			Dictionary<string, string> p = Params(c.Str("filter"));
 			DataSet ds = List(c, string.Join(";", p.Where(kv => !Paging.Contains(kv.Key)).Select(kv => kv.Key + "|" + kv.Value)), "fi_pay_purcharse", "fi_pay_purcharse_detail", "pay_purcharse_id", "invoice_date", Confirmed);
 			DataTable t = ds.Tables[1].Copy();
+			// only the lines that the filter's line keys match, not every line of a payment that has one
+			foreach (DataRow r in t.Rows.Cast<DataRow>().Where(r => p.Any(kv => !Paging.Contains(kv.Key) && !ds.Tables[0].Columns.Contains(Base(kv.Key)) && !Test(r, kv.Key, kv.Value))).ToList()) t.Rows.Remove(r);
 			foreach (DataColumn col in ds.Tables[0].Columns) if (!t.Columns.Contains(col.ColumnName)) t.Columns.Add(col.ColumnName, col.DataType);
 			t.Columns.Add("check_state"); t.Columns.Add("order_amount", typeof(decimal));
 			ILookup<string, DataRow> heads = ds.Tables[0].Rows.Cast<DataRow>().ToLookup(h => Text(h["pay_purcharse_id"]));

@@ -15,8 +15,8 @@ namespace PrivoVik.Tests.Finance
     [Collection("BaseData")]
     public class ListTests
     {
-        /// <summary>A document (header and one line) written straight to the store; returns the header id.</summary>
-        internal static string NewDoc(string header, string detail, string key, object[] head, object[] line)
+        /// <summary>A document (header and its lines) written straight to the store; returns the header id.</summary>
+        internal static string NewDoc(string header, string detail, string key, object[] head, params object[][] lines)
         {
             PrivoVik.Common.IBizBase biz = Ui.Proxy("PrivoVik.Finance.Server.CBiz" + Class(header));
             DataSet ds = biz.SelectById("none");
@@ -28,14 +28,17 @@ namespace PrivoVik.Tests.Finance
             biz.Update(ds);
             if (detail != null)
             {
-                PrivoVik.Common.IBizBase lines = Ui.Proxy("PrivoVik.Finance.Server.CBiz" + Class(detail));
-                DataSet dl = lines.SelectById("none");
-                DataRow d = dl.Tables[0].NewRow();
-                d[dl.Tables[0].PrimaryKey[0]] = Guid.NewGuid().ToString();
-                d[key] = id;
-                for (int i = 0; i < line.Length; i += 2) d[(string)line[i]] = line[i + 1];
-                dl.Tables[0].Rows.Add(d);
-                lines.Update(dl);
+                PrivoVik.Common.IBizBase details = Ui.Proxy("PrivoVik.Finance.Server.CBiz" + Class(detail));
+                DataSet dl = details.SelectById("none");
+                foreach (object[] line in lines)
+                {
+                    DataRow d = dl.Tables[0].NewRow();
+                    d[dl.Tables[0].PrimaryKey[0]] = Guid.NewGuid().ToString();
+                    d[key] = id;
+                    for (int i = 0; i < line.Length; i += 2) d[(string)line[i]] = line[i + 1];
+                    dl.Tables[0].Rows.Add(d);
+                }
+                details.Update(dl);
             }
             return id;
         }

@@ -95,6 +95,21 @@ namespace PrivoVik.Tests.Finance
             Ui.Close(history);
         }
 
+        // The history searched by one order lists that order's line of a payment, not the payment's other lines.
+        [Fact]
+        public void PaymentHistorySearchedByOrderListsThatOrdersLinesOnly()
+        {
+            Ui.Login("user-admin");
+            string id = ListTests.NewDoc("fi_pay_purcharse", "fi_pay_purcharse_detail", "pay_purcharse_id",
+                new object[] { "pay_purcharse_no", "PP-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "supp-1", "pay_date", DateTime.Today, "confirmed", "T" },
+                new object[] { "po_id", "po-fi-2", "po_no", "PO-FI-002", "paying_amount", 2500m }, new object[] { "po_id", "po-fi-1", "po_no", "PO-FI-001", "paying_amount", 1000m });
+            Form history = Ui.Open("fi.PayPurcharseHistory");
+            Ui.Dialogs(() => Ui.Click(history, "btnFind"), f => Ui.Later(f, () => { Ui.Find<TextBox>(f, "txtpo_no").Text = "PO-FI-001"; Ui.Click(f, "btnOk"); }));
+            GridView view = Ui.Get<GridView>(history, "grvInvoice");
+            Assert.Equal(new[] { "PO-FI-001" }, Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).Where(r => r["pay_purcharse_id"].ToString() == id).Select(r => r["po_no"]));
+            Ui.Close(history);
+        }
+
         // A pay item in a foreign currency is listed with its amount in RMB (amount x rate).
         [Fact]
         public void PayItemIsListedWithItsAmountInRmb()
