@@ -47,6 +47,8 @@ namespace PrivoVik.SaleOrder.Client
             tlpHeader.Dock = DockStyle.Top;
             txtForecastNo = Field("预测单号", new TextBox());
             dtpForecastDate = Field("预测日期", new DateTimePicker());
+            dtpForecastDate.Format = DateTimePickerFormat.Custom;
+            dtpForecastDate.CustomFormat = "yyyy-MM-dd";
             txtSoNo = Field("销售单号", new TextBox());
             txtSoNo.Leave += delegate { FillFromOrder(); };
             txtCustName = Field("客户", new TextBox());

@@ -7,6 +7,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Common;
@@ -185,6 +186,7 @@ namespace PrivoVik.SCM.Client
 			Text = "采购单列表";
 			ShowColumns("po_no", "采购单号", "supplier_name", "供应商", "signer_name", "采购人", "sign_date", "采购日期", "currency", "采购单币别",
 				"amount", "合同金额", "confirmed", "审核");
+			grvList.Columns["confirmed"].ColumnEdit = new RepositoryItemCheckEdit { ValueChecked = "T", ValueUnchecked = "F" };
 		}
 
 		private IBizPurchaseOrderOperator bizPoOperator
@@ -243,6 +245,7 @@ namespace PrivoVik.SCM.Client
 			Text = "询价单列表";
 			ShowColumns("qp_no", "询价单编号", "qt_no", "对客户报价单号", "supplier_name", "供应商", "query_type", "询价方式", "qp_date", "询价日期",
 				"usefulness_date", "失效日期", "querier_name", "询价人", "is_restore", "是否回复", "remark", "备注", "locked", "锁定");
+			grvList.Columns["is_restore"].ColumnEdit = grvList.Columns["locked"].ColumnEdit = new RepositoryItemCheckEdit { ValueChecked = "T", ValueUnchecked = "F" };
 			tlpList.Items.Insert(0, new ToolStripLabel("询价单号"));
 			tlpList.Items.Insert(1, txtQpNo);
 			tlpList.Items.Insert(2, new ToolStripLabel("供应商"));

@@ -5,6 +5,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Client.Common.Client;
@@ -42,6 +43,7 @@ namespace PrivoVik.Shipping.Client
 			grdLc.MainView = grvLc;
 			CGridColumns.Show(grvLc, "Selected", "选择", "lc_no", "信用证号", "issue_date", "来证日期", "load_date", "装运日期", "cust_name", "客户名称",
 				"valid_date", "有效期", "incoterm", "价格条款", "currency", "币别", "amount", "金额", "issuing_bank", "开证行", "check_status", "审核");
+			grvLc.Columns["check_status"].ColumnEdit = new RepositoryItemCheckEdit { ValueChecked = "T", ValueUnchecked = "F", ReadOnly = true };
 			grdLc.Dock = DockStyle.Fill;
 			grvLc.DoubleClick += delegate { EditData(); };
 			this.Controls.Add(grdLc);

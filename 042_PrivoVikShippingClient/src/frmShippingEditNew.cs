@@ -61,6 +61,8 @@ namespace PrivoVik.Shipping.Client
 			txtShipNo = Field("出货单号", new TextBox());
 			txtShipNo.ReadOnly = true;
 			dtpShipDate = Field("出货日期", new DateTimePicker());
+			dtpShipDate.Format = DateTimePickerFormat.Custom;
+			dtpShipDate.CustomFormat = "yyyy-MM-dd";
 			txtSoNo = Field("销售单号", new TextBox());
 			txtInvoiceNo = Field("发票号", new TextBox());
 			txtCustName = Field("客户", new TextBox());
