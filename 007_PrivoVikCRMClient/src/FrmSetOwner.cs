@@ -19,6 +19,8 @@ namespace PrivoVik.Client.Common.Client
 
 		private ComboBox cboOffice = new ComboBox();
 		private ComboBox cboUser = new ComboBox();
+		private Label lblOffice = new Label();
+		private Label lblUser = new Label();
 		private Button btnOK = new Button();
 		private Button btnCancel = new Button();
 		private DataTable dtUser;
@@ -31,21 +33,25 @@ namespace PrivoVik.Client.Common.Client
 			cboOffice.Name = "cboOffice";
 			cboUser.Name = "cboUser";
 			cboOffice.DropDownStyle = cboUser.DropDownStyle = ComboBoxStyle.DropDownList;
-			cboOffice.SetBounds(10, 10, 280, 22);
-			cboUser.SetBounds(10, 40, 280, 22);
+			lblOffice.Text = "部门";
+			lblOffice.SetBounds(10, 13, 55, 20);
+			lblUser.Text = "负责人";
+			lblUser.SetBounds(10, 43, 55, 20);
+			cboOffice.SetBounds(70, 10, 220, 22);
+			cboUser.SetBounds(70, 40, 220, 22);
 			btnOK.Name = "btnOK";
 			btnOK.Text = "确定";
 			btnOK.SetBounds(130, 75, 75, 25);
 			btnCancel.Text = "取消";
 			btnCancel.SetBounds(215, 75, 75, 25);
 			btnCancel.DialogResult = DialogResult.Cancel;
-			this.Controls.AddRange(new Control[] { cboOffice, cboUser, btnOK, btnCancel });
+			this.Controls.AddRange(new Control[] { lblOffice, cboOffice, lblUser, cboUser, btnOK, btnCancel });
 			this.AcceptButton = btnOK;
 			this.CancelButton = btnCancel;
 
 			DataTable dtOffice = ((IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsOffice")).Select("").Tables[0];
 			dtUser = ((IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsUser")).Select("").Tables[0];
-			cboOffice.DisplayMember = "office_code";
+			cboOffice.DisplayMember = "office_name";
 			cboOffice.ValueMember = "office_id";
 			cboOffice.DataSource = dtOffice;
 			cboOffice.SelectedIndexChanged += delegate { FillUsers(); };
@@ -58,7 +64,7 @@ namespace PrivoVik.Client.Common.Client
 		{
 			DataView dv = new DataView(dtUser);
 			dv.RowFilter = "office_id = '" + Convert.ToString(cboOffice.SelectedValue).Replace("'", "''") + "'";
-			cboUser.DisplayMember = "user_code";
+			cboUser.DisplayMember = "user_name";
 			cboUser.ValueMember = "user_id";
 			cboUser.DataSource = dv;
 		}

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using PrivoVik.Client.Common.Client;
 using PrivoVik.CRM.Client;
 using PrivoVik.Tests.BaseData;
 using Xunit;
@@ -61,6 +63,32 @@ namespace PrivoVik.Tests.CRM
                 form.Dispose();
             }
             Assert.Empty(faults);
+        }
+
+        // 分配 on the customer list: the owner dialog labels its boxes as its title 负责人/部门 words them and lists the
+        // offices and users by name; the office and user chosen by name reach the ticked customer as their codes.
+        [Fact]
+        public void OwnerDialogLabelsItsBoxesAndListsNames()
+        {
+            frmBase list = CrmUi.Open("crm.All.List");
+            Ui.Click(list, "btnRefresh");
+            DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
+            string id = rows.Rows[0]["cust_id"].ToString();   // a customer the other tests left listed
+            CrmUi.Tick(rows, id);
+            List<string> faults = new List<string>(), labels = new List<string>();
+            Ui.Dialogs(() => Ui.Click(list, "btnSetOwner"), f =>
+            {
+                faults.AddRange(Layout.Faults(f));
+                foreach (ComboBox box in new[] { Ui.Find<ComboBox>(f, "cboOffice"), Ui.Find<ComboBox>(f, "cboUser") })
+                    labels.AddRange(f.Controls.OfType<Label>().Where(l => l.Right <= box.Left && l.Top < box.Bottom && l.Bottom > box.Top).Select(l => l.Text));
+                Ui.Type(Ui.Find<ComboBox>(f, "cboOffice"), "业务部");
+                Ui.Type(Ui.Find<ComboBox>(f, "cboUser"), "业务员");
+                ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick();
+            }, Ui.Answer(DialogResult.OK));
+            Assert.Empty(faults);
+            Assert.Equal(new[] { "部门", "负责人" }, labels);
+            Assert.Equal("SALES", CrmUi.Cust(id)["relate_office_code"]);
+            Assert.Equal("sales", CrmUi.Cust(id)["relate_user_code"]);
         }
     }
 }
