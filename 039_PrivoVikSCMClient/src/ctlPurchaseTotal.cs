@@ -28,8 +28,11 @@ namespace PrivoVik.SCM.Client
 			FlowLayoutPanel filter = new FlowLayoutPanel();
 			filter.Dock = DockStyle.Top;
 			filter.Height = 34;
+			filter.AutoSize = true;
 			dteSignFrom.ShowCheckBox = dteSignTo.ShowCheckBox = true;
 			dteSignFrom.Checked = dteSignTo.Checked = false;
+			dteSignFrom.Format = dteSignTo.Format = DateTimePickerFormat.Custom;
+			dteSignFrom.CustomFormat = dteSignTo.CustomFormat = "yyyy-MM-dd";
 			Button btnSearch = new Button();
 			btnSearch.Text = "查询";
 			btnSearch.Click += delegate { SearchData(); };

@@ -35,7 +35,10 @@ namespace PrivoVik.Shipping.Client
 			FlowLayoutPanel top = new FlowLayoutPanel();
 			top.Dock = DockStyle.Top;
 			top.Height = 32;
+			top.AutoSize = true;
 			dtpFrom.Value = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+			dtpFrom.Format = dtpTo.Format = DateTimePickerFormat.Custom;
+			dtpFrom.CustomFormat = dtpTo.CustomFormat = "yyyy-MM-dd";
 			btnSearch.Text = "查询";
 			btnSearch.Click += delegate { SearchData(); };
 			btnExport.Text = "导出";
