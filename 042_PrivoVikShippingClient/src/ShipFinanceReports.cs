@@ -1,11 +1,9 @@
 // Written for this project: the eight shipping finance report panes that FrmReport creates by name, each a date
-// filter and a grid over its CBizShipFinance call, with export to a CSV file.
+// filter and a grid over its CBizShipFinance call, with export of the shown columns to an .xls file.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.IO;
-using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -84,14 +82,9 @@ namespace PrivoVik.Shipping.Client
 			DataTable dt = grdReport.DataSource as DataTable;
 			if (dt == null) return;
 			SaveFileDialog dlg = new SaveFileDialog();
-			dlg.Filter = "CSV|*.csv";
+			dlg.Filter = "Excel文件|*.xls";
 			if (dlg.ShowDialog() != DialogResult.OK) return;
-			StringBuilder sb = new StringBuilder();
-			foreach (DataColumn c in dt.Columns) sb.Append(c.ColumnName).Append(c.Ordinal < dt.Columns.Count - 1 ? "," : "\r\n");
-			foreach (DataRow r in dt.Rows)
-				for (int i = 0; i < dt.Columns.Count; i++)
-					sb.Append("\"" + r[i].ToString().Replace("\"", "\"\"") + "\"").Append(i < dt.Columns.Count - 1 ? "," : "\r\n");
-			File.WriteAllText(dlg.FileName, sb.ToString(), Encoding.UTF8);
+			grdReport.ExportToExcelOld(dlg.FileName);
 		}
 	}
 

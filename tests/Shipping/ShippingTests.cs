@@ -471,7 +471,7 @@ namespace PrivoVik.Tests.Shipping
 
 		/// <summary>
 		/// The finance report screen: each link opens its pane, whose search over one day lists the shipment of that day
-		/// (or its one group); the shipment plan is exported to a file, which holds the shipment.
+		/// (or its one group); the profit pane is exported to a file, which holds the grid's columns under its captions and the shipment.
 		/// </summary>
 		[Fact]
 		public void FinanceReportsOpenFromTheirLinksSearchAndExport()
@@ -484,7 +484,7 @@ namespace PrivoVik.Tests.Shipping
 			ds.Tables[0].Rows.Add(h);
 			Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipHeader").Update(ds);
 			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("rp.ShipFinance");
-			Control plan = null;
+			Control profit = null;
 			foreach (string link in new[] { "lblCustFactory", "lblShipmentPlan", "lblBOOKINGNOTICE", "lblRECEIVABLESPAYABLES", "lblProfit", "lblMONTHBUSINESS", "lblOutBusiness", "lblharbor" })
 			{
 				Ui.Click(frm, link);
@@ -493,11 +493,16 @@ namespace PrivoVik.Tests.Shipping
 				Ui.Click(pane, "btnSearch");
 				DataRow row = ((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(pane, "grdReport").DataSource).Rows.Cast<DataRow>().Single();
 				Assert.Equal(row.Table.Columns.Contains("ship_header_no") ? "SH-RP3-001" : "1", (row.Table.Columns.Contains("ship_header_no") ? row["ship_header_no"] : row["ship_count"]).ToString());
-				if (link == "lblShipmentPlan") plan = pane;
+				if (link == "lblProfit") profit = pane;
 			}
-			string file = System.IO.Path.Combine(Files.Folder, Guid.NewGuid().ToString("N") + ".csv");
-			Ui.Dialogs(() => Ui.Click(plan, "btnExport"), PrivoVik.Tests.CRM.CrmUi.File(file));
-			Assert.Contains("\"SH-RP3-001\",", System.IO.File.ReadAllText(file));
+			string file = System.IO.Path.Combine(Files.Folder, Guid.NewGuid().ToString("N") + ".xls");
+			Ui.Dialogs(() => Ui.Click(profit, "btnExport"), PrivoVik.Tests.CRM.CrmUi.File(file));
+			using (System.IO.Stream xls = System.IO.File.OpenRead(file))
+			{
+				NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(xls).GetSheetAt(0);
+				Assert.Equal("出货单号 出货日期 销售单号 客户 出货金额 发票金额 已收金额 未收金额", string.Join(" ", sheet.GetRow(0).Cells.Select(c => c.ToString())));
+				Assert.Equal("SH-RP3-001", sheet.GetRow(1).GetCell(0).ToString());
+			}
 			Ui.Close(frm);
 		}
 	}
