@@ -167,6 +167,18 @@ namespace PrivoVik.Tests.CRM
             Assert.Empty(Ui.Dialogs(() => edit.Close()));
         }
 
+        // A new customer saved and closed asks nothing: the office lookup's name, shown for the office code the
+        // new row got, is no input and is not written back into relate_office_code.
+        [Fact]
+        public void SavedNewCustomerClosesWithoutQuestion()
+        {
+            frmBase edit = CrmUi.Open("crm.All.New", "action=new");
+            Type(edit, "txtName", "Nordic Stone AB", Ok);
+            Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ok));
+            Assert.Empty(Ui.Dialogs(() => edit.Close()));
+            Assert.Equal(CApp.CurrentSession.OfficeCode, Ui.Get<DataRow>(edit, "drwCurrentCust")["relate_office_code"]);
+        }
+
         private static DataTable Rows(frmBase list)
         {
             return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;

@@ -334,7 +334,7 @@ namespace DevExpress.XtraEditors
 	/// </summary>
 	static class PendingInput
 	{
-		class Pushed { public ConvertEventArgs Args; }
+		class Pushed { public ConvertEventArgs Args; public bool Moved; }   // Moved: its editor changed since, not by a binding
 		static readonly ConditionalWeakTable<DataRow, List<BaseEdit>> pending = new ConditionalWeakTable<DataRow, List<BaseEdit>>();
 		static readonly ConditionalWeakTable<DataRow, object> began = new ConditionalWeakTable<DataRow, object>();
 		static readonly ConditionalWeakTable<DataTable, object> hooked = new ConditionalWeakTable<DataTable, object>();
@@ -355,9 +355,9 @@ namespace DevExpress.XtraEditors
 					DataRow row = RowOf(b);
 					List<BaseEdit> list;
 					if(row != null && b.Control is BaseEdit && pending.TryGetValue(row, out list) && list.Contains((BaseEdit)b.Control) && Differs(b, row)) e.Value = ControlValue(b);
-					else p.Args = e;
+					else { p.Args = e; p.Moved = false; }
 				};
-				b.Parse += delegate(object s, ConvertEventArgs e) { p.Args = e; };   // what it wrote, the row holds too
+				b.Parse += delegate(object s, ConvertEventArgs e) { p.Args = e; p.Moved = false; };   // what it wrote, the row holds too
 			}
 		}
 		public static DataRow RowOf(Binding b)
@@ -406,14 +406,17 @@ namespace DevExpress.XtraEditors
 				b.Control.Validating += delegate(object s, CancelEventArgs e) { DataRow row = RowOf(b); if(row == null || Differs(b, row)) write(s, e); };
 			}
 		}
-		/// <summary>Whether the binding's editor shows what the binding last gave it, with no input pending.</summary>
+		/// <summary>
+		/// Whether the binding's editor shows what the binding last gave it, with no input pending. A value that the
+		/// editor changed only while a binding showed the row (a lookup's name for the key pushed) is no input.
+		/// </summary>
 		public static bool Unchanged(Binding b)
 		{
 			DataRow row = RowOf(b);
 			List<BaseEdit> list;
 			Pushed p;
 			if(row != null && pending.TryGetValue(row, out list) && list.Contains(b.Control as BaseEdit)) return false;
-			return pushed.TryGetValue(b, out p) && p.Args != null && Same(ControlValue(b), p.Args.Value);
+			return pushed.TryGetValue(b, out p) && p.Args != null && (!p.Moved || Same(ControlValue(b), p.Args.Value));
 		}
 		static bool DiffersFrom(BaseEdit edit, DataRow row)
 		{
@@ -438,9 +441,11 @@ namespace DevExpress.XtraEditors
 				DataRow row = RowOf(b);
 				if(row == null) continue;
 				List<BaseEdit> list = pending.GetOrCreateValue(row);
-				Pushed p;
-				bool changed = typed || !pushed.TryGetValue(b, out p) || p.Args == null || !Same(ControlValue(b), p.Args.Value);
-				if(changed && (Differs(b, row) || edit.HasPendingText) && (typed || !InPush())) Arm(row, list, edit);
+				Pushed p = pushed.TryGetValue(b, out p) ? p : null;
+				bool changed = typed || p == null || p.Args == null || !Same(ControlValue(b), p.Args.Value);
+				bool input = changed && (typed || !InPush());
+				if(input && p != null) p.Moved = true;
+				if(input && (Differs(b, row) || edit.HasPendingText)) Arm(row, list, edit);
 				else if(list.Contains(edit) && !DiffersFrom(edit, row) && !edit.HasPendingText) { list.Remove(edit); if(list.Count == 0) Finish(row); }
 			}
 		}
