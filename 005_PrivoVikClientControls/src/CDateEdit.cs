@@ -36,6 +36,16 @@ namespace PrivoVik.Client.Controls
         public CDateEdit()
         {
             DataBindings.CollectionChanged += new CollectionChangeEventHandler(DataBindings_CollectionChanged);
+            Properties.CustomDisplayText += new CustomDisplayTextEventHandler(Properties_CustomDisplayText);
+        }
+
+        /// <summary>
+        /// A DateTime given to the base editor (the DateTime mode) shows in the pattern of Format, as the text does.
+        /// </summary>
+        private void Properties_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
+        {
+            if (e.Value is DateTime)
+                e.DisplayText = ((DateTime)e.Value).ToString(FormatString, CultureInfo.InvariantCulture);
         }
 
         public override string EditorTypeName

@@ -25,10 +25,10 @@ namespace PrivoVik.Tests.Controls
             post.Invoke(null, new object[] { c.Handle, Enum.ToObject(post.GetParameters()[1].ParameterType, msg), (IntPtr)wParam, (IntPtr)lParam });
         }
 
-        // A day picked from the calendar, then a click into the result box where the calendar lay and a typed
-        // result: both are stored.
+        // A task with a date opens showing it as the box's Format says (yyyy-MM-dd), as does a day picked from the
+        // calendar; then a click into the result box where the calendar lay and a typed result: both are stored.
         [Fact]
-        public void ADayPickedThenAResultTypedAreBothStored()
+        public void ADayPickedThenAResultTypedAreShownAndStored()
         {
             Ui.Login("user-admin");
             IBizBase tasks = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsTask");
@@ -38,14 +38,17 @@ namespace PrivoVik.Tests.Controls
             task["task_id"] = id;
             task["task_status"] = "1";
             task["actual_start_date"] = DateTime.Today.AddMonths(-1);
+            task["actual_complete_date"] = DateTime.Today;
             ds.AcceptChanges();
             task.SetAdded();
             tasks.Update(ds);
 
             DateTime picked = DateTime.MinValue;
+            string opened = null, shown = null;
             Ui.Dialogs(() => new FrmTaskComplete().CompleteTask(id), f => Ui.Later(f, () =>
             {
                 CDateEdit date = Ui.Get<CDateEdit>(f, "dteActualComplete");
+                opened = date.Text;
                 date.PerformClick(date.Properties.Buttons[0]);
                 Application.DoEvents();
                 MonthCalendar calendar = Ui.Get<MonthCalendar>(date, "m_Calendar");
@@ -56,12 +59,15 @@ namespace PrivoVik.Tests.Controls
                            select new { At = new Point(x, y), Date = hit.Time.Date }).First();
                 picked = day.Date;
                 Ui.Mouse(calendar, day.At);
+                shown = date.Text;
                 Point at = box.PointToClient(new Point(under.X + under.Width / 2, under.Y + under.Height / 2));
                 Post(box, 0x201, 1, (at.Y << 16) | at.X);
                 Post(box, 0x202, 0, (at.Y << 16) | at.X);
                 foreach (char c in "done") Post(box, 0x102, c, 0);
                 Ui.Later(f, () => Ui.Click(f, "btnOk"));   // after the dialog's message loop took the click and the keys
             }));
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), opened);
+            Assert.Equal(picked.ToString("yyyy-MM-dd"), shown);
             DataRow saved = tasks.SelectById(id).Tables[0].Rows[0];
             Assert.Equal(picked, saved["actual_complete_date"]);
             Assert.Equal("done", saved["deal_result"]);
