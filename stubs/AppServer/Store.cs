@@ -69,6 +69,10 @@ namespace PrivoVik.AppServer
 			store.m_dataFile = Path.GetFullPath(dataFile ?? Path.Combine(programFolder, "AppServerData.xml"));
 			foreach (string dll in Directory.GetFiles(programFolder, "PrivoVik.*.Common.dll"))
 				store.AddSchema(dll);
+			// the customer editor binds these columns of vw_crm_cust, which the typed crm_cust_info lacks
+			foreach (string column in new[] { "declare_addr", "big_cust" })
+				if (store.Table("crm_cust_info") != null && !store["crm_cust_info"].Columns.Contains(column))
+					store["crm_cust_info"].Columns.Add(column, typeof(string));
 			store.Data.EnforceConstraints = false;
 			if (File.Exists(store.m_dataFile))
 				store.Data.ReadXml(store.m_dataFile, XmlReadMode.IgnoreSchema);

@@ -179,6 +179,39 @@ namespace PrivoVik.Tests.CRM
             Assert.Equal(CApp.CurrentSession.OfficeCode, Ui.Get<DataRow>(edit, "drwCurrentCust")["relate_office_code"]);
         }
 
+        // A new customer's 报关地址 is kept: saved and closed it asks nothing, and reopened it shows it.
+        [Fact]
+        public void NewCustomerKeepsItsDeclareAddress()
+        {
+            frmBase edit = CrmUi.Open("crm.All.New", "action=new");
+            Type(edit, "txtName", "Adriatic Marble d.o.o.", Ok);
+            Type(edit, "txtAddr", "Obala 12, Split");
+            Type(edit, "txtDeclareAddr", "Luka 3, Ploce");
+            string id = Ui.Get<DataRow>(edit, "drwCurrentCust")["cust_id"].ToString();
+            Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ok));
+            Assert.Empty(Ui.Dialogs(() => edit.Close()));
+            frmBase again = CrmUi.Open("crm.All.Edit", "action=edit;custid=" + id + ";");
+            Assert.Equal("Luka 3, Ploce", Ui.Find<Control>(again, "txtDeclareAddr").Text);
+        }
+
+        // The 部门 and 负责人 picked in the customer editor are stored with their codes.
+        [Fact]
+        public void PickedOfficeAndUserAreStoredWithTheirCodes()
+        {
+            frmBase edit = CrmUi.Open("crm.All.New", "action=new");
+            Type(edit, "txtName", "Ionian Tiles SA", Ok);
+            foreach (string[] pick in new[] { new[] { "lueOffice", "off-sales" }, new[] { "lueUser", "user-sales" } })
+            {
+                PrivoVik.Client.Controls.CLookUpEdit lookup = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(edit, pick[0]);
+                lookup.Focus();
+                Ui.Pick(lookup, pick[1]);
+            }
+            string id = Ui.Get<DataRow>(edit, "drwCurrentCust")["cust_id"].ToString();
+            Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ok));
+            Assert.Equal(new object[] { "off-sales", "SALES", "user-sales", "sales" }, new[] { "relate_office_id", "relate_office_code", "relate_user_id", "relate_user_code" }.Select(c => CrmUi.Cust(id)[c]));
+            Ui.Dialogs(() => edit.Close());
+        }
+
         private static DataTable Rows(frmBase list)
         {
             return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
