@@ -177,6 +177,7 @@ namespace PrivoVik.Finance.Client
                 c.DataBindings.Clear();
                 Binding b = new Binding("Text", m_Header, (string)c.Tag, true, DataSourceUpdateMode.OnPropertyChanged);
                 b.NullValue = "";
+                b.FormattingEnabled = true; // Mono's constructor drops it: a date still being typed is thrown, not reported
                 c.DataBindings.Add(b);
             }
             if (grdDetail != null)

@@ -182,5 +182,32 @@ namespace PrivoVik.Tests.Finance
             Assert.Equal(700m, line["amount"]);
             Ui.Close(edit);
         }
+
+        // A date typed key by key into the date boxes of 付款, 退税 and both 信用证 editors opens no error window;
+        // 保存 on the toolbar stores it.
+        [Fact]
+        public void DateTypedKeyByKeyIsStored()
+        {
+            Ui.Login("user-admin");
+            string no = Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (string[] s in new[] { new[] { "fi.PayitemEditEdit", "Finance.Server.CBizFiPayitem", "payitem_id" },
+                new[] { "fi.PayRebateEdit", "Finance.Server.CBizFiExportRebate", "export_rebate_id" },
+                new[] { "fi.CreditEdit", "Finance.Server.CBizSoLcInfo", "lc_id" }, new[] { "sm.LcEdit", "Shipping.Server.CBizSmLcInfo", "lc_id" } })
+            {
+                Form edit = Ui.Open(s[0], "action=new");
+                string[] dates = { "date", "rebate_date", "issue_date", "valid_date" };
+                foreach (string f in new[] { "cust_name", "currency", "amount", "lc_no", "export_rebate_no", "rebate_amount", "ship_invoice_no" }.Concat(dates))
+                {
+                    Control[] box = edit.Controls.Find("txt" + f, true);
+                    if (box.Length == 0) continue;
+                    Ui.Type(box[0], "");
+                    foreach (char c in dates.Contains(f) ? "2026-12-10" : f == "ship_invoice_no" ? "INV-FI-002" : f.EndsWith("amount") ? "500" : "K" + no) box[0].Text += c;
+                }
+                DocumentTests.Saved(edit);
+                DataRow row = SlipTests.Row("PrivoVik." + s[1], Ui.Get<DataRow>(edit, "Header")[s[2]].ToString());
+                foreach (string f in dates.Where(row.Table.Columns.Contains)) Assert.Equal(new DateTime(2026, 12, 10), row[f]);
+                Ui.Close(edit);
+            }
+        }
     }
 }
