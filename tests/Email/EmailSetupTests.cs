@@ -100,6 +100,29 @@ namespace PrivoVik.Tests.Email
             Assert.Empty(Ui.Rows("PrivoVik.EmailManage.Server.CBizEmEmailFilter", "filter_name", "Fair offers").Rows);
         }
 
+        // A subject typed last, right before 保存 on the toolbar, is stored with the filter.
+        [Fact]
+        public void FilterSubjectTypedLastIsSaved()
+        {
+            frmBase f = CrmUi.Open("em.Filter");
+            Ui.Click(f, "btnAdd");
+            Ui.Type(Ui.Get<Control>(f, "filter_Name_text"), "Rhein rule");
+            Ui.Dialogs(() => Ui.Click(f, "BtMoveTo"), d =>
+            {
+                EmailBoxList boxes = Ui.Get<EmailBoxList>(d, "boxes");
+                boxes.SelectedNode = Node(boxes, "展会");
+                Ui.Get<FlowLayoutPanel>(d, "buttons").Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+            });
+            Ui.Type(Ui.Get<Control>(f, "tBxTitle"), "Rhein offer");
+            Ui.Dialogs(() => Ui.Click(f, "btnSave"), Ok);
+            Ui.Close(f);
+            DataTable rule = Ui.Rows("PrivoVik.EmailManage.Server.CBizEmEmailFilter", "filter_name", "Rhein rule");
+            object title = rule.Rows[0]["main_title_include"];
+            rule.Rows[0].Delete();
+            Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmailFilter").Update(rule.DataSet.GetChanges());
+            Assert.Equal("Rhein offer", title);
+        }
+
         // Folders in the folder manager: a folder without a name is refused; a new folder of the account is saved,
         // renamed, shown in the mail window's tree and deleted. The tree's menu offers adding on the account and renaming
         // and deleting on a user folder: a folder is added, renamed and deleted there.
