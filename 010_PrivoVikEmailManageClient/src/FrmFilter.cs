@@ -346,8 +346,8 @@ namespace PrivoVik.EmailManage.Client
         }
         private void Save()
         {
-            // Ending the edit pushes pending bound values into the row so HasChanges sees them; Mono's does not take
-            // a plain TextBox's changed text, so the condition boxes (one may be typed last) are written first.
+            // Ending the edit pushes pending bound values into the row so HasChanges sees them.
+            // Mono's does not take a plain TextBox's changed text: the condition boxes (one may be typed last) are written first.
             foreach (Control box in new Control[] { TbxSender, TbxRcv, tBxTitle, txbHeader, txbContain }) box.DataBindings["Text"].WriteValue();
             dtEmailFilter.EndEdit();
             try
