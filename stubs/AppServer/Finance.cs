@@ -482,7 +482,8 @@ namespace PrivoVik.AppServer
 
 		/// <summary>
 		/// param|1 customers (open receivable per customer and currency), 2 sales orders, 3 shipments, 4 shipment
-		/// lines, 5 history of one order (T0 its slips' receipt lines, T1 its freight payments).
+		/// lines (3 and 4 of the new model, whose editor sm.ShippingEditNEW the shipments open), 5 history of one order
+		/// (T0 its slips' receipt lines, T1 its freight payments).
 		/// </summary>
 		[Serves("CBizFiGeneralOp::SearchAccRecSummary")]
 		public static DataSet SearchAccRecSummary(Call c)
@@ -541,7 +542,7 @@ namespace PrivoVik.AppServer
 			}
 			if (param == "3" || param == "4")
 			{
-				DataTable ships = c.Store["sm_ship_header"];
+				DataTable ships = c.Store["sm_ship_header_new"];
 				List<DataRow> rows = Live(ships).Where(s => Match(s, p, null, (k, v, r) => k == "sale_order_no" ? (bool?)(Text(r["so_no"]).IndexOf(v, StringComparison.OrdinalIgnoreCase) >= 0)
 					: k == "account_finish_flag" || k == "over_zero" ? (bool?)true : null)).ToList();
 				if (param == "3")
@@ -552,7 +553,7 @@ namespace PrivoVik.AppServer
 					foreach (DataRow r in t.Rows) { r["receive_amount"] = Posted(c.Store, Text(r["so_no"]), "Slip"); r["sale_order_no"] = r["so_no"]; }
 					return Paged(t, p);
 				}
-				DataTable sku = c.Store["sm_ship_sku"];
+				DataTable sku = c.Store["sm_ship_sku_new"];
 				HashSet<string> ids = new HashSet<string>(rows.Select(r => Text(r["ship_header_id"])));
 				return Paged(Crud.Result(sku, Live(sku).Where(r => ids.Contains(Text(r["ship_header_id"]))).ToList(), null).Tables[0], p);
 			}

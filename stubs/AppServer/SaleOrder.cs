@@ -419,16 +419,24 @@ namespace PrivoVik.AppServer
 			return Live(po).Where(r => Text(r["so_no"]).Split(';', ',').Any(s => s.Trim().Equals(soNo, StringComparison.OrdinalIgnoreCase))).ToList();
 		}
 
+		/// <summary>The new-model shipments of an order (their links open sm.ShippingEditNEW, which reads that model).</summary>
 		private static List<DataRow> Shipments(Store store, string soNo)
 		{
-			DataTable sm = store.Table("sm_ship_header");
+			return Carrying(store, "sm_ship_header_new", soNo);
+		}
+
+		/// <summary>The rows of a table whose so_no (one number or several, ";"/","-joined) holds the order's number.</summary>
+		private static List<DataRow> Carrying(Store store, string table, string soNo)
+		{
+			DataTable sm = store.Table(table);
 			if (sm == null || soNo == "" || !sm.Columns.Contains("so_no")) return new List<DataRow>();
 			return Live(sm).Where(r => Text(r["so_no"]).Split(';', ',').Any(s => s.Trim().Equals(soNo, StringComparison.OrdinalIgnoreCase))).ToList();
 		}
 
 		/// <summary>
 		/// The linked chain of each order (swapped: Tables[0] the count, Tables[1] the rows): order, quotation,
-		/// purchase orders and shipments that carry its number.
+		/// purchase orders, shipments, customs declarations (doc_no), settlement documents (doc2_no) and inspections
+		/// (shipment_no) that carry its number.
 		/// </summary>
 		[Serves("CBizSaleOrderOperator::SearchSoLinkData")]
 		public static DataSet SearchSoLinkData(Call c)
@@ -444,8 +452,9 @@ namespace PrivoVik.AppServer
 				string soNo = Text(h["so_no"]);
 				List<DataRow> pos = PurchaseOrders(c.Store, soNo).Where(r => Like(p, "po_no", r, "po_no")).ToList();
 				if (p.ContainsKey("po_no") && pos.Count == 0) continue;
-				List<DataRow> ships = Shipments(c.Store, soNo);
-				int n = Math.Max(1, Math.Max(pos.Count, ships.Count));
+				List<DataRow> ships = Shipments(c.Store, soNo), docs = Carrying(c.Store, "sm_doc_header", soNo), verifies = Carrying(c.Store, "sm_ship_verify_header", soNo);
+				List<DataRow> customs = docs.Where(d => Text(d["doc_type"]) == "1").ToList(), settles = docs.Where(d => Text(d["doc_type"]) == "2").ToList();
+				int n = new[] { 1, pos.Count, ships.Count, customs.Count, settles.Count, verifies.Count }.Max();
 				for (int i = 0; i < n; i++)
 				{
 					DataRow r = link.NewRow();
@@ -454,6 +463,9 @@ namespace PrivoVik.AppServer
 					r["qt_id"] = Text(Col(h, "qt_id")).Trim(';'); r["qt_no"] = Text(Col(h, "qt_no")).Trim(';');
 					if (i < pos.Count) { r["po_id"] = Text(Col(pos[i], "po_id")); r["po_no"] = Text(Col(pos[i], "po_no")); r["po_signer_name"] = Text(Col(pos[i], "signer_name")); }
 					if (i < ships.Count) { r["ship_header_id"] = Text(Col(ships[i], "ship_header_id")); r["ship_header_no"] = Text(Col(ships[i], "ship_header_no")); r["invoice_no"] = Text(Col(ships[i], "invoice_no")); }
+					if (i < customs.Count) { r["doc_id"] = Text(customs[i]["doc_id"]); r["doc_no"] = Text(customs[i]["doc_no"]); }
+					if (i < settles.Count) r["doc2_no"] = Text(settles[i]["doc_no"]);
+					if (i < verifies.Count) { r["shipment_id"] = Text(verifies[i]["shipment_id"]); r["shipment_no"] = Text(verifies[i]["shipment_no"]); }
 					link.Rows.Add(r);
 				}
 			}
@@ -469,14 +481,15 @@ namespace PrivoVik.AppServer
 
 		/// <summary>
 		/// Order progress (Tables[0] the count, Tables[1] the rows). "param|so": order lines with their shipped
-		/// quantity (smquantity) and the rest (unsmquantity); "param|sm": the shipments of one line (sku_id = so_sku_id).
+		/// quantity (smquantity) and the rest (unsmquantity); "param|sm": the shipments of one line (sku_id = so_sku_id);
+		/// both from the new-model shipments, whose editor (sm.ShippingEditNEW) the shipment grid opens.
 		/// </summary>
 		[Serves("CBizSaleOrderOperator::SearchSoSm")]
 		public static DataSet SearchSoSm(Call c)
 		{
 			Dictionary<string, string> p = Params(c.Str("filter"));
 			Dictionary<string, DataRow> headers = Live(c.Store["so_header"]).ToDictionary(r => Text(r["so_id"]));
-			DataTable shipSku = c.Store.Table("sm_ship_sku");
+			DataTable shipSku = c.Store.Table("sm_ship_sku_new");
 			DataTable result = new DataTable("so_sm");
 			string param;
 			p.TryGetValue("param", out param);
@@ -488,7 +501,7 @@ namespace PrivoVik.AppServer
 				result.Columns.Add("sailing_date", typeof(DateTime));
 				string soSkuId;
 				p.TryGetValue("sku_id", out soSkuId);
-				DataTable sm = c.Store.Table("sm_ship_header");
+				DataTable sm = c.Store.Table("sm_ship_header_new");
 				if (shipSku != null && shipSku.Columns.Contains("so_sku_id"))
 					foreach (DataRow s in Live(shipSku).Where(r => Text(r["so_sku_id"]) == (soSkuId ?? "")))
 					{

@@ -80,6 +80,24 @@ namespace PrivoVik.Tests.Finance
             summary.Close();
         }
 
+        // An order's shipments show their date, currency and amount; a double click and 打开 open the (new-model) shipment.
+        [Fact]
+        public void ReceivableSummaryShowsAndOpensTheOrdersShipments()
+        {
+            Form summary = PrivoVik.Tests.CRM.CrmUi.Open("fi.AccountRecSummary");
+            Find(Ui.Get<GridView>(summary, "grvCust"), "cust_id", "cust-2");
+            Ui.Call(summary, "grvCust_DoubleClick", null, EventArgs.Empty);
+            Find(Ui.Get<GridView>(summary, "grvSoNo"), "so_no", "SO-FI-002");
+            Ui.Call(summary, "grvSoNo_DoubleClick", null, EventArgs.Empty);
+            DataRow ship = Find(Ui.Get<GridView>(summary, "grvShipHeader"), "ship_header_no", "SH-FI-002");
+            Assert.Equal(new object[] { new DateTime(2026, 10, 25), "EUR", 300m }, new[] { ship["bill_date"], ship["ship_currency"], ship["ship_amount"] });
+            Assert.Equal("SH-FI-002:电子钟", SaleOrder.SoUi.Shipment(() => Ui.Call(summary, "grvShipHeader_DoubleClick", null, EventArgs.Empty)));
+            Assert.Equal("SH-FI-002:电子钟", SaleOrder.SoUi.Shipment(() => Ui.Click(summary, "btnOSOEdit")));
+            Ui.Close(summary);
+            PrivoVik.Tests.CRM.CrmUi.Main.Dispose();   // the other screens here open without the main window
+            PrivoVik.Client.Common.Client.frmMainForm.pMainWin = null;
+        }
+
         // AR accounting lists each customer's receivable with its balance, and drills down to the orders.
         [Fact]
         public void ArAccountingListsBalancesAndOrders()

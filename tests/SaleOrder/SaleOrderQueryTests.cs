@@ -29,7 +29,13 @@ namespace PrivoVik.Tests.SaleOrder
             QtUi.Login();
             Form frm = QtUi.Open("so.ScoutOrderList", "so_no=SO26010002");
             DataRow so2 = Grid(frm, "grdScoutOrder").Select().Single(r => (string)r["so_no"] == "SO26010002");
-            Assert.Equal("ship-so-1", so2["ship_header_id"]);
+            Assert.Equal("BG26010001", so2["doc_no"]);   // its customs declaration
+            // the 出货单号 link opens the new-model shipment
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvScoutOrder");
+            Ui.Focus(grv, "so_no", "SO26010002");
+            grv.FocusedColumn = grv.Columns.ColumnByFieldName("ship_header_no");
+            grv.ShowEditor();
+            Assert.Equal("SH26010001:芝麻黑板", SoUi.Shipment(() => Ui.Call(grv.ActiveEditor, "OnClick", EventArgs.Empty)));
             Ui.Dialogs(() => Ui.Click(frm, "btnSearch"), f =>
             {
                 Ui.Get<TextBox>(f, "txtSoNo").Text = "SO26010001";
@@ -49,14 +55,19 @@ namespace PrivoVik.Tests.SaleOrder
             Form frm = QtUi.Open("so.OrderProgress");
             Assert.Contains(Grid(frm, "grdPurchase").Select(), r => (string)r["so_no"] == no);   // signed today: in the last six months
 
-            Ui.Get<Control>(frm, "txtsono").Text = "SO26010002";
+            Ui.Get<Control>(frm, "txtsono").Text = "SO26010001";
             Ui.Get<PrivoVik.Client.Controls.CDateEdit>(frm, "dteSignFrom").Value = null;
+            Ui.Click(frm, "btnSearch");
+            Assert.Equal(50m, Grid(frm, "grdPurchase").Select().Single()["smquantity"]);   // shipped by SMN26010001
+            Ui.Get<Control>(frm, "txtsono").Text = "SO26010002";
             Ui.Click(frm, "btnSearch");
             Assert.Equal("sos-2", Grid(frm, "grdPurchase").Select().Single()["so_sku_id"]);
             var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvPurchase");
             grv.FocusedRowHandle = 0;
             Ui.Call(frm, "grvPurchase_DoubleClick", grv, EventArgs.Empty);
             Assert.Equal("SH26010001", Grid(frm, "grdsm").Select().Single()["ship_header_no"]);
+            Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView5").FocusedRowHandle = 0;
+            Assert.Equal("SH26010001:芝麻黑板", SoUi.Shipment(() => Ui.Call(frm, "gridView5_DoubleClick", null, EventArgs.Empty)));
             QtUi.CloseAll();
         }
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using PrivoVik.Common;
 using PrivoVik.Tests.BaseData;
 using PrivoVik.Tests.Quotation;
+using Xunit;
 
 namespace PrivoVik.Tests.SaleOrder
 {
@@ -66,6 +67,20 @@ namespace PrivoVik.Tests.SaleOrder
         public static void Pick(Form frm, string lookup, string key)
         {
             Ui.Pick(Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(frm, lookup), key);
+        }
+
+        /// <summary>
+        /// Runs a shipment link (no message may come up) and closes the new-model shipment it opened; returns what that
+        /// shows: its number and the goods of its lines ("SH26010001:芝麻黑板").
+        /// </summary>
+        public static string Shipment(Action link)
+        {
+            Assert.Empty(Ui.Dialogs(link));
+            Form ship = Application.OpenForms.OfType<PrivoVik.Shipping.Client.frmShippingEditNew>().Last();
+            string shown = Ui.Get<TextBox>(ship, "txtShipNo").Text + ":" + string.Join(",",
+                ((DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(ship, "grdSku").DataSource).Rows.Cast<DataRow>().Select(r => r["sku_name_cn"]));
+            Ui.Close(ship);
+            return shown;
         }
 
         /// <summary>Ticks the order's 选择 box in the sale order list with the mouse.</summary>
