@@ -238,6 +238,11 @@ namespace PrivoVik.SaleOrder.Client
         public bool SaveData()
         {
             grdDetail.EndEdit();
+            // the grid's pending new row is committed; blank lines (Mono's grid adds one as its new row is entered) are dropped
+            DataRowView typed = grdDetail.CurrentRow == null ? null : grdDetail.CurrentRow.DataBoundItem as DataRowView;
+            if (typed != null && typed.IsNew) typed.EndEdit();
+            foreach (DataRow d in dsForecast.Tables["so_forecast_detail"].Select("ISNULL(cost_name, '') = '' AND amount IS NULL", "", DataViewRowState.Added))
+                d.Delete();
             if (Header["confirmed"].ToString() == "T")
             {
                 CMsgUtil.ShowMessage("已审核的预测不能修改！");

@@ -72,5 +72,31 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Contains("已审核的预测不能修改！", Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)));
             QtUi.CloseAll();
         }
+
+        [Fact]
+        public void CostLineTypedIntoTheGridIsStoredAsOneRowAndReducesTheProfit()
+        {
+            QtUi.Login();
+            string no = "FC" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Form ed = QtUi.Open("so.forecast", "action=new");
+            Ui.Get<TextBox>(ed, "txtForecastNo").Text = no;
+            Ui.Get<TextBox>(ed, "txtSoNo").Text = "SO26010001";
+            Ui.Call(ed, "FillFromOrder");
+            DataGridView grid = Ui.Get<DataGridView>(ed, "grdDetail");
+            grid.CurrentCell = grid[0, grid.NewRowIndex];
+            foreach (string typed in new[] { "Freight", "O", "200" })
+            {
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = typed;
+                grid.CurrentCell = grid[grid.CurrentCell.ColumnIndex + 1, grid.CurrentCell.RowIndex];   // on to the next cell, as Tab
+            }
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(ed, "btnSave")));
+
+            DataRow h = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoForecastHeader", "forecast_no", no).Rows.Cast<DataRow>().Single();
+            DataRow cost = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoForecastDetail", "forecast_id", (string)h["forecast_id"]).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "Freight", "O", 200m }, new[] { cost["cost_name"], cost["inout"], Convert.ToDecimal(cost["amount"]) });
+            Assert.Equal(6800m, Convert.ToDecimal(h["profit"]));   // 1200 USD x 6.8 less 200 x 6.8
+            QtUi.CloseAll();
+        }
     }
 }
