@@ -69,6 +69,13 @@ namespace PrivoVik.SaleOrder.Client
                 "actual_amount", "实际金额", "actual_amount_rmb", "实际折人民币金额", "remark", "备注" };
             for (int i = 0; i < shown.Length; i += 2)
                 grdDetail.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = shown[i], HeaderText = shown[i + 1] });
+            // a cost line is typed into a blank table row kept last (Mono's grid loses lines typed into its own new row)
+            grdDetail.AllowUserToAddRows = false;
+            grdDetail.CellEndEdit += delegate (object sender, DataGridViewCellEventArgs e)
+            {
+                if (e.RowIndex == grdDetail.RowCount - 1 && Convert.ToString(grdDetail[e.ColumnIndex, e.RowIndex].Value) != "")
+                    dsForecast.Tables["so_forecast_detail"].Rows.Add(dsForecast.Tables["so_forecast_detail"].NewRow());
+            };
             this.Controls.Add(grdDetail);
             this.Controls.Add(tlpHeader);
             this.Controls.Add(tlsForecast);
@@ -181,6 +188,7 @@ namespace PrivoVik.SaleOrder.Client
             nudProfitRate.Value = Dec(h["profit_rate"]);
             txtRemark.Text = h["remark"].ToString();
             lblState.Text = h["confirmed"].ToString() == "T" ? "已审核" : "未审核";
+            dsForecast.Tables["so_forecast_detail"].Rows.Add(dsForecast.Tables["so_forecast_detail"].NewRow());
             grdDetail.DataSource = dsForecast.Tables["so_forecast_detail"];
             grdDetail.ReadOnly = h["confirmed"].ToString() == "T";
         }
@@ -238,11 +246,6 @@ namespace PrivoVik.SaleOrder.Client
         public bool SaveData()
         {
             grdDetail.EndEdit();
-            // the grid's pending new row is committed; blank lines (Mono's grid adds one as its new row is entered) are dropped
-            DataRowView typed = grdDetail.CurrentRow == null ? null : grdDetail.CurrentRow.DataBoundItem as DataRowView;
-            if (typed != null && typed.IsNew) typed.EndEdit();
-            foreach (DataRow d in dsForecast.Tables["so_forecast_detail"].Select("ISNULL(cost_name, '') = '' AND amount IS NULL", "", DataViewRowState.Added))
-                d.Delete();
             if (Header["confirmed"].ToString() == "T")
             {
                 CMsgUtil.ShowMessage("已审核的预测不能修改！");
@@ -261,6 +264,9 @@ namespace PrivoVik.SaleOrder.Client
                     return false;
                 }
             Calculate();
+            // the blank lines kept for typing are dropped
+            foreach (DataRow d in dsForecast.Tables["so_forecast_detail"].Select("ISNULL(cost_name, '') = '' AND amount IS NULL", "", DataViewRowState.Added))
+                d.Delete();
             int iTryID = CExceptionUtil.BeginException();
             try
             {

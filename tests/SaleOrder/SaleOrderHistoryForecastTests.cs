@@ -39,7 +39,7 @@ namespace PrivoVik.Tests.SaleOrder
             QtUi.Login();
             string no = "FC" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Form seeded = QtUi.Open("so.forecast", "action=edit;forecastid=fc-1");
-            Assert.Equal("fcd-1", Ui.Get<DataSet>(seeded, "dsForecast").Tables["so_forecast_detail"].Rows.Cast<DataRow>().Single()["forecast_detail_id"]);
+            Assert.Equal("fcd-1", Ui.Get<DataSet>(seeded, "dsForecast").Tables["so_forecast_detail"].Rows[0]["forecast_detail_id"]);
             QtUi.CloseAll();
             Form list = QtUi.Open("so.SoForecastList");
             Ui.Click(list, "btnAdd");
@@ -74,7 +74,7 @@ namespace PrivoVik.Tests.SaleOrder
         }
 
         [Fact]
-        public void CostLineTypedIntoTheGridIsStoredAsOneRowAndReducesTheProfit()
+        public void CostLinesTypedIntoTheGridAreStoredAsOneRowEachAndReduceTheProfit()
         {
             QtUi.Login();
             string no = "FC" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -83,19 +83,27 @@ namespace PrivoVik.Tests.SaleOrder
             Ui.Get<TextBox>(ed, "txtSoNo").Text = "SO26010001";
             Ui.Call(ed, "FillFromOrder");
             DataGridView grid = Ui.Get<DataGridView>(ed, "grdDetail");
-            grid.CurrentCell = grid[0, grid.NewRowIndex];
-            foreach (string typed in new[] { "Freight", "O", "200" })
+            Action<string[]> type = line =>
             {
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = typed;
-                grid.CurrentCell = grid[grid.CurrentCell.ColumnIndex + 1, grid.CurrentCell.RowIndex];   // on to the next cell, as Tab
-            }
+                grid.CurrentCell = grid[0, grid.RowCount - 1];   // into the grid's last (new) row
+                foreach (string typed in line)
+                {
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed;
+                    grid.CurrentCell = grid[grid.CurrentCell.ColumnIndex + 1, grid.CurrentCell.RowIndex];   // on to the next cell, as Tab
+                }
+            };
+            type(new[] { "Freight", "O", "200" });
+            type(new[] { "Rebate", "I", "100" });
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(ed, "btnSave")));
+            type(new[] { "Insurance", "O", "50" });   // a line typed after a save
             Assert.Empty(Ui.Dialogs(() => Ui.Click(ed, "btnSave")));
 
             DataRow h = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoForecastHeader", "forecast_no", no).Rows.Cast<DataRow>().Single();
-            DataRow cost = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoForecastDetail", "forecast_id", (string)h["forecast_id"]).Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { "Freight", "O", 200m }, new[] { cost["cost_name"], cost["inout"], Convert.ToDecimal(cost["amount"]) });
-            Assert.Equal(6800m, Convert.ToDecimal(h["profit"]));   // 1200 USD x 6.8 less 200 x 6.8
+            DataTable costs = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoForecastDetail", "forecast_id", (string)h["forecast_id"]);
+            Assert.Equal(new[] { "Freight O 200", "Insurance O 50", "Rebate I 100" },
+                costs.Rows.Cast<DataRow>().Select(c => c["cost_name"] + " " + c["inout"] + " " + Convert.ToDecimal(c["amount"]).ToString("0")).OrderBy(c => c));
+            Assert.Equal(7140m, Convert.ToDecimal(h["profit"]));   // 1200 USD x 6.8 less 200 and 50, plus 100, each x 6.8
             QtUi.CloseAll();
         }
     }
