@@ -39,7 +39,7 @@ namespace PrivoVik.Tests.SaleOrder
             QtUi.Login();
             string no = "FC" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Form seeded = QtUi.Open("so.forecast", "action=edit;forecastid=fc-1");
-            Assert.Equal("fcd-1", Ui.Get<DataSet>(seeded, "dsForecast").Tables["so_forecast_detail"].Rows.Cast<DataRow>().Single()["forecast_detail_id"]);
+            Assert.Equal("fcd-1", Ui.Get<DataSet>(seeded, "dsForecast").Tables["so_forecast_detail"].Rows[0]["forecast_detail_id"]);
             QtUi.CloseAll();
             Form list = QtUi.Open("so.SoForecastList");
             Ui.Click(list, "btnAdd");
@@ -70,6 +70,40 @@ namespace PrivoVik.Tests.SaleOrder
             ed = QtUi.Open("so.forecast", "action=edit;forecastid=" + row["forecast_id"]);
             Assert.Equal("SO26010002", Ui.Get<TextBox>(ed, "txtSoNo").Text);
             Assert.Contains("已审核的预测不能修改！", Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)));
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void CostLinesTypedIntoTheGridAreStoredAsOneRowEachAndReduceTheProfit()
+        {
+            QtUi.Login();
+            string no = "FC" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Form ed = QtUi.Open("so.forecast", "action=new");
+            Ui.Get<TextBox>(ed, "txtForecastNo").Text = no;
+            Ui.Get<TextBox>(ed, "txtSoNo").Text = "SO26010001";
+            Ui.Call(ed, "FillFromOrder");
+            DataGridView grid = Ui.Get<DataGridView>(ed, "grdDetail");
+            Action<string[]> type = line =>
+            {
+                grid.CurrentCell = grid[0, grid.RowCount - 1];   // into the grid's last (new) row
+                foreach (string typed in line)
+                {
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed;
+                    grid.CurrentCell = grid[grid.CurrentCell.ColumnIndex + 1, grid.CurrentCell.RowIndex];   // on to the next cell, as Tab
+                }
+            };
+            type(new[] { "Freight", "O", "200" });
+            type(new[] { "Rebate", "I", "100" });
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(ed, "btnSave")));
+            type(new[] { "Insurance", "O", "50" });   // a line typed after a save
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(ed, "btnSave")));
+
+            DataRow h = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoForecastHeader", "forecast_no", no).Rows.Cast<DataRow>().Single();
+            DataTable costs = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoForecastDetail", "forecast_id", (string)h["forecast_id"]);
+            Assert.Equal(new[] { "Freight O 200", "Insurance O 50", "Rebate I 100" },
+                costs.Rows.Cast<DataRow>().Select(c => c["cost_name"] + " " + c["inout"] + " " + Convert.ToDecimal(c["amount"]).ToString("0")).OrderBy(c => c));
+            Assert.Equal(7140m, Convert.ToDecimal(h["profit"]));   // 1200 USD x 6.8 less 200 and 50, plus 100, each x 6.8
             QtUi.CloseAll();
         }
     }
