@@ -179,12 +179,12 @@ namespace PrivoVik.AppServer
 					if (r.RowState == DataRowState.Added && t.Columns.Contains("cust_name") && t.TableName.StartsWith("vw_") && Text(r["cust_name"]).Trim() == "")
 						throw new CallException("The name of the party is empty.");
 					// the office and user codes are those of the ids, as the party views give them (a lookup's pick writes its name there)
-					foreach (string[] k in new[] { new[] { "relate_office", "bs_office", "office" }, new[] { "relate_user", "bs_user", "user" } })
-					{
-						DataRow known = (r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified) && t.TableName.StartsWith("vw_")
-							&& t.Columns.Contains(k[0] + "_code") ? c.Store[k[1]].Rows.Find(Text(r[k[0] + "_id"])) : null;
-						if (known != null) r[k[0] + "_code"] = known[k[2] + "_code"];
-					}
+					if ((r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified) && t.TableName.StartsWith("vw_"))
+						foreach (string[] k in new[] { new[] { "relate_office", "bs_office", "office" }, new[] { "relate_user", "bs_user", "user" } })
+						{
+							DataRow known = t.Columns.Contains(k[0] + "_code") ? c.Store[k[1]].Rows.Find(Text(r[k[0] + "_id"])) : null;
+							if (known != null) r[k[0] + "_code"] = known[k[2] + "_code"];
+						}
 				}
 			return Crud.Update(c.Store, ds);
 		}

@@ -414,9 +414,7 @@ namespace PrivoVik.AppServer
 
 		private static List<DataRow> PurchaseOrders(Store store, string soNo)
 		{
-			DataTable po = store.Table("scm_po_header");
-			if (po == null || soNo == "" || !po.Columns.Contains("so_no")) return new List<DataRow>();
-			return Live(po).Where(r => Text(r["so_no"]).Split(';', ',').Any(s => s.Trim().Equals(soNo, StringComparison.OrdinalIgnoreCase))).ToList();
+			return Carrying(store, "scm_po_header", soNo);
 		}
 
 		/// <summary>The new-model shipments of an order (their links open sm.ShippingEditNEW, which reads that model).</summary>
