@@ -178,6 +178,8 @@ namespace PrivoVik.Finance.Client
                 Binding b = new Binding("Text", m_Header, (string)c.Tag, true, DataSourceUpdateMode.OnPropertyChanged);
                 b.NullValue = "";
                 b.FormattingEnabled = true; // Mono's constructor drops it: a date still being typed is thrown, not reported
+                if (Doc.Tables[HeaderTable].Columns[(string)c.Tag].DataType == typeof(DateTime))
+                    b.FormatString = "yyyy-MM-dd";
                 c.DataBindings.Add(b);
             }
             if (grdDetail != null)

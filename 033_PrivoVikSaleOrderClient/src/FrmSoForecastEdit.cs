@@ -188,9 +188,10 @@ namespace PrivoVik.SaleOrder.Client
             nudProfitRate.Value = Dec(h["profit_rate"]);
             txtRemark.Text = h["remark"].ToString();
             lblState.Text = h["confirmed"].ToString() == "T" ? "已审核" : "未审核";
-            dsForecast.Tables["so_forecast_detail"].Rows.Add(dsForecast.Tables["so_forecast_detail"].NewRow());
-            grdDetail.DataSource = dsForecast.Tables["so_forecast_detail"];
             grdDetail.ReadOnly = h["confirmed"].ToString() == "T";
+            if (!grdDetail.ReadOnly)
+                dsForecast.Tables["so_forecast_detail"].Rows.Add(dsForecast.Tables["so_forecast_detail"].NewRow());
+            grdDetail.DataSource = dsForecast.Tables["so_forecast_detail"];
         }
 
         /// <summary>Takes the order's id, customer, currency, amount and rate from its number.</summary>

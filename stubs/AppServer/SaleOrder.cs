@@ -494,16 +494,20 @@ namespace PrivoVik.AppServer
 			if (param == "sm")
 			{
 				foreach (string col in new[] { "ship_header_id", "ship_header_no", "invoice_no", "so_no", "sku_name_cn", "main_uom" }) result.Columns.Add(col, typeof(string));
-				result.Columns.Add("quantity", typeof(decimal));
+				foreach (string col in new[] { "quantity", "so_qty", "sm_unqty1", "sm_unqty2" }) result.Columns.Add(col, typeof(decimal));
 				result.Columns.Add("ship_date", typeof(DateTime));
 				result.Columns.Add("sailing_date", typeof(DateTime));
 				string soSkuId;
 				p.TryGetValue("sku_id", out soSkuId);
 				DataTable sm = c.Store.Table("sm_ship_header_new");
+				// each shipment of the line, in ship-date order, with what was unshipped before and after it
+				decimal soQty = Live(c.Store["so_sku"]).Where(l => Text(l["so_sku_id"]) == (soSkuId ?? "")).Sum(l => Decimal(Col(l, "quantity"))), unshipped = soQty;
 				if (shipSku != null && shipSku.Columns.Contains("so_sku_id"))
-					foreach (DataRow s in Live(shipSku).Where(r => Text(r["so_sku_id"]) == (soSkuId ?? "")))
+					foreach (var x in Live(shipSku).Where(r => Text(r["so_sku_id"]) == (soSkuId ?? ""))
+						.Select(s => new { s, h = sm == null ? null : ByIds(sm, "ship_header_id", new[] { Text(Col(s, "ship_header_id")) }).FirstOrDefault() })
+						.OrderBy(x => x.h == null ? null : Col(x.h, "ship_date") as DateTime?))
 					{
-						DataRow h = sm == null ? null : ByIds(sm, "ship_header_id", new[] { Text(Col(s, "ship_header_id")) }).FirstOrDefault();
+						DataRow s = x.s, h = x.h;
 						DataRow r = result.NewRow();
 						r["ship_header_id"] = Text(Col(s, "ship_header_id"));
 						r["ship_header_no"] = Text(h == null ? Col(s, "ship_header_no") : Col(h, "ship_header_no"));
@@ -512,6 +516,7 @@ namespace PrivoVik.AppServer
 						r["sku_name_cn"] = Text(Col(s, "sku_name_cn"));
 						r["main_uom"] = Text(Col(s, "quantity_uom"));
 						r["quantity"] = Decimal(Col(s, "quantity"));
+						r["so_qty"] = soQty; r["sm_unqty1"] = unshipped; r["sm_unqty2"] = unshipped -= Decimal(Col(s, "quantity"));
 						if (h != null) { r["ship_date"] = Col(h, "ship_date") ?? DBNull.Value; r["sailing_date"] = Col(h, "sailing_date") ?? DBNull.Value; }
 						result.Rows.Add(r);
 					}
@@ -524,6 +529,7 @@ namespace PrivoVik.AppServer
 				foreach (string col in new[] { "so_no", "cust_name", "cust_tel", "cust_linkman_name" })
 					if (!result.Columns.Contains(col)) result.Columns.Add(col, typeof(string));
 				if (!result.Columns.Contains("sign_date")) result.Columns.Add("sign_date", typeof(DateTime));
+				if (!result.Columns.Contains("cal_quantity")) result.Columns.Add("cal_quantity", typeof(decimal));
 				foreach (string col in new[] { "so_qty", "smquantity", "unsmquantity" }) result.Columns.Add(col, typeof(decimal));
 				foreach (DataRow l in Live(lines).Where(l => Text(Col(l, "project_type")) != "P"))
 				{
@@ -542,6 +548,7 @@ namespace PrivoVik.AppServer
 					if (shipSku != null && shipSku.Columns.Contains("so_sku_id"))
 						shipped = Live(shipSku).Where(s => Text(s["so_sku_id"]) == Text(l["so_sku_id"])).Sum(s => Decimal(Col(s, "quantity")));
 					r["so_qty"] = qty; r["smquantity"] = shipped; r["unsmquantity"] = qty - shipped;
+					if (r["cal_quantity"] is DBNull) r["cal_quantity"] = qty;   // 合同数量: the quantity shipped against
 					result.Rows.Add(r);
 				}
 			}

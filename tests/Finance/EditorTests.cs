@@ -196,6 +196,9 @@ namespace PrivoVik.Tests.Finance
             {
                 Form edit = Ui.Open(s[0], "action=new");
                 string[] dates = { "date", "rebate_date", "issue_date", "valid_date" };
+                // a date box reads yyyy-MM-dd: the new document's date, then the date typed, after 保存 (which reopens it)
+                var dateBoxes = dates.SelectMany(f => edit.Controls.Find("txt" + f, true)).ToList();
+                foreach (Control box in dateBoxes.Where(b => b.Text != "")) Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), box.Text);
                 foreach (string f in new[] { "cust_name", "currency", "amount", "lc_no", "export_rebate_no", "rebate_amount", "ship_invoice_no" }.Concat(dates))
                 {
                     Control[] box = edit.Controls.Find("txt" + f, true);
@@ -204,6 +207,7 @@ namespace PrivoVik.Tests.Finance
                     foreach (char c in dates.Contains(f) ? "2026-12-10" : f == "ship_invoice_no" ? "INV-FI-002" : f.EndsWith("amount") ? "500" : "K" + no) box[0].Text += c;
                 }
                 DocumentTests.Saved(edit);
+                foreach (Control box in dateBoxes) Assert.Equal("2026-12-10", box.Text);
                 DataRow row = SlipTests.Row("PrivoVik." + s[1], Ui.Get<DataRow>(edit, "Header")[s[2]].ToString());
                 foreach (string f in dates.Where(row.Table.Columns.Contains)) Assert.Equal(new DateTime(2026, 12, 10), row[f]);
                 Ui.Close(edit);

@@ -69,6 +69,7 @@ namespace PrivoVik.Tests.SaleOrder
 
             ed = QtUi.Open("so.forecast", "action=edit;forecastid=" + row["forecast_id"]);
             Assert.Equal("SO26010002", Ui.Get<TextBox>(ed, "txtSoNo").Text);
+            Assert.Equal(1, Ui.Get<DataGridView>(ed, "grdDetail").Rows.Count);   // its cost line, no blank line to type into
             Assert.Contains("已审核的预测不能修改！", Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)));
             QtUi.CloseAll();
         }

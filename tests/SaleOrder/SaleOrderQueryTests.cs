@@ -58,11 +58,17 @@ namespace PrivoVik.Tests.SaleOrder
             Ui.Get<Control>(frm, "txtsono").Text = "SO26010001";
             Ui.Get<PrivoVik.Client.Controls.CDateEdit>(frm, "dteSignFrom").Value = null;
             Ui.Click(frm, "btnSearch");
-            Assert.Equal(50m, Grid(frm, "grdPurchase").Select().Single()["smquantity"]);   // shipped by SMN26010001
+            DataRow line = Grid(frm, "grdPurchase").Select().Single();
+            Assert.Equal(new object[] { 100m, 50m }, new[] { line["cal_quantity"], line["smquantity"] });   // 合同数量; shipped by SMN26010001
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvPurchase");
+            grv.FocusedRowHandle = 0;
+            Ui.Call(frm, "grvPurchase_DoubleClick", grv, EventArgs.Empty);
+            DataRow sm = Grid(frm, "grdsm").Select().Single();   // 合同数量, 上次未出货数量, 本次出货数量, 本次未出货数
+            Assert.Equal(new object[] { 100m, 100m, 50m, 50m }, new[] { sm["so_qty"], sm["sm_unqty1"], sm["quantity"], sm["sm_unqty2"] });
+            Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(frm, "tbcPurchase").SelectedTabPageIndex = 0;   // back to the order lines
             Ui.Get<Control>(frm, "txtsono").Text = "SO26010002";
             Ui.Click(frm, "btnSearch");
             Assert.Equal("sos-2", Grid(frm, "grdPurchase").Select().Single()["so_sku_id"]);
-            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvPurchase");
             grv.FocusedRowHandle = 0;
             Ui.Call(frm, "grvPurchase_DoubleClick", grv, EventArgs.Empty);
             Assert.Equal("SH26010001", Grid(frm, "grdsm").Select().Single()["ship_header_no"]);
