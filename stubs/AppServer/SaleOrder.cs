@@ -501,7 +501,7 @@ namespace PrivoVik.AppServer
 				p.TryGetValue("sku_id", out soSkuId);
 				DataTable sm = c.Store.Table("sm_ship_header_new");
 				// each shipment of the line, in ship-date order, with what was unshipped before and after it
-				decimal soQty = Live(c.Store["so_sku"]).Where(l => Text(l["so_sku_id"]) == (soSkuId ?? "")).Sum(l => Decimal(Col(l, "quantity"))), unshipped = soQty;
+				decimal soQty = ByIds(c.Store["so_sku"], "so_sku_id", new[] { soSkuId ?? "" }).Sum(l => Decimal(Col(l, "quantity"))), unshipped = soQty;
 				if (shipSku != null && shipSku.Columns.Contains("so_sku_id"))
 					foreach (var x in Live(shipSku).Where(r => Text(r["so_sku_id"]) == (soSkuId ?? ""))
 						.Select(s => new { s, h = sm == null ? null : ByIds(sm, "ship_header_id", new[] { Text(Col(s, "ship_header_id")) }).FirstOrDefault() })
