@@ -171,10 +171,16 @@ namespace PrivoVik.Finance.Client
 
         private void Bind()
         {
-            m_Header.DataSource = Doc.Tables[HeaderTable];
+            // the boxes let go of the last document, and the new one gets a binding source of its own (Mono's bindings
+            // otherwise write a box's old text into the new row and rewrite a box while it is typed in)
             foreach (Control c in m_Editors)
             {
                 c.DataBindings.Clear();
+                c.Text = "";
+            }
+            m_Header = new BindingSource(Doc.Tables[HeaderTable], "");
+            foreach (Control c in m_Editors)
+            {
                 Binding b = new Binding("Text", m_Header, (string)c.Tag, true, DataSourceUpdateMode.OnPropertyChanged);
                 b.NullValue = "";
                 b.FormattingEnabled = true; // Mono's constructor drops it: a date still being typed is thrown, not reported

@@ -128,6 +128,16 @@ namespace PrivoVik.Shipping.Client
 			dsShip.Merge(new CDsSmShipSkuNew());
 			dsShip.Merge(new CDsSmShipListNew());
 			dsShip.Merge(new CDsSmShipBoxDetailNew());
+			Skus.ColumnChanged += SkuChanged;
+		}
+
+		/// <summary>A line's amount follows quantity times price, as in the first-commit shipment editor (CalAmountsku).</summary>
+		private void SkuChanged(object sender, DataColumnChangeEventArgs e)
+		{
+			if (e.Column.ColumnName != "quantity" && e.Column.ColumnName != "price") return;
+			if (e.Row["quantity"] != DBNull.Value && e.Row["price"] != DBNull.Value)
+				e.Row["amount"] = Convert.ToDecimal(e.Row["quantity"]) * Convert.ToDecimal(e.Row["price"]);
+			ShowAmount();
 		}
 
 		private void Open(string shipHeaderId)

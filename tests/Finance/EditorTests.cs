@@ -213,5 +213,28 @@ namespace PrivoVik.Tests.Finance
                 Ui.Close(edit);
             }
         }
+    
+
+        // 新增 right after a document is opened starts an empty one: a date and an amount typed key by key read and are
+        // stored as typed, and the opened document's 付款期限 is not carried into it.
+        [Fact]
+        public void NewAfterOpeningADocumentTakesWhatIsTyped()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.PayitemEditEdit", "action=edit;Payid=pi-fi-1");
+            Ui.Click(edit, "btnNew");
+            Assert.Equal("", edit.Controls.Find("txtlimit_date", true)[0].Text);
+            foreach (string[] f in new[] { new[] { "cust_name", "Ningbo" }, new[] { "currency", "RMB" }, new[] { "date", "2026-03-05" }, new[] { "amount", "1250.75" } })
+            {
+                Control box = edit.Controls.Find("txt" + f[0], true)[0];
+                Ui.Type(box, "");
+                foreach (char c in f[1]) box.Text += c;
+                Assert.Equal(f[1], box.Text);
+            }
+            DocumentTests.Saved(edit);
+            DataRow row = SlipTests.Row("PrivoVik.Finance.Server.CBizFiPayitem", Ui.Get<DataRow>(edit, "Header")["payitem_id"].ToString());
+            Assert.Equal(new object[] { new DateTime(2026, 3, 5), 1250.75m, DBNull.Value }, new[] { row["date"], row["amount"], row["limit_date"] });
+            Ui.Close(edit);
+        }
     }
 }

@@ -255,6 +255,40 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Close(again);
 		}
 
+		// A goods line's 金额 follows 数量 × 单价 as either is typed; 出货金额 and the stored shipment amount are the lines' sum.
+		[Fact]
+		public void LineAmountFollowsQuantityAndPriceAndTheShipmentStoresTheSum()
+		{
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=edit;ship_header_id=shipn-1");
+			var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSku");
+			Func<string, object> stored = id => Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSkuNew", "sm_ship_sku_id", id).Rows[0]["amount"];
+			Application.DoEvents();
+			grv.FocusedRowHandle = 0;
+			PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(grv, "quantity", "30");
+			grv.FocusedColumn = grv.Columns["price"];
+			Assert.Equal(360m, grv.GetRowCellValue(0, "amount"));
+			Assert.Equal("360.00", Ui.Get<Label>(frm, "lblAmount").Text);
+			// a second line, of another order, priced 4
+			Ui.Type(Ui.Get<Control>(frm, "txtSoNo"), "SO26010002");
+			Ui.Dialogs(() => Ui.Call(frm, "AddSku"));
+			grv.FocusedRowHandle = 1;
+			PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(grv, "price", "4");
+			string second = (string)grv.GetDataRow(1)["sm_ship_sku_id"];
+			decimal amount = 4 * (decimal)grv.GetDataRow(1)["quantity"];
+			Ui.Dialogs(() => Assert.True((bool)Ui.Call(frm, "SaveData")));
+			Assert.Equal(new object[] { 360m, amount }, new[] { stored("sskn-1"), stored(second) });
+			Assert.Equal(360m + amount, Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipHeaderNew", "ship_header_id", "shipn-1").Rows[0]["ship_amount"]);
+			// SMN26010001 back as seeded for the other parts' tests
+			grv.FocusedRowHandle = 1;
+			Ui.Call(frm, "DeleteSku");
+			grv.FocusedRowHandle = 0;
+			PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(grv, "quantity", "50");
+			Ui.Type(Ui.Get<Control>(frm, "txtSoNo"), "SO26010001");
+			Ui.Dialogs(() => Assert.True((bool)Ui.Call(frm, "SaveData")));
+			Assert.Equal(600m, stored("sskn-1"));
+			Ui.Close(frm);
+		}
+
 		[Fact]
 		public void VerifyIsSavedFromPurchaseLinesReopenedAndGeneratesShipment()
 		{
@@ -304,9 +338,7 @@ namespace PrivoVik.Tests.Shipping
 		[Fact]
 		public void ClaimOnAShipmentIsSavedAndListed()
 		{
-			frmBase ship = NewShipment("SO26010002");
-			string shipId = (string)NewHeader(ship)["ship_header_id"];
-			Ui.Close(ship);
+			string shipId = "shipn-so-1";   // SH26010001, of SO26010002 (whose open goods the amount test adds)
 			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimEdit", "action=new");
 			Ui.Dialogs(() => Ui.Call(frm, "txtInvoiceNo_ButtonClick", null, null), f =>
 			{
