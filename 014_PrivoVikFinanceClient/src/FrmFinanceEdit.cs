@@ -24,7 +24,7 @@ namespace PrivoVik.Finance.Client
         protected GridView grvDetail;
         protected DataSet Doc;
         protected bool IsReadOnly;
-        private BindingSource m_Header = new BindingSource();
+        private BindingSource m_Header;
         private List<string[]> m_Required = new List<string[]>();
         private List<Control> m_Editors = new List<Control>();
         private int m_Field;

@@ -213,7 +213,6 @@ namespace PrivoVik.Tests.Finance
                 Ui.Close(edit);
             }
         }
-    
 
         // 新增 right after a document is opened starts an empty one: a date and an amount typed key by key read and are
         // stored as typed, and the opened document's 付款期限 is not carried into it.
