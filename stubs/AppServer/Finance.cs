@@ -205,6 +205,9 @@ namespace PrivoVik.AppServer
 		{
 			DataSet ds = List(c, c.Str("filter"), "fi_slip", "fi_slip_detail", "slip_id", "slip_date", SlipKey);
 			ds.Tables.RemoveAt(1);
+			ds.Tables[0].Columns.Add("is_claim", typeof(string));
+			foreach (DataRow r in ds.Tables[0].Rows) r["is_claim"] = Text(r["op_user_id"]) != "" ? "T" : "F";
+			ds.AcceptChanges();
 			return ds;
 		}
 

@@ -93,6 +93,10 @@ namespace PrivoVik.Tests.Finance
             // an end date alone, the start left empty, is taken without comparing the two
             Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => Ui.Later(f, () => { Ui.Get<Control>(f, "edteslip_datee").Text = DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"); Ui.Get<Control>(f, "txtslip_no").Text = no; Ui.Click(f, "btnOK"); }));
             Assert.Equal(2, view.RowCount);
+            // 已认领 ticks the slip that has a handler
+            Func<string, CheckState> ticked = id => ((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)view.Columns.ColumnByFieldName("is_claim").ColumnEdit)
+                .GetCheckState(view.GetRowCellValue(Enumerable.Range(0, view.RowCount).Single(i => view.GetDataRow(i)["slip_id"].ToString() == id), "is_claim"));
+            Assert.Equal(new[] { CheckState.Checked, CheckState.Unchecked }, new[] { ticked(claimed), ticked(free) });
             string file = System.IO.Path.Combine(Files.Folder, no + ".xls");
             Ui.Get<SaveFileDialog>(list, "dlgSave").FileName = file;
             Ui.Dialogs(() => Ui.Click(list, "btnExport"), f => Ui.Later(f, () => All(f).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick()));
@@ -112,6 +116,7 @@ namespace PrivoVik.Tests.Finance
             Tick(view, "slip_id", claimed);
             Ui.Dialogs(() => Ui.Click(list, "btnRavelClaim"), Ui.Answer(DialogResult.OK));
             Assert.Equal("", Row("PrivoVik.Finance.Server.CBizFiSlip", claimed)["op_user_id"].ToString());
+            Assert.Equal(CheckState.Unchecked, ticked(claimed));
 
             Tick(view, "slip_id", free);
             Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.Yes));
