@@ -70,16 +70,20 @@ namespace PrivoVik.AppServer
 				.OrderBy(r => Flag(r["is_chief"]) ? 0 : 1).ToList();
 		}
 
-		/// <summary>A view's rows (party table by its flag) with the chief linkman's name, e-mail and mobile.</summary>
+		/// <summary>A view's rows (party table by its flag) with the chief linkman's name, e-mail, mobile, tel and fax (linkman_tel, linkman_fax).</summary>
 		private static DataTable View(Store store, string view)
 		{
 			DataTable t = store.Readable(store[view]);
+			t.Columns.Add("linkman_tel", typeof(string));
+			t.Columns.Add("linkman_fax", typeof(string));
 			foreach (DataRow r in t.Rows)
 			{
 				DataRow chief = Linkmen(store, Text(r["cust_id"])).FirstOrDefault();
 				if (chief == null) continue;
 				foreach (string c in new[] { "linkman_name", "email", "mobile" })
 					if (t.Columns.Contains(c) && Text(r[c]) == "") r[c] = chief[c];
+				r["linkman_tel"] = chief["tel"];
+				r["linkman_fax"] = chief["fax"];
 			}
 			t.AcceptChanges();
 			return t;

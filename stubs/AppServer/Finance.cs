@@ -206,7 +206,9 @@ namespace PrivoVik.AppServer
 			DataSet ds = List(c, c.Str("filter"), "fi_slip", "fi_slip_detail", "slip_id", "slip_date", SlipKey);
 			ds.Tables.RemoveAt(1);
 			ds.Tables[0].Columns.Add("is_claim", typeof(string));
+			ds.Tables[0].Columns.Add("is_confirm", typeof(string));
 			foreach (DataRow r in ds.Tables[0].Rows) r["is_claim"] = Text(r["op_user_id"]) != "" ? "T" : "F";
+			foreach (DataRow r in ds.Tables[0].Rows) r["is_confirm"] = Text(r["confirm_user_id"]) != "" ? "T" : "F";
 			ds.AcceptChanges();
 			return ds;
 		}
@@ -214,7 +216,7 @@ namespace PrivoVik.AppServer
 		[Serves("CBizSlipOp::SearchSlip")] public static DataSet SearchSlip(Call c) { return Slips(c); }
 		[Serves("CBizSlipOp::SearchSlipList")] public static DataSet SearchSlipList(Call c) { return Slips(c); }
 
-		/// <summary>Claim: the slips get the caller as their handler (op_user), with the pick date.</summary>
+		/// <summary>Claim: the slips get the caller as their handler (op_user) and its office (op_office), with the pick date.</summary>
 		[Serves("CBizSlipOp::Claim")]
 		public static bool Claim(Call c)
 		{
@@ -225,6 +227,7 @@ namespace PrivoVik.AppServer
 				r["op_user_id"] = User(c);
 				r["op_user_name"] = UserName(c);
 				r["op_office_id"] = c.Session == null ? "" : c.Session.OfficeID;
+				r["op_office_name"] = ByIds(c.Store["bs_office"], "office_id", new[] { Text(r["op_office_id"]) }).Select(o => o["office_name"]).FirstOrDefault() ?? DBNull.Value;
 				r["pick_date"] = DateTime.Now;
 			}
 			c.Store.Save();
@@ -927,8 +930,17 @@ namespace PrivoVik.AppServer
 		[Serves("CBizFiPayFreight::GetPrintData")]
 		public static DataSet PayFreightPrint(Call c) { return Document(c, "fi_pay_freight", "fi_pay_freight_detail", "pay_freight_id", c.Str("filter")); }
 
+		/// <summary>The list (see List) whose headers carry the sum of their lines' column (Tables[1]) under its name.</summary>
+		private static DataSet Total(DataSet ds, string key, string column)
+		{
+			ds.Tables[0].Columns.Add(column, typeof(decimal));
+			foreach (DataRow r in ds.Tables[0].Rows) r[column] = ds.Tables[1].Rows.Cast<DataRow>().Where(d => Text(d[key]) == Text(r[key])).Sum(d => Num(d[column]));
+			ds.AcceptChanges();
+			return ds;
+		}
+
 		[Serves("CBizFiPoInvoice::SearchInvoiceList")]
-		public static DataSet SearchPoInvoiceList(Call c) { return List(c, c.Str("filter"), "fi_po_invoice", "fi_po_invoice_detail", "po_invoice_id", "invoice_date", Confirmed); }
+		public static DataSet SearchPoInvoiceList(Call c) { return Total(List(c, c.Str("filter"), "fi_po_invoice", "fi_po_invoice_detail", "po_invoice_id", "invoice_date", Confirmed), "po_invoice_id", "quantity"); }
 
 		[Serves("CBizFiPoInvoice::DeleteVerifyList")]
 		public static bool DeletePoInvoice(Call c) { return DeleteUnconfirmed(c, c.Str("headerId"), "fi_po_invoice", "fi_po_invoice_detail", "po_invoice_id", "confirmed"); }
@@ -965,7 +977,7 @@ namespace PrivoVik.AppServer
 		}
 
 		[Serves("CBizFiFreightInvoice::SearchInvoiceList")]
-		public static DataSet SearchFreightInvoiceList(Call c) { return List(c, c.Str("filter"), "fi_freight_invoice", "fi_freight_invoice_detail", "freight_invoice_id", "invoice_date", Checked); }
+		public static DataSet SearchFreightInvoiceList(Call c) { return Total(List(c, c.Str("filter"), "fi_freight_invoice", "fi_freight_invoice_detail", "freight_invoice_id", "invoice_date", Checked), "freight_invoice_id", "amount"); }
 
 		[Serves("CBizFiFreightInvoice::DeleteVerifyList")]
 		public static bool DeleteFreightInvoice(Call c) { return DeleteUnconfirmed(c, c.Str("headerId"), "fi_freight_invoice", "fi_freight_invoice_detail", "freight_invoice_id", "check_state"); }

@@ -371,7 +371,7 @@ namespace PrivoVik.AppServer
 			return List(t, rows, p, "qt_date");
 		}
 
-		/// <summary>Sales history: order lines with their order's number, customer, date and terms, by the history keys.</summary>
+		/// <summary>Sales history: order lines with their order's number, customer, date, terms and is_project, by the history keys.</summary>
 		[Serves("CBizSaleOrderOperator::SearchQuotationHistory")]
 		public static DataSet SearchQuotationHistory(Call c)
 		{
@@ -390,14 +390,14 @@ namespace PrivoVik.AppServer
 			int total = rows.Count;
 			DataSet ds = Crud.Result(lines, Page(rows, p), null);
 			DataTable t = ds.Tables[0];
-			foreach (string col in new[] { "so_no", "cust_name", "cust_id", "price_term", "currency" })
+			foreach (string col in new[] { "so_no", "cust_name", "cust_id", "price_term", "currency", "is_project" })
 				if (!t.Columns.Contains(col)) t.Columns.Add(col, typeof(string));
 			if (!t.Columns.Contains("signdate")) t.Columns.Add("signdate", typeof(DateTime));
 			if (!t.Columns.Contains("po_no")) t.Columns.Add("po_no", typeof(string));
 			foreach (DataRow r in t.Rows)
 			{
 				DataRow h = headers[Text(r["so_id"])];
-				foreach (string col in new[] { "so_no", "cust_name", "cust_id", "price_term", "currency" }) r[col] = Text(Col(h, col));
+				foreach (string col in new[] { "so_no", "cust_name", "cust_id", "price_term", "currency", "is_project" }) r[col] = Text(Col(h, col));
 				r["signdate"] = Col(h, "sign_date") ?? DBNull.Value;
 				r["po_no"] = string.Join(";", PurchaseOrders(c.Store, Text(h["so_no"])).Select(po => Text(po["po_no"])));
 			}
@@ -587,7 +587,7 @@ namespace PrivoVik.AppServer
 
 		// ---- CBizSaleOrderOperator: customs (doc_type 1) and settlement (2) documents ----
 
-		/// <summary>The document list: sm_doc_header by the FrmDocumentFilter keys; Tables[0] rows with "status", Tables[1] the count.</summary>
+		/// <summary>The document list: sm_doc_header by the FrmDocumentFilter keys; Tables[0] rows with "status" and the customer's English name "cust_name_en", Tables[1] the count.</summary>
 		[Serves("CBizSaleOrderOperator::SearchDocument")]
 		public static DataSet SearchDocument(Call c)
 		{
@@ -601,8 +601,12 @@ namespace PrivoVik.AppServer
 				&& Flag(p, "confirm", r, "confirmed") && Is(p, "input_user_id", r, "input_user_id") && Is(p, "doc_type", r, "doc_type")).ToList();
 			DataSet ds = List(t, rows, p, "input_date");
 			ds.Tables[0].Columns.Add("status", typeof(string));
+			ds.Tables[0].Columns.Add("cust_name_en", typeof(string));
 			foreach (DataRow r in ds.Tables[0].Rows)
+			{
 				r["status"] = Text(r["confirmed"]) == "T" ? "已审核" : "未审核";
+				r["cust_name_en"] = Text(ByIds(c.Store["crm_cust_info"], "cust_id", new[] { Text(r["cust_id"]) }).Select(x => x["cust_name_en"]).FirstOrDefault());
+			}
 			ds.AcceptChanges();
 			return ds;
 		}

@@ -160,12 +160,25 @@ namespace PrivoVik.AppServer
 
 		private static bool IsNew(Call c) { return c.ClassName.EndsWith("New"); }
 
+		/// <summary>The shipments as MasterDetail lists them; each header also carries quantity (the sum of its lines') and
+		/// amount / currency (those of its sale order, so_no).</summary>
 		[Serves("CBizSmShipHeader::SearchShippingList")]
 		[Serves("CBizSmShipHeaderNew::SearchShippingList")]
 		public static DataSet SearchShippingList(Call c)
 		{
-			return IsNew(c) ? MasterDetail(c, "sm_ship_header_new", "sm_ship_sku_new", "ship_header_id", "ship_date")
+			DataSet ds = IsNew(c) ? MasterDetail(c, "sm_ship_header_new", "sm_ship_sku_new", "ship_header_id", "ship_date")
 				: MasterDetail(c, "sm_ship_header", "sm_ship_sku", "ship_header_id", "ship_date");
+			ds.Tables[0].Columns.Add("quantity", typeof(decimal));
+			ds.Tables[0].Columns.Add("amount", typeof(decimal));
+			ds.Tables[0].Columns.Add("currency", typeof(string));
+			foreach (DataRow r in ds.Tables[0].Rows)
+			{
+				r["quantity"] = ds.Tables[1].Rows.Cast<DataRow>().Where(l => Text(l["ship_header_id"]) == Text(r["ship_header_id"])).Sum(l => Dec(l["quantity"]));
+				DataRow so = Live(c.Store["so_header"]).FirstOrDefault(s => Text(s["so_no"]) == Text(r["so_no"]));
+				if (so != null) { r["amount"] = so["amount"]; r["currency"] = so["currency"]; }
+			}
+			ds.AcceptChanges();
+			return ds;
 		}
 
 		[Serves("CBizSmShipHeader::SaveData")]

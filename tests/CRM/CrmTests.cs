@@ -101,7 +101,8 @@ namespace PrivoVik.Tests.CRM
         }
 
         // The customer editor on a customer: a linkman (refused without a name), a contact record (refused without
-        // a title) and a call-in row are added and saved, and read back after reopening; the verify dialog lists
+        // a title) and a call-in row are added and the chief linkman's 电话 / 传真 typed in its 联系人 editor, saved,
+        // and read back after reopening, and 客户列表's 查找 shows that 电话 / 传真; the verify dialog lists
         // the other customer with the same name; an attachment is uploaded; the quotations button opens the list.
         [Fact]
         public void EditorAddsLinkmanRecordCallInAttachmentAndVerifies()
@@ -111,6 +112,8 @@ namespace PrivoVik.Tests.CRM
             Action<Form> click = f => ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick();
             Assert.Equal(new[] { "姓名不能为空!\r\n" }, Ui.Dialogs(() => Ui.Call(edit, "AddLinkman"),
                 f => Ui.Later(f, () => { click(f); Ui.Find<Control>(f, "txtName").Text = "Klaus Meyer"; Ui.Find<Control>(f, "txtEmail").Text = "klaus@rhein-handel.example"; click(f); }), Ok));
+            Ui.Focus(Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(edit, "grvLinkman"), "linkman_name", "Hans Weber");
+            Ui.Dialogs(() => Ui.Click(edit, "btnEditLinkman"), f => Ui.Later(f, () => { Ui.Find<Control>(f, "txtTel").Text = "+49 40 5550101"; Ui.Find<Control>(f, "txtFax").Text = "+49 40 5550102"; click(f); }));
             Assert.Equal(new[] { "主题不能为空!" }, Ui.Dialogs(() => Ui.Call(edit, "AddRecord"),
                 f => Ui.Later(f, () => { click(f); Ui.Find<Control>(f, "txtTitle").Text = "Catalogue 2026"; click(f); }), Ok));
             Ui.Call(edit, "AddCallIn");
@@ -122,6 +125,11 @@ namespace PrivoVik.Tests.CRM
             Assert.Contains("Klaus Meyer", back.Tables["crm_linkman"].Rows.Cast<DataRow>().Select(r => r["linkman_name"].ToString()));
             Assert.Equal("Catalogue 2026", back.Tables["crm_contact_record"].Rows.Cast<DataRow>().Single()["contact_title"]);
             Assert.Equal("samples arrived", back.Tables["crm_cust_call_in"].Rows.Cast<DataRow>().Single()["call_in_aim"]);
+            // 客户列表 shows the chief linkman's 电话 / 传真 (主联系人电话 / 主联系人传真)
+            frmBase list = CrmUi.Open("crm.All.List");
+            Ui.Dialogs(() => { Ui.Click(list, "btnSearch"); CrmUi.Wait(list); }, f => { Ui.Find<Control>(f, "txtName").Text = "Rhein"; ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick(); });
+            DataRow listed = Rows(list).Select("cust_id='cust-2'").Single();
+            Assert.Equal(new object[] { "+49 40 5550101", "+49 40 5550102" }, new[] { listed["linkman_tel"], listed["linkman_fax"] });
 
             DataTable twins = null;
             Ui.Dialogs(() => Ui.Call(again, "btnVerify_Click", null, EventArgs.Empty),
@@ -412,7 +420,8 @@ namespace PrivoVik.Tests.CRM
         }
 
         // Other partners: the list's forwarder / yard menus search by the partner's service type; a new yard
-        // without a name is refused, with one it is saved, reopens, and the yard menu then finds it.
+        // without a name is refused, with one (and a linkman typed with its 电话) it is saved, reopens, and the yard
+        // menu then finds it with the linkman's 电话.
         [Fact]
         public void PartnersAreListedByServiceTypeAndSaved()
         {
@@ -429,6 +438,9 @@ namespace PrivoVik.Tests.CRM
             Assert.Equal(new[] { "单位名称不能为空!\r\n" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
             Type(edit, "txtName", "Qingdao Harbour Yard");
             Ui.Enter(Ui.Find<Control>(edit, "lueServiceProviderType"), "KeyValue", "YARD");
+            Ui.Click(edit, "btnAddLinkman");
+            Ui.Dialogs(() => Ui.Click(edit, "btnEditLinkman"), f => Ui.Later(f, () => { Ui.Find<Control>(f, "txtName").Text = "Zhang Wei";
+                Ui.Find<Control>(f, "txtTel").Text = "0532-86660001"; ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick(); }));
             Assert.Equal(new[] { "保存成功!" }, Ui.Dialogs(() => Ui.Call(edit, "SaveData"), Ok));
             Assert.Equal("T", CrmUi.Cust(id)["is_other_cust"]);
 
@@ -436,6 +448,7 @@ namespace PrivoVik.Tests.CRM
             Assert.Equal("Qingdao Harbour Yard", Ui.Get<DataRow>(again, "drwCurrentCust")["cust_name"]);
             Ui.Click(list, "toolStripMenuItem2");
             Assert.Equal(new[] { id }, ids());
+            Assert.Equal("0532-86660001", Rows(list).Rows[0]["linkman_tel"]);  // 联系人电话: the chief linkman's 电话
         }
 
         // A partner (forwarder) and its freight rates: the editor lists the partner's rates, adds one and saves it,

@@ -134,6 +134,8 @@ namespace PrivoVik.Tests.Finance
             lines.FocusedRowHandle = 0;
             lines.SetFocusedRowCellValue("invoice_no", "VAT-T-1");
             lines.SetFocusedRowCellValue("total_amount", 4000m);
+            PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(lines, "quantity", "30");
+            lines.FocusedColumn = lines.Columns["invoice_no"];
             Assert.Contains("开票日期不能为空", Saved(edit));
             Ui.Enter(Ui.Get<Control>(edit, "dteInoviceDate"), "EditValue", DateTime.Today);
             Assert.Contains("保存成功", Saved(edit));
@@ -146,6 +148,12 @@ namespace PrivoVik.Tests.Finance
             Assert.Equal(4000m, head["invoice_amount"]);
             Assert.Equal("PO-FI-002", line["po_no"]);
             Ui.Close(edit);
+            // 采购发票列表 数量 is the sum of the invoice's lines
+            Form list = Ui.Open("fi.POPurcharseInvoiceList");
+            GridView view = Ui.Get<GridView>(list, "grvInvoice");
+            Ui.Focus(view, "po_invoice_id", id);
+            Assert.Equal(30m, view.GetFocusedRowCellValue("quantity"));
+            list.Close();
         }
 
         // A freight invoice needs its date; a line takes a shipment (and the order's signer); saved, it reopens.

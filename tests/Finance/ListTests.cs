@@ -145,6 +145,8 @@ namespace PrivoVik.Tests.Finance
                 new object[] { "so_no", "SO-FI-002", "amount", 200m });
             list = Ui.Open("fi.POFreightInvoiceList");
             view = Ui.Get<GridView>(list, "grvInvoice");
+            // 总金额 is the sum of the invoice's lines
+            Assert.Equal(new object[] { 800m, 200m }, new[] { "fri-fi-1", invoice }.Select(id => { Ui.Focus(view, "freight_invoice_id", id); return view.GetFocusedRowCellValue("amount"); }));
             Assert.Contains("审核成功", Act(list, view, "freight_invoice_id", invoice, "btnConfirm"));
             Assert.Equal("T", SlipTests.Row("PrivoVik.Finance.Server.CBizFiFreightInvoice", invoice)["check_state"]);
             Assert.Contains("撤销审核成功", Act(list, view, "freight_invoice_id", invoice, "btnCancelConfirm"));

@@ -53,6 +53,8 @@ namespace PrivoVik.Tests.Finance
             Ui.Get<DevExpress.XtraEditors.RadioGroup>(claim, "rbnClaimStatus").SelectedIndex = 1;
             Ui.Click(claim, "btnFind");
             Tick(view, "slip_id", "slip-fi-2");
+            // 认领部门 is the claimer's office
+            Assert.Equal("总公司", view.GetFocusedRowCellDisplayText("op_office_name"));
             Assert.Contains("确认成功", Ui.Dialogs(() => Ui.Click(claim, "btnAffirm"), Ui.Answer(DialogResult.OK)).Single());
             Assert.Equal("user-admin", Row("PrivoVik.Finance.Server.CBizFiSlip", "slip-fi-2")["confirm_user_id"]);
             DataRow receipt = Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoney", "slip_id", "slip-fi-2").Rows.Cast<DataRow>().Single();
@@ -93,10 +95,10 @@ namespace PrivoVik.Tests.Finance
             // an end date alone, the start left empty, is taken without comparing the two
             Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => Ui.Later(f, () => { Ui.Get<Control>(f, "edteslip_datee").Text = DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"); Ui.Get<Control>(f, "txtslip_no").Text = no; Ui.Click(f, "btnOK"); }));
             Assert.Equal(2, view.RowCount);
-            // 已认领 ticks the slip that has a handler
-            Func<string, CheckState> ticked = id => ((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)view.Columns.ColumnByFieldName("is_claim").ColumnEdit)
-                .GetCheckState(view.GetRowCellValue(Enumerable.Range(0, view.RowCount).Single(i => view.GetDataRow(i)["slip_id"].ToString() == id), "is_claim"));
-            Assert.Equal(new[] { CheckState.Checked, CheckState.Unchecked }, new[] { ticked(claimed), ticked(free) });
+            // 已认领 ticks the slip that has a handler, 已确认 the one that has a confirmer
+            Func<string, string, CheckState> ticked = (id, field) => ((DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit)view.Columns.ColumnByFieldName(field).ColumnEdit)
+                .GetCheckState(view.GetRowCellValue(Enumerable.Range(0, view.RowCount).Single(i => view.GetDataRow(i)["slip_id"].ToString() == id), field));
+            Assert.Equal(new[] { CheckState.Checked, CheckState.Unchecked }, new[] { ticked(claimed, "is_claim"), ticked(free, "is_claim") });
             string file = System.IO.Path.Combine(Files.Folder, no + ".xls");
             Ui.Get<SaveFileDialog>(list, "dlgSave").FileName = file;
             Ui.Dialogs(() => Ui.Click(list, "btnExport"), f => Ui.Later(f, () => All(f).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick()));
@@ -109,14 +111,16 @@ namespace PrivoVik.Tests.Finance
             Tick(view, "slip_id", claimed);
             Ui.Dialogs(() => Ui.Click(list, "btnClaimConfirm"), Ui.Answer(DialogResult.OK));
             Assert.Single(Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoney", "slip_id", claimed).Rows);
+            Assert.Equal(new[] { CheckState.Checked, CheckState.Unchecked }, new[] { ticked(claimed, "is_confirm"), ticked(free, "is_confirm") });
 
             Tick(view, "slip_id", claimed);
             Ui.Dialogs(() => Ui.Click(list, "btnCancelConfirm"), Ui.Answer(DialogResult.OK));
             Assert.Empty(Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoney", "slip_id", claimed).Rows);
+            Assert.Equal(CheckState.Unchecked, ticked(claimed, "is_confirm"));
             Tick(view, "slip_id", claimed);
             Ui.Dialogs(() => Ui.Click(list, "btnRavelClaim"), Ui.Answer(DialogResult.OK));
             Assert.Equal("", Row("PrivoVik.Finance.Server.CBizFiSlip", claimed)["op_user_id"].ToString());
-            Assert.Equal(CheckState.Unchecked, ticked(claimed));
+            Assert.Equal(CheckState.Unchecked, ticked(claimed, "is_claim"));
 
             Tick(view, "slip_id", free);
             Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.Yes));

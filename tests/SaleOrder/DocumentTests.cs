@@ -24,6 +24,7 @@ namespace PrivoVik.Tests.SaleOrder
             Form list = QtUi.Open("sm.DocumentList");
             // the list opens on the customs documents of any review state (the filter's box is undecided)
             Assert.Contains(Shown(list).Select(), r => (string)r["doc_no"] == "BG26010001");
+            Assert.Equal("Rhein Handel GmbH", Shown(list).Select("doc_no = 'BG26010001'").Single()["cust_name_en"]);   // 客户: its customer's English name
             int before = Shown(list).Rows.Count;
 
             // Add: the shipment is chosen in FrmSelectShipNo
@@ -49,6 +50,7 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal(before + 1, Shown(list).Rows.Count);
             DataRow row = Shown(list).Select("doc_id = '" + docId + "'").Single();
             Assert.Equal("INV26010001", row["invoice_no"]);
+            Assert.Equal("Rhein Handel GmbH", row["cust_name_en"]);
             row["Selected"] = true;
             row.EndEdit();
             Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(list, "btnConfirm"), Ui.Answer(DialogResult.OK)));

@@ -26,6 +26,7 @@ namespace PrivoVik.Tests.SaleOrder
             Ui.Click(frm, "btnSearch");
             rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(frm, "grdList").DataSource;
             Assert.Equal(new[] { "SO26010001" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["so_no"]).Distinct());
+            Assert.All(rows.Rows.Cast<DataRow>(), r => Assert.Equal("F", r["is_project"]));   // 是否工程: the order's is_project
 
             Ui.Click(frm, "btnEdit");
             Form order = Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm").Values.Cast<Form>().Single(f => f.GetType().Name == "FrmSaleOrderEdit");

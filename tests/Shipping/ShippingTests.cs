@@ -84,7 +84,10 @@ namespace PrivoVik.Tests.Shipping
 				Application.DoEvents();
 				Ui.Enter(box, (string)p[1], p[2]);
 			}
-			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvBill").SetRowCellValue(0, "remark", "fragile");
+			var bill = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvBill");
+			PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(bill, "quantity", "7");
+			bill.FocusedColumn = bill.Columns["remark"];
+			bill.SetRowCellValue(0, "remark", "fragile");
 			Ui.Dialogs(() => Ui.Click(frm, "btnewposku"), PickAll);
 			Assert.NotEmpty(ds.Tables["sm_po_sku"].Rows);
 			Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvposku").SetRowCellValue(0, "price", 9.5m);
@@ -179,9 +182,18 @@ namespace PrivoVik.Tests.Shipping
 			Assert.Equal(second["ship_header_no"], Ui.Get<Control>(opened, "txtShipNo").Text);
 			Ui.Close(opened);
 			pager.PageSize = 30;
+			// 数量 is the sum of the shipment's lines (its one line typed 7), 订单金额 / 订单币别 those of its sale order
+			var view = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvHeader");
+			Func<string[]> shown = () => new[] { "quantity", "amount", "currency" }.Select(k => view.GetRowCellDisplayText(0, k)).ToArray();
+			foreach (string[] e in new[] { new[] { "SH-FI-001", "200", "10000", "美元" }, new[] { "SH-FI-002", "60", "5000", "欧元" }, new[] { "SH26010001", "100", "2500", "美元" } })
+			{
+				search("txtShipmentNo", e[0]);
+				Assert.Equal(e.Skip(1), shown());
+			}
 			search("txtShipmentNo", no);
 			DataTable rows = found();
 			Assert.Equal(id, rows.Rows.Cast<DataRow>().Single()["ship_header_id"]);
+			Assert.Equal(new[] { "7", "1200", "美元" }, shown());
 			rows.Rows[0]["Selected"] = true;
 			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
 			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipHeader", "ship_header_id", id).Rows);
