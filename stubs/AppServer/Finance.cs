@@ -930,15 +930,6 @@ namespace PrivoVik.AppServer
 		[Serves("CBizFiPayFreight::GetPrintData")]
 		public static DataSet PayFreightPrint(Call c) { return Document(c, "fi_pay_freight", "fi_pay_freight_detail", "pay_freight_id", c.Str("filter")); }
 
-		/// <summary>The list (see List) whose headers carry the sum of their lines' column (Tables[1]) under its name.</summary>
-		private static DataSet Total(DataSet ds, string key, string column)
-		{
-			ds.Tables[0].Columns.Add(column, typeof(decimal));
-			foreach (DataRow r in ds.Tables[0].Rows) r[column] = ds.Tables[1].Rows.Cast<DataRow>().Where(d => Text(d[key]) == Text(r[key])).Sum(d => Num(d[column]));
-			ds.AcceptChanges();
-			return ds;
-		}
-
 		[Serves("CBizFiPoInvoice::SearchInvoiceList")]
 		public static DataSet SearchPoInvoiceList(Call c) { return Total(List(c, c.Str("filter"), "fi_po_invoice", "fi_po_invoice_detail", "po_invoice_id", "invoice_date", Confirmed), "po_invoice_id", "quantity"); }
 

@@ -43,6 +43,18 @@ namespace PrivoVik.AppServer
 			return sorted;
 		}
 
+		/// <summary>A header / lines list (Tables[0] / Tables[1]) whose headers carry the sum of their lines' column under its name.</summary>
+		internal static DataSet Total(DataSet ds, string key, string column)
+		{
+			decimal d;
+			ds.Tables[0].Columns.Add(column, typeof(decimal));
+			foreach (DataRow r in ds.Tables[0].Rows)
+				r[column] = ds.Tables[1].Rows.Cast<DataRow>().Where(l => Text(l[key]) == Text(r[key]))
+					.Sum(l => decimal.TryParse(Text(l[column]), NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : 0m);
+			ds.AcceptChanges();
+			return ds;
+		}
+
 		internal static List<DataRow> Page(List<DataRow> rows, Dictionary<string, string> p)
 		{
 			int index, size;

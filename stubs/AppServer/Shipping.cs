@@ -166,14 +166,12 @@ namespace PrivoVik.AppServer
 		[Serves("CBizSmShipHeaderNew::SearchShippingList")]
 		public static DataSet SearchShippingList(Call c)
 		{
-			DataSet ds = IsNew(c) ? MasterDetail(c, "sm_ship_header_new", "sm_ship_sku_new", "ship_header_id", "ship_date")
-				: MasterDetail(c, "sm_ship_header", "sm_ship_sku", "ship_header_id", "ship_date");
-			ds.Tables[0].Columns.Add("quantity", typeof(decimal));
+			DataSet ds = Total(IsNew(c) ? MasterDetail(c, "sm_ship_header_new", "sm_ship_sku_new", "ship_header_id", "ship_date")
+				: MasterDetail(c, "sm_ship_header", "sm_ship_sku", "ship_header_id", "ship_date"), "ship_header_id", "quantity");
 			ds.Tables[0].Columns.Add("amount", typeof(decimal));
 			ds.Tables[0].Columns.Add("currency", typeof(string));
 			foreach (DataRow r in ds.Tables[0].Rows)
 			{
-				r["quantity"] = ds.Tables[1].Rows.Cast<DataRow>().Where(l => Text(l["ship_header_id"]) == Text(r["ship_header_id"])).Sum(l => Dec(l["quantity"]));
 				DataRow so = Live(c.Store["so_header"]).FirstOrDefault(s => Text(s["so_no"]) == Text(r["so_no"]));
 				if (so != null) { r["amount"] = so["amount"]; r["currency"] = so["currency"]; }
 			}
