@@ -124,13 +124,26 @@ namespace PrivoVik.Tests.Finance
             Ui.Click(edit, "btnAddInvoice");
             Assert.Contains("请先选择供应商", Ui.Dialogs(() => Ui.Call(edit, "btnInvoice_Click", null, EventArgs.Empty), Ui.Answer(DialogResult.OK)).Single());
             Pick(edit, "lueSupplier", "supp-1");
-            Ui.Dialogs(() => Ui.Call(edit, "btnInvoice_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            // on 发票信息, the first click on the new line's 采购单号 (the first column) shows its button edit, whose button picks
+            Ui.Get<DevExpress.XtraTab.XtraTabControl>(edit, "tbcPurcharse").SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(edit, "tbpInvoiceInfo");
+            Application.DoEvents();
+            GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
+            DataGridView grid = Ui.Get<DataGridView>(lines, "Dgv");
+            int column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == lines.Columns["po_no"]).Index;
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column, 0, false);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+            Ui.Call(grid, "OnMouseDown", click);
+            Ui.Call(grid, "OnMouseUp", click);
+            Ui.Call(grid, "OnMouseClick", click);
+            Application.DoEvents();
+            var poNo = (DevExpress.XtraEditors.ButtonEdit)lines.ActiveEditor;
+            Ui.Dialogs(() => poNo.PerformClick(poNo.Properties.Buttons[0]), f => Ui.Later(f, () =>
             {
                 Ui.Click(f, "btnSearch");
                 Ui.Focus(Ui.Get<GridView>(f, "grvPoNo"), "po_no", "PO-FI-002");
                 Ui.Call(f, "gridPoNo_GridDblClick", null, null);
             }));
-            GridView lines = Ui.Get<GridView>(edit, "grvInvoice");
+            Assert.Equal("PO-FI-002", poNo.Text);
             lines.FocusedRowHandle = 0;
             lines.SetFocusedRowCellValue("invoice_no", "VAT-T-1");
             lines.SetFocusedRowCellValue("total_amount", 4000m);

@@ -467,7 +467,12 @@ namespace DevExpress.XtraGrid.Views.Base
 		}
 
 		// ---- refresh / editing cycle
-		public override void RefreshData() { dirty = true; EnsureRows(); if(Dgv != null && painting == 0) Dgv.Invalidate(); InvalidateFooter(); }
+		public override void RefreshData()
+		{
+			dirty = true; EnsureRows(); if(Dgv != null && painting == 0) Dgv.Invalidate(); InvalidateFooter();
+			// an open editor the user has not changed shows what code put in its cell
+			if(activeEditor != null && !editModified) { try { activeEditor.EditValue = GetRowCellValue(editHandle, editColumn); } catch(Exception) { } editOpenValue = activeEditor.EditValue; editModified = false; }
+		}
 		public void RefreshRow(int rowHandle) { if(Dgv != null && painting == 0 && rowHandle >= 0 && rowHandle < Dgv.RowCount) { try { Dgv.InvalidateRow(rowHandle); } catch(Exception) { } } }
 		public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
 		public void InvalidateRows() { if(Dgv != null) Dgv.Invalidate(); }

@@ -264,7 +264,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			GridColumn c = ColumnAt(e.ColumnIndex);
 			if(c == null) return;
 			if(GetRowCellRepositoryItem(e.RowIndex, c) is RepositoryItemCheckEdit) { ToggleCheck(e.RowIndex, c); return; }
-			if(e.RowIndex == focusedHandle && c == focusedColumn && CanShowEditor(e.RowIndex, c) && Dgv.IsHandleCreated)
+			if(e.RowIndex == focusedHandle && c == FocusedColumn && CanShowEditor(e.RowIndex, c) && Dgv.IsHandleCreated)
 				Dgv.BeginInvoke((MethodInvoker)ShowEditor);
 		}
 		void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
