@@ -207,8 +207,11 @@ namespace PrivoVik.AppServer
 			ds.Tables.RemoveAt(1);
 			ds.Tables[0].Columns.Add("is_claim", typeof(string));
 			ds.Tables[0].Columns.Add("is_confirm", typeof(string));
-			foreach (DataRow r in ds.Tables[0].Rows) r["is_claim"] = Text(r["op_user_id"]) != "" ? "T" : "F";
-			foreach (DataRow r in ds.Tables[0].Rows) r["is_confirm"] = Text(r["confirm_user_id"]) != "" ? "T" : "F";
+			foreach (DataRow r in ds.Tables[0].Rows)
+			{
+				r["is_claim"] = Text(r["op_user_id"]) != "" ? "T" : "F";
+				r["is_confirm"] = Text(r["confirm_user_id"]) != "" ? "T" : "F";
+			}
 			ds.AcceptChanges();
 			return ds;
 		}

@@ -131,11 +131,7 @@ namespace PrivoVik.Tests.Finance
             DataGridView grid = Ui.Get<DataGridView>(lines, "Dgv");
             int column = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.Tag == lines.Columns["po_no"]).Index;
             System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column, 0, false);
-            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
-            Ui.Call(grid, "OnMouseDown", click);
-            Ui.Call(grid, "OnMouseUp", click);
-            Ui.Call(grid, "OnMouseClick", click);
-            Application.DoEvents();
+            Ui.Mouse(grid, new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
             var poNo = (DevExpress.XtraEditors.ButtonEdit)lines.ActiveEditor;
             Ui.Dialogs(() => poNo.PerformClick(poNo.Properties.Buttons[0]), f => Ui.Later(f, () =>
             {
