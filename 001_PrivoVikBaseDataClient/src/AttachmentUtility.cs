@@ -154,10 +154,9 @@ namespace PrivoVik.BaseData.Client
             rows = permissionData.InnerTable.Select("user_or_office_id='" + CApp.CurrentSession.UserId + "' and user_or_office='U' and " + condition);
             if (rows.Length > 0)
             {
-                // can_view is compared without ToUpper, but modify and delete are upper-cased
-                // first. So a lowercase "t" grants modify or delete but not view, and without view
-                // neither is granted.
-                canView = rows[0]["can_view"].ToString() == "T";
+                // can_view, modify and delete are all upper-cased first, so a lowercase "t"
+                // counts the same as "T".
+                canView = rows[0]["can_view"].ToString().ToUpper() == "T";
                 if (canView)
                 {
                     privilege |= Privilege.CanView;
@@ -186,7 +185,7 @@ namespace PrivoVik.BaseData.Client
             // so the final value is the union of both.
             if (rows.Length > 0)
             {
-                canView = rows[0]["can_view"].ToString() == "T";
+                canView = rows[0]["can_view"].ToString().ToUpper() == "T";
                 if (canView)
                 {
                     privilege |= Privilege.CanView;
