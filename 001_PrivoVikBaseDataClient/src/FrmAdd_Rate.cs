@@ -54,6 +54,7 @@ namespace PrivoVik.BaseData.Client
         public FrmAdd_Rate()
         {
             this.InitializeComponent();
+            this.Rate_textBox.Enabled = false;
             // Tables[0] of this result supplies the columns for the new row, so the call must
             // return at least one table.
             this.dsRate = this.BizRate.SelectByField("Rate_id", "new");
@@ -161,7 +162,6 @@ namespace PrivoVik.BaseData.Client
                     return;
                 }
                 this.SaveData();
-                base.DialogResult = DialogResult.OK;
             }
         }
 
