@@ -233,7 +233,7 @@ namespace PrivoVik.BaseData.Client
             }
             //递归查找child
             parentToCheck = parent_id;
-            if (SearchChild(class_id))
+            if (!string.IsNullOrEmpty(class_id) && SearchChild(class_id))
             {
                 CMsgUtil.ShowError("上级组织设置错误,不能为本组织内子组织!");
                 return false;
@@ -353,6 +353,11 @@ namespace PrivoVik.BaseData.Client
                 {
                     cRow.Delete();
                 }
+                else if (bFlag)
+                {
+                    this.dtsOffice.CancelEdit();
+                    this.OfficeSet.RejectChanges();
+                }
                 dtsOffice.EndEdit();
                 if (Gather())
                 {
@@ -375,6 +380,7 @@ namespace PrivoVik.BaseData.Client
         private void btnRefresh_Click(object sender, EventArgs e)
         {
             GetData();
+            BindControl();
             this.mDataState = DataState.DsBrowse;
             ControlState();
         }
@@ -401,6 +407,10 @@ namespace PrivoVik.BaseData.Client
             // Commits the edit in progress so that HasChanges sees it.
             this.dtsOffice.EndEdit();
             SaveAwoke();
+            if (OfficeSet.HasChanges())
+            {
+                e.Cancel = true;
+            }
         }
         #endregion
 

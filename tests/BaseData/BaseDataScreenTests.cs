@@ -288,6 +288,34 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(offices);
         }
 
+        // An office that still has users keeps its sub-offices too when its delete is refused.
+        [Fact]
+        public void OfficeWithUsersKeepsItsSubOffices()
+        {
+            Ui.Login("user-admin");
+            IBizBase proxy = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsOffice");
+            DataSet ds = proxy.SelectById("none");
+            string id = NewName("off-");
+            Row(ds.Tables[0], "office_id", id, "class_id", "0101" + id.Substring(4, 3), "parent_id", "0101", "office_code", id, "office_name", "外贸一组", "active", "T", "deleted", "F");
+            proxy.Update(ds);
+            Form offices = Ui.Open("bs.Office");
+            PrivoVik.Client.Controls.XTreeView tree = Ui.Get<PrivoVik.Client.Controls.XTreeView>(offices, "trvOffice");
+            Stack<TreeNode> todo = new Stack<TreeNode>(tree.Nodes.Cast<TreeNode>());
+            while (todo.Count > 0 && tree.SelectedNode == null)
+            {
+                TreeNode n = todo.Pop();
+                if ("off-sales".Equals(((PrivoVik.Client.Controls.XTreeNode)n).Value)) tree.SelectedNode = n;
+                foreach (TreeNode c in n.Nodes) todo.Push(c);
+            }
+            List<string> texts = Ui.Dialogs(() => Ui.Click(offices, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK));
+            Assert.Equal(new[] { "确定要删除当前组织吗?", "组织业务部存在用户,无法直接删除!" }, texts);
+            Assert.Single(proxy.SelectById(id).Tables[0].Rows.Cast<DataRow>());
+            Ui.Close(offices);
+            ds = proxy.SelectById(id);
+            ds.Tables[0].Rows[0].Delete();
+            proxy.Update(ds);
+        }
+
         // The shared folders are read into a tree of Folder nodes, each child knowing its parent.
         [Fact]
         public void SharedFoldersFormATree()
