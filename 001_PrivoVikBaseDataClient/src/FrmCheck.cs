@@ -403,12 +403,26 @@ namespace PrivoVik.BaseData.Client
                 CMsgUtil.ShowQuestion("是否真的要删除改笔记录?", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
 
-                grvCheck.GetDataRow(grvCheck.FocusedRowHandle).Delete();
+                DataRow drDel = grvCheck.GetDataRow(grvCheck.FocusedRowHandle);
+                drDel.Delete();
 
                 // GetChanges returns every pending change, so unsaved adds and edits go to the
                 // server with this delete.
-                ObjCheck.Update(dsCheck.GetChanges());
-                dsCheck.AcceptChanges();
+                int excpSeq = CExceptionUtil.BeginException();
+                try
+                {
+                    ObjCheck.Update(dsCheck.GetChanges());
+                    dsCheck.AcceptChanges();
+                    CExceptionUtil.EndException(excpSeq);
+                }
+                catch (Exception err)
+                {
+                    if (drDel.RowState == DataRowState.Deleted)
+                    {
+                        drDel.RejectChanges();
+                    }
+                    CExceptionUtil.ShowError(excpSeq, err);
+                }
 
             }
         }

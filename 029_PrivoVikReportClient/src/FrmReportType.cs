@@ -785,8 +785,21 @@ namespace PrivoVik.Report.Client
                     return; 
                 }
                 rows[0].Delete();
-                this.bizType.Update(this.dsType.GetChanges());
-                this.dsType.AcceptChanges();
+                int iReturn = CExceptionUtil.BeginException();
+                try
+                {
+                    this.bizType.Update(this.dsType.GetChanges());
+                    this.dsType.AcceptChanges();
+                    CExceptionUtil.EndException(iReturn);
+                }
+                catch (Exception err)
+                {
+                    if (rows[0].RowState == System.Data.DataRowState.Deleted)
+                    {
+                        rows[0].RejectChanges();
+                    }
+                    CExceptionUtil.ShowError(iReturn, err);
+                }
             }
         }
 
