@@ -483,11 +483,17 @@ namespace PrivoVik.BaseData.Client
         }
         private void pgcCity_PageClick(int pageIndex)
         {
-            SearchData();
+            if (CanClose())
+            {
+                SearchData();
+            }
         }
         private void pgcCity_SearchClick()
         {
-            SearchData();
+            if (CanClose())
+            {
+                SearchData();
+            }
         }
         #endregion
     }

@@ -437,12 +437,18 @@ namespace PrivoVik.BaseData.Client
 
         private void pgcCity_PageClick(int pageIndex)
         {
-            SearchData();
+            if (CanClose())
+            {
+                SearchData();
+            }
         }
 
         private void pgcCity_SearchClick()
         {
-            SearchData();
+            if (CanClose())
+            {
+                SearchData();
+            }
         }
 
         protected override void Dispose(bool disposing)

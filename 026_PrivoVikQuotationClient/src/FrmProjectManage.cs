@@ -390,8 +390,8 @@ namespace PrivoVik.Quotation.Client
             DataSet ds = this.BizTbProject.Select(xmlCriteria.GetXml((this.pgcMenuitem.PageIndex - 1) * this.pgcMenuitem.PageSize, this.pgcMenuitem.PageSize), out recordCount);
             this.pgcMenuitem.RecordCount = recordCount;
 
-            // Clear drops every row in the set, including unsaved edits. Refresh guards this with
-            // CanClose first.
+            // Clear drops every row in the set, including unsaved edits. Refresh, paging and
+            // searching guard this with CanClose first.
             DsTbProject.Clear();
             DsTbProject.Merge(ds); 
             
@@ -535,12 +535,18 @@ namespace PrivoVik.Quotation.Client
         #region pgcMenuitem相关
         private void pgcMenuitem_PageClick(int pageIndex)
         {
-            this.SearchData();
+            if (this.CanClose())
+            {
+                this.SearchData();
+            }
         }
 
         private void pgcMenuitem_SearchClick()
         {
-            this.SearchData();
+            if (this.CanClose())
+            {
+                this.SearchData();
+            }
         }
         #endregion
 

@@ -420,8 +420,7 @@ namespace PrivoVik.Shipping.Client
              int recordCount;
              dsBsVerifyUser.Clear();
             // Clear drops every row of the current page, including unsaved edits, before the
-            // requested page is merged in. Paging and search call this directly, without the save
-            // prompt that Refresh uses.
+            // requested page is merged in. Refresh, paging and search ask to save them first.
             dsBsVerifyUser.Merge(ObjBsVerifyUser.Select(
                 criteria.GetXml((pgcMenuitem.PageIndex - 1) * pgcMenuitem.PageSize, pgcMenuitem.PageSize), out recordCount));
             pgcMenuitem.RecordCount = recordCount;
@@ -575,12 +574,18 @@ namespace PrivoVik.Shipping.Client
 
         private void pgcMenuitem_PageClick(int pageIndex)
         {
-            SearchData();
+            if (CanClose())
+            {
+                SearchData();
+            }
         }
 
         private void pgcMenuitem_SearchClick()
         {
-            SearchData();
+            if (CanClose())
+            {
+                SearchData();
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -72,6 +72,20 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(cities);
         }
 
+        // A city entered but not saved is offered for saving when a search follows, and is then found.
+        [Fact]
+        public void CityIsSavedWhenASearchFollows()
+        {
+            Ui.Login("user-admin");
+            Form cities = Ui.Open("bs.City");
+            string name = NewName("城");
+            Ui.Click(cities, "btnNew");
+            Cells(Ui.Get<GridView>(cities, "grvCity"), "city_3code", "TCS", "city_name", name, "city_name_en", "Search City", "country_id", "ct-de");
+            Assert.Contains("数据已修改，是否保存？", Ui.Dialogs(() => Search(cities, "pgcCity", 1, name), Ui.Answer(DialogResult.Yes)));
+            Assert.Equal("TCS", Shown(cities, "grvCity", "city_name", name).Single()["city_3code"]);
+            Ui.Close(cities);
+        }
+
         // A salesperson's checker is picked from the users, saved, and found by the salesperson's name.
         [Fact]
         public void CheckerIsSavedAndFoundBySalesperson()
