@@ -242,8 +242,19 @@ namespace PrivoVik.BaseData.Client
 
                 // Sends the whole dataset, so any other pending edits are saved and accepted along
                 // with the deletion.
-                ObjClient.Update(dsClient);
-				dsClient.AcceptChanges();
+				try
+				{
+					ObjClient.Update(dsClient);
+					dsClient.AcceptChanges();
+				}
+				catch (Exception ex)
+				{
+					if (drs != null && drs.Length > 0 && drs[0].RowState == DataRowState.Deleted)
+					{
+						drs[0].RejectChanges();
+					}
+					CMsgUtil.ShowWarning(ex.Message);
+				}
 			}
 		}
 		public void SetFocusRowHandle(string tag)
