@@ -366,6 +366,10 @@ namespace PrivoVik.BaseData.Client
 				{
 					components.Dispose();
 				}
+				if(m_frmClientEdit != null)
+				{
+					m_frmClientEdit.Dispose();
+				}
 			}
 			base.Dispose( disposing );
 		}

@@ -405,6 +405,7 @@ namespace PrivoVik.BaseData.Client
 				if(m_frmType==null)
 				{
 					m_frmType = new FrmCodeTypeEdit();
+					this.components.Add(m_frmType);
 				}
 				return m_frmType;
 			}
@@ -451,6 +452,7 @@ namespace PrivoVik.BaseData.Client
 		/// </summary>
 		private void InitEvent()
 		{
+			this.trvType.BeforeSelect += new TreeViewCancelEventHandler(trvType_BeforeSelect);
 			this.trvType.AfterSelect += new TreeViewEventHandler(trvType_AfterSelect);
 			this.btnNew.Click += new EventHandler(btnNew_Click);
 			this.btnDelete.Click += new EventHandler(btnDelete_Click);
@@ -729,6 +731,12 @@ namespace PrivoVik.BaseData.Client
         }
 		#endregion
 		#region 窗口事件处理
+		private void trvType_BeforeSelect(object sender, System.Windows.Forms.TreeViewCancelEventArgs e)
+		{
+			// A failed save keeps the current type selected, so its edits stay visible.
+			e.Cancel = !this.CanClose();
+		}
+
 		private void trvType_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
 			// Asks whether to save or discard edits before the filter moves to another type.
