@@ -91,7 +91,7 @@ namespace PrivoVik.BaseData.Client
             // Moving focus off the bound editor makes it push its pending text into the row before
             // the current edit is committed.
             tbcCompany.Select();
-            BindingContext[dsCompany.InnerTable].EndCurrentEdit();
+            dtsCompany.EndEdit();
         }
 
         //设置绑定

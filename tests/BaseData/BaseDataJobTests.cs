@@ -156,6 +156,18 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(company);
         }
 
+        // A new company typed in but not saved is offered for saving when the screen closes.
+        [Fact]
+        public void NewCompanyIsOfferedForSavingOnClose()
+        {
+            Ui.Login("user-admin");
+            Form company = Ui.Open("bs.CompanyInfo");
+            Ui.Click(company, "btnNew");
+            Ui.Enter(Ui.Get<Control>(company, "txtCompanyName"), "EditValue", NewName("公司"));
+            Assert.Equal(new[] { "数据已修改，是否保存？" }, Ui.Dialogs(() => Ui.Click(company, "btnClose"), Ui.Answer(DialogResult.No)));
+            Assert.True(company.IsDisposed);
+        }
+
         /// <summary>Selects the module node (permission id) under the tree node of that text: the company group or an office.</summary>
         private static GridView Module(Form config, string under, string module)
         {
