@@ -150,6 +150,9 @@ namespace PrivoVik.BaseData.Client
 
         private void SearchData2()
         {
+            // The dataset is cleared below, so pending edits are saved or discarded first.
+            if (!CanClose())
+                return;
             CXmlCriteria criteria = new CXmlCriteria("bs_country");
             criteria.Filters.FilterGroups.Add(pgcMenuitem.FilterGroup);
             int iCounter;
