@@ -228,9 +228,10 @@ namespace PrivoVik.BaseData.Client
         {
             //如果是父结点是不给选择的
             TreeNodeFunction tnz = trvBizType.SelectedNode as TreeNodeFunction;
-            // Group and office nodes have no settings. The grid keeps whatever it showed before.
+            // Group and office nodes have no settings. The grid is emptied so no rows can be edited.
             if (tnz == null || tnz.NodeType == "G"||tnz.NodeType=="O")
             {
+                dsGridSource.Clear();
                 return;
             }
             // Rows are copies taken from dsFunction. Grid edits reach dsFunction only through
