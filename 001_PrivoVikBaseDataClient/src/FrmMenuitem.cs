@@ -147,7 +147,7 @@ namespace PrivoVik.BaseData.Client
             DataSet dsSearch = ObjMenuitem.Select(oCriteria.GetXml((pgcMenuitem.PageIndex - 1) * pgcMenuitem.PageSize, pgcMenuitem.PageSize), out iRecordCount);
             pgcMenuitem.RecordCount = iRecordCount;
             // Clear drops every unsaved edit before the new page is merged. Refresh asks through
-            // CanClose first for that reason, but paging and searching do not.
+            // CanClose first for that reason, and so do paging and searching.
             dsMenuitem.Clear();
             dsMenuitem.Merge(dsSearch);
             grvMenuitem.BestFitColumns();
@@ -282,12 +282,18 @@ namespace PrivoVik.BaseData.Client
 
         private void pgcMenuitem_PageClick(int pageIndex)
         {
-            SearchData();
+            if (CanClose())
+            {
+                SearchData();
+            }
         }
 
         private void pgcMenuitem_SearchClick()
         {
-            SearchData();
+            if (CanClose())
+            {
+                SearchData();
+            }
         }
         //Grid页面扩展事件 结束
         //////////////////////////////////////////////////////////********************
