@@ -292,7 +292,7 @@ namespace PrivoVik.BaseData.Client
                 if (res == DialogResult.Yes)
                 {
                     SaveData();
-                    return true;
+                    return !dsRate.HasChanges();
                 }
                 else if (res == DialogResult.No)
                 {
