@@ -35,6 +35,11 @@ namespace PrivoVik.BaseData.Client
             {
                 components.Dispose();
             }
+            if (disposing && m_frmScheduleEdit != null)
+            {
+                m_frmScheduleEdit.Dispose();
+                m_frmScheduleEdit = null;
+            }
             base.Dispose(disposing);
         }
         private void InitializeComponent()

@@ -17,6 +17,11 @@ namespace PrivoVik.BaseData.Client
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                if (m_frmFilter != null) m_frmFilter.Dispose();
+                if (m_frmScheduleEdit != null) m_frmScheduleEdit.Dispose();
+            }
             base.Dispose(disposing);
         }
 

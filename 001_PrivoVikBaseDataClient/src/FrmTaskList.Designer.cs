@@ -17,6 +17,13 @@ namespace PrivoVik.BaseData.Client
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                if (m_frmSchedule != null) m_frmSchedule.Dispose();
+                if (m_frmFilter != null) m_frmFilter.Dispose();
+                if (m_frmTaskEdit != null) m_frmTaskEdit.Dispose();
+                if (m_frmTaskView != null) m_frmTaskView.Dispose();
+            }
             base.Dispose(disposing);
         }
 

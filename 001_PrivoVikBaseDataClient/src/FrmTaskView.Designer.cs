@@ -59,6 +59,12 @@ namespace PrivoVik.BaseData.Client
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                if (m_frmTaskEdit != null) m_frmTaskEdit.Dispose();
+                if (m_frmTaskStart != null) m_frmTaskStart.Dispose();
+                if (m_frmTaskComplete != null) m_frmTaskComplete.Dispose();
+            }
             base.Dispose(disposing);
         }
 
