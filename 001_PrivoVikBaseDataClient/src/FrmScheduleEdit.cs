@@ -687,7 +687,7 @@ namespace PrivoVik.BaseData.Client
             this.RefreshControlState(true);
             this.txtTitle.Refresh();
             this.txtTitle.Focus();
-            txtTitle.SelectionStart = drw["schedule_title"].ToString().Length - 1;
+            txtTitle.SelectionStart = drw["schedule_title"].ToString().Length;
             return this.ShowDialog();
             
         }
@@ -743,6 +743,7 @@ namespace PrivoVik.BaseData.Client
 			this.dsSchedule.Clear();
 			this.lueActor.Visible = false;
 			this.lueActorMulti.Visible = true;
+			isNew = true;
 			DataSet ds = this.bizSchedule.SelectById(scheduleId);
 			if (ds != null && ds.Tables.Count > 0 && ds.Tables["bs_schedule"].Rows.Count > 0)
 			{
@@ -950,6 +951,8 @@ namespace PrivoVik.BaseData.Client
 			if (!this.dtSchedule_ColumnChangedEnable)
 				return;
 			this.dtSchedule_ColumnChangedEnable = false;
+			try
+			{
 			switch (e.Column.ColumnName)
 			{
 				case "actor_id":
@@ -975,7 +978,11 @@ namespace PrivoVik.BaseData.Client
 			// The flag is reset only after all writes, so changes made here do not start the
 			// switch again.
 			e.Row.EndEdit();
-			this.dtSchedule_ColumnChangedEnable = true;
+			}
+			finally
+			{
+				this.dtSchedule_ColumnChangedEnable = true;
+			}
 		}
 
         private void btnViewBiz_Click(object sender, EventArgs e)
@@ -1085,9 +1092,9 @@ namespace PrivoVik.BaseData.Client
 
         private void dteEnd_EditValueChanged(object sender, EventArgs e)
         {
-            // A value whose text ends in 00:00 (a picked day with no time) is moved to 23:59 on
+            // A value at midnight (a picked day with no time) is moved to 23:59 on
             // the same day. The fixed date string only supplies the hour and minute.
-            if (drwSchedule != null && this.dteEnd.EditValue != null && this.dteEnd.EditValue.ToString().EndsWith("00:00"))
+            if (drwSchedule != null && this.dteEnd.Value != null && Convert.ToDateTime(this.dteEnd.Value).TimeOfDay == TimeSpan.Zero)
             {
                 this.dteEnd.Value = Convert.ToDateTime(this.dteEnd.Value).Date.AddHours(Convert.ToDateTime("2009-01-05 23:59:00").Hour).AddMinutes(Convert.ToDateTime("2009-01-05 23:59:00").Minute);
             }
