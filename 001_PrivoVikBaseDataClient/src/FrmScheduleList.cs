@@ -21,6 +21,7 @@ namespace PrivoVik.BaseData.Client
         private CDsBsSchedule m_dsSchedule = null;
         private PrivoVik.Client.Controls.CGridDBClick grdDB;
         private string _filter;
+        private static readonly Font m_fontUnread = new Font("SimSun", 9, FontStyle.Bold);
 
         #endregion
 
@@ -196,11 +197,11 @@ namespace PrivoVik.BaseData.Client
             // made on the rows now shown.
             dsSchedule.Clear();
             alConfirmIds.Clear();
-            // Appends paging to _filter itself, e.g. "a|b;" at page 0, size 30 gives
+            // Appends paging to a copy of _filter, e.g. "a|b;" at page 0, size 30 gives
             // "a|b;pageindex|0;pagesize|30;".
-            _filter += "pageindex|" + this.pgcSchedule.PageIndex.ToString() + ";"
+            string filter = _filter + "pageindex|" + this.pgcSchedule.PageIndex.ToString() + ";"
                                     + "pagesize|" + this.pgcSchedule.PageSize.ToString() + ";";
-            DataSet ds = this.bizScheduleOperator.SearchSchedule(_filter);
+            DataSet ds = this.bizScheduleOperator.SearchSchedule(filter);
             if (ds != null)
             {
                 ds.Tables[0].TableName = "bs_schedule";
@@ -471,7 +472,8 @@ namespace PrivoVik.BaseData.Client
                 if (e.ProposedValue.ToString().ToUpper() == "TRUE")
                 {
                    
-                    alConfirmIds.Add(e.Row["schedule_id"].ToString());
+                    if (!alConfirmIds.Contains(e.Row["schedule_id"].ToString()))
+                        alConfirmIds.Add(e.Row["schedule_id"].ToString());
                 }
                 else
                 {
@@ -492,8 +494,7 @@ namespace PrivoVik.BaseData.Client
                 if ((grvList.GetDataRow(e.RowHandle)["state"].ToString() == "False"))
                 {
                     
-                    Font fxd = new Font("SimSun", 9, FontStyle.Bold);
-                    e.Appearance.Font = fxd;
+                    e.Appearance.Font = m_fontUnread;
                 }
             }
             catch { }

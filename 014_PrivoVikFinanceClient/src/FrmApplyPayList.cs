@@ -1027,11 +1027,13 @@ namespace PrivoVik.Finance.Client
                 {
                     if (e.Row["confirmed"].ToString().ToUpper() == "T")
                     {
-                        alConfirmIds.Add(e.Row["apply_pay_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["apply_pay_id"].ToString()))
+                            alConfirmIds.Add(e.Row["apply_pay_id"].ToString());
                     }
                     else
                     {
-                        alUnconfirmIds.Add(e.Row["apply_pay_id"].ToString());
+                        if (!alUnconfirmIds.Contains(e.Row["apply_pay_id"].ToString()))
+                            alUnconfirmIds.Add(e.Row["apply_pay_id"].ToString());
                     }
                 }
                 else
@@ -1056,11 +1058,13 @@ namespace PrivoVik.Finance.Client
                     // Approval is tested as "T", the same value chkAudit uses for checked.
                     if (e.Row["confirmed"].ToString().ToUpper() == "T")
                     {
-                        alConfirmIds.Add(e.Row["apply_pay_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["apply_pay_id"].ToString()))
+                            alConfirmIds.Add(e.Row["apply_pay_id"].ToString());
                     }
                     else
                     {
-                        alUnconfirmIds.Add(e.Row["apply_pay_id"].ToString());
+                        if (!alUnconfirmIds.Contains(e.Row["apply_pay_id"].ToString()))
+                            alUnconfirmIds.Add(e.Row["apply_pay_id"].ToString());
                     }
                 }
                 else

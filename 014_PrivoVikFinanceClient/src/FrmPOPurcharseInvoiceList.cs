@@ -462,10 +462,12 @@ namespace PrivoVik.Finance.Client
                 {
                     if (e.Row["confirmed_user_id"] != System.DBNull.Value || !string.IsNullOrEmpty(e.Row["confirmed_user_id"].ToString()))
                     {
-                        alConfirmIds.Add(e.Row["po_invoice_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["po_invoice_id"].ToString()))
+                            alConfirmIds.Add(e.Row["po_invoice_id"].ToString());
                         return;
                     }
-                    alUnconfirmIds.Add(e.Row["po_invoice_id"].ToString());
+                    if (!alUnconfirmIds.Contains(e.Row["po_invoice_id"].ToString()))
+                        alUnconfirmIds.Add(e.Row["po_invoice_id"].ToString());
                     return;
                 }
                 if (e.Row["confirmed_user_id"] != System.DBNull.Value || !string.IsNullOrEmpty(e.Row["confirmed_user_id"].ToString()))
@@ -488,10 +490,12 @@ namespace PrivoVik.Finance.Client
                 {
                     if (e.Row["confirmed"].ToString().ToUpper() == "T")
                     {
-                        alConfirmIds.Add(e.Row["po_invoice_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["po_invoice_id"].ToString()))
+                            alConfirmIds.Add(e.Row["po_invoice_id"].ToString());
                         return;
                     }
-                    alUnconfirmIds.Add(e.Row["po_invoice_id"].ToString());
+                    if (!alUnconfirmIds.Contains(e.Row["po_invoice_id"].ToString()))
+                        alUnconfirmIds.Add(e.Row["po_invoice_id"].ToString());
                     return;
                 }
                 if (e.Row["confirmed"].ToString().ToUpper() == "T")

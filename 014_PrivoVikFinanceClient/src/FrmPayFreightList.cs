@@ -752,11 +752,13 @@ namespace PrivoVik.Finance.Client
                 {
                     if (e.Row["check_state"].ToString().ToUpper() == "T")
                     {
-                        this.alConfirmIds.Add(e.Row["pay_freight_id"].ToString());
+                        if (!this.alConfirmIds.Contains(e.Row["pay_freight_id"].ToString()))
+                            this.alConfirmIds.Add(e.Row["pay_freight_id"].ToString());
                     }
                     else
                     {
-                        this.alUnconfirmIds.Add(e.Row["pay_freight_id"].ToString());
+                        if (!this.alUnconfirmIds.Contains(e.Row["pay_freight_id"].ToString()))
+                            this.alUnconfirmIds.Add(e.Row["pay_freight_id"].ToString());
                     }
                 }
                 else
@@ -776,7 +778,7 @@ namespace PrivoVik.Finance.Client
         /// <summary>
         /// A selected row's id goes into alConfirmIds if the row is approved ("T") and into
         /// alUnconfirmIds otherwise. The list is chosen from check_state at the moment of the
-        /// change. ArrayList.Remove drops only the first matching id.
+        /// change. Each id is held once.
         /// </summary>
         private void FrmPayFreightList_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
@@ -786,11 +788,13 @@ namespace PrivoVik.Finance.Client
                 {
                     if (e.Row["check_state"].ToString().ToUpper() == "T")
                     {
-                        this.alConfirmIds.Add(e.Row["pay_freight_id"].ToString());
+                        if (!this.alConfirmIds.Contains(e.Row["pay_freight_id"].ToString()))
+                            this.alConfirmIds.Add(e.Row["pay_freight_id"].ToString());
                     }
                     else
                     {
-                        this.alUnconfirmIds.Add(e.Row["pay_freight_id"].ToString());
+                        if (!this.alUnconfirmIds.Contains(e.Row["pay_freight_id"].ToString()))
+                            this.alUnconfirmIds.Add(e.Row["pay_freight_id"].ToString());
                     }
                 }
                 else

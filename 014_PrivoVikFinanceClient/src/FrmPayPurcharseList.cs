@@ -562,11 +562,13 @@ namespace PrivoVik.Finance.Client
                 {
                     if (e.Row["confirmed"].ToString().ToUpper() == "T")
                     {
-                        alConfirmIds.Add(e.Row["pay_purcharse_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["pay_purcharse_id"].ToString()))
+                            alConfirmIds.Add(e.Row["pay_purcharse_id"].ToString());
                     }
                     else
                     {
-                        alUnconfirmIds.Add(e.Row["pay_purcharse_id"].ToString());
+                        if (!alUnconfirmIds.Contains(e.Row["pay_purcharse_id"].ToString()))
+                            alUnconfirmIds.Add(e.Row["pay_purcharse_id"].ToString());
                     }
                 }
                 else

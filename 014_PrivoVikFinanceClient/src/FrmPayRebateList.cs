@@ -531,11 +531,13 @@ namespace PrivoVik.Finance.Client
                 {
                     if (e.Row["check_state"].ToString().ToUpper() == "T")
                     {
-                        alConfirmIds.Add(e.Row["export_rebate_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["export_rebate_id"].ToString()))
+                            alConfirmIds.Add(e.Row["export_rebate_id"].ToString());
                     }
                     else
                     {
-                        alUnconfirmIds.Add(e.Row["export_rebate_id"].ToString());
+                        if (!alUnconfirmIds.Contains(e.Row["export_rebate_id"].ToString()))
+                            alUnconfirmIds.Add(e.Row["export_rebate_id"].ToString());
                     }
                 }
                 else

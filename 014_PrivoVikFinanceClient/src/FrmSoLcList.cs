@@ -158,11 +158,13 @@ namespace PrivoVik.Finance.Client
                 {
                     if (e.Row["check_status"].ToString() == "T")
                     {
-                        alConfirmIds.Add(e.Row["lc_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["lc_id"].ToString()))
+                            alConfirmIds.Add(e.Row["lc_id"].ToString());
                     }
                     else
                     {
-                        alUnconfirmIds.Add(e.Row["lc_id"].ToString());
+                        if (!alUnconfirmIds.Contains(e.Row["lc_id"].ToString()))
+                            alUnconfirmIds.Add(e.Row["lc_id"].ToString());
                     }
                 }
                 else

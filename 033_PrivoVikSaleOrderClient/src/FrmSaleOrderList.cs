@@ -699,7 +699,7 @@ namespace PrivoVik.SaleOrder.Client
         /// <summary>
         /// Keeps the two id lists in step with the Selected check boxes. A row goes into
         /// alConfirmIds when can_purchase is "T" and into alUnconfirmIds otherwise, judged by its
-        /// value at the moment of toggling. Each true adds one entry and each false removes one, so
+        /// value at the moment of toggling. Each true adds the id once and each false removes it, so
         /// the batch actions act only on what these lists hold.
         /// </summary>
         private void FrmSaleOrderList_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
@@ -712,11 +712,13 @@ namespace PrivoVik.SaleOrder.Client
                 {
                     if (e.Row["can_purchase"].ToString() == "T")
                     {
-                        alConfirmIds.Add(e.Row["so_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["so_id"].ToString()))
+                            alConfirmIds.Add(e.Row["so_id"].ToString());
                     }
                     else
                     {
-                        alUnconfirmIds.Add(e.Row["so_id"].ToString());
+                        if (!alUnconfirmIds.Contains(e.Row["so_id"].ToString()))
+                            alUnconfirmIds.Add(e.Row["so_id"].ToString());
                     }
                 }
                 else

@@ -373,18 +373,19 @@ namespace PrivoVik.SaleOrder.Client
                 {
                     if (e.Row["confirmed"].ToString() == "T")
                     {
-                        alConfirmIds.Add(e.Row["forecast_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["forecast_id"].ToString()))
+                            alConfirmIds.Add(e.Row["forecast_id"].ToString());
                     }
                     else
                     {
-                        alUnconfirmIds.Add(e.Row["forecast_id"].ToString());
+                        if (!alUnconfirmIds.Contains(e.Row["forecast_id"].ToString()))
+                            alUnconfirmIds.Add(e.Row["forecast_id"].ToString());
                     }
                 }
                 else
                 {
                     if (e.Row["confirmed"].ToString() == "T")
                     {
-                        // ArrayList.Remove drops only the first matching ID.
                         alConfirmIds.Remove(e.Row["forecast_id"].ToString());
                     }
                     else

@@ -900,19 +900,23 @@ namespace PrivoVik.Shipping.Client
                 {
                     if (e.Row["audit_state"].ToString() == "T")
                     {
-                        alConfirmIds.Add(e.Row["ship_header_id"].ToString());
+                        if (!alConfirmIds.Contains(e.Row["ship_header_id"].ToString()))
+                            alConfirmIds.Add(e.Row["ship_header_id"].ToString());
                     }
                     else
                     {
-                        alUnconfirmIds.Add(e.Row["ship_header_id"].ToString());
+                        if (!alUnconfirmIds.Contains(e.Row["ship_header_id"].ToString()))
+                            alUnconfirmIds.Add(e.Row["ship_header_id"].ToString());
                     }
                     if (e.Row["lock_state"].ToString() == "T")
                     {
-                        alLockIds.Add(e.Row["ship_header_id"].ToString());
+                        if (!alLockIds.Contains(e.Row["ship_header_id"].ToString()))
+                            alLockIds.Add(e.Row["ship_header_id"].ToString());
                     }
                     else
                     {
-                        alUnLockIds.Add(e.Row["ship_header_id"].ToString());
+                        if (!alUnLockIds.Contains(e.Row["ship_header_id"].ToString()))
+                            alUnLockIds.Add(e.Row["ship_header_id"].ToString());
                     }
                 }
                 else

@@ -63,6 +63,22 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(list);
         }
 
+        // A schedule ticked, then all ticked and all unticked again: delete finds none ticked and keeps it.
+        [Fact]
+        public void UntickedScheduleIsNotDeleted()
+        {
+            Ui.Login("user-admin");
+            Form list = Ui.Open("wd.Schedule");
+            var grid = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(list, "grvList");
+            Ui.Focus(grid, "schedule_id", "sch-1");
+            grid.SetFocusedRowCellValue("Selected", true);
+            Ui.Click(list, "btnSelectAll");
+            Ui.Click(list, "btnUnselectAll");
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(list, "btnDelete")));
+            Assert.Single(Ui.Proxy("PrivoVik.BaseData.Server.CBizBsSchedule").SelectById("sch-1").Tables[0].Rows.Cast<DataRow>());
+            Ui.Close(list);
+        }
+
         // A completed task is closed, a new one cancelled, each with its date.
         [Fact]
         public void TaskIsClosedOrCancelled()
