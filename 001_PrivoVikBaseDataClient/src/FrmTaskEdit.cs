@@ -747,7 +747,7 @@ namespace PrivoVik.BaseData.Client
             }
 
             //判断计划完成时间与创建时间
-            if (this.dtePlanComplete.Value != null && Convert.ToDateTime(dtePlanComplete.Value) < Convert.ToDateTime(this.dteInput.Value))
+            if (this.dtePlanComplete.Value != null && Convert.ToDateTime(dtePlanComplete.Value) < Convert.ToDateTime(this.dteInput.Value).Date)
             {
                 CMsgUtil.ShowMessage(Properties.Resources.earliercreatingtime.ToString() + "!");
 
@@ -783,6 +783,8 @@ namespace PrivoVik.BaseData.Client
 
             // Cleared before the writes below, which would otherwise call back into this handler.
             dtTask_ColumnChangedEnable = false;
+            try
+            {
 
             switch (e.Column.ColumnName)
             {
@@ -847,7 +849,11 @@ namespace PrivoVik.BaseData.Client
             // Commits the office values written above so they are saved together with the
             // assignee.
             e.Row.EndEdit();
-            dtTask_ColumnChangedEnable = true;
+            }
+            finally
+            {
+                dtTask_ColumnChangedEnable = true;
+            }
         }
         #endregion
     }
