@@ -547,6 +547,26 @@ namespace PrivoVik.BaseData.Client
                     this.dtePlanStartFrom.Value = table["plan_start_date_from"].ToString(); ;
                 if (table.Contains("plan_start_date_to"))
                     this.dtePlanStartTo.Value = table["plan_start_date_to"].ToString();
+                if (table.Contains("title"))
+                    this.txtTitle.Text = table["title"].ToString();
+                if (table.Contains("input_user"))
+                    this.lueInputUser.KeyValue = table["input_user"].ToString();
+                if (table.Contains("actor"))
+                    this.lueActor.KeyValue = table["actor"].ToString();
+                if (table.Contains("grand"))
+                    this.lueGrand.KeyValue = table["grand"].ToString();
+                if (table.Contains("plan_complete_date_from"))
+                    this.dtePlanCompleteFrom.Value = table["plan_complete_date_from"].ToString();
+                if (table.Contains("plan_complete_date_to"))
+                    this.dtePlanCompleteTo.Value = table["plan_complete_date_to"].ToString();
+                if (table.Contains("actual_start_date_from"))
+                    this.dteActualStartFrom.Value = table["actual_start_date_from"].ToString();
+                if (table.Contains("actual_start_date_to"))
+                    this.dteActualStartTo.Value = table["actual_start_date_to"].ToString();
+                if (table.Contains("actual_complete_date_from"))
+                    this.dteActualCompleteFrom.Value = table["actual_complete_date_from"].ToString();
+                if (table.Contains("actual_complete_date_to"))
+                    this.dteActualCompleteTo.Value = table["actual_complete_date_to"].ToString();
                 // Commas go back to ';' so the multi-select lookup can split the restored status
                 // list.
                 if (table.Contains("task_status"))
