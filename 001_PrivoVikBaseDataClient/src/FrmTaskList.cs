@@ -207,9 +207,9 @@ namespace PrivoVik.BaseData.Client
             this.dsTask.Clear();
 
             // With no filter and the default pager, this gives "pageindex|1;pagesize|30;".
-            _filter = this._filter + "pageindex|" + this.pclRecord.PageIndex + ";pagesize|" + this.pclRecord.PageSize + ";";
+            string filter = this._filter + "pageindex|" + this.pclRecord.PageIndex + ";pagesize|" + this.pclRecord.PageSize + ";";
 
-            DataSet ds = bizTaskOperator.SearchTask(_filter);
+            DataSet ds = bizTaskOperator.SearchTask(filter);
             if (ds != null)
             {
                 // The first table is renamed so Merge matches it by name with the bs_task table in
