@@ -405,9 +405,20 @@ namespace PrivoVik.BaseData.Client
 
             // The row is changed locally and then the whole dataset is sent, so SaveTask receives
             // the row in its modified state.
+            // A failed save sets the two values back, so the row shows what the server holds.
+            object oldStatus = drwTask["task_status"], oldDate = drwTask["close_date"];
             drwTask["task_status"] = "3";// 完结
             drwTask["close_date"] = DateTime.Now;// 任务完结日期
-            bizTaskOperator.SaveTask(dsTask);
+            try
+            {
+                bizTaskOperator.SaveTask(dsTask);
+            }
+            catch
+            {
+                drwTask["task_status"] = oldStatus;
+                drwTask["close_date"] = oldDate;
+                throw;
+            }
             // Called only after the save returns, so the row stops counting as modified and a
             // later save does not resend this change.
             dsTask.AcceptChanges();
@@ -437,9 +448,19 @@ namespace PrivoVik.BaseData.Client
 
             // Status "4" and cancel_date are written together and saved in one call, in the same
             // order as CloseTask.
+            object oldStatus = drwTask["task_status"], oldDate = drwTask["cancel_date"];
             drwTask["task_status"] = "4";// 取消
             drwTask["cancel_date"] = DateTime.Now;// 任务取消日期
-            bizTaskOperator.SaveTask(dsTask);
+            try
+            {
+                bizTaskOperator.SaveTask(dsTask);
+            }
+            catch
+            {
+                drwTask["task_status"] = oldStatus;
+                drwTask["cancel_date"] = oldDate;
+                throw;
+            }
             dsTask.AcceptChanges();
             DataHasChanged = true;
         }
