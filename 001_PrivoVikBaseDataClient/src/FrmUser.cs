@@ -34,6 +34,8 @@ namespace PrivoVik.BaseData.Client
 				{
 					components.Dispose();
 				}
+				if(m_frmUserEdit != null)
+					m_frmUserEdit.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -672,6 +674,7 @@ namespace PrivoVik.BaseData.Client
             grdDB.GridDblClick += new DGridDblClick(grdDB_GridDblClick);
             this.grdUser.MouseDown += new MouseEventHandler(grdUser_MouseDown);
             this.grdUser.MouseMove += new MouseEventHandler(grdUser_MouseMove);
+            this.grdUser.MouseUp += new MouseEventHandler(grdUser_MouseUp);
             this.trvOffice.DragDrop += new DragEventHandler(trvOffice_DragDrop);
             this.trvOffice.DragOver += new DragEventHandler(trvOffice_DragOver);
             this.dsUser.InnerTable.ColumnChanged += new DataColumnChangeEventHandler(dtUser_ColumnChanged);
@@ -968,7 +971,7 @@ namespace PrivoVik.BaseData.Client
 		private void btnVisibalDeleted_Click(object sender, System.EventArgs e)
 		{
 			VisibleDeletedData();
-            btnPhyDelete.Visible = true;
+            btnPhyDelete.Visible = !btnVisibalDeleted.Available;
 		}
 
 		//正常数据
@@ -1079,6 +1082,7 @@ namespace PrivoVik.BaseData.Client
                     {
                         DataRow row = grvUser.GetDataRow(hitInfo.RowHandle);
                         grdUser.DoDragDrop(row, DragDropEffects.Move);
+                        this.m_LastHandler = -1;
                     }
                 }
             }
@@ -1097,6 +1101,12 @@ namespace PrivoVik.BaseData.Client
             {
                 this.m_LastHandler = hitInfo.RowHandle;
             }
+        }
+
+        private void grdUser_MouseUp(object sender, MouseEventArgs e)
+        {
+            // A press that ends without a drag leaves no row marked for a later drop.
+            this.m_LastHandler = -1;
         }
         #endregion
 

@@ -33,6 +33,24 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(users);
         }
 
+        // A change not saved and the deleted view asked for: cancelling the save question keeps the normal view,
+        // which offers no physical delete of its live users.
+        [Fact]
+        public void CancelledDeletedViewOffersNoPhysicalDelete()
+        {
+            Ui.Login("user-admin");
+            Form users = Ui.Open("bs.User");
+            users.Width = 500; // as in the console at its designed size: the toolbar overflows
+            Application.DoEvents();
+            var grid = Grid(users);
+            Ui.Focus(grid, "user_code", "admin");
+            grid.SetFocusedRowCellValue("tel", "0592-1234567");
+            Ui.Dialogs(() => Ui.Click(users, "btnVisibalDeleted"), Ui.Answer(DialogResult.Cancel));
+            Assert.True(Ui.Get<ToolStripItem>(users, "btnVisibalDeleted").Available);
+            Assert.False(Ui.Get<ToolStripItem>(users, "btnPhyDelete").Available);
+            Ui.Close(users);
+        }
+
         // 新增 opens the dialog on a new row: what is typed there makes a new user and leaves the focused one as it was.
         [Fact]
         public void NewUserIsANewRow()
