@@ -256,7 +256,7 @@ namespace PrivoVik.BaseData.Client
 		{
 			frmUser.dsUser.RejectChanges();
 			// The role link is re-enabled only for a row that is not a pending addition.
-			lklRole.Enabled =  (position >= 0) && !(frmUser.dsUser.InnerTable.Rows[position].RowState == DataRowState.Added);
+			lklRole.Enabled =  (position >= 0) && (position < dvUser.Count) && !(dvUser[position].Row.RowState == DataRowState.Added);
 		}
 
 		private void EndEdit()
@@ -335,17 +335,21 @@ namespace PrivoVik.BaseData.Client
 					}
 					
 
-					// Changes are sent for each selected role in turn, so a role link is written
-					// as soon as it is added or restored.
-					if (dsRoleUser.HasChanges())
+				}
+
+				// Changes are sent once after all selected roles are handled, so removals are
+				// written even when no role is selected.
+				if (dsRoleUser.HasChanges())
+				{
+					try
 					{
-						try
-						{
-							bizRoleUser.Update(dsRoleUser);
-							dsRoleUser.GetChanges();
-						}
-						catch
-						{ }
+						bizRoleUser.Update(dsRoleUser);
+						dsRoleUser.AcceptChanges();
+					}
+					catch (Exception ex)
+					{
+						dsRoleUser.RejectChanges();
+						MessageBox.Show(ex.Message);
 					}
 				}
 
@@ -427,6 +431,8 @@ namespace PrivoVik.BaseData.Client
 				{
 					components.Dispose();
 				}
+				if (m_frmSelectRole != null)
+					m_frmSelectRole.Dispose();
 			}
 			base.Dispose( disposing );
 		}

@@ -64,6 +64,47 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(users);
         }
 
+        // A user whose every role is unticked in the role picker keeps none of them.
+        [Fact]
+        public void UserLosesTheRolesUnticked()
+        {
+            Ui.Login("user-admin");
+            IBizBase users = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsUser");
+            string id = "user-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataSet ds = users.SelectById("user-sales");
+            ds.Tables[0].Rows[0]["user_id"] = id;
+            ds.Tables[0].Rows[0]["user_code"] = id;
+            ds.AcceptChanges();
+            ds.Tables[0].Rows[0].SetAdded();
+            users.Update(ds);
+            IBizBase links = Ui.Proxy("PrivoVik.Permission.Server.CBizBsRoleUser");
+            DataSet roles = links.SelectById("none");
+            DataRow link = roles.Tables[0].NewRow();
+            link["role_user_id"] = "ru-" + id;
+            link["user_id"] = id;
+            link["role_id"] = "role-sales";
+            roles.Tables[0].Rows.Add(link);
+            links.Update(roles);
+
+            Form screen = Ui.Open("bs.User");
+            Ui.Focus(Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvUser"), "user_id", id);
+            Ui.Dialogs(() => Ui.Click(screen, "btnEdit"),
+                f => Ui.Later(f, () =>
+                {
+                    Ui.Click(f, "lklRole");
+                    Ui.Click(f, "btnClose");
+                }),
+                f =>
+                {
+                    CheckedListBox picked = Ui.Find<CheckedListBox>(f, "lstRole");
+                    foreach (int i in picked.CheckedIndices.Cast<int>().ToList())
+                        picked.SetItemChecked(i, false);
+                    Ui.Later(f, () => Ui.Click(f, "btnOk"));
+                });
+            Assert.Empty(Ui.Rows("PrivoVik.Permission.Server.CBizBsRoleUser", "user_id", id).Rows.Cast<DataRow>());
+            Ui.Close(screen);
+        }
+
         // A role added under an office and saved appears in the tree; ticking a function for it and
         // saving gives the role that permission.
         [Fact]
