@@ -106,6 +106,7 @@ namespace PrivoVik.BaseData.Client
 		private CGridDBClick grdTodayScheduleDB;
 		private CGridDBClick grdScheduleDB;
 		private CGridDBClick grdTaskDB;
+		private static readonly Font m_fntBoldRow = new Font("SimSun",9,FontStyle.Bold);
 		#endregion
 
 
@@ -139,6 +140,15 @@ namespace PrivoVik.BaseData.Client
 				{
 					components.Dispose();
 				}
+				if(m_timer != null)
+				{
+					m_timer.Stop();
+					m_timer.Dispose();
+				}
+				if(m_frmScheduleEdit != null)
+					m_frmScheduleEdit.Dispose();
+				if(m_frmTaskView != null)
+					m_frmTaskView.Dispose();
 			}
 			base.Dispose( disposing );
 		}
@@ -1031,13 +1041,13 @@ namespace PrivoVik.BaseData.Client
             // The dataset from desk_checkcount decides whether the pending/approved panel is
             // shown.
             DataSet ds = bizWorkDesk.get_desk_checkcount();
-            if (ds.Tables.Count != 0)
+            if (ds.Tables.Count != 0 && ds.Tables[0].Rows.Count > 0)
             {
                 pnlTop2.Visible = true;
                 return;
             }
   
-			if ( ds.Tables[0].Rows.Count > 0 )
+			if ( ds.Tables.Count != 0 && ds.Tables[0].Rows.Count > 0 )
 			{
 				pnlTop2.Visible = true;
                 return;
@@ -1135,7 +1145,7 @@ namespace PrivoVik.BaseData.Client
 				// in bold.
 				if(grvTodaySchedule.GetDataRow(e.RowHandle)["state"].ToString()=="False")
 				{
-					Font f=new Font("SimSun",9,FontStyle.Bold);
+					Font f=m_fntBoldRow;
 					e.Appearance.Font=f;
 
 				}
@@ -1163,7 +1173,7 @@ namespace PrivoVik.BaseData.Client
                         string approve_user = CFunctionConfigUtil.CurrentConfig["crm.OpenUser", CApp.CurrentSession.OfficeID];
                         // The update runs only when an approver is configured, that user exists in
                         // bs_user, and an open time is set. Otherwise nothing is changed.
-                        if (approve_user.Trim() != "")
+                        if (approve_user != null && approve_user.Trim() != "")
                         {
                             DataSet ds = bizUser.SelectById(approve_user);
 
@@ -1172,7 +1182,7 @@ namespace PrivoVik.BaseData.Client
                                 string approve_user_name = ds.Tables["bs_user"].Rows[0]["user_name"].ToString();
                                 string approve_user_code = ds.Tables["bs_user"].Rows[0]["office_code"].ToString();
                                 string approve_user_officeid = ds.Tables["bs_user"].Rows[0]["office_id"].ToString();
-                                if (approve_time.Trim() != "")
+                                if (approve_time != null && approve_time.Trim() != "")
                                 { 
                                     bizWorkDesk.UpdateContact(approve_time, approve_user, approve_user_name, approve_user_officeid, approve_user_code, opengrade, isopengrade);
                                 }
@@ -1189,7 +1199,7 @@ namespace PrivoVik.BaseData.Client
 					string opengrade  = CFunctionConfigUtil.CurrentConfig["crm.opengrade", CApp.CurrentSession.OfficeID];
 					string isopengrade = CFunctionConfigUtil.CurrentConfig["crm.IsCustGrade", CApp.CurrentSession.OfficeID];
                  string approve_user = CFunctionConfigUtil.CurrentConfig["crm.OpenUser", CApp.CurrentSession.OfficeID];
-                        if (approve_user.Trim() != "")
+                        if (approve_user != null && approve_user.Trim() != "")
                         {
                             DataSet ds = bizUser.SelectById(approve_user);
 
@@ -1198,7 +1208,7 @@ namespace PrivoVik.BaseData.Client
                                 string approve_user_name = ds.Tables["bs_user"].Rows[0]["user_name"].ToString();
                                 string approve_user_code = ds.Tables["bs_user"].Rows[0]["office_code"].ToString();
                                 string approve_user_officeid = ds.Tables["bs_user"].Rows[0]["office_id"].ToString();
-                                if (approve_time.Trim() != "")
+                                if (approve_time != null && approve_time.Trim() != "")
                                 {
                                     bizWorkDesk.CustUpdateContact(approve_time, approve_user, approve_user_name, approve_user_officeid, approve_user_code, opengrade, isopengrade);
                                 }
@@ -1727,7 +1737,7 @@ namespace PrivoVik.BaseData.Client
 					}
 					else
 					{
-						strParams="sender=;office="+this.trvList.SelectedNode.Tag+";input_date_from="+currentMonthFirthDay+";input_date_to="+currentMonthLastDay;
+						strParams="type=1;sender=;office="+this.trvList.SelectedNode.Tag+";input_date_from="+currentMonthFirthDay+";input_date_to="+currentMonthLastDay;
 					}
 				}
 			}
@@ -1753,7 +1763,7 @@ namespace PrivoVik.BaseData.Client
 					}
 					else
 					{
-						strParams="sender=;office="+this.trvList.SelectedNode.Tag+";apply_date_from="+currentMonthFirthDay+";apply_date_to="+currentMonthLastDay;
+						strParams="type=2,3;sender=;office="+this.trvList.SelectedNode.Tag+";apply_date_from="+currentMonthFirthDay+";apply_date_to="+currentMonthLastDay;
 					}
 				}
 			}
@@ -1778,7 +1788,7 @@ namespace PrivoVik.BaseData.Client
 					}
 					else
 					{
-                        strParams = "sender=;office=" + this.trvList.SelectedNode.Tag + ";input_date_from=" + currentMonthFirthDay + ";input_date_to=" + currentMonthLastDay;
+                        strParams = "type=1;sender=;office=" + this.trvList.SelectedNode.Tag + ";input_date_from=" + currentMonthFirthDay + ";input_date_to=" + currentMonthLastDay;
 					}
 				}
 			}
@@ -1805,7 +1815,7 @@ namespace PrivoVik.BaseData.Client
 					}
 					else
 					{
-						strParams="sender=;office="+this.trvList.SelectedNode.Tag+";cooperator_approve_date_from="+currentMonthFirthDay+";cooperator_approve_date_to="+currentMonthLastDay;
+						strParams="type=3;sender=;office="+this.trvList.SelectedNode.Tag+";cooperator_approve_date_from="+currentMonthFirthDay+";cooperator_approve_date_to="+currentMonthLastDay;
 					}
 				}
 			}
