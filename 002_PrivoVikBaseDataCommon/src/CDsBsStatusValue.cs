@@ -15,6 +15,8 @@ namespace PrivoVik.BaseData.Common
 		/// </summary>
 		private static DataTable m_StandardTable=null;
 
+		private static readonly object m_StandardTableLock = new object();
+
 		
 		protected override DataTable GetStandardTable()
 		{
@@ -54,14 +56,17 @@ namespace PrivoVik.BaseData.Common
 
 		public static System.Data.DataTable StandardTable
 		{
-			// Unlike the bs_status_item and bs_status_type builders, this getter returns the same
-			// cached DataTable instance on every call after the first.
+			// Unlike the bs_status_item and bs_status_type builders, this getter builds the DataTable
+			// once and returns an empty copy of its layout on every call.
 			get
 			{
-				if(m_StandardTable==null)
-					m_StandardTable=new CDsBsStatusValue().GetStandardTable();
+				lock(m_StandardTableLock)
+				{
+					if(m_StandardTable==null)
+						m_StandardTable=new CDsBsStatusValue().GetStandardTable();
 				
-				return m_StandardTable;
+					return m_StandardTable.Clone();
+				}
 			}
 		}
 	}
