@@ -19,11 +19,12 @@ namespace PrivoVik.BaseData.Common
 			{
 				if(_dsUnit==null)
 				{
-					_dsUnit=new CDsBsUnit();
+					CDsBsUnit ds=new CDsBsUnit();
 					// Selects with an empty filter to load every unit row. The result is then
 					// cached for the rest of the process.
 					IBizBase obj=(IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsUnit");
-					_dsUnit.Merge(obj.Select(""));
+					ds.Merge(obj.Select(""));
+					_dsUnit=ds;
 				}
 				return _dsUnit;
 			}

@@ -21,14 +21,15 @@ namespace PrivoVik.BaseData.Common
 			{
 				if (_dsUser==null)
 				{
-					_dsUser=new CDsBsUser();
+					CDsBsUser dsNew=new CDsBsUser();
 					// The first read fetches every user through Select("").
 					IBizBase bizUser=(IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsUser");
 					System.Data.DataSet ds=bizUser.Select("");
-					// A null result leaves an empty cached set, and that empty set is not reloaded
-					// later.
-					if (ds!=null) 
-						_dsUser.Merge(ds);
+					// A null result or a failed select is not kept, so the next read asks again.
+					if (ds==null) 
+						return dsNew;
+					dsNew.Merge(ds);
+					_dsUser=dsNew;
 				}
 				return _dsUser;
 			}
@@ -40,11 +41,13 @@ namespace PrivoVik.BaseData.Common
 			{
 				if (_dsOffice==null)
 				{
-					_dsOffice=new CDsBsOffice();
+					CDsBsOffice dsNew=new CDsBsOffice();
 					IBizBase bizOffice=(IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsOffice");
 					System.Data.DataSet ds=bizOffice.Select("");
-					if (ds!=null)
-						_dsOffice.Merge(ds);
+					if (ds==null)
+						return dsNew;
+					dsNew.Merge(ds);
+					_dsOffice=dsNew;
 				}
 				return _dsOffice;
 			}

@@ -30,14 +30,16 @@ namespace PrivoVik.Client.Common.Client
             {
                 if (m_dsScheduleConfig == null)
                 {
-                    m_dsScheduleConfig = new CDsBsScheduleConfig();
-                    // Loaded once with an empty filter. If the load returns null, the set stays
-                    // empty and is never reloaded.
+                    CDsBsScheduleConfig dsConfig = new CDsBsScheduleConfig();
+                    // Loaded once with an empty filter. A load that returns null or throws is not
+                    // kept, so the next read asks the server again.
                     DataSet ds = bizScheduleConfig.Select(""); 
-                    if (ds != null)
+                    if (ds == null)
                     {
-                        m_dsScheduleConfig.Merge(ds);
+                        return dsConfig;
                     }
+                    dsConfig.Merge(ds);
+                    m_dsScheduleConfig = dsConfig;
                 }
                 return m_dsScheduleConfig;
             }
