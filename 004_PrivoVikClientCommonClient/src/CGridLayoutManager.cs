@@ -158,6 +158,8 @@ namespace PrivoVik.Client.Common.Client
             // With no resolver, external entities in the file are not resolved.
             reader.XmlResolver = null;
             string versionNo = "";
+            try
+            {
             while (reader.Read())
             {
                 if (reader.IsStartElement() && reader.AttributeCount > 0)
@@ -188,8 +190,12 @@ namespace PrivoVik.Client.Common.Client
                     }
                 }
             }
-            reader.Close();
-            fileStream.Close();
+            }
+            finally
+            {
+                reader.Close();
+                fileStream.Close();
+            }
             return versionNo;
         }
 
