@@ -119,7 +119,7 @@ namespace PrivoVik.Client.Common.Client
                         break;
                     case ESetValueType.Insert:
                         int carPos = SelectionStart + SelectionLength;
-                        this.Text = this.Text.Insert(carPos, memoryMem);
+                        this.Text = this.Text.Insert(carPos, memoryMem.Length >= 2 ? memoryMem.Remove(memoryMem.Length - 2) : memoryMem) + "\r\n";
                         break;
                     case ESetValueType.Append:
                         this.Text = this.Text + memoryMem+"\r\n";
@@ -186,6 +186,7 @@ namespace PrivoVik.Client.Common.Client
 					return false;
 				}
 				FrmMemoryPopup pop = GetPopFrom(Properties.MemoryType);
+				pop.multiSelect = MultiSelected;
 				pop.ShowForm(this);
 			}
 			return base.ProcessCmdKey (ref msg, keyData);

@@ -68,6 +68,31 @@ namespace PrivoVik.Tests.Start
             }
         }
 
+        // In insert mode the chosen phrase goes in where the caret stands; the text after it stays whole.
+        [Fact]
+        public void TheInsertModePhrasePopupPutsThePhraseAtTheCaret()
+        {
+            DataTable t = new DataTable();
+            t.Columns.Add("v");
+            t.Rows.Add("价格条款：，含税");
+            string type = "test." + CUtil.NewId();
+            using (Form form = new Form())
+            {
+                ButtonEdit edit = Cell(form, new CRepositoryItemMemoryEdit { MemoryType = type, SetValueType = ESetValueType.Insert }, t);
+                edit.SelectionStart = 5;
+                edit.SelectionLength = 0;
+                edit.PerformClick(edit.Properties.Buttons[0]);
+                FrmMemoryPopup pop = Application.OpenForms.OfType<FrmMemoryPopup>().Single(f => f.Visible);
+
+                Ui.Click(pop, "btnAdd");
+                ((DataSet)Ui.Get<object>(pop, "dsMemory")).Tables[0].Rows[0]["mem_content"] = "FOB 上海";
+                Ui.Click(pop, "btnSave");
+                Ui.Click(pop, "btnConfirm");
+                ((GridView)((GridControl)form.Controls[0]).MainView).CloseEditor();
+                Assert.Equal("价格条款：FOB 上海，含税", t.Rows[0]["v"]);
+            }
+        }
+
         [Fact]
         public void ThePicturePopupStoresThePictureWithAPreviewAndWritesItsIdIntoTheCell()
         {
