@@ -165,6 +165,12 @@ namespace PrivoVik.Client.Common.Client
             {
                 m_filters[name] = new ArrayList();
             }
+            else if (!(m_filters[name] is ArrayList))
+            {
+                ArrayList existing = new ArrayList();
+                existing.Add(m_filters[name]);
+                m_filters[name] = existing;
+            }
             ArrayList filterList = m_filters[name] as ArrayList;
             foreach (object o in vals)
             {
