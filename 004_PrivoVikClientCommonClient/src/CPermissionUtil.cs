@@ -38,7 +38,7 @@ namespace PrivoVik.Client.Common.Client
                 if (m_htControlPermission == null)
                 {
                     m_htControlPermission = new System.Collections.Hashtable();
-                    DataRow[] drColl = dsPermissionAll.Tables["bs_permission"].Select("permission_type=2");
+                    DataRow[] drColl = dsPermissionAll.Tables["bs_permission"] == null ? new DataRow[0] : dsPermissionAll.Tables["bs_permission"].Select("permission_type=2");
                     foreach (DataRow row in drColl)
                     {
                         if (row["control_tag"].ToString() == "")
