@@ -26,7 +26,7 @@ namespace PrivoVik.Client.Common.Client
         #region 私有变量区
         private string mKeyId;
         /// <summary>
-        /// Limit in bytes, checked only in DOControlEndEdit. The default is 2 * 1024 * 1024 =
+        /// Limit in bytes, checked when a file is loaded from the menu and in DOControlEndEdit. The default is 2 * 1024 * 1024 =
         /// 2,097,152.
         /// </summary>
         private int mMaxDataLength = 2 * 1024 * 1024;//默认是2M
@@ -167,8 +167,8 @@ namespace PrivoVik.Client.Common.Client
         }
 
         /// <summary>
-        /// The bytes are re-read from the file at FileName, not taken from the displayed image, so
-        /// FileName must point to a readable file whenever an image is shown.
+        /// The bytes are re-read from the file at FileName when one is set; otherwise the stored
+        /// bytes of the displayed image are passed.
         /// </summary>
         private void DOControlEndEdit()
         {
@@ -180,6 +180,10 @@ namespace PrivoVik.Client.Common.Client
                 if (picEdit.Image == null)
                 {
                     args.ImgByte = null;
+                }
+                else if (string.IsNullOrEmpty(FileName))
+                {
+                    args.ImgByte = picEdit.EditValue as byte[];
                 }
                 else
                 {
@@ -207,7 +211,14 @@ namespace PrivoVik.Client.Common.Client
             DoControlBeginEdit();
             if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                LoadFromFile(openFileDialog1.FileName);
+                if (new System.IO.FileInfo(openFileDialog1.FileName).Length > MaxDataLength)
+                {
+                    MessageBox.Show("图片大小超过设定值.");
+                }
+                else
+                {
+                    LoadFromFile(openFileDialog1.FileName);
+                }
             }
 
             // Runs even when the dialog is cancelled, so handlers get the image and file already
@@ -249,6 +260,7 @@ namespace PrivoVik.Client.Common.Client
             // state, so SavePicture treats it as neither insert nor edit.
             if (ReadOnly)
             {
+                picEdit.Image = null;
                 if (!string.IsNullOrEmpty(picid))
                 {
                     mDSPic = BizPic.SelectById(picid);
@@ -315,6 +327,11 @@ namespace PrivoVik.Client.Common.Client
                 cmsbtnClear.Enabled = false;
                 cmsbtnSaveAs.Enabled = false;
             }
+            else
+            {
+                cmsbtnClear.Enabled = !ReadOnly;
+                cmsbtnSaveAs.Enabled = true;
+            }
             mSourceRow = srow;
             mSourceField = field;
         }
@@ -338,6 +355,10 @@ namespace PrivoVik.Client.Common.Client
                 }
                
                 
+                KeyId = string.Empty;
+            }
+            else if (picEdit.Image == null && mDataState == DataState.Insert)
+            {
                 KeyId = string.Empty;
             }
             else if (!string.IsNullOrEmpty(FileName))
@@ -372,7 +393,8 @@ namespace PrivoVik.Client.Common.Client
 
                     #region 生成预览图
 
-                    GraphicsPlus plus = new GraphicsPlus(CreateGraphics());
+                    System.Drawing.Graphics g = CreateGraphics();
+                    GraphicsPlus plus = new GraphicsPlus(g);
                     plus.InterpolationMode = InterpolationMode.HighQualityBicubic;
 
                     // The preview is scaled from the displayed image, while picture_content holds
@@ -386,6 +408,11 @@ namespace PrivoVik.Client.Common.Client
                     imgByte = ms.ToArray();
 
                     row["picture_content_cut"] = imgByte;
+                    if (m != picEdit.Image)
+                    {
+                        m.Dispose();
+                    }
+                    g.Dispose();
 
 
 
@@ -435,9 +462,14 @@ namespace PrivoVik.Client.Common.Client
                         KeyId = CUtil.NewId();
                         mDataState = DataState.Insert;
                     }
-                    // Image.FromFile keeps the file open while the image lives. FileName is kept
-                    // because the saving code re-reads the bytes from disk.
-                    picEdit.Image = System.Drawing.Image.FromFile(filename);
+                    // Image.FromFile keeps the file open while the image lives. The editor keeps
+                    // the picture as bytes (PictureStoreMode.ByteArray), so the loaded image is
+                    // disposed once handed over. FileName is kept because the saving code re-reads
+                    // the bytes from disk.
+                    using (System.Drawing.Image loaded = System.Drawing.Image.FromFile(filename))
+                    {
+                        picEdit.Image = loaded;
+                    }
                     FileName = filename;
                     HasChanged = true;
                

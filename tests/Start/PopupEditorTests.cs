@@ -125,5 +125,43 @@ namespace PrivoVik.Tests.Start
                     Assert.True(preview.Width <= 60 && preview.Height <= 60);
             }
         }
+
+        // A line whose picture is stored: "load" in the picture's menu, then Cancel in the open dialog; the line keeps
+        // its picture as it was.
+        [Fact]
+        public void CancellingALoadKeepsTheStoredPicture()
+        {
+            Assert.Equal(DialogResult.OK, StartTests.Login("admin", "admin").DialogResult);
+            PrivoVik.BaseData.Common.CDsBsPicture stored = new PrivoVik.BaseData.Common.CDsBsPicture();
+            DataRow picture = stored.Tables[0].NewRow();
+            picture["picture_id"] = CUtil.NewId();
+            picture["picture_name"] = "logo.png";
+            using (Bitmap b = new Bitmap(40, 30))
+            using (MemoryStream ms = new MemoryStream()) { b.Save(ms, System.Drawing.Imaging.ImageFormat.Png); picture["picture_content"] = ms.ToArray(); }
+            stored.Tables[0].Rows.Add(picture);
+            Ui.Proxy("PrivoVik.BaseData.Server.CBizBsPicture").Update(stored);
+            string other = Path.Combine(Files.Folder, CUtil.NewId() + ".png");
+            using (Bitmap b = new Bitmap(120, 90)) b.Save(other);
+
+            DataTable t = new DataTable();
+            t.Columns.Add("v");
+            t.Rows.Add(picture["picture_id"]);
+            CRepositoryItemPictureEdit item = new CRepositoryItemPictureEdit { Tag = new PrivoVik.BaseData.Common.CDsBsPicture() };
+            using (Form form = new Form())
+            {
+                ButtonEdit edit = Cell(form, item, t);
+                edit.PerformClick(edit.Properties.Buttons[0]);
+                FrmPicturePopup pop = Application.OpenForms.OfType<FrmPicturePopup>().Single(f => f.Visible);
+                Control pictures = Ui.Get<Control>(pop, "cPictureControl1");
+                ((OpenFileDialog)Ui.Get<object>(pictures, "openFileDialog1")).FileName = other;
+                Ui.Dialogs(() => Ui.Click(pictures, "cmsbtnLoad"), f => f.Controls.OfType<Button>().Single(x => x.Text == "Cancel").PerformClick());
+                ((GridView)((GridControl)form.Controls[0]).MainView).CloseEditor();
+                Assert.Equal(picture["picture_id"], t.Rows[0]["v"]);
+
+                item.SavaData();
+                DataRow saved = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsPicture").SelectById((string)picture["picture_id"]).Tables[0].Rows[0];
+                Assert.Equal((byte[])picture["picture_content"], (byte[])saved["picture_content"]);
+            }
+        }
     }
 }
