@@ -54,8 +54,8 @@ namespace PrivoVik.Client.Common.Client
         ///<param name="item">CRepositoryItemMemoryEdit class, that is to be copied.</param>
         public override void Assign(RepositoryItem item)
         {
-            // Only the memory type and remark field name are copied here; every other setting
-            // comes from base.Assign.
+            // Only the memory type, remark field name, insert mode and set-value type are copied
+            // here; every other setting comes from base.Assign.
             CRepositoryItemMemoryEdit source = item as CRepositoryItemMemoryEdit;
             // Batches change notifications; the finally block calls EndUpdate even if base.Assign
             // throws.
@@ -68,6 +68,8 @@ namespace PrivoVik.Client.Common.Client
                 if (source == null) return;
                 _MemoryType = source._MemoryType;
                 _RemarkFieldName = source._RemarkFieldName;
+                _IsInsert = source._IsInsert;
+                _SetValueType = source._SetValueType;
             }
             finally
             {
