@@ -175,14 +175,15 @@ namespace PrivoVik.Client.Common.Client
             {
                 int restCount = 0;
                 ArrayList idx = new ArrayList();
-                if (ds.Tables[0].Rows.Count > 6)
+                if (ds.Tables[0].Rows.Count > MaxPopCount)
                 {
                     MaxPopCount = ds.Tables[0].Rows.Count;
-                    m_frmPops = new FrmSchedulePop[MaxPopCount];
+                    Array.Resize(ref m_frmPops, MaxPopCount);
+                    Array.Resize(ref m_frmEmailPops, MaxPopCount);
                 }
                 for (int i = 0; i < MaxPopCount; i++)
                 {
-                    if (frmPops[i] == null)
+                    if (frmEmailPops[i] == null)
                     {
                         idx.Add(i);
                         restCount++;
