@@ -45,6 +45,7 @@ namespace PrivoVik.Client.Common.Client
                                     break;
                                 case "DECIMAL":
                                 case "FLOAT":
+                                case "SINGLE":
                                 case "DOUBLE":
                                     result.DataType = Zaldevan.Common.CLib.ResultDataType.Float;
                                     // Decimal and float columns are passed through their string
@@ -58,6 +59,7 @@ namespace PrivoVik.Client.Common.Client
                                     result.Value = Convert.ToInt64(dataRow[dc.ColumnName]);
                                     break;
                                 case "BOOL":
+                                case "BOOLEAN":
                                     result.DataType = Zaldevan.Common.CLib.ResultDataType.Bool;
                                     result.Value = (bool)dataRow[dc.ColumnName];
                                     break;
