@@ -700,7 +700,7 @@ namespace PrivoVik.Client.Common.Client
 
             if (this.grvOffice.RowCount < 1 && this.grvUser.RowCount < 1)
             {
-                dr["user_or_office_id"] = CApp.CurrentSession.OfficeID;
+                dr["user_or_office_id"] = CApp.CurrentSession.UserId;
             }
 
             this.dsPms.Tables["bs_attachment_permission"].Rows.Add(dr);

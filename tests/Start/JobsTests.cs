@@ -200,6 +200,28 @@ namespace PrivoVik.Tests.Start
             }
         }
 
+        // A user row added first, while the folder has no permission rows yet, is the user's own and is saved.
+        [Fact]
+        public void TheFirstUserRowOfAFolderPermissionIsTheUsersOwn()
+        {
+            string folder;
+            using (FrmConsole console = Console())
+            {
+                console.NavigateForm("bs.Attachment", "");
+                Control ctl = FolderMenu(console, n => n.Parent == null);
+                Ui.Click(ctl, "mnuFolderAddChildFolder");
+                folder = (string)Ui.Find<TreeView>(ctl, "trvFolder").SelectedNode.Tag;
+                FolderMenu(console, n => (string)n.Tag == folder);
+                Assert.Empty(Ui.Dialogs(() => Ui.Click(ctl, "mnuFolderPermission"), f => Ui.Later(f, () =>
+                {
+                    Ui.Click(f, "btnAddUser");
+                    Ui.Click(f, "btnSave");
+                })));
+            }
+            DataRow saved = Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachmentPermission", "target_id", folder).Rows.Cast<DataRow>().Single();
+            Assert.Equal("U|user-admin|T", string.Join("|", saved["user_or_office"], saved["user_or_office_id"], saved["can_view"]));
+        }
+
         [Fact]
         public void AGridLayoutChangedByTheUserComesBackWhenTheScreenOpensAgain()
         {
