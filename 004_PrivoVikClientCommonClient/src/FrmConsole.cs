@@ -192,6 +192,8 @@ namespace PrivoVik.Client.Common.Client
         {
             #region 同步界面权限和菜单XML
 
+            try
+            {
             // The folder must exist before either WriteXml call below.
             if (!System.IO.Directory.Exists(CApp.StartupPath + "MenuSolution"))
             {
@@ -225,6 +227,11 @@ namespace PrivoVik.Client.Common.Client
                     System.IO.File.SetAttributes(CApp.StartupPath + "MenuSolution\\StandardPermissions.xml", System.IO.FileAttributes.Normal);
                 }
                 ds1.WriteXml(CApp.StartupPath + "MenuSolution\\StandardPermissions.xml");
+            }
+            }
+            catch (Exception ex)
+            {
+                CMsgUtil.ShowMessage(ex.Message);
             }
             #endregion
 
@@ -433,7 +440,7 @@ namespace PrivoVik.Client.Common.Client
             // call hides the taskbar button and leaves the window minimized. The next call
             // maximizes it and restores the button. Show, Activate and BringToFront run in every
             // case.
-            if (this.WindowState == System.Windows.Forms.FormWindowState.Minimized && CFunctionConfigUtil.CurrentConfig["bs.windowstatus", CApp.CurrentSession.OfficeID].ToString() == "T")
+            if (this.WindowState == System.Windows.Forms.FormWindowState.Minimized && CFunctionConfigUtil.CurrentConfig["bs.windowstatus", CApp.CurrentSession.OfficeID] == "T")
             {
                 if (this.ShowInTaskbar)
                 {
@@ -496,7 +503,7 @@ namespace PrivoVik.Client.Common.Client
         private void notifyIcon1_DoubleClick(object sender, EventArgs e)
         {
             // The same toggle as the tray menu's "open console" item. Keep the two in step.
-            if (this.WindowState == System.Windows.Forms.FormWindowState.Minimized && CFunctionConfigUtil.CurrentConfig["bs.windowstatus", CApp.CurrentSession.OfficeID].ToString() == "T")
+            if (this.WindowState == System.Windows.Forms.FormWindowState.Minimized && CFunctionConfigUtil.CurrentConfig["bs.windowstatus", CApp.CurrentSession.OfficeID] == "T")
             {
                 if (this.ShowInTaskbar)
                 {
