@@ -296,7 +296,7 @@ namespace PrivoVik.Client.Common.Client
 				{
 					if (this.multiSelect)
 					{
-						this.grvList.PostEditor();
+						this.EndEdit();
 						DataRow[] rows = this.dsMemory.Tables[0].Select(@"Selected = 'True'");
 						(m_Parent as IMemoryOp).SetMemoryValue(rows);
 					}
@@ -489,8 +489,23 @@ namespace PrivoVik.Client.Common.Client
 			}
 			// Quotes are doubled so an apostrophe in the text does not break the filter
 			// expression.
-			this.dvMemory.RowFilter = "mem_content like '%" + this.txtSearch.Text.Replace("'","''") + "%'"
-				+ " or mem_remark like '%" + this.txtSearch.Text.Replace("'","''")  + "%'";
+			this.dvMemory.RowFilter = "mem_content like '%" + EscapeLikeValue(this.txtSearch.Text) + "%'"
+				+ " or mem_remark like '%" + EscapeLikeValue(this.txtSearch.Text)  + "%'";
+		}
+
+		private static string EscapeLikeValue(string value)
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder(value.Length);
+			foreach (char c in value)
+			{
+				if (c == '[' || c == ']' || c == '*' || c == '%')
+					sb.Append('[').Append(c).Append(']');
+				else if (c == '\'')
+					sb.Append("''");
+				else
+					sb.Append(c);
+			}
+			return sb.ToString();
 		}
 
 		private void btnConfirm_Click(object sender, EventArgs e)
@@ -524,6 +539,8 @@ namespace PrivoVik.Client.Common.Client
 		{
 			for(int i=0 ;i <this.dsMemory.Tables[0].Rows.Count; i++)
 			{
+				if (this.dsMemory.Tables[0].Rows[i].RowState == DataRowState.Deleted)
+					continue;
 				this.dsMemory.Tables[0].Rows[i]["Selected"] = false;
 			}
 			this.grvList.PostEditor();
@@ -534,6 +551,8 @@ namespace PrivoVik.Client.Common.Client
 			int count = this.dsMemory.Tables[0].Rows.Count;
 			for(int i=0 ;i<count; i++)
 			{
+				if (this.dsMemory.Tables[0].Rows[i].RowState == DataRowState.Deleted)
+					continue;
 				this.dsMemory.Tables[0].Rows[i]["Selected"] = true;
 			}
 			this.grvList.PostEditor();
