@@ -190,6 +190,12 @@ namespace PrivoVik.Client.Common.Client
 		{
 			if( disposing )
 			{
+				if (m_timer != null)
+				{
+					m_timer.Stop();
+					m_timer.Dispose();
+					m_timer = null;
+				}
 				if (components != null) 
 				{
 					components.Dispose();
