@@ -321,11 +321,15 @@ namespace PrivoVik.Client.Common.Client
         }
 
         /// <summary>
-        /// Closing is cancelled so this one instance is kept and reused: every Close() call here
+        /// Closing by the user or by code is cancelled so this one instance is kept and reused: every Close() call here
         /// only hides the window and empties the list, and later ShowForm calls fill it again.
         /// </summary>
         private void FrmSchedulePopList_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing && e.CloseReason != CloseReason.None)
+            {
+                return;
+            }
             dsSchedule.Clear();
             this.Visible = false;
             e.Cancel = true;
