@@ -138,8 +138,8 @@ namespace PrivoVik.ChartReport.Util
             }
         }
         /// <summary>
-        /// Created once with the chartType in force at first access; later ShowChart calls reuse
-        /// this same series and its view.
+        /// Created with the chartType in force at first access; later ShowChart calls reuse this
+        /// same series and its view until the view type changes, which drops it for a new one.
         /// </summary>
         private Series objSeries
         {
@@ -181,6 +181,8 @@ namespace PrivoVik.ChartReport.Util
             if (dsSource == null)
                 return false;
             
+            if (chartType != viewType)
+                series = null;
             chartType=viewType; 
             if (!string.IsNullOrEmpty(xAxis))
                 xColumnName = xAxis;
@@ -359,6 +361,7 @@ namespace PrivoVik.ChartReport.Util
                 Title.TextColor = System.Drawing.Color.Red;
                 Title.Indent = 20;
 
+                ObjChart.Titles.Clear();
                 ObjChart.Titles.AddRange(new DevExpress.XtraCharts.ChartTitle[] { this.Title });
             }
             catch(Exception ex)
