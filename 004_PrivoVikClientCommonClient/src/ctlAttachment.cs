@@ -1025,7 +1025,7 @@ namespace PrivoVik.Client.Common.Client
                         try
                         {
                             //主要是控制文件不能大于100M
-                            using (System.IO.FileStream fs = new System.IO.FileStream(file, System.IO.FileMode.Open))
+                            using (System.IO.FileStream fs = new System.IO.FileStream(file, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                             {
                                 //控制文件不能大于100M
                                 if (fs.Length > maxLength)
@@ -1279,9 +1279,10 @@ namespace PrivoVik.Client.Common.Client
                             waitForm.Close();
                         }
                     }
-                    catch (Exception)
+                    catch (Exception exp)
                     {
                         waitForm.Close();
+                        CMsgUtil.ShowMessage(exp.Message);
                     }
                 }
             }
@@ -1634,7 +1635,7 @@ namespace PrivoVik.Client.Common.Client
             {
                 //从数据库中删除文件夹/ 文件
                 bizAttachmentOp.DeleteFolder(nodOp.Tag.ToString());
-                trvFolder.SelectedNode.Remove();
+                nodOp.Remove();
                 dsFolder.AcceptChanges();
                 CExceptionUtil.EndException(traceKey);
             }
@@ -1945,11 +1946,11 @@ namespace PrivoVik.Client.Common.Client
                     + "' and user_or_office='U' and " + filter);
             if (drs.Length > 0)
             {
-                return drs[0]["can_view"].ToString() == "T" && drs[0][fieldName].ToString().ToUpper() == "T";
+                return drs[0]["can_view"].ToString().ToUpper() == "T" && drs[0][fieldName].ToString().ToUpper() == "T";
             }
             //再看办公室权限
             drs = dsPermission.InnerTable.Select("user_or_office_id='" + CApp.CurrentSession.OfficeID + "' and user_or_office='O' and " + filter);
-            return drs.Length > 0 && (drs[0]["can_view"].ToString() == "T" && drs[0][fieldName].ToString().ToUpper() == "T");
+            return drs.Length > 0 && (drs[0]["can_view"].ToString().ToUpper() == "T" && drs[0][fieldName].ToString().ToUpper() == "T");
         }
 
         /// <summary>
@@ -1976,9 +1977,9 @@ namespace PrivoVik.Client.Common.Client
                     try
                     {
                         bool isPicture = false;
-                        isPicture = fileName.ToLower().Contains("jpg") || fileName.ToLower().Contains("bmp") ||
-                                    fileName.ToLower().Contains("gif") || fileName.ToLower().Contains("ico") ||
-                                    fileName.ToLower().Contains("png");
+                        isPicture = fileName.ToLower().EndsWith(".jpg") || fileName.ToLower().EndsWith(".bmp") ||
+                                    fileName.ToLower().EndsWith(".gif") || fileName.ToLower().EndsWith(".ico") ||
+                                    fileName.ToLower().EndsWith(".png");
                         if (!isPicture)//不是图片格式
                         {
                             if (fileName.Contains("."))
@@ -2041,6 +2042,9 @@ namespace PrivoVik.Client.Common.Client
             return false;
         }
 
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
+
        
         /// <summary>
         /// 把图标添加到 imageList中
@@ -2076,6 +2080,8 @@ namespace PrivoVik.Client.Common.Client
                 {
                     Icon icon = Icon.FromHandle(hIcon);
                     imageList.Images.Add(icon);
+                    icon.Dispose();
+                    DestroyIcon(hIcon);
                 }
             }
             catch (Exception exp)
@@ -2510,7 +2516,6 @@ namespace PrivoVik.Client.Common.Client
                 bool canModify = CheckPermission(trvFolder.SelectedNode.Tag.ToString(), "can_modify", "F");
                 mnuAttachmentDown.Enabled = lsvAttach.SelectedItems.Count > 0;
                 mnuAttachmentAdd.Enabled = (CanOp && canModify);
-                mnuAttachmentAdd.Enabled = canModify;
                 mnuAttachmentReName.Enabled = canModify;
                 mnuEdit.Enabled = canModify;
                 mnuEdit.Enabled = mnuAttachmentReName.Enabled = mnuAttachmentDelete.Enabled = (CanOp && lsvAttach.SelectedItems.Count > 0 && canModify);
@@ -2539,7 +2544,7 @@ namespace PrivoVik.Client.Common.Client
                 e.Effect = DragDropEffects.None;
                 return;
             }
-            if (this.lsvAttach.SelectedItems.Count >= 0 && trvFolder.SelectedNode != dropNode && CheckPermission(dropNode.Tag.ToString(), "can_modify", "F") == true)
+            if (this.lsvAttach.SelectedItems.Count > 0 && e.Data.GetDataPresent(typeof(string)) && trvFolder.SelectedNode != dropNode && CheckPermission(dropNode.Tag.ToString(), "can_modify", "F") == true)
             {
                 e.Effect = DragDropEffects.Move;
                 return;
@@ -2577,7 +2582,7 @@ namespace PrivoVik.Client.Common.Client
             int traceKey = CExceptionUtil.BeginException();
             try
             {
-                for (int i = lsvAttach.SelectedItems.Count - 1; i >= 0; i--)
+                for (int i = e.Data.GetDataPresent(typeof(string)) ? lsvAttach.SelectedItems.Count - 1 : -1; i >= 0; i--)
                 {
                     string attachmentid = lsvAttach.SelectedItems[i].Tag.ToString();
                     System.Data.DataRow[] drs = dsAttachment.InnerTable.Select("attachment_id='" + attachmentid + "'");
@@ -2616,7 +2621,7 @@ namespace PrivoVik.Client.Common.Client
                 if (targetNode.Text == "文档")
                 {
 
-                    System.Data.DataSet dsTemp = bizFolder.SelectByField("folder_name", dragNode.Text);
+                    System.Data.DataSet dsTemp = bizFolder.SelectByField("folder_id", dragNode.Tag.ToString());
                     if (dsTemp != null && dsTemp.Tables.Count > 0 && dsTemp.Tables[0].Rows.Count > 0)
                     {
                         dsTemp.Tables[0].Rows[0]["parent_id"] = "";
@@ -2626,10 +2631,10 @@ namespace PrivoVik.Client.Common.Client
                 }
                 else
                 {
-                    System.Data.DataSet dsTemp = bizFolder.SelectByField(new string[] { "folder_id" }, "folder_name", targetNode.Text);
+                    System.Data.DataSet dsTemp = bizFolder.SelectByField(new string[] { "folder_id" }, "folder_id", targetNode.Tag.ToString());
                     if (dsTemp != null && dsTemp.Tables.Count > 0 && dsTemp.Tables[0].Rows.Count > 0)
                     {
-                        System.Data.DataSet dsTmp = bizFolder.SelectByField("folder_name", dragNode.Text);
+                        System.Data.DataSet dsTmp = bizFolder.SelectByField("folder_id", dragNode.Tag.ToString());
                         if (dsTmp != null && dsTmp.Tables.Count > 0 && dsTmp.Tables[0].Rows.Count > 0)
                         {
                             dsTmp.Tables[0].Rows[0]["parent_id"] = dsTemp.Tables[0].Rows[0]["folder_id"].ToString();
@@ -2788,7 +2793,10 @@ namespace PrivoVik.Client.Common.Client
             this.imageListDrag.ImageSize = new Size(dragNode.Bounds.Size.Width + trvFolder.Indent, dragNode.Bounds.Height);
             Bitmap bitmap = new Bitmap(dragNode.Bounds.Width + trvFolder.Indent, dragNode.Bounds.Height);
             Graphics graphics = Graphics.FromImage(bitmap);
-            graphics.DrawString(dragNode.Text, trvFolder.Font, new SolidBrush(trvFolder.ForeColor), (float)trvFolder.Indent, 1.0f);
+            SolidBrush brush = new SolidBrush(trvFolder.ForeColor);
+            graphics.DrawString(dragNode.Text, trvFolder.Font, brush, (float)trvFolder.Indent, 1.0f);
+            brush.Dispose();
+            graphics.Dispose();
             this.imageListDrag.Images.Add(bitmap);
             Point p = trvFolder.PointToClient(Control.MousePosition);
             int dragX = p.X - dragNode.Bounds.Left + trvFolder.Indent;
@@ -2798,6 +2806,7 @@ namespace PrivoVik.Client.Common.Client
                 trvFolder.DoDragDrop(bitmap, DragDropEffects.Move);
                 DragHelper.ImageList_EndDrag();
             }
+            bitmap.Dispose();
 
         }
 
@@ -2930,6 +2939,7 @@ namespace PrivoVik.Client.Common.Client
                     {
                         errMsg = errMsg + file + "超过100M．上传失败\r\n";
                         fs.Close();
+                        CMsgUtil.ShowMessage(errMsg);
                         return;
                     }
                     System.Data.DataRow[] drs = dsAttachment.InnerTable.Select(strFilter + "f_name='" + fName.Replace("'", "''") + "'");
@@ -2939,6 +2949,7 @@ namespace PrivoVik.Client.Common.Client
                         if (!CheckPermission(drs[0]["attachment_id"].ToString(), "can_modify", "A"))
                         {
                             errMsg = errMsg + file + "上传失败.原因:没有修改权限。\r\n";
+                            CMsgUtil.ShowMessage(errMsg);
                             return;
                         }
                         if (!overWriteFile)
