@@ -72,10 +72,10 @@ namespace PrivoVik.Client.Common.Client
                 {
                     return;
                 }
-                m_StatusTypeId = value;
                 try
                 {
                     DataSet ds = bizItem.SelectByField("type_id", value);
+                    m_StatusTypeId = value;
                     if (ds != null)
                     {
                         // Clearing first stops items of the previous status type from staying in
@@ -215,9 +215,9 @@ namespace PrivoVik.Client.Common.Client
                 //提示
                 CMsgUtil.ShowMessage("状态保存成功");
                 
+                //重新获取业务状态信息
+                GetBizStatus(bizID,drwBiz);
             }
-            //重新获取业务状态信息
-            GetBizStatus(bizID,drwBiz);
         }
 
         private bool _SaveStatus()
@@ -445,6 +445,8 @@ namespace PrivoVik.Client.Common.Client
             // row. The flag turns those nested calls into no-ops, so the stamp and compare run
             // once per user edit.
             dtCurrent_ColumnChangedEnable = false;
+            try
+            {
             if (e.Column.ColumnName == "value_id" || e.Column.ColumnName == "remark" || e.Column.ColumnName == "excep_type" || e.Column.ColumnName == "excep_content" || e.Column.ColumnName == "lead_comment" || e.Column.ColumnName == "Condition")
             {
                 // While a row is being edited, its RowState does not change until EndEdit. Ending
@@ -485,7 +487,11 @@ namespace PrivoVik.Client.Common.Client
             // Runs on every column change, including ones not in the list above.
             grvCurrent.BestFitColumns();
             if (colRemark.Width < 300) colRemark.Width = 300;
-            dtCurrent_ColumnChangedEnable = true;
+            }
+            finally
+            {
+                dtCurrent_ColumnChangedEnable = true;
+            }
         }
 
 
