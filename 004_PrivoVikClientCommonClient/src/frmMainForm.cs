@@ -261,7 +261,10 @@ namespace PrivoVik.Client.Common.Client
                 // This menu opens modally and is never added to the maps or given a tab.
                 if (menuInfo.MenuName == "wd.DBChange")
                 {                    
-                    frmN.ShowDialog();
+                    using (frmN)
+                    {
+                        frmN.ShowDialog();
+                    }
                     return true;
                 }
 
