@@ -148,7 +148,7 @@ namespace PrivoVik.Client.Common.Client
         //显示报表
         public virtual void Show(DataSet dsSource, string xAxis, string yAxis, ViewType viewType)
         {
-            this.chartData.ShowChart(this.dsSourse, xAxis, yAxis, viewType);
+            this.chartData.ShowChart(dsSource, xAxis, yAxis, viewType);
 
         }
 
