@@ -34,6 +34,7 @@ namespace PrivoVik.Client.Controls
             this.DataBindings.CollectionChanged +=new CollectionChangeEventHandler(this.DataBindings_CollectionChanged);
             
             PropertiesChanged += new EventHandler(CCheckEdit_PropertiesChanged);
+            EnabledChanged += new EventHandler(CCheckEdit_EnabledChanged);
         }
         private bool MustInput = false;
         private bool CanView = true;
