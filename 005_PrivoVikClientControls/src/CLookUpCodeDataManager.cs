@@ -24,6 +24,7 @@ namespace PrivoVik.Client.Controls
                 if (m_CodeTableName == value)
                     return;
                 m_CodeTableName = value;
+                m_htTextCache = null;
                 // Setting the name reloads the table info and recreates the server object; setting
                 // the same name again does nothing and keeps the cached text.
                 TableInfo = CLookUpCodeManager.CodeManager.GetTableInfo(value);
@@ -111,8 +112,8 @@ namespace PrivoVik.Client.Controls
         }
 
         /// <summary>
-        /// Maps key values, and whole ";"-joined key strings, to display text. It is never cleared,
-        /// so later server changes are not seen.
+        /// Maps key values, and whole ";"-joined key strings, to display text. It is cleared only when
+        /// CodeTableName changes, so later server changes are not seen.
         /// </summary>
         private Hashtable m_htTextCache;
         private Hashtable htTextCache
