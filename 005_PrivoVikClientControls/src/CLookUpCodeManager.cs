@@ -138,9 +138,9 @@ namespace PrivoVik.Client.Controls
             try
             {
                 base.Assign(item);
-                // No extra settings exist yet, so after the base copy nothing remains to copy from
-                // source.
+                // After the base copy, the display text is copied from source.
                 if (source == null) return;
+                DisplayText = source.DisplayText;
             }
             finally
             {
