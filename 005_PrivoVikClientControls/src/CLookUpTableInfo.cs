@@ -163,6 +163,7 @@ namespace PrivoVik.Client.Controls
 				if(m_Name == value)return;
 				m_Name = value;
 				htFilterColumnType.Clear();
+				htFilterColumns.Clear();
 				// Matches LUColumn rows named "<Name>.<column>", ordered by Index; e.g. name
 				// "Dept" matches "Dept.Code", and the Substring below keeps "Code".
 				DataRow[] dRow = CLookUpCodeManager.CodeManager.dsLookUpCode.Tables["LUColumn"].Select("Name like '" + EscapeFilterValue(value) + ".%'", "Index");
