@@ -158,11 +158,15 @@ namespace PrivoVik.Client.Controls
 			bool b=true;
 			ValidateMsg="";
 			GridView gv=Grid.MainView as GridView;
-			// Walks visible view rows, so filtered-out rows are not checked; a GetDataRow of null,
-			// as on group rows, would throw on dr.Table.
+			// Walks visible view rows, so filtered-out rows are not checked; handles without a data
+			// row, as on group rows, are skipped.
 			for(int i=0;i<gv.RowCount;i++)
 			{
 				DataRow dr=gv.GetDataRow(i);
+				if(dr==null)
+				{
+					continue;
+				}
 				foreach(GridColumn gc in gv.Columns )
 				{
 					// Hidden columns have an empty FieldName and are therefore never required.
