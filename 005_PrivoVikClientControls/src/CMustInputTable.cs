@@ -60,6 +60,7 @@ namespace PrivoVik.Client.Controls
                 return true;
             }
 			bool b=true;
+			ArrayList alFailed=new ArrayList();
 			foreach (DataRow dr in ds.Tables[TableName].Rows)
 			{
 				// Deleted rows are skipped; reading their values would throw.
@@ -92,9 +93,10 @@ namespace PrivoVik.Client.Controls
 						{
 							_errP.SetError(mic.RelateControl,mic.ColumnDesc+"不能为空");
 							mic.RelateControl.BackColor=CMustInputUtil.MustInputBackColor;
+							alFailed.Add(mic.RelateControl);
 						}
 					}
-					else if(mic.RelateControl!=null)
+					else if(mic.RelateControl!=null && !alFailed.Contains(mic.RelateControl))
 					{
 						mic.RelateControl.BackColor=CMustInputUtil.DefaultBackColor;
 					}		
