@@ -254,8 +254,8 @@ namespace PrivoVik.Client.Controls
                 }
 
                 // The focused row's text column is synced to the editor text; the check requires a
-                // handle above 0, so the first data row (handle 0) is never written.
-                if ((TextField != null) && (TextField != "") && this.OwnerEdit != null && this.GridView != null && this.GridView.FocusedRowHandle > 0)
+                // data row handle (0 or above).
+                if ((TextField != null) && (TextField != "") && this.OwnerEdit != null && this.GridView != null && this.GridView.FocusedRowHandle >= 0)
                 {
                     DataRow dr = this.GridView.GetDataRow(this.GridView.FocusedRowHandle);
                     if (dr[TextField].ToString() != this.OwnerEdit.TextValue)
