@@ -75,6 +75,7 @@ namespace PrivoVik.Client.Controls
             CRepositoryItemTextEdit.Register();
             DataBindings.CollectionChanged += new CollectionChangeEventHandler(DataBindings_CollectionChanged);
             PropertiesChanged += new EventHandler(CTextEdit_PropertiesChanged);
+            EnabledChanged += new EventHandler(CTextEdit_EnabledChanged);
         }
 
         private bool CanView = true;
