@@ -80,7 +80,10 @@ namespace PrivoVik.Client.Controls
                 {
                     try
                     {
-                        jpgimage = Image.FromFile(fileName);
+                        using (Image fileImage = Image.FromFile(fileName))
+                        {
+                            jpgimage = new Bitmap(fileImage);
+                        }
                         LargeImageList.Images.Add(jpgimage);
                         SmallImageList.Images.Add(jpgimage);
                         // Index of the image just added, e.g. the first loaded file gets 1 because
