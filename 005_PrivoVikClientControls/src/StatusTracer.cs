@@ -157,6 +157,10 @@ namespace PrivoVik.Client.Controls
         {
             // The old buffer is dropped first so a zero width or height leaves none, and both
             // paint overrides then draw nothing.
+            if (drawBuffer != null)
+            {
+                drawBuffer.Dispose();
+            }
             drawBuffer = null;
             if (Width != 0 && Height != 0)
             {
@@ -177,6 +181,7 @@ namespace PrivoVik.Client.Controls
                 SolidBrush backBrush = new SolidBrush(BackColor);
                 bufferGraphics.FillRectangle(backBrush, pevent.ClipRectangle);
                 backBrush.Dispose();
+                bufferGraphics.Dispose();
             }
         }
         protected override void OnPaint(PaintEventArgs e)
@@ -217,6 +222,7 @@ namespace PrivoVik.Client.Controls
                 // the screen, so a partial invalidation still shows current buffer content outside
                 // that area only on a later full paint.
                 e.Graphics.DrawImage(drawBuffer, e.ClipRectangle, e.ClipRectangle.Left, e.ClipRectangle.Top, e.ClipRectangle.Width, e.ClipRectangle.Height, GraphicsUnit.Pixel);
+                bufferGraphics.Dispose();
             }
         }
         private void DrawNode(Graphics g, int nodeIndex, int visibleIndex)
@@ -300,6 +306,11 @@ namespace PrivoVik.Client.Controls
                 // the number of notes.
                 node.SetCommentsRectangle((int)rectNode.X, top, (int)rectNode.Width, Height - top);
                 brush.Dispose();
+                if (contentFont != regularFont)
+                {
+                    contentFont.Dispose();
+                }
+                regularFont.Dispose();
             }
         }
         private void DrawNodeLine(Graphics g, int nodeIndex, int visibleIndex)
@@ -332,13 +343,13 @@ namespace PrivoVik.Client.Controls
         }
         /// <summary>
         /// Only label rectangles are tested, so markers, bars and notes never react to the mouse;
-        /// the first node in collection order whose label contains the point wins.
+        /// the first drawn node in collection order whose label contains the point wins.
         /// </summary>
         private StatusNode HitTest(int x, int y)
         {
             foreach (StatusNode node in Nodes)
             {
-                if (node != null)
+                if (node != null && (node.Visible || node == Nodes[0]))
                 {
                     if (node.TextRectangle.Contains(x, y))
                     {
