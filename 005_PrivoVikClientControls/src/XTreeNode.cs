@@ -80,6 +80,7 @@ namespace PrivoVik.Client.Controls
 		public XTreeNode(string text)
 			:base(text)
 		{
+			_IsAddStateControl = true;
 			//排序树
 			System.Windows.Forms.TreeNode[] List = (System.Windows.Forms.TreeNode[]) System.Collections.ArrayList.Adapter(this.Nodes).ToArray(typeof(System.Windows.Forms.TreeNode)); 
 
@@ -123,7 +124,7 @@ namespace PrivoVik.Client.Controls
 		public bool Checked
 		{						
 			get { return _checkState !=System.Windows.Forms.CheckState.Unchecked ;}
-			set { _checkState = System.Windows.Forms.CheckState.Checked ;}
+			set { CheckState = value ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked ;}
 		}
 
 
@@ -357,7 +358,7 @@ namespace PrivoVik.Client.Controls
 				{					
 					if(NowCheckState == CheckState.Unchecked)
 					{
-						node.CheckState = CheckState.Indeterminate;
+						node.CheckState = CheckState.Unchecked;
 					}
 					if(NowCheckState == CheckState.Indeterminate)
 					{
