@@ -163,12 +163,17 @@ namespace PrivoVik.Client.Controls
 			}
 			set
 			{
-				// A null source drops the currency manager and empties the visible nodes, but
-				// leaves the previous _DataSource value in place.
+				// A null source drops the currency manager, the stored source and all nodes.
 				if (value==null)
 				{
 					_CurrencyManager = null;
-					this.Nodes.Clear();
+					_DataSource = null;
+					this.Clear();
+					return;
+				}
+				if (this.BindingContext == null)
+				{
+					_DataSource = value;
 					return;
 				}
 				// BindingSource and IBindingList are bound directly; DataMember is ignored for
@@ -207,6 +212,12 @@ namespace PrivoVik.Client.Controls
 				// assignment time.
 				if(IsAutoBuild)	BuildTree();
 			}
+		}
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			base.OnBindingContextChanged(e);
+			if (_CurrencyManager == null && _DataSource != null && this.BindingContext != null)
+				this.DataSource = _DataSource;
 		}
 		private void _CurrencyManager_CurrentItemChanged(object sender, EventArgs e)
 		{
@@ -610,7 +621,7 @@ namespace PrivoVik.Client.Controls
 			// keeps the image it is given); the order Add is called in sets state indices 0,
 			// 1 and 2 as unchecked, checked and indeterminate.
 			Rectangle rect = new Rectangle(0, 0, StateImageList.ImageSize.Width, StateImageList.ImageSize.Height);
-			Bitmap b = new Bitmap(StateImageList.ImageSize.Width, StateImageList.ImageSize.Height);
+			using(Bitmap b = new Bitmap(StateImageList.ImageSize.Width, StateImageList.ImageSize.Height))
 
 			using(Graphics g = Graphics.FromImage(b))
 			{
@@ -658,7 +669,10 @@ namespace PrivoVik.Client.Controls
 
 			// A new state image list is built every time the handle is recreated, because images
 			// drawn for the earlier handle are not reused.
+			ImageList oldStateImageList = StateImageList;
 			StateImageList = new ImageList();
+			if(oldStateImageList != null)
+				oldStateImageList.Dispose();
 			CreateStateImages();
 		}
 		protected virtual void OnCustomCheck(TreeNode node, TreeViewAction action)
@@ -725,7 +739,7 @@ namespace PrivoVik.Client.Controls
 					// with no current position.
 					_CurrencyManager.Position = ((BindingSource)DataSource).Find(ValueField,((XTreeNode)e.Node).Value);
 				}
-				else if(DataSource is IListSource)
+				else if(DataSource is IListSource || DataSource is DataView)
 				{
 					if(DataSource is DataView)
 					{
@@ -902,10 +916,8 @@ namespace PrivoVik.Client.Controls
 		/// <returns></returns>
 		public XTreeNode[] FindNodesByCheckState(CheckState CKState)
 		{
-			// A throwaway node serves as a TreeNodeCollection; adding moves each match out of the
-			// visible tree, so this changes the displayed hierarchy.
-			XTreeNode node = new XTreeNode();
-			TreeNodeCollection nodes = node.Nodes;
+			// Matches are gathered into a plain list, so the displayed hierarchy is left as it is.
+			ArrayList nodes = new ArrayList();
 			foreach(XTreeNode treenode in _NodeCollection.Values)
 			{
 				if(treenode.CheckState == CKState)
@@ -913,7 +925,7 @@ namespace PrivoVik.Client.Controls
 					nodes.Add(treenode);
 				}
 			}
-			return (XTreeNode[])ArrayList.Adapter(nodes).ToArray(typeof(XTreeNode));
+			return (XTreeNode[])nodes.ToArray(typeof(XTreeNode));
 		}
 		
 		/// <summary>
@@ -1018,6 +1030,7 @@ namespace PrivoVik.Client.Controls
 	{ 
         protected override void PreFilterProperties(IDictionary properties)
 		{
+            base.PreFilterProperties(properties);
             // Hides the native checkbox properties, because the control draws its own three-state
             // images through StateImageList.
             properties.Remove("CheckBoxes");
