@@ -68,6 +68,8 @@ namespace  PrivoVik.Common.Logger
 			mFileName = CApp.StartupPath + mLogFolder + DateTime.Now.ToString("yyyyMMddHHmmss") + ".log";
 			// 创建写入对象
 			mTextWriter = new StreamWriter(mFileName, true);
+			try
+			{
 			// 写入执行时间
 			mTextWriter.Write(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss "));
 			// 写入异常对象的信息
@@ -75,7 +77,7 @@ namespace  PrivoVik.Common.Logger
 			// 写入换行符
 			mTextWriter.Write(Environment.NewLine);
 			// 写入发生异常的方法
-			mTextWriter.Write(e.TargetSite.Name);
+			mTextWriter.Write(e.TargetSite != null ? e.TargetSite.Name : string.Empty);
 			// 写入换行符
 			mTextWriter.Write(Environment.NewLine);
 			// 写入事件源
@@ -90,9 +92,13 @@ namespace  PrivoVik.Common.Logger
 			mTextWriter.Write("============================");
 			// 刷新缓冲区中的数据
 			mTextWriter.Flush();
+			}
+			finally
+			{
 			// Closing releases the file after every entry, so a later call in the same second can
 			// reopen it for append.
 			mTextWriter.Close();
+			}
 		}
 		#endregion
 	}
