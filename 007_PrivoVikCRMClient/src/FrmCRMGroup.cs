@@ -68,7 +68,7 @@ namespace PrivoVik.CRM.Client
                 if (result == DialogResult.Yes)
                 {
                     this.SaveData();
-                    return true;
+                    return !this.dsGroup.HasChanges();
                 }
                 // Any answer other than Yes or No keeps the form open.
                 if (result != DialogResult.No)
@@ -126,8 +126,13 @@ namespace PrivoVik.CRM.Client
                 DataRow drwCust = this.grvGroup.GetDataRow(this.grvGroup.FocusedRowHandle);
                 int countValue = 0;
                 int count = 0;
-                // Blocks deletion if any direct child has subgroups of its own in the tree, or has
-                // at least one customer counted through bizCust.
+                // Blocks deletion if any direct child has subgroups of its own in the tree, or if
+                // the group itself or a direct child has at least one customer counted through bizCust.
+                DataSet OwnData = this.bizCust.SelectByField(new string[] { "count(1)" }, "cust_group", drwCust["group_id"].ToString());
+                if (((OwnData != null) && OwnData.Tables.Contains("vw_crm_cust")) && (OwnData.Tables["vw_crm_cust"].Rows.Count > 0) && (Convert.ToInt32(OwnData.Tables["vw_crm_cust"].Rows[0][0]) > 0))
+                {
+                    count++;
+                }
                 foreach (DataRow drwChild in this.dsGroup.InnerTable.Select("parent_id = '" + drwCust["group_id"].ToString() + "'", "group_index"))
                 {
                     if (this.htGroupNode.Contains(drwChild["group_id"].ToString()) && (((System.Windows.Forms.TreeNode) this.htGroupNode[drwChild["group_id"].ToString()]).Nodes.Count > 0))
@@ -415,8 +420,8 @@ namespace PrivoVik.CRM.Client
                 }
                 catch (Exception ex)
                 {
-                    // The error is reported here and not rethrown, so callers such as CanClose
-                    // carry on as if the save had finished.
+                    // The error is reported here and not rethrown; the pending edits remain, so
+                    // callers such as CanClose can tell from HasChanges that the save did not finish.
                     CExceptionUtil.ShowError(errHandle, ex);
                 }
             }
@@ -456,6 +461,7 @@ namespace PrivoVik.CRM.Client
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.dsGroup.RejectChanges();
+            this.InitTree();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -654,11 +660,10 @@ namespace PrivoVik.CRM.Client
             else
             {
                 // Every selected row is re-parented, not only the one under the mouse when the
-                // drag began.
+                // drag began. The rows are taken first, as a moved row leaves the grid's filter.
                 int[] selectRows = this.grvGroup.GetSelectedRows();
-                foreach (int i in selectRows)
+                foreach (DataRow drw in Array.ConvertAll(selectRows, this.grvGroup.GetDataRow))
                 {
-                    DataRow drw = this.grvGroup.GetDataRow(i);
                     drw["parent_id"] = nodePresent.Tag.ToString();
                     drw.EndEdit();
                     // The whole tree is rebuilt from the table after each moved row, so the nodes

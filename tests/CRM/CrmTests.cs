@@ -220,6 +220,22 @@ namespace PrivoVik.Tests.CRM
             Ui.Dialogs(() => edit.Close());
         }
 
+        /// <summary>New latent customers, named by their ids, that other tests' searches do not list.</summary>
+        private static void NewCustomers(params string[] ids)
+        {
+            DataSet ds = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").SelectById(ids[0]);
+            foreach (string id in ids)
+            {
+                DataRow r = ds.Tables[0].NewRow();
+                r["cust_id"] = r["cust_name"] = id;
+                r["cust_type"] = "1";
+                r["is_cust"] = "T";
+                r["deleted"] = r["is_black"] = "F";
+                ds.Tables[0].Rows.Add(r);
+            }
+            Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Update(ds);
+        }
+
         private static DataTable Rows(frmBase list)
         {
             return (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdCust").DataSource;
@@ -355,6 +371,28 @@ namespace PrivoVik.Tests.CRM
             Ui.Dialogs(() => Ui.Call(form, "SaveData"), Ok);
             Assert.Single(Ui.Rows("PrivoVik.CRM.Server.CBizCrmGroup", "group_name", "Asia").Rows.Cast<DataRow>());
             Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmGroup", "group_name", "Korea").Rows.Cast<DataRow>());
+        }
+
+        // Customer groups: a group without subgroups whose own customer still points to it is not deleted.
+        [Fact]
+        public void GroupWithItsOwnCustomerIsNotDeleted()
+        {
+            frmBase form = CrmUi.Open("crm.Group");
+            TreeView tree = Ui.Find<TreeView>(form, "trvGroup");
+            DataTable groups = Ui.Get<PrivoVik.Common.CDataSetBase>(form, "dsGroup").InnerTable;
+            tree.SelectedNode = tree.Nodes[0];
+            Ui.Call(form, "NewData");
+            groups.Rows[groups.Rows.Count - 1]["group_name"] = "Oceania";
+            Ui.Dialogs(() => Ui.Call(form, "SaveData"), Ok);
+            NewCustomers("oceania-1");
+            DataSet cust = Ui.Proxy("PrivoVik.CRM.Server.CBizVwCrmCust").SelectById("oceania-1");
+            cust.Tables[0].Rows[0]["cust_group"] = groups.Select("group_name='Oceania'")[0]["group_id"];
+            Ui.Proxy("PrivoVik.CRM.Server.CBizVwCrmCust").Update(cust);
+
+            Ui.Focus(Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvGroup"), "group_name", "Oceania");
+            Assert.Equal(new[] { "该客户组下的分组中还有客户，不能删除!" }, Ui.Dialogs(() => Ui.Call(form, "DeleteData"), Ok));
+            Ui.Dialogs(() => Ui.Call(form, "SaveData"));
+            Assert.Single(Ui.Rows("PrivoVik.CRM.Server.CBizCrmGroup", "group_name", "Oceania").Rows.Cast<DataRow>());
         }
 
         // Supplier groups: a group is added and given to a ticked supplier from the supplier list (which then
