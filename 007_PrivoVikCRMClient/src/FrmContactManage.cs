@@ -256,13 +256,13 @@ namespace PrivoVik.CRM.Client
                     switch (e.Row["cust_type"].ToString())
                     {
                         case "1":
-                            alLatentCustIds.Add(e.Row["cust_id"].ToString());
+                            if (!alLatentCustIds.Contains(e.Row["cust_id"].ToString())) alLatentCustIds.Add(e.Row["cust_id"].ToString());
                             break;
                         case "2":
-                            this.alLatentToCooperateCustIds.Add(e.Row["cust_id"].ToString());
+                            if (!this.alLatentToCooperateCustIds.Contains(e.Row["cust_id"].ToString())) this.alLatentToCooperateCustIds.Add(e.Row["cust_id"].ToString());
                             break;
                         case "3":
-                            alCooperateCustIds.Add(e.Row["cust_id"].ToString());
+                            if (!alCooperateCustIds.Contains(e.Row["cust_id"].ToString())) alCooperateCustIds.Add(e.Row["cust_id"].ToString());
                             break;
                     }
                 }
@@ -476,6 +476,8 @@ namespace PrivoVik.CRM.Client
                             this.grvHeader.DeleteRow(i);
                         }
                     }
+                    alLatentCustIds.Clear();
+                    alLatentToCooperateCustIds.Clear();
 
                     MessageBox.Show(Properties.Resources.DelSucceed);
                 }
