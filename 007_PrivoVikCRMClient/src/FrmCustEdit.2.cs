@@ -168,6 +168,8 @@ namespace PrivoVik.CRM.Client
 				return;
 
 			headerColumnChangedEnable=false;
+			try
+			{
 			switch(e.Column.ColumnName)
 			{
 				case "country":
@@ -192,10 +194,13 @@ namespace PrivoVik.CRM.Client
 					break;
 
 			}//switch
-
-			// The flag is only turned back on at the end; an exception in the lookup would leave
-			// it off, and later header changes would then be ignored.
+			}
+			finally
+			{
+			// The flag is turned back on even when the lookup throws, so later header changes
+			// are still handled.
 			headerColumnChangedEnable=true;
+			}
 		}// CustInfo_ColumnChanged
 
 
