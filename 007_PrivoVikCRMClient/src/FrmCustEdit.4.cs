@@ -468,6 +468,8 @@ namespace PrivoVik.CRM.Client
             }
             
            this.grdHistory.DataSource = null;
+           if (dsHistorylist == null)
+               return;
            grdHistory.DataSource = dsHistorylist.Tables[0];
            
            // Sets the pager total from table 1 of the result.

@@ -271,6 +271,8 @@ namespace PrivoVik.CRM.Client
             }
 
             grdHistory.DataSource = null;
+            if (dsHistorylist == null)
+                return;
             grdHistory.DataSource = dsHistorylist.Tables[0];
             // The second result table's first cell holds the total row count, which the pager uses
             // to size its page list.

@@ -733,6 +733,8 @@ namespace PrivoVik.SaleOrder.Client
             // Setting the source to null first forces the grid to rebind even when the same table
             // instance comes back. Tables[1] must hold the total row count for the pager.
             grdHistory.DataSource = null;
+            if (dsHistorylist == null)
+                return;
             grdHistory.DataSource = dsHistorylist.Tables[0];
             pgcHistory.RecordCount = Convert.ToInt32(dsHistorylist.Tables[1].Rows[0][0]);
         }
