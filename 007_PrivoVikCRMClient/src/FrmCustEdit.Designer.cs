@@ -2445,7 +2445,7 @@ namespace PrivoVik.CRM.Client
             // gridColumn4
             // 
             resources.ApplyResources(this.gridColumn4, "gridColumn4");
-            this.gridColumn4.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.gridColumn4.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.gridColumn4.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn4.FieldName = "call_in_out_date";
             this.gridColumn4.Name = "gridColumn4";
@@ -2565,7 +2565,7 @@ namespace PrivoVik.CRM.Client
             // gridColumn9
             // 
             resources.ApplyResources(this.gridColumn9, "gridColumn9");
-            this.gridColumn9.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.gridColumn9.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.gridColumn9.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn9.FieldName = "largess_date";
             this.gridColumn9.Name = "gridColumn9";
@@ -2733,7 +2733,7 @@ namespace PrivoVik.CRM.Client
             // colbring_date
             // 
             resources.ApplyResources(this.colbring_date, "colbring_date");
-            this.colbring_date.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.colbring_date.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.colbring_date.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.colbring_date.FieldName = "bring_date";
             this.colbring_date.Name = "colbring_date";
@@ -2891,7 +2891,7 @@ namespace PrivoVik.CRM.Client
             // gridColumn19
             // 
             resources.ApplyResources(this.gridColumn19, "gridColumn19");
-            this.gridColumn19.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.gridColumn19.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.gridColumn19.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn19.FieldName = "call_off_date";
             this.gridColumn19.Name = "gridColumn19";
@@ -2929,7 +2929,7 @@ namespace PrivoVik.CRM.Client
             // gridColumn23
             // 
             resources.ApplyResources(this.gridColumn23, "gridColumn23");
-            this.gridColumn23.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.gridColumn23.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.gridColumn23.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn23.FieldName = "call_off_out_date";
             this.gridColumn23.Name = "gridColumn23";

@@ -2550,7 +2550,7 @@ namespace PrivoVik.CRM.Client
             // colContactTime
             // 
             resources.ApplyResources(this.colContactTime, "colContactTime");
-            this.colContactTime.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.colContactTime.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.colContactTime.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.colContactTime.FieldName = "contact_time";
             this.colContactTime.Name = "colContactTime";

@@ -811,7 +811,7 @@ namespace PrivoVik.SaleOrder.Client
 			// colModifyTime
 			// 
 			this.colModifyTime.Caption = "修改时间";
-			this.colModifyTime.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+			this.colModifyTime.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
 			this.colModifyTime.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
 			this.colModifyTime.FieldName = "modifer_datetime";
 			this.colModifyTime.Name = "colModifyTime";

@@ -669,7 +669,7 @@ namespace PrivoVik.SCM.Client
             // colModifyTime
             // 
             this.colModifyTime.Caption = "修改时间";
-            this.colModifyTime.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.colModifyTime.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.colModifyTime.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.colModifyTime.FieldName = "modifer_datetime";
             this.colModifyTime.Name = "colModifyTime";
