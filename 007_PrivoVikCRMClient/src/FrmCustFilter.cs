@@ -207,7 +207,8 @@ namespace PrivoVik.CRM.Client
             lueCountry.KeyValue = null;  ////所属地区
             txtTel.Text = "";    ////联系电话过滤
 
-            lueType.KeyValue = null;   ////客户类型
+            if (!lueType.ReadOnly)
+                lueType.KeyValue = null;   ////客户类型
 
             lueGrand.KeyValue = null;    ////客户等级
             lueCustTrades.KeyValue = null;    ////客户行业
@@ -246,6 +247,9 @@ namespace PrivoVik.CRM.Client
             txtCustNum.Text = "";    ////客户编号
 
             lueGroup.KeyValue = null;   ////所属平台
+
+            lueIndexField.KeyValue = null;  ////客户标识标记
+            lueIndexType.KeyValue = null;  ////客户标识标记
 
         }
 
@@ -290,9 +294,9 @@ namespace PrivoVik.CRM.Client
                     lueInputUser.KeyValue = ht["input_user"].ToString();
                 }
 
-                if (ht.Contains("apply_user"))
+                if (ht.Contains("source"))
                 {
-                    lueSource.KeyValue = ht["apply_user"].ToString();
+                    lueSource.KeyValue = ht["source"].ToString();
                 }
                 if (ht.Contains("input_date_from"))
                 {
@@ -327,13 +331,13 @@ namespace PrivoVik.CRM.Client
                     lueType.KeyValue = ht["type"].ToString().Replace(',', ';');
                 }
 
-                if (ht.Contains("input_field")) ////index1和index2
+                if (ht.Contains("index_field")) ////index1和index2
                 {
-                    lueIndexField.KeyValue = ht["input_field"].ToString().Replace(',', ';');
+                    lueIndexField.KeyValue = ht["index_field"].ToString().Replace(',', ';');
                 }
-                if (ht.Contains("input_type")) ////客户标识记
+                if (ht.Contains("index_type")) ////客户标识记
                 {
-                    lueIndexType.KeyValue = ht["input_type"].ToString().Replace(',', ';');
+                    lueIndexType.KeyValue = ht["index_type"].ToString().Replace(',', ';');
                 }
 
                 if (ht.Contains("send_date_from"))

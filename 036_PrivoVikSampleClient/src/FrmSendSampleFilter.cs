@@ -115,6 +115,8 @@ namespace PrivoVik.Sample.Client
             this.dteSendDateTo.Value = null;
             this.dteConfirmFrom.Value = null;
             this.dteConfirmTo.Value = null;
+            this.lueIndexField.KeyValue = null;
+            this.lueIndexType.KeyValue = null;
         }
 
 
@@ -164,13 +166,13 @@ namespace PrivoVik.Sample.Client
                 {
                     dteConfirmTo.Value = args["confirm_date_to"].ToString();
                 }
-                if (args.Contains("input_field"))
+                if (args.Contains("index_field"))
                 {
-                    lueIndexField.KeyValue = args["input_field"].ToString().Replace(',',';');
+                    lueIndexField.KeyValue = args["index_field"].ToString().Replace(',',';');
                  }
-                if (args.Contains("input_type"))
+                if (args.Contains("index_type"))
                 {
-                    lueIndexType.KeyValue = args["input_type"].ToString().Replace(',',';');
+                    lueIndexType.KeyValue = args["index_type"].ToString().Replace(',',';');
                 }
                 if (args.Contains("officeid"))
                 {
