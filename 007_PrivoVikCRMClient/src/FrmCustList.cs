@@ -1486,7 +1486,14 @@ namespace PrivoVik.CRM.Client
             if (trvGroup.SelectedNode != nodeDefault)
             {
                 m_filter = typeFilter + "grous|" + trvGroup.SelectedNode.Tag.ToString();
-                _SearchData(m_filter);
+                try
+                {
+                    _SearchData(m_filter);
+                }
+                catch (Exception ex)
+                {
+                    CMsgUtil.ShowMessage(ex.Message);
+                }
             }
             else
             {
@@ -1680,6 +1687,10 @@ namespace PrivoVik.CRM.Client
                     }
                 }
 
+                alLatentCustIds.Clear();
+                alCooperateCustIds.Clear();
+                alLatentToCooperateCustIds.Clear();
+
                 CMsgUtil.ShowMessage(PrivoVik.CRM.Client.Properties.Resources.ResumeSucceed.ToString()+"!");
             }
             catch (Exception ex)
@@ -1751,6 +1762,8 @@ namespace PrivoVik.CRM.Client
                         this.grvCust.DeleteRow(i);
                     }
                 }
+                alLatentCustIds.Clear();
+                alLatentToCooperateCustIds.Clear();
 
                 CMsgUtil.ShowMessage(PrivoVik.CRM.Client.Properties.Resources.DelSucceed.ToString()+"!");
             }
@@ -1920,7 +1933,7 @@ namespace PrivoVik.CRM.Client
                 {
                     if (alLatentToCooperateCustIds.Contains(grvCust.GetDataRow(i)["cust_id"].ToString()))
                     {
-                        grvCust.GetDataRow(i)["cust_type"] = "1";
+                        grvCust.GetDataRow(i)["cust_type"] = "潜在客户";
                     }
                 }
                 EndEdit();
@@ -1984,14 +1997,17 @@ namespace PrivoVik.CRM.Client
 
                 for (int i = 0; i < grvCust.RowCount; i++)
                 {
-                    if (alLatentToCooperateCustIds.Contains(grvCust.GetDataRow(i)["cust_id"].ToString()))
+                    if (alLatentToCooperateCustIds.Contains(grvCust.GetDataRow(i)["cust_id"].ToString())
+                        || alCooperateCustIds.Contains(grvCust.GetDataRow(i)["cust_id"].ToString()))
                     {
-                        grvCust.GetDataRow(i)["cust_type"] = "1";
+                        grvCust.GetDataRow(i)["cust_type"] = "潜在客户";
                     }
                 }
                 EndEdit();
                 alLatentCustIds.AddRange(alLatentToCooperateCustIds);
+                alLatentCustIds.AddRange(alCooperateCustIds);
                 alLatentToCooperateCustIds.Clear();
+                alCooperateCustIds.Clear();
             }
             catch (Exception ex)
             {
@@ -2201,6 +2217,9 @@ namespace PrivoVik.CRM.Client
                         this.grvCust.DeleteRow(i);
                     }
                 }
+                alLatentCustIds.Clear();
+                alCooperateCustIds.Clear();
+                alLatentToCooperateCustIds.Clear();
             }
             catch (Exception ex)
             {
@@ -2243,6 +2262,7 @@ namespace PrivoVik.CRM.Client
         private void OutputData()
         {
             EndEdit();
+            if (this.ds == null || this.ds.Tables.Count == 0) return;
             // The copy keeps the row filter and the temporary binding below away from the live
             // table and its selection lists. Only rows with Selected true are exported. With none
             // selected, an empty table is exported.
@@ -2303,12 +2323,16 @@ namespace PrivoVik.CRM.Client
                         if (row.RowState != DataRowState.Deleted)
                         {
                             if (alLatentCustIds.Contains(this.grvCust.GetDataRow(i)["cust_id"].ToString())
+                               || alCooperateCustIds.Contains(this.grvCust.GetDataRow(i)["cust_id"].ToString())
                                || alLatentToCooperateCustIds.Contains(this.grvCust.GetDataRow(i)["cust_id"].ToString()))
                             {
                                 row.Delete();
                             }
                         }
                     }
+                    alLatentCustIds.Clear();
+                    alCooperateCustIds.Clear();
+                    alLatentToCooperateCustIds.Clear();
                     CMsgUtil.ShowMessage(PrivoVik.CRM.Client.Properties.Resources.DelSucceed.ToString()+"!");
                     CExceptionUtil.EndException(hd);
                         
@@ -2398,6 +2422,7 @@ namespace PrivoVik.CRM.Client
 
         void mnuViewDeleted_Click(object sender, EventArgs e)
         {
+            if (this.backgroundWorker1.IsBusy) return;
             // Restore is enabled only while deleted customers are shown. The menu toggles and the
             // list reloads.
             this.mnuRevertCust.Enabled = this.mnuViewDeleted.Checked = !this.mnuViewDeleted.Checked;
@@ -2448,7 +2473,7 @@ namespace PrivoVik.CRM.Client
         /// the type text that the search returns, not the codes "1", "2" and "3" that rows from
         /// SelectById carry, so the case labels must match that text. A selected row whose type
         /// text matches none of the three goes into no list, and no action below touches it. Each
-        /// change of Selected to true adds one entry; Remove drops only the first match.
+        /// change of Selected to true adds the id unless that list already holds it.
         /// </summary>
         private void CustList_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
@@ -2459,13 +2484,16 @@ namespace PrivoVik.CRM.Client
                     switch (e.Row["cust_type"].ToString())
                     {
                         case "潜在客户":
-                            alLatentCustIds.Add(e.Row["cust_id"].ToString());
+                            if (!alLatentCustIds.Contains(e.Row["cust_id"].ToString()))
+                                alLatentCustIds.Add(e.Row["cust_id"].ToString());
                             break;
                         case "申请转合作客户":
-                            alLatentToCooperateCustIds.Add(e.Row["cust_id"].ToString());
+                            if (!alLatentToCooperateCustIds.Contains(e.Row["cust_id"].ToString()))
+                                alLatentToCooperateCustIds.Add(e.Row["cust_id"].ToString());
                             break;
                         case "合作客户":
-                            alCooperateCustIds.Add(e.Row["cust_id"].ToString());
+                            if (!alCooperateCustIds.Contains(e.Row["cust_id"].ToString()))
+                                alCooperateCustIds.Add(e.Row["cust_id"].ToString());
                             break;
                     }
                 }
@@ -2524,6 +2552,7 @@ namespace PrivoVik.CRM.Client
 
         private void mnuViewBlack_Click(object sender, System.EventArgs e)
         {
+            if (this.backgroundWorker1.IsBusy) return;
             // The first line reads Checked before it is toggled. Entering the blacklist view
             // disables insertion and enables removal; leaving it does the opposite.
             this.mnuInsertBlack.Enabled = this.mnuViewBlack.Checked;
@@ -2550,6 +2579,7 @@ namespace PrivoVik.CRM.Client
 
         private void BtnRefresh()
         {
+            if (this.backgroundWorker1.IsBusy) return;
             this.btnRefresh.Enabled = false;
             this.trvGroup.Enabled = false;
             this.pgcCust.Enabled = false;
@@ -2608,14 +2638,16 @@ namespace PrivoVik.CRM.Client
             }
             CCltUtil.waitForm = new DevExpress.Utils.WaitDialogForm(PrivoVik.CRM.Client.Properties.Resources.ReadWait.ToString() + "...");
 
-            // Search errors are swallowed, so the dialog still closes and the completion handler
-            // still runs, binding whatever ds then holds.
+            // Search errors are caught and passed on as the result, so the dialog still closes and
+            // the completion handler still runs, reports the error and binds whatever ds then holds.
             try
             {
                 _SearchData(m_filter);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                e.Result = ex;
+            }
             if (CCltUtil.waitForm != null)
             {
                 CCltUtil.waitForm.Close();
@@ -2629,6 +2661,10 @@ namespace PrivoVik.CRM.Client
         /// </summary>
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+                if (e.Error == null && e.Result is Exception)
+                {
+                    CMsgUtil.ShowMessage(((Exception)e.Result).Message);
+                }
                 try
                 {
                     if (!this.backgroundWorker1.IsBusy)
@@ -2651,8 +2687,9 @@ namespace PrivoVik.CRM.Client
         private void btnPrint_Click(object sender, EventArgs e)
         {
             EndEdit();
-          // Taken from the first row of the whole page, whether or not that row is selected. An
-          // empty result throws here.
+            if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0) return;
+          // Taken from the first row of the whole page, whether or not that row is selected. With
+          // no data, nothing is printed.
           string ed_CustID = ds.Tables[0].Rows[0]["cust_id"].ToString();
            // Clone copies the schema only; rows are added below from the selected rows.
            DataSet  _dataSet = ds.Clone();

@@ -285,6 +285,28 @@ namespace PrivoVik.Tests.CRM
             Assert.Empty(Ui.Rows("PrivoVik.CRM.Server.CBizCrmLinkman", "cust_id", "cust-5").Rows.Cast<DataRow>());
         }
 
+        // The customer list: a soft-deleted customer leaves the selection, so blacklisting the customer ticked next
+        // leaves it alone; a customer ticked before select-all is unselected with all the others.
+        [Fact]
+        public void RemovedAndUnselectedCustomersAreLeftOutOfTheNextBulkAction()
+        {
+            frmBase list = CrmUi.Open("crm.All.List");
+            NewCustomers("kiel-1", "kiel-2", "kiel-3");
+            Ui.Dialogs(() => { Ui.Call(list, "SearchData"); CrmUi.Wait(list); }, f => { Ui.Find<Control>(f, "txtName").Text = "kiel-"; ((Button)Ui.Find<Control>(f, "btnOK")).PerformClick(); });
+            CrmUi.Tick(Rows(list), "kiel-1");
+            Ui.Dialogs(() => Ui.Call(list, "DeleteCust"), Reason("closed down"), Ok);
+            CrmUi.Tick(Rows(list), "kiel-2");
+            Ui.Dialogs(() => Ui.Call(list, "SetBlack", "T"), Reason("no reply"), Ok);
+            Assert.Equal("T", CrmUi.Cust("kiel-2")["is_black"]);
+            Assert.Equal("F", CrmUi.Cust("kiel-1")["is_black"]);
+
+            CrmUi.Tick(Rows(list), "kiel-3");
+            Ui.Click(list, "btnSelectedAll");
+            Ui.Click(list, "btnUnselectAll");
+            Ui.Dialogs(() => Ui.Call(list, "SetBlack", "T"));
+            Assert.Equal("F", CrmUi.Cust("kiel-3")["is_black"]);
+        }
+
         // The customer list: search through the filter, set the group and find it under the group's node,
         // page through all, print and export the ticked rows, blacklist one and see it in the blacklist view.
         [Fact]

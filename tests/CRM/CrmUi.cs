@@ -76,10 +76,10 @@ namespace PrivoVik.Tests.CRM
             return t.Rows.Count == 0 ? null : t.Rows[0];
         }
 
-        /// <summary>Ticks the rows of the list's table whose cust_id is one of the ids.</summary>
+        /// <summary>Ticks the rows of the list's table (not those deleted from it) whose cust_id is one of the ids.</summary>
         public static void Tick(DataTable t, params string[] ids)
         {
-            foreach (DataRow r in t.Rows)
+            foreach (DataRow r in t.Select())
                 if (ids.Contains(r["cust_id"].ToString())) r["Selected"] = true;
         }
 
