@@ -305,7 +305,7 @@ namespace PrivoVik.CRM.Client
                         {
                             foreach (string name in names)
                             {
-                                if (!groupNameGroup.Contains(name) && !list.Contains(name))
+                                if (!("," + groupNameGroup + ",").Contains(",'" + name.Replace("'", "''") + "',") && !list.Contains(name))
                                 {
                                     list.Add(name);
                                     tempStr = tempStr + (tempStr == "" ? "" : ",") + name;
@@ -496,7 +496,7 @@ namespace PrivoVik.CRM.Client
                 DataSet retds = bizCustOp.ImportCust(CUtil.FileToString(bteFilePath.Text), attachname);
                 // Success is judged by Table 2, which holds the imported customers. Table 1 holds
                 // the rows not imported and Table 3 holds their count in one cell.
-                if (retds != null && retds.Tables.Count > 0 && retds.Tables[2].Rows.Count > 0)
+                if (retds != null && retds.Tables.Count > 3 && retds.Tables[2].Rows.Count > 0)
                 {
                     try {
                         // Numbers are given only when the office's crm.AutoCustNumber setting is
@@ -535,8 +535,11 @@ namespace PrivoVik.CRM.Client
 
                 // The grid columns xlsrow, custname, isimport and msg bind to fields of this
                 // table.
-                grdList.DataSource = retds.Tables[1];
-                this.Text = "未导入数据共：" + retds.Tables[3].Rows[0][0].ToString() + " 条";
+                if (retds != null && retds.Tables.Count > 3)
+                {
+                    grdList.DataSource = retds.Tables[1];
+                    this.Text = "未导入数据共：" + retds.Tables[3].Rows[0][0].ToString() + " 条";
+                }
             }
             finally
             {
@@ -582,9 +585,9 @@ namespace PrivoVik.CRM.Client
             {
                 try
                 {
-                    // File.Copy without the overwrite flag throws if the target exists. Its
-                    // message is shown instead.
-                    System.IO.File.Copy(CApp.StartupPath + templateName, dlgSaveFile.FileName);
+                    // File.Copy overwrites an existing target, which the save dialog has already
+                    // confirmed. Any error message is shown instead.
+                    System.IO.File.Copy(CApp.StartupPath + templateName, dlgSaveFile.FileName, true);
                 }
                 catch (Exception ex)
                 {
