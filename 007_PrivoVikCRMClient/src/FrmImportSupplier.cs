@@ -366,7 +366,7 @@ namespace PrivoVik.CRM.Client
                 }
                 // Binds the error rows so they can be read and exported. This also runs after
                 // Close() on success.
-                grdList.DataSource = myResult.Tables[0];
+                if(myResult != null) grdList.DataSource = myResult.Tables[0];
             }
             finally
             {
@@ -375,7 +375,7 @@ namespace PrivoVik.CRM.Client
         }
         private void ExportReport()
         {
-            if(grvList.FocusedRowHandle < 1)
+            if(grvList.FocusedRowHandle < 0)
             {
                 CMsgUtil.ShowMessage(Properties.Resources.ErrData.ToString() + "!");
                 return;
@@ -403,9 +403,9 @@ namespace PrivoVik.CRM.Client
                 {
                     try
                     {
-                        // File.Copy is called without overwrite: an existing target raises an
-                        // exception, and its message is shown.
-                        File.Copy(CApp.StartupPath + templateName, dlgSaveFile.FileName);
+                        // File.Copy overwrites an existing target, which the save dialog has
+                        // already confirmed. Any error message is shown instead.
+                        File.Copy(CApp.StartupPath + templateName, dlgSaveFile.FileName, true);
                     }
                     catch(Exception e)
                     {
