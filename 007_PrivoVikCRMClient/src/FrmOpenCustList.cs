@@ -479,6 +479,8 @@ namespace PrivoVik.CRM.Client
                             this.grvOpenCust.DeleteRow(i);
                         }
                     }
+                    this.alLatentCustIds.Clear();
+                    this.alLatentToCooperateCustIds.Clear();
                     CMsgUtil.ShowMessage(Resources.DelSucceed.ToString() + "!");
                 }
                 catch (Exception exc)
