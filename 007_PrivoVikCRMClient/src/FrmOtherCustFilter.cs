@@ -864,6 +864,10 @@ namespace PrivoVik.CRM.Client
             lkpStartPort.KeyValue = null;
             lkpEndPort.KeyValue = null;
             txtSkyway.Text = "";
+            lueIndexField.KeyValue = null;
+            lueIndexType.KeyValue = null;
+            lueServiceProviderType.KeyValue = null;
+            chkIsCourier.CheckState = chkIsCustomBroker.CheckState = chkIsForeignTrader.CheckState = chkIsForwarder.CheckState = System.Windows.Forms.CheckState.Indeterminate;
         }
 
         /// <summary>
@@ -895,6 +899,42 @@ namespace PrivoVik.CRM.Client
             Hashtable hash = CUtil.ParseFormArgs(filter);
             if (hash.Count > 0)
             {
+                if (hash.Contains("cust"))
+                {
+                    txtName.Text = hash["cust"].ToString();
+                }
+                if (hash.Contains("shortname"))
+                {
+                    txtshortname.Text = hash["shortname"].ToString();
+                }
+                if (hash.Contains("user"))
+                {
+                    lueUser.KeyValue = hash["user"].ToString();
+                }
+                if (hash.Contains("tel"))
+                {
+                    txtTel.Text = hash["tel"].ToString();
+                }
+                if (hash.Contains("service_provider_type"))
+                {
+                    lueServiceProviderType.Text = hash["service_provider_type"].ToString().Replace(',', ';');
+                }
+                if (hash.Contains("is_forwarder"))
+                {
+                    chkIsForwarder.EditValue = hash["is_forwarder"].ToString();
+                }
+                if (hash.Contains("is_courier"))
+                {
+                    chkIsCourier.EditValue = hash["is_courier"].ToString();
+                }
+                if (hash.Contains("is_custom_broker"))
+                {
+                    chkIsCustomBroker.EditValue = hash["is_custom_broker"].ToString();
+                }
+                if (hash.Contains("is_foreign_trader"))
+                {
+                    chkIsForeignTrader.EditValue = hash["is_foreign_trader"].ToString();
+                }
                 if (hash.Contains("input_user"))
                 {
                     lueInputUser.KeyValue = hash["input_user"].ToString();
@@ -947,23 +987,23 @@ namespace PrivoVik.CRM.Client
                 }
                 if (hash.Contains("email"))
                 {
-                    txtEmail.Text = hash["email"].ToString().Replace(',', ';');
+                    txtEmail.Text = hash["email"].ToString();
                 }
                 if (hash.Contains("serveid"))
                 {
-                    txtServe_id.Text = hash["serveid"].ToString().Replace(',', ';');
+                    txtServe_id.Text = hash["serveid"].ToString();
                 }
                 if (hash.Contains("servesource"))
                 {
-                    txtServe_source.Text = hash["servesource"].ToString().Replace(',', ';');
+                    txtServe_source.Text = hash["servesource"].ToString();
                 }
                 if (hash.Contains("boatcom"))
                 {
-                    txtBoatCom.Text = hash["boatcom"].ToString().Replace(',', ';');
+                    txtBoatCom.Text = hash["boatcom"].ToString();
                 }
                 if (hash.Contains("skyway"))
                 {
-                    txtSkyway.Text = hash["skyway"].ToString().Replace(',', ';');
+                    txtSkyway.Text = hash["skyway"].ToString();
                 }
                 if (hash.Contains("startport"))
                 {
@@ -977,8 +1017,8 @@ namespace PrivoVik.CRM.Client
         }
 
         /// <summary>
-        /// Resets the flag boxes to the grayed state and empties the lookups, dates and name
-        /// fields. Dates and flags get DBNull.Value, and lookups get "".
+        /// Resets the flag boxes to the grayed state and empties the lookups, dates and text
+        /// fields, keeping a type locked by SetTypeValue. Dates and flags get DBNull.Value, and lookups get "".
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -997,11 +1037,23 @@ namespace PrivoVik.CRM.Client
             this.dteInputFrom.Value = System.DBNull.Value;
             this.lueApplier.KeyValue = "";
             this.lueInputUser.KeyValue = "";
-            this.lueType.KeyValue = "";
+            if (!this.lueType.ReadOnly)
+            {
+                this.lueType.KeyValue = "";
+            }
             this.txtTel.Text = "";
             this.lueUser.KeyValue = "";
             this.txtName.Text = "";
             this.txtshortname.Text = "";
+            this.txtFax.Text = "";
+            this.txtEmail.Text = "";
+            this.txtServe_id.Text = "";
+            this.txtServe_source.Text = "";
+            this.txtBoatCom.Text = "";
+            this.txtSkyway.Text = "";
+            this.lkpStartPort.KeyValue = "";
+            this.lkpEndPort.KeyValue = "";
+            this.lueServiceProviderType.KeyValue = "";
         }
     }
 }
