@@ -387,6 +387,9 @@ namespace PrivoVik.CRM.Client
                                    grvCust.DeleteRow(i);
                               }
                          }
+                         alLatentCustIds.Clear();
+                         alCooperateCustIds.Clear();
+                         alLatentToCooperateCustIds.Clear();
                          CMsgUtil.ShowMessage(PrivoVik.CRM.Client.Properties.Resources.ResumeSucceed + "!");
                     }
                     catch(System.Exception ex)
@@ -444,6 +447,8 @@ namespace PrivoVik.CRM.Client
                                    grvCust.DeleteRow(i);
                               }
                          }
+                         alLatentCustIds.Clear();
+                         alLatentToCooperateCustIds.Clear();
                          CMsgUtil.ShowMessage(PrivoVik.CRM.Client.Properties.Resources.DelSucceed + "!");
                     }
                     catch(Exception ex)
@@ -495,6 +500,7 @@ namespace PrivoVik.CRM.Client
                          if(dr.RowState == DataRowState.Deleted)
                               continue;
                          if(alLatentCustIds.Contains(grvCust.GetDataRow(i)["cust_id"].ToString())
+                              || alCooperateCustIds.Contains(grvCust.GetDataRow(i)["cust_id"].ToString())
                               || alLatentToCooperateCustIds.Contains(grvCust.GetDataRow(i)["cust_id"].ToString()))
                          {
                               // After the server call the row is removed only from the local
@@ -503,6 +509,9 @@ namespace PrivoVik.CRM.Client
                               dr.Delete();    
                          }
                     }
+                    alLatentCustIds.Clear();
+                    alCooperateCustIds.Clear();
+                    alLatentToCooperateCustIds.Clear();
                     CMsgUtil.ShowMessage(PrivoVik.CRM.Client.Properties.Resources.DelSucceed + "!");
                     CExceptionUtil.EndException(callnum);
                }
@@ -863,6 +872,9 @@ namespace PrivoVik.CRM.Client
                                    grvCust.DeleteRow(i);
                               }
                          }
+                         alLatentCustIds.Clear();
+                         alCooperateCustIds.Clear();
+                         alLatentToCooperateCustIds.Clear();
                     }
                     catch(Exception ex)
                     {
@@ -992,13 +1004,16 @@ namespace PrivoVik.CRM.Client
                          switch(e.Row["cust_type"].ToString())
                          {
                               case "1":
-                                   alLatentCustIds.Add(e.Row["cust_id"].ToString());
+                                   if(!alLatentCustIds.Contains(e.Row["cust_id"].ToString()))
+                                        alLatentCustIds.Add(e.Row["cust_id"].ToString());
                                    break;
                               case "2":
-                                   alLatentToCooperateCustIds.Add(e.Row["cust_id"].ToString());
+                                   if(!alLatentToCooperateCustIds.Contains(e.Row["cust_id"].ToString()))
+                                        alLatentToCooperateCustIds.Add(e.Row["cust_id"].ToString());
                                    break;
                               case "3":
-                                   alCooperateCustIds.Add(e.Row["cust_id"].ToString());
+                                   if(!alCooperateCustIds.Contains(e.Row["cust_id"].ToString()))
+                                        alCooperateCustIds.Add(e.Row["cust_id"].ToString());
                                    break;
                          }
                     }
@@ -1080,36 +1095,42 @@ namespace PrivoVik.CRM.Client
                // The provider type stays in servertype. Paging, refresh and the two view toggles
                // keep it until a new search through the dialog clears it.
                servertype = ";service_provider_type|货代";
+               pgcCust.PageIndex = 1;
                _SearchData(frmFilter.ParamString);
           }
 
           private void toolStripMenuItem2_Click(object sender,EventArgs e)
           {
                servertype = ";service_provider_type|堆场";
+               pgcCust.PageIndex = 1;
                _SearchData(frmFilter.ParamString);
           }
 
           private void toolStripMenuItem3_Click(object sender,EventArgs e)
           {
                servertype = ";service_provider_type|报关行";
+               pgcCust.PageIndex = 1;
                _SearchData(frmFilter.ParamString);
           }
 
           private void toolStripMenuItem4_Click(object sender,EventArgs e)
           {
                servertype = ";service_provider_type|速递";
+               pgcCust.PageIndex = 1;
                _SearchData(frmFilter.ParamString);
           }
 
           private void mnuFumigation_Click(object sender, EventArgs e)
           {
                servertype = ";service_provider_type|熏蒸";
+               pgcCust.PageIndex = 1;
                _SearchData(frmFilter.ParamString);
           }
 
           private void mnuOther_Click(object sender,EventArgs e)
           {
                servertype = ";service_provider_type|其他";
+               pgcCust.PageIndex = 1;
                _SearchData(frmFilter.ParamString);
           }
 
