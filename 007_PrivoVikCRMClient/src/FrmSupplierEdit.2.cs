@@ -234,7 +234,7 @@ namespace PrivoVik.CRM.Client
 
             // A supplier that has never been saved has no stored orders or price queries, so the
             // buttons that navigate by its cust_id stay disabled.
-            if (drwCurrentSupplier.RowState == DataRowState.Added)
+            if (IsEmpty || drwCurrentSupplier.RowState == DataRowState.Added)
             {
                 btnQueInfo.Enabled = btnPurInfo.Enabled = false;
             }
