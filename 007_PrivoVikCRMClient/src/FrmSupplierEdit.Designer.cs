@@ -1776,7 +1776,7 @@ namespace PrivoVik.CRM.Client
             // colContactTime
             // 
             this.colContactTime.Caption = "联系时间";
-            this.colContactTime.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.colContactTime.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.colContactTime.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.colContactTime.FieldName = "contact_time";
             this.colContactTime.Name = "colContactTime";
@@ -2561,7 +2561,7 @@ namespace PrivoVik.CRM.Client
             // colbring_date
             // 
             this.colbring_date.Caption = "索赔时间";
-            this.colbring_date.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm";
+            this.colbring_date.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm";
             this.colbring_date.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.colbring_date.FieldName = "bring_date";
             this.colbring_date.Name = "colbring_date";
