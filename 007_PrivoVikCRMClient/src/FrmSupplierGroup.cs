@@ -469,8 +469,11 @@ namespace PrivoVik.CRM.Client {
             // Every selected row is reparented, not only the row that was dragged. A moved row
             // then leaves the grid's filter.
             int[] rows = grvGroup.GetSelectedRows();
-            foreach( int i in rows ) {
-                DataRow drwGroup = grvGroup.GetDataRow( i );
+            DataRow[] drwRows = new DataRow[rows.Length];
+            for( int j = 0; j < rows.Length; j++ ) {
+                drwRows[j] = grvGroup.GetDataRow( rows[j] );
+            }
+            foreach( DataRow drwGroup in drwRows ) {
                 drwGroup["parent_id"] = tn.Tag.ToString();
                 drwGroup.EndEdit();
                 InitTree();
@@ -541,6 +544,7 @@ namespace PrivoVik.CRM.Client {
         private void btnCancel_Click( object sender, System.EventArgs e ) {
             // This reverts every unsaved row to its last accepted state.
             dsGroup.RejectChanges();
+            InitTree();
         }
 
         #region Windows 窗体设计器生成的代码
