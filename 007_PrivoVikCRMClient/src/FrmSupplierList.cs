@@ -605,6 +605,9 @@ namespace PrivoVik.CRM.Client
                             grvCust.DeleteRow(i);
                         }
                     }
+                    alLatentCustIds.Clear();
+                    alLatentToCooperateCustIds.Clear();
+                    alCooperateCustIds.Clear();
                     CMsgUtil.ShowMessage("恢复成功!");
                 }
                 catch (Exception err)
@@ -663,6 +666,9 @@ namespace PrivoVik.CRM.Client
                             grvCust.DeleteRow(i);
                         }
                     }
+                    alLatentCustIds.Clear();
+                    alLatentToCooperateCustIds.Clear();
+                    alCooperateCustIds.Clear();
                     CMsgUtil.ShowMessage("删除成功!");
                 }
                 catch (Exception err)
@@ -986,6 +992,9 @@ namespace PrivoVik.CRM.Client
                             grvCust.DeleteRow(i);
                         }
                     }
+                    alLatentCustIds.Clear();
+                    alLatentToCooperateCustIds.Clear();
+                    alCooperateCustIds.Clear();
                 }
                 catch (Exception err)
                 {
@@ -1057,6 +1066,9 @@ namespace PrivoVik.CRM.Client
                         grvCust.DeleteRow(i);
                     }
                 }
+                alLatentCustIds.Clear();
+                alLatentToCooperateCustIds.Clear();
+                alCooperateCustIds.Clear();
                 CMsgUtil.ShowMessage("删除成功!");
             }
             catch (Exception err)
@@ -1121,6 +1133,7 @@ namespace PrivoVik.CRM.Client
             // This uses the inline panel (product type, material type, product text) and not the
             // filter dialog.
             string filter = ParamString == "" ? "" : ParamString + ";";
+            pgcCust.PageIndex = 1;
             _SearchData(filter);
 
         }
@@ -1217,13 +1230,16 @@ namespace PrivoVik.CRM.Client
                     switch (e.Row["cust_type"].ToString())
                     {
                         case "1":
-                            alLatentCustIds.Add(e.Row["cust_id"].ToString());
+                            if (!alLatentCustIds.Contains(e.Row["cust_id"].ToString()))
+                                alLatentCustIds.Add(e.Row["cust_id"].ToString());
                             break;
                         case "2":
-                            alLatentToCooperateCustIds.Add(e.Row["cust_id"].ToString());
+                            if (!alLatentToCooperateCustIds.Contains(e.Row["cust_id"].ToString()))
+                                alLatentToCooperateCustIds.Add(e.Row["cust_id"].ToString());
                             break;
                         case "3":
-                            alCooperateCustIds.Add(e.Row["cust_id"].ToString());
+                            if (!alCooperateCustIds.Contains(e.Row["cust_id"].ToString()))
+                                alCooperateCustIds.Add(e.Row["cust_id"].ToString());
                             break;
                     }
                 }
