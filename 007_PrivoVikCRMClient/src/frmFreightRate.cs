@@ -629,11 +629,11 @@ namespace PrivoVik.CRM.Client
             }
             if (!string.IsNullOrEmpty(txtSkyway.Text))
             {
-                m_filter += "skyway|" + txtSkyway.Text + ";";
+                m_filter += "skyway|" + txtSkyway.Text.Replace("|", "").Replace(";", "") + ";";
             }
             if (!string.IsNullOrEmpty(txtcompany.Text))
             {
-                m_filter += "company|" + txtcompany.Text + ";";
+                m_filter += "company|" + txtcompany.Text.Replace("|", "").Replace(";", "") + ";";
             }
             // A null date means no bound on that side; the value is sent as its ToString() text.
             if (!string.IsNullOrEmpty(dtepricestart.Value == null ? "" : dtepricestart.Value.ToString()))
@@ -666,6 +666,7 @@ namespace PrivoVik.CRM.Client
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            pgcFreightRate.PageIndex = 0;
             SearchData();
         }
 
