@@ -85,7 +85,7 @@ namespace  PrivoVik.CRM.Common{
 	public class CDsCrmCustContactSum : CDataSetBase
 	{
 		/// <summary>
-		/// Holds the one table returned by StandardTable once it has first been built.
+		/// Holds the template table that StandardTable copies once it has first been built.
 		/// </summary>
 		private static DataTable m_StandardTable;
 		protected override DataTable GetStandardTable()
@@ -175,8 +175,8 @@ namespace  PrivoVik.CRM.Common{
 
 		/// <summary>
 		/// Unlike the other StandardTable properties, this one caches: the first read builds the
-		/// table and every later read returns that same instance. Rows or columns one caller adds
-		/// are therefore seen by all callers.
+		/// table and every read returns a fresh copy of its schema. Rows or columns one caller adds
+		/// are therefore not seen by other callers.
 		/// </summary>
 		public static DataTable StandardTable 
 		{
@@ -186,7 +186,7 @@ namespace  PrivoVik.CRM.Common{
 				{
 					m_StandardTable = new CDsCrmCustContactSum().GetStandardTable();
 				}
-				return m_StandardTable;
+				return m_StandardTable.Clone();
 			}
 		}
 	}
