@@ -183,8 +183,8 @@ namespace PrivoVik.EmailManage.Client
                 }
             }
             // Reached under "and" only when every part was found, and under "or" only when none
-            // was. The "and" case therefore returns false, so a key containing "和" never matches.
-            return false;
+            // was. The "and" case therefore returns true and the "or" case returns false.
+            return relation == ConditionRelation.And;
         }
     }
 
