@@ -261,8 +261,9 @@ namespace PrivoVik.EmailManage.Client
                     DSN();
                 }
             }
-            catch 
+            catch (Exception ex)
             {
+                CMsgUtil.ShowMessage(ex.Message);
             }
         }
         List<string> mImageTemp=null;
@@ -443,24 +444,26 @@ namespace PrivoVik.EmailManage.Client
             }
             chr = chr.Replace("<", "&lt");
             chr = chr.Replace(">", "&gt");
+            chr = chr.Replace("\"", "&quot;");
+            chr = chr.Replace("'", "&#39;");
             chr = chr.Replace("\n", "<br>");
-            chr = Regex.Replace(chr, @"\[url=(?<x>[^\]]*)\](?<y>[^\]]*)\[/url\]", "<a   href=$1   target=_blank>$2</a>", RegexOptions.IgnoreCase);
-            chr = Regex.Replace(chr, @"\[url\](?<x>[^\]]*)\[/url\]", "<a   href=$1   target=_blank>$1</a>", RegexOptions.IgnoreCase);
+            chr = Regex.Replace(chr, @"\[url=(?<x>[^\]]*)\](?<y>[^\]]*)\[/url\]", "<a   href=\"$1\"   target=_blank>$2</a>", RegexOptions.IgnoreCase);
+            chr = Regex.Replace(chr, @"\[url\](?<x>[^\]]*)\[/url\]", "<a   href=\"$1\"   target=_blank>$1</a>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[email=(\.*@\w+([-.]\w+)*\.\w+([-.]\w+)*)\[/email\]", "<a   href=$1>$2</a>", RegexOptions.IgnoreCase);
-            chr = Regex.Replace(chr, @"\[email\](?<x>[^\]]*)\[/email\]", "<a   href=$1>$1</a>", RegexOptions.IgnoreCase);
+            chr = Regex.Replace(chr, @"\[email\](?<x>[^\]]*)\[/email\]", "<a   href=\"$1\">$1</a>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[flash](?<x>[^\]]*)\[/flash]", "<OBJECT   codeBase=http://download.macromedia.com/pub/shockwave/cabs/flash/swflash.cab#version=4,0,2,0   classid=clsid:D27CDB6E-AE6D-11cf-96B8-444553540000   width=500   height=400><PARAM   NAME=movie   VALUE=\"$1\"><PARAM   NAME=quality   VALUE=high><embed   src=\"$1\"   quality=high   pluginspage='http://www.macromedia.com/shockwave/download/index.cgi?P1_Prod_Version=ShockwaveFlash'   type='application/x-shockwave-flash'   width=500   height=400>$1</embed></OBJECT>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[img](?<x>[^\]]*)\[/img]", "<IMG   SRC=\"$1\"   border=0>", RegexOptions.IgnoreCase);
-            chr = Regex.Replace(chr, @"\[color=(?<x>[^\]]*)\](?<y>[^\]]*)\[/color\]", "<font   color=$1>$2</font>", RegexOptions.IgnoreCase);
-            chr = Regex.Replace(chr, @"\[face=(?<x>[^\]]*)\](?<y>[^\]]*)\[/face\]", "<font   face=$1>$2</font>", RegexOptions.IgnoreCase);
+            chr = Regex.Replace(chr, @"\[color=(?<x>[^\]]*)\](?<y>[^\]]*)\[/color\]", "<font   color=\"$1\">$2</font>", RegexOptions.IgnoreCase);
+            chr = Regex.Replace(chr, @"\[face=(?<x>[^\]]*)\](?<y>[^\]]*)\[/face\]", "<font   face=\"$1\">$2</font>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[size=1\](?<x>[^\]]*)\[/size\]", "<font   size=1>$1</font>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[size=2\](?<x>[^\]]*)\[/size\]", "<font   size=2>$1</font>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[size=3\](?<x>[^\]]*)\[/size\]", "<font   size=3>$1</font>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[size=4\](?<x>[^\]]*)\[/size\]", "<font   size=4>$1</font>", RegexOptions.IgnoreCase);
-            chr = Regex.Replace(chr, @"\[align=(?<x>[^\]]*)\](?<y>[^\]]*)\[/align\]", "<align=$1>$2</align>", RegexOptions.IgnoreCase);
+            chr = Regex.Replace(chr, @"\[align=(?<x>\w*)\](?<y>[^\]]*)\[/align\]", "<align=$1>$2</align>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[fly](?<x>[^\]]*)\[/fly]", "<marquee   width=90%   behavior=alternate   scrollamount=3>$1</marquee>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[move](?<x>[^\]]*)\[/move]", "<marquee   scrollamount=3>$1</marquee>", RegexOptions.IgnoreCase);
-            chr = Regex.Replace(chr, @"\[glow=(?<x>[^\]]*),(?<y>[^\]]*),(?<z>[^\]]*)\](?<w>[^\]]*)\[/glow\]", "<table   width=$1   style='filter:glow(color=$2,   strength=$3)'>$4</table>", RegexOptions.IgnoreCase);
-            chr = Regex.Replace(chr, @"\[shadow=(?<x>[^\]]*),(?<y>[^\]]*),(?<z>[^\]]*)\](?<w>[^\]]*)\[/shadow\]", "<table   width=$1   style='filter:shadow(color=$2,   strength=$3)'>$4</table>", RegexOptions.IgnoreCase);
+            chr = Regex.Replace(chr, @"\[glow=(?<x>[^\]]*),(?<y>[#\w]*),(?<z>[#\w]*)\](?<w>[^\]]*)\[/glow\]", "<table   width=\"$1\"   style='filter:glow(color=$2,   strength=$3)'>$4</table>", RegexOptions.IgnoreCase);
+            chr = Regex.Replace(chr, @"\[shadow=(?<x>[^\]]*),(?<y>[#\w]*),(?<z>[#\w]*)\](?<w>[^\]]*)\[/shadow\]", "<table   width=\"$1\"   style='filter:shadow(color=$2,   strength=$3)'>$4</table>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[b\](?<x>[^\]]*)\[/b\]", "<b>$1</b>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[i\](?<x>[^\]]*)\[/i\]", "<i>$1</i>", RegexOptions.IgnoreCase);
             chr = Regex.Replace(chr, @"\[u\](?<x>[^\]]*)\[/u\]", "<u>$1</u>", RegexOptions.IgnoreCase);
@@ -579,6 +582,7 @@ namespace PrivoVik.EmailManage.Client
         {
             #region 图片部分
 
+            menuShowAll.Visible = false;
             if (mImageTemp != null)
             {
                 foreach (var item in mImageTemp)
@@ -586,7 +590,7 @@ namespace PrivoVik.EmailManage.Client
                     string[] ss = item.Split('|');
                     string attachFileName = ss[0].ToString();
                     string atts = ss[1].ToString();
-                    imgFileStr = imgFileStr + "<P><HR></P><P><CENTER><IMG SRC='" + GetImagePatch(attachFileName, int.Parse(atts)) + "'></CENTER><P><CENTER>(" + attachFileName + ")</CERTER></P>";
+                    imgFileStr = imgFileStr + "<P><HR></P><P><CENTER><IMG SRC='" + HtmlAttr(GetImagePatch(attachFileName, int.Parse(atts))) + "'></CENTER><P><CENTER>(" + HtmlAttr(attachFileName) + ")</CERTER></P>";
                 }
             }
             #endregion
@@ -639,6 +643,11 @@ namespace PrivoVik.EmailManage.Client
         public void addToContacted()
         {
             btnAddToContact_Click(null,null);
+        }
+
+        private static string HtmlAttr(string s)
+        {
+            return s.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&#39;");
         }
 
         private void btnAddToContact_Click(object sender, EventArgs e)
@@ -715,9 +724,9 @@ namespace PrivoVik.EmailManage.Client
         /// </summary>
         private void AsynSaveAllAttach()
         {
-            try
+            for (int i = 0; i < lsbAttach.Items.Count; i++)
             {
-                for (int i = 0; i < lsbAttach.Items.Count; i++)
+                try
                 {
                     string fileName = lsbAttach.Items[i].Value.ToString();
                     //此处为了区分出文件的文件大小不更改
@@ -726,9 +735,10 @@ namespace PrivoVik.EmailManage.Client
                     string file = dlgFolder.SelectedPath + @"\" + fileName ;
                     File.WriteAllBytes(file, BizEmailOp.GetEmailAttach(mMimeId, i));
                 }
-            }
-            catch
-            {
+                catch (Exception ex)
+                {
+                    CMsgUtil.ShowMessage(ex.Message);
+                }
             }
         }
 
