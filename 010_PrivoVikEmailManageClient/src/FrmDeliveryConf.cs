@@ -279,6 +279,8 @@ namespace PrivoVik.EmailManage.Client
 
             if (mDataState == DataState.Add)
             {
+                BindData();
+                GetData(string.Empty);
                 AddNew();
                 DataRowView rowView = dtsConf.Current as DataRowView;
                 rowView.BeginEdit();
@@ -292,7 +294,7 @@ namespace PrivoVik.EmailManage.Client
             }
             else
             {
-                // In browse mode, lookups are loaded before the rule list. Add mode skips both.
+                // In browse mode, lookups are loaded before the rule list.
                 BindData();
                 GetData(string.Empty);
             }
@@ -325,7 +327,10 @@ namespace PrivoVik.EmailManage.Client
         {
             Save();
             WorkCall(mDataState);
-            GetData(string.Empty);
+            if (!ConfSet.HasChanges())
+            {
+                GetData(string.Empty);
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
