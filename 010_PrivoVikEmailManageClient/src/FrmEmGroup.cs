@@ -361,7 +361,7 @@ namespace PrivoVik.EmailManage.Client
                 if (objD == DialogResult.Yes)
                 {
                     SaveData();
-                    return true;
+                    return !this.dsGroup.HasChanges();
                 }
                 else if (objD == DialogResult.No)
                 {
@@ -656,6 +656,7 @@ namespace PrivoVik.EmailManage.Client
         private void btnCancel_Click(object sender, EventArgs e)
         {
             dsGroup.RejectChanges();
+            InitTree();
         }
         #endregion
 
