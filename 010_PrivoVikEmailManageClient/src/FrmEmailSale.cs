@@ -201,9 +201,10 @@ namespace PrivoVik.EmailManage.Client
 
         bool isSendclick = false;//点击发送还是暂存，true是发送
         /// <summary>
-        /// Builds the suggestion list and fills the To, CC and BCC drop-downs. Sources are added in
-        /// this order: local file, customer contacts, own contacts, staff. If any step throws, the
-        /// entries already added stay and the partial list is returned.
+        /// Builds the suggestion list; bgworker_RunWorkerCompleted fills the To, CC and BCC
+        /// drop-downs from it. Sources are added in this order: local file, customer contacts, own
+        /// contacts, staff. If any step throws, the entries already added stay and the partial list
+        /// is returned.
         /// </summary>
         private AutoCompleteStringCollection GetData()
         {
@@ -252,6 +253,7 @@ namespace PrivoVik.EmailManage.Client
                         string s1 = sr.ReadLine();
                         localAddrs.Add(s1.Trim());
                     }
+                    sr.Close();
 
                     DataSet addr = new DataSet();
                     addr.ReadXml(localPath);
@@ -269,9 +271,6 @@ namespace PrivoVik.EmailManage.Client
                         {
                             string s = dr["email"].ToString();
                             aData.Add(s);
-                            EmailEditor.txtToValue.Items.Add(s);
-                            EmailEditor.txtCCValue.Items.Add(s);
-                            EmailEditor.txtBCCValue.Items.Add(s);
                         }
                     }
                 }
@@ -283,9 +282,6 @@ namespace PrivoVik.EmailManage.Client
                     // before being added.
                     string c = mCusSet.Tables[0].Rows[i]["linkman_name"].ToString() + "<" + mCusSet.Tables[0].Rows[i]["email"].ToString() + ">";
                     aData.Add(c.Trim());
-                    EmailEditor.txtToValue.Items.Add(c.Trim());
-                    EmailEditor.txtCCValue.Items.Add(c.Trim());
-                    EmailEditor.txtBCCValue.Items.Add(c.Trim());
                 }
 
 
@@ -293,9 +289,6 @@ namespace PrivoVik.EmailManage.Client
                 {
                     string c = mMySet.Tables[0].Rows[i]["linkman_name"].ToString() + "<" + mMySet.Tables[0].Rows[i]["email"].ToString() + ">";
                     aData.Add(c.Trim());
-                    EmailEditor.txtToValue.Items.Add(c.Trim());
-                    EmailEditor.txtCCValue.Items.Add(c.Trim());
-                    EmailEditor.txtBCCValue.Items.Add(c.Trim());
                 }
 
 
@@ -303,9 +296,6 @@ namespace PrivoVik.EmailManage.Client
                 {
                     string c = dsUser.Tables[0].Rows[i]["user_name"].ToString() + "<" + dsUser.Tables[0].Rows[i]["email"].ToString() + ">";
                     aData.Add(c.Trim());
-                    EmailEditor.txtToValue.Items.Add(c.Trim());
-                    EmailEditor.txtCCValue.Items.Add(c.Trim());
-                    EmailEditor.txtBCCValue.Items.Add(c.Trim());
                 }
                 return aData;
             }
@@ -374,6 +364,16 @@ namespace PrivoVik.EmailManage.Client
         }
         private void bgworker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            AutoCompleteStringCollection aData = (e.Error == null) ? e.Result as AutoCompleteStringCollection : null;
+            if (aData != null)
+            {
+                foreach (string s in aData)
+                {
+                    EmailEditor.txtToValue.Items.Add(s);
+                    EmailEditor.txtCCValue.Items.Add(s);
+                    EmailEditor.txtBCCValue.Items.Add(s);
+                }
+            }
             
         }
 
@@ -490,6 +490,8 @@ namespace PrivoVik.EmailManage.Client
                     {
                         sErr += (string.Format(Properties.Resources.StringMailTooLarge, FilePath)) + "\r\n";
                         sr.Close();
+                        CMsgUtil.ShowMessage(sErr);
+                        return;
                     }
                     // Single quotes are doubled for the DataTable.Select expression, so a name
                     // like O'Neil.txt becomes 'O''Neil.txt' and does not end the string early.
