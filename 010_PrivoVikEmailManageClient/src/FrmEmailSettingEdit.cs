@@ -70,7 +70,8 @@ namespace PrivoVik.EmailManage.Client
             if ( CMsgUtil.ShowQuestion(Resources.deletedata.ToString(), MessageBoxButtons.YesNo) == DialogResult.Yes )
             {
                 // The delete is saved at once without asking again.
-                SettingRow.Delete();
+                if ( SettingRow != null )
+                    SettingRow.Delete();
                 Save(true);
             }
         }
@@ -217,6 +218,7 @@ namespace PrivoVik.EmailManage.Client
                 else
                 {
                     dtsemSetting.CurrencyManager.Position += 1;
+                    btnPrevious.Enabled = true;
                 }
             }//移动到上一条记录
             else
@@ -237,6 +239,7 @@ namespace PrivoVik.EmailManage.Client
                 else//当前记录不是第二条或第一条
                 {
                     dtsemSetting.CurrencyManager.Position -= 1;
+                    btnNext.Enabled = true;
                     return;
                 }
             }
@@ -381,10 +384,14 @@ namespace PrivoVik.EmailManage.Client
         /// </summary>
         private void sendtest()
         {
+            MailMessage message = null;
+            SmtpClient smtp = null;
+            try
+            {
             //实例化为MIME的标准来构建发送的电子邮件收件人类型
             MailAddress sender = new MailAddress(txtemailaddress.Text, txtDisplayName.Text.ToString());
             //作为MIME电子邮件包含在电子邮件处理正在发送的类
-            MailMessage message = new MailMessage();
+            message = new MailMessage();
 
             //邮件的主题
             message.Subject = txtemailaddress.Text + Resources.test.ToString();
@@ -403,9 +410,7 @@ namespace PrivoVik.EmailManage.Client
             //请求发送成功时的送达通知
             message.DeliveryNotificationOptions = DeliveryNotificationOptions.OnSuccess;
             //使用SMTP服务器发送的电子邮件
-            SmtpClient smtp = new SmtpClient();
-            try
-            {
+            smtp = new SmtpClient();
                 //根据当前输入的发件服务器查询服务配置取出服务器配置的IP，端口
                 DataSet tempset = BizServerType.SelectByField("servertype_id", lueservertypeid.KeyValue.ToString());
                 //获取或设置SMTP服务器主机
@@ -425,6 +430,13 @@ namespace PrivoVik.EmailManage.Client
             catch
             {
                 MessageBox.Show(Resources.Connectfailure.ToString());
+            }
+            finally
+            {
+                if (smtp != null)
+                    smtp.Dispose();
+                if (message != null)
+                    message.Dispose();
             }
         }
 
