@@ -300,8 +300,10 @@ namespace PrivoVik.EmailManage.Client
                 fEamil = f.Email;
                 mResult.Add("MoveTo", @"\\" + fEamil + @"\" + fBoxText);
                 mResult.Add("localtext", @"\\" + fEamil + @"\" + f.EmailLocation); 
+                f.Dispose();
                 return mResult;
             }
+            f.Dispose();
             // Null means the dialog was not confirmed, and the caller leaves the fields unchanged.
             return null;
 
@@ -378,6 +380,7 @@ namespace PrivoVik.EmailManage.Client
             catch (Exception ex)
             {
                 CMsgUtil.ShowMessage(ex.Message);
+                throw;
             }
 
         }//end Save()
@@ -476,7 +479,14 @@ namespace PrivoVik.EmailManage.Client
                 CMsgUtil.ShowMessage(Resources.movefolder.ToString()+"!");
                 return;
             }
-            Save();
+            try
+            {
+                Save();
+            }
+            catch (Exception)
+            {
+                return;
+            }
             SetButEnable(4);
             CMsgUtil.ShowMessage(Resources.Modifysuccessful.ToString()+"!");
         }
