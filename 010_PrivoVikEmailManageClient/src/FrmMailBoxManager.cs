@@ -221,7 +221,7 @@ namespace PrivoVik.EmailManage.Client
             curRow.BeginEdit();
             // A fresh id keeps the primary key unique.
             curRow["emailbox_id"] = CUtil.NewId();
-            curRow["is_system"] = "T";
+            curRow["is_system"] = "F";
             curRow["parentid"] = "";
             curRow.EndEdit();
         }
@@ -294,7 +294,7 @@ namespace PrivoVik.EmailManage.Client
         {
             if (!lueparent.Properties.ReadOnly)
             {
-                if (!string.IsNullOrEmpty(e.NewValue.ToString()) && e.NewValue == CurrentRow["emailbox_id"])
+                if (!string.IsNullOrEmpty(Convert.ToString(e.NewValue)) && e.NewValue == CurrentRow["emailbox_id"])
                 {
                     CMsgUtil.ShowMessage(Properties.Resources.foldersbelongthemselve.ToString());
                     e.Cancel = true;
@@ -303,8 +303,11 @@ namespace PrivoVik.EmailManage.Client
                 {
                     // The chosen parent's address is copied to the current row, so a folder takes
                     // its parent's address.
-                    DataRow xRow = MailBoxSet.Tables[0].Rows.Find(e.NewValue);
-                    CurrentRow["emailaddr"] = xRow["emailaddr"];
+                    DataRow xRow = e.NewValue == null ? null : MailBoxSet.Tables[0].Rows.Find(e.NewValue);
+                    if (xRow != null)
+                    {
+                        CurrentRow["emailaddr"] = xRow["emailaddr"];
+                    }
                 }
             }
         }
@@ -359,6 +362,10 @@ namespace PrivoVik.EmailManage.Client
         {
             //当前行 
             DataRowView xRowView = dtsEmailBox.Current as DataRowView;
+            if (xRowView == null)
+            {
+                return;
+            }
             DataRow xRow = xRowView.Row;
             // System folders disable the whole detail panel.
             if (xRow["is_system"].ToString() == "T")

@@ -188,6 +188,32 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
+        // A folder added in the folder manager without touching 系统文件夹 is saved as the user's own folder, with the
+        // address chosen for it (not as a system folder, whose address becomes the shared one).
+        [Fact]
+        public void AddedFolderIsNoSystemFolder()
+        {
+            frmBase m = CrmUi.Open("em.MailBoxManager");
+            try
+            {
+                Ui.Click(m, "btnAdd");
+                Ui.Type(Ui.Get<Control>(m, "txtEmailBox"), "Offers 2027");
+                Ui.Type(Ui.Get<Control>(m, "txttag"), "Offers");
+                Ui.Type(Ui.Get<Control>(m, "ccmBoxType"), Admin);
+                Ui.Dialogs(() => Ui.Click(m, "btnSave"), Ok);
+                DataRow box = Boxes("Offers 2027").Single();
+                Assert.Equal("F", box["is_system"]);
+                Assert.Equal(Admin, box["emailaddr"]);
+            }
+            finally
+            {
+                Ui.Close(m);
+                DataTable rows = Ui.Rows("PrivoVik.EmailManage.Server.CBizEmEmailbox", "emailbox_name", "Offers 2027");
+                foreach (DataRow r in rows.Select()) r.Delete();
+                if (rows.DataSet.HasChanges()) Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmailbox").Update(rows.DataSet.GetChanges());
+            }
+        }
+
         // Delivery config: a rule (mail from an address to the account goes to a user's address, into one of its
         // customer folders) is saved and found again after reopening; a mail received from that address reaches that
         // folder too, shown in the mail window under the shared customer folder; the rule is deleted.
