@@ -214,8 +214,8 @@ namespace PrivoVik.EmailManage.Client
         private void btnImportExel_Click(object sender, EventArgs e)
         {
             FrmImportLinkMans frm = new FrmImportLinkMans();          
-            // A node must be selected. On the root, the import gets an empty group id.
-            frm.mgroupid = trvGroup.SelectedNode.Tag.ToString();
+            // With no node selected, or on the root, the import gets an empty group id.
+            frm.mgroupid = trvGroup.SelectedNode == null ? "" : trvGroup.SelectedNode.Tag.ToString();
             frm.ShowDialog();
             GetData(0);
         }
@@ -282,6 +282,10 @@ namespace PrivoVik.EmailManage.Client
         #region  业务控制，点击当前节点读取该分组数据
         private void trvGroup_AfterSelect(object sender, TreeViewEventArgs e)
         {
+            if (mDragging)
+            {
+                return;
+            }
             SearchDataByGroup();
         }
         /// <summary>
@@ -302,6 +306,7 @@ namespace PrivoVik.EmailManage.Client
         }
         #endregion
 
+        private bool mDragging;
         private IBizBase m_bizGroup;
         private IBizBase bizGroup
         {
@@ -430,7 +435,13 @@ namespace PrivoVik.EmailManage.Client
 
                 if (!dragRect.Contains(new Point(e.X, e.Y)))
                 {
-                    view.GridControl.DoDragDrop(GetDragData(view), DragDropEffects.All);
+                    TreeNode nodeBefore = trvGroup.SelectedNode;
+                    mDragging = true;
+                    if (view.GridControl.DoDragDrop(GetDragData(view), DragDropEffects.All) == DragDropEffects.None)
+                    {
+                        trvGroup.SelectedNode = nodeBefore;
+                    }
+                    mDragging = false;
                     // Cleared so one press starts at most one drag.
                     downHitInfo = null;
                 }
@@ -442,8 +453,8 @@ namespace PrivoVik.EmailManage.Client
             e.Effect = DragDropEffects.Copy;
             Point point = trvGroup.PointToClient(new Point(e.X, e.Y));
             TreeNode node = trvGroup.GetNodeAt(point);
-            // Setting SelectedNode raises AfterSelect, so the grid reloads for every node the drag
-            // passes over.
+            // Setting SelectedNode raises AfterSelect, which skips the reload while a drag is
+            // running.
             trvGroup.SelectedNode = node;
         }
 
@@ -464,9 +475,9 @@ namespace PrivoVik.EmailManage.Client
             // Focusing the grid lets the active cell editor post its value.
             grdMylinkman.Select();
             grvMylinkman.PostEditor();
-            // GetDataRow is called only for handles above zero. Negative handles are not data
-            // rows.
-            if (grvMylinkman.FocusedRowHandle > 0)
+            // GetDataRow is called only for handles of zero or above. Negative handles are not
+            // data rows.
+            if (grvMylinkman.FocusedRowHandle >= 0)
             {
                 grvMylinkman.GetDataRow(grvMylinkman.FocusedRowHandle).EndEdit();
             }
