@@ -267,6 +267,7 @@ namespace PrivoVik.EmailManage.Client
                         OnRecieveFormClose();
                     }
 
+                    ChangeStatus(false);
                     return;
                 }
 
@@ -342,7 +343,10 @@ namespace PrivoVik.EmailManage.Client
             this.progressTimer.Enabled = false;
 
             btnStop.Enabled = false;
-            this.cancelRecieve.RunWorkerAsync();
+            if (!this.cancelRecieve.IsBusy)
+            {
+                this.cancelRecieve.RunWorkerAsync();
+            }
         }
 
         private void cancelRecieve_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
