@@ -146,6 +146,7 @@ namespace PrivoVik.EmailManage.Client
             argss = args;
 
             this.acttachPath = thestr;
+            this.mMime = mime;
         }
 
         /// <summary>
@@ -486,7 +487,16 @@ namespace PrivoVik.EmailManage.Client
 
         void EmailEditor_changeCmbox(object sender, EventArgs e)
         {
+            string toText = EmailEditor.txtToValue.Text;
+            string ccText = EmailEditor.txtCCValue.Text;
+            string bccText = EmailEditor.txtBCCValue.Text;
+            EmailEditor.txtToValue.Items.Clear();
+            EmailEditor.txtCCValue.Items.Clear();
+            EmailEditor.txtBCCValue.Items.Clear();
             this.GetData();
+            EmailEditor.txtToValue.Text = toText;
+            EmailEditor.txtCCValue.Text = ccText;
+            EmailEditor.txtBCCValue.Text = bccText;
         }
 
         void EmailEditor_OnSkuSaleButtonClick(object sender, EventArgs e)
