@@ -484,7 +484,7 @@ namespace PrivoVik.EmailManage.Client
             string fName = Path.GetFileName(FilePath);
             try
             {
-                using (FileStream sr = new FileStream(FilePath, FileMode.Open))
+                using (FileStream sr = new FileStream(FilePath, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     if (sr.Length > maxLength)
                     {

@@ -203,7 +203,7 @@ namespace PrivoVik.EmailManage.Client
         {
             // A missing or locked file throws here. The outer catch turns it into the failure
             // message.
-            using (FileStream fs = new FileStream(FilePath, FileMode.Open))
+            using (FileStream fs = new FileStream(FilePath, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 if (fs.Length > maxLength)
                 {
@@ -293,8 +293,8 @@ namespace PrivoVik.EmailManage.Client
         }
     }
 		/// <summary>
-		/// Builds "name&lt;email&gt;" entries and adds each to the autocomplete list and to the To,
-		/// CC and BCC lists. The order is customer contacts, then personal contacts, then system
+		/// Builds "name&lt;email&gt;" entries and adds each to the autocomplete list; FillRecipients
+		/// puts them in the To, CC and BCC lists. The order is customer contacts, then personal contacts, then system
 		/// users. Items are appended, never cleared, so each call adds them again. On any exception
 		/// the entries gathered so far are still returned.
 		/// </summary>
@@ -332,18 +332,12 @@ namespace PrivoVik.EmailManage.Client
                 {
                     string emailLink = mCusSet.Tables[0].Rows[i]["linkman_name"].ToString() + "<" + mCusSet.Tables[0].Rows[i]["email"].ToString() + ">";
                         callbackStringsCol.Add(emailLink.Trim());
-                    this.EmailEditor.txtToValue.Items.Add(emailLink.Trim()); //收件人combobox
-                    this.EmailEditor.txtCCValue.Items.Add(emailLink.Trim()); //抄送人combobox
-                    this.EmailEditor.txtBCCValue.Items.Add(emailLink.Trim()); //密送人combobox
                 }
 				//个人联系人
 				for (int i = 0; i < mMySet.Tables[0].Rows.Count; i++)
 				{
                     string emailLink = mMySet.Tables[0].Rows[i]["linkman_name"].ToString() + "<" + mMySet.Tables[0].Rows[i]["email"].ToString() + ">";
                         callbackStringsCol.Add(emailLink.Trim());
-                    this.EmailEditor.txtToValue.Items.Add(emailLink.Trim()); //收件人combobox
-                    this.EmailEditor.txtCCValue.Items.Add(emailLink.Trim()); //抄送人combobox
-                    this.EmailEditor.txtBCCValue.Items.Add(emailLink.Trim()); //密送人combobox
 
 				}
 				//系统用户
@@ -351,9 +345,6 @@ namespace PrivoVik.EmailManage.Client
 				{
 					string emailUt = dsUser.Tables[0].Rows[i]["user_name"].ToString() + "<" + dsUser.Tables[0].Rows[i]["email"].ToString() + ">";
 						callbackStringsCol.Add(emailUt.Trim());
-					this.EmailEditor.txtToValue.Items.Add(emailUt.Trim());  //收件人combobox
-					this.EmailEditor.txtCCValue.Items.Add(emailUt.Trim());  //抄送人combobox
-					this.EmailEditor.txtBCCValue.Items.Add(emailUt.Trim()); //密送人combobox
 				}
 				return callbackStringsCol;
 			}
@@ -378,6 +369,20 @@ namespace PrivoVik.EmailManage.Client
 
 		private void bgworker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error == null && e.Result != null)
+			{
+				FillRecipients((AutoCompleteStringCollection)e.Result);
+			}
+		}
+
+		private void FillRecipients(AutoCompleteStringCollection items)
+		{
+			foreach (string item in items)
+			{
+				this.EmailEditor.txtToValue.Items.Add(item);  //收件人combobox
+				this.EmailEditor.txtCCValue.Items.Add(item);  //抄送人combobox
+				this.EmailEditor.txtBCCValue.Items.Add(item); //密送人combobox
+			}
 		}
 		
 		/// <summary>
@@ -408,6 +413,7 @@ namespace PrivoVik.EmailManage.Client
             // bgworker
             // 
             this.bgworker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bgworker_DoWork);
+            this.bgworker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bgworker_RunWorkerCompleted);
             // 
             // EmailEditor
             // 
@@ -448,7 +454,7 @@ namespace PrivoVik.EmailManage.Client
 
 		private void EmailEditor_changeCmbox(object sender, EventArgs e)
 		{
-			GetData();
+			FillRecipients(GetData());
 		}
 
 		private void EmailEditor_OnSkuSaleButtonClick(object sender, EventArgs e)
