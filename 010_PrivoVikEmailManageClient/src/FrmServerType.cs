@@ -128,6 +128,8 @@ namespace PrivoVik.EmailManage.Client
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
+            _ServerTypeSource = null;
+            _ServerTypeSet = null;
             SetRepDataSoure();
             GetData();
         }
