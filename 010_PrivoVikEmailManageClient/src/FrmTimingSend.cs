@@ -14,11 +14,11 @@ namespace PrivoVik.EmailManage.Client
         public FrmTimingSend()
         {
             this.InitializeComponent();
-            // At 23:xx this gives "24", which fails to parse, so sending is refused until another
-            // hour is picked.
-            this.cbbHour.Text = (DateTime.Now.Hour + 1).ToString();
+            // The next hour is preset; at 23:xx this is hour 0 of the following day.
+            DateTime next = DateTime.Now.AddHours(1);
+            this.cbbHour.Text = next.Hour.ToString();
             // The hour is set first so the validation this change triggers has an hour to use.
-            dTPSendTime.Value = DateTime.Now;
+            dTPSendTime.Value = next;
             this.cbbMinut.Text = "00";
         }
         public System.Windows.Forms.DialogResult ShowForm()
