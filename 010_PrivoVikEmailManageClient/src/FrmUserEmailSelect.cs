@@ -39,12 +39,18 @@ namespace PrivoVik.EmailManage.Client
         private void GetEmailByUser(string userid)
         {
             string isactive = string.Empty;
-            CXmlCriteria criteria = new CXmlCriteria("em_emailsetting");
-            criteria.Filters.Filters.Add("isactive", "T");
-            // The lookup key is put between "?%" and "%". With several users chosen, the whole
-            // ";"-joined key goes into one pattern.
-            criteria.Filters.Filters.Add("user_id", string.Format("?%{0}%",userid));
-            mEmailSettingSet = BizEmailSetting.Select(criteria.GetXml()) as DataSet;
+            this.cmbEmail.Items.Clear();
+            mEmailSettingSet = null;
+            // The lookup key is put between "?%" and "%". With several users chosen, each
+            // ";"-separated key gets its own pattern and the results are merged.
+            foreach (string id in (userid ?? string.Empty).Split(';'))
+            {
+                CXmlCriteria criteria = new CXmlCriteria("em_emailsetting");
+                criteria.Filters.Filters.Add("isactive", "T");
+                criteria.Filters.Filters.Add("user_id", string.Format("?%{0}%", id));
+                DataSet ds = BizEmailSetting.Select(criteria.GetXml()) as DataSet;
+                if (mEmailSettingSet == null) mEmailSettingSet = ds; else mEmailSettingSet.Merge(ds);
+            }
             if (mEmailSettingSet.Tables[0].Rows.Count > 0)
             {
                 foreach (DataRow row in mEmailSettingSet.Tables[0].Rows)
