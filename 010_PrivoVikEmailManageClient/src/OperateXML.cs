@@ -40,16 +40,18 @@ namespace PrivoVik.EmailManage.Client
             }
 
             strFilePath = strXmlFile;
-            StreamReader reader = new StreamReader(strXmlFile, System.Text.Encoding.UTF8);
-            XmlDocument xmldoc = new XmlDocument();
-            // No resolver, so external entities and DTDs referenced by the file are not fetched
-            // while loading.
-            xmldoc.XmlResolver = null;
-            xmldoc.Load(reader);
-            XmlNodeReader xmlReader = new XmlNodeReader(xmldoc);
-            dataset.ReadXml(xmlReader);
-            reader.Close();
-            xmlReader.Close();
+            using (StreamReader reader = new StreamReader(strXmlFile, System.Text.Encoding.UTF8))
+            {
+                XmlDocument xmldoc = new XmlDocument();
+                // No resolver, so external entities and DTDs referenced by the file are not fetched
+                // while loading.
+                xmldoc.XmlResolver = null;
+                xmldoc.Load(reader);
+                XmlNodeReader xmlReader = new XmlNodeReader(xmldoc);
+                dataset.ReadXml(xmlReader);
+                reader.Close();
+                xmlReader.Close();
+            }
         }
 
         #region 释放资源
