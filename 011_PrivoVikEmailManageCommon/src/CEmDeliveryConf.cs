@@ -38,8 +38,7 @@ namespace PrivoVik.EmailManage.Common
 	    private static DataTable m_StandardTable;
 
         /// <summary>
-        /// Built once and cached. All callers share this one instance, so do not change its schema
-        /// in place.
+        /// Built once and cached. Each caller gets its own empty copy of the cached schema.
         /// </summary>
         public static DataTable StandardTable
         {
@@ -50,7 +49,7 @@ namespace PrivoVik.EmailManage.Common
                     m_StandardTable = new CDsEmDeliveryConf().GetStandardTable();
                 }
 
-                return m_StandardTable;
+                return m_StandardTable.Clone();
             }
         }
 		/// <summary>
