@@ -103,8 +103,8 @@ namespace PrivoVik.EmailManage.Common
 	    private static DataTable m_StandardTable;
 
         /// <summary>
-        /// The layout is cached after the first build and shared by every caller. Editing the
-        /// returned table alters it for all users.
+        /// The layout is cached after the first build. Each caller receives its own empty copy,
+        /// so editing the returned table does not affect other users.
         /// </summary>
         public static DataTable StandardTable
         {
@@ -115,7 +115,7 @@ namespace PrivoVik.EmailManage.Common
                     m_StandardTable = new CDsEmEmail().GetStandardTable();
                 }
 
-                return m_StandardTable;
+                return m_StandardTable.Clone();
             }
         }
 		/// <summary>
