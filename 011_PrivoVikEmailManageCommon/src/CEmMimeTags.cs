@@ -99,9 +99,8 @@ namespace PrivoVik.EmailManage.Common
       lTable.Columns.Add(new DataColumn(CEmMimeTags.MessageId,typeof(System.String))); 
       lTable.Columns.Add(new DataColumn(CEmMimeTags.EmailAddr,typeof(System.String))); 
       lTable.Columns.Add(new DataColumn(CEmMimeTags.EmailDate,typeof(System.DateTime))); 
-      // This column is added under the qualified BN_ name "em_mime.email_currentdate", not the
-      // plain "email_currentdate" used for the other columns.
-      lTable.Columns.Add(new DataColumn(CEmMimeTags.BN_Emailcurrentdate,typeof(System.DateTime))); 
+      // This column is added under the plain name "email_currentdate", like the other columns.
+      lTable.Columns.Add(new DataColumn(CEmMimeTags.Emailcurrentdate,typeof(System.DateTime))); 
       // MimeContent holds the whole message as a byte array.
       lTable.Columns.Add(new DataColumn(CEmMimeTags.MimeContent,typeof(Byte[]))); 
       lTable.Columns.Add(new DataColumn(CEmMimeTags.EmailType,typeof(System.String))); 
