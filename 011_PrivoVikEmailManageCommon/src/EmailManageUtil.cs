@@ -99,8 +99,9 @@ namespace PrivoVik.EmailManage.Common
             {
                 retStr += ma.EmailAddress + ";";
             }
-            // If Count is above zero but no mailboxes are listed, retStr is empty and Substring(0,
-            // -1) throws.
+            // If Count is above zero but no mailboxes are listed, retStr is empty and an empty
+            // string is returned.
+            if (retStr.Length == 0) return string.Empty;
             return retStr.Substring(0, retStr.Length - 1);
         }
 
@@ -137,7 +138,7 @@ namespace PrivoVik.EmailManage.Common
         /// </summary>
         public static Int64 FileSize(string source)
         {
-            string t = source.Substring(source.IndexOf('(') + 1, source.Length - source.IndexOf('(') - 1).Replace(")", "");
+            string t = source.Substring(source.LastIndexOf('(') + 1, source.Length - source.LastIndexOf('(') - 1).Replace(")", "");
             // The unit is always read as the last two characters, so a plain "B" suffix is read
             // together with the final digit, which never matches a case, and the result is 0.
             string l = t.Substring(t.Length - 2, 2);
@@ -250,12 +251,14 @@ namespace PrivoVik.EmailManage.Common
         /// </summary>
         private static void CreateImageFormat(Image img, int thumbnailWidth, int thumbnailHeight, string fileName)
         {
+            Bitmap outBmp = null;
+            Graphics g = null;
             try
             {
                 ImageFormat thisFormat = img.RawFormat;
                 Size newSize = GetNewSize(thumbnailWidth, thumbnailHeight, img.Width, img.Height);
-                Bitmap outBmp = new Bitmap(thumbnailWidth, thumbnailHeight);
-                Graphics g = Graphics.FromImage(outBmp);
+                outBmp = new Bitmap(thumbnailWidth, thumbnailHeight);
+                g = Graphics.FromImage(outBmp);
 
                 g.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
@@ -277,10 +280,10 @@ namespace PrivoVik.EmailManage.Common
                 string fileExtName = Path.GetExtension(fileName);
                 for (int x = 0; x < arrayICI.Length; x++)
                 {
-                    // Encoders are matched by FormatDescription against the extension including
-                    // its dot; if none matches, the image is saved in the source image's own
-                    // format.
-                    if (arrayICI[x].FormatDescription.Equals(fileExtName))
+                    // Encoders are matched by their file name extensions against the extension of
+                    // fileName, ignoring case; if none matches, the image is saved in the source
+                    // image's own format.
+                    if (Array.IndexOf(arrayICI[x].FilenameExtension.ToUpperInvariant().Split(';'), "*" + fileExtName.ToUpperInvariant()) >= 0)
                     {
                         jpegICIinfo = arrayICI[x];
                         break;
@@ -299,6 +302,11 @@ namespace PrivoVik.EmailManage.Common
             }
             catch
             {
+            }
+            finally
+            {
+                if (g != null) g.Dispose();
+                if (outBmp != null) outBmp.Dispose();
             }
         }
 
@@ -390,6 +398,8 @@ namespace PrivoVik.EmailManage.Common
                                 dr.EndEdit();
                                 TempFileMange.FileCache.Add(img.GetHashCode().ToString(), dirformat);
                             }
+                            img.Dispose();
+                            mStream.Dispose();
                         }
                     }
                 }
@@ -408,7 +418,7 @@ namespace PrivoVik.EmailManage.Common
             string xmlPath = System.IO.Path.GetTempPath() + CUtil.NewId() + ".html";
 
             /*Format*/
-            System.IO.MemoryStream xslttr = new MemoryStream(Encoding.Default.GetBytes(template));
+            System.IO.StringReader xslttr = new StringReader(template);
             /*Datasoruce*/
             System.Xml.Xsl.XslCompiledTransform trans = new System.Xml.Xsl.XslCompiledTransform();
             System.Xml.XmlTextReader transreader = new System.Xml.XmlTextReader(xslttr);
