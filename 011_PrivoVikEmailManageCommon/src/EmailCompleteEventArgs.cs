@@ -94,9 +94,9 @@ namespace PrivoVik.EmailManage.Common
         {
             mSize = size;
             mReceived = received;
-            // Same formula as the receive progress. For example, 300 of 1200 gives 25. A size of 0
-            // makes the conversion throw.
-            mProcessValue = Convert.ToInt32((float)mReceived / (float)mSize * 100); 
+            // Same formula as the receive progress. For example, 300 of 1200 gives 25. With size 0
+            // or unknown the value is reported as 0.
+            mProcessValue = mSize > 0 ? Convert.ToInt32((float)mReceived / (float)mSize * 100) : 0; 
             // Keeps the reported progress at or below 100.
             if (mProcessValue > 100)
             {

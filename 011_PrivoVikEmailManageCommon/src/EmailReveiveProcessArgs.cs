@@ -31,9 +31,9 @@ namespace PrivoVik.EmailManage.Common
         {
             mSize = size;
             mReceived = received;
-            // Percent received, rounded. For example, 512 of 2048 bytes gives 25. With size 0 the
-            // ratio is NaN or infinity, and Convert.ToInt32 then throws OverflowException.
-            mProcessValue = Convert.ToInt32((float)mReceived / (float)mSize * 100);
+            // Percent received, rounded. For example, 512 of 2048 bytes gives 25. With size 0 or unknown the
+            // value is reported as 0.
+            mProcessValue = mSize > 0 ? Convert.ToInt32((float)mReceived / (float)mSize * 100) : 0;
             // Caps the value at 100 when received is larger than size.
             if (mProcessValue > 100)
             {
