@@ -45,9 +45,9 @@ namespace PrivoVik.Excel.Data
             {
                 // isnull maps a DBNull value to '', so null and empty values share one key. Single
                 // quotes are doubled to escape them in the filter text. For example, with the
-                // field City and the value O'Hare, the filter is isnull(City,'')='O''Hare' and
+                // field City and the value O'Hare, the filter is isnull([City],'')='O''Hare' and
                 // 1=1.
-                filter += "isnull(" + field + ",'')='" + row[field].ToString().Replace("'", "''") + "' and ";
+                filter += "isnull([" + field.Replace("\\", "\\\\").Replace("]", "\\]") + "],'')='" + row[field].ToString().Replace("'", "''") + "' and ";
             }
             return filter+" 1=1";
         }
