@@ -43,7 +43,7 @@ namespace PrivoVik.Excel
         }
 
         /// <summary>
-        /// Start rows of the detail copies written so far. A vertical merge is done only when the
+        /// Rows of the merge fields written so far. A vertical merge is done only when the
         /// row above is in this list.
         /// </summary>
         private List<int> detailIndex;
@@ -131,11 +131,11 @@ namespace PrivoVik.Excel
                 }
                 if (IsMerge)
                 {
-                    // The check is made on the row but the value added is rowindex. The two differ
-                    // when the field is not on the first row of the band.
+                    // The row of the field itself is recorded, so the check and the value added
+                    // agree on any row of the band.
                     if (!detailIndex.Contains(row))
                     {
-                        detailIndex.Add(rowindex);
+                        detailIndex.Add(row);
                     }
                     // Merges the cell with the one above it when both hold an equal, non-empty
                     // value. Values are compared with Equals, so 1 and 1.0 of different types do
@@ -241,7 +241,7 @@ namespace PrivoVik.Excel
                 {
                     if (!detailIndex.Contains(row))
                     {
-                        detailIndex.Add(rowindex);
+                        detailIndex.Add(row);
                     }
                     if (rowValue != null && !String.IsNullOrEmpty(rowValue.ToString()) && detailIndex.Contains(row - 1)
                         && row > 0 && rowValue.Equals(WorkSheet.Cells[row - 1, column].Value))
@@ -329,7 +329,7 @@ namespace PrivoVik.Excel
                     {
                         // A parent field is merged from the first copy down to the current one, so
                         // it shows once for the whole child list.
-                        ExcelUtil.MergeExcel(WorkSheet, rowindex, field.RelativeColumn + columnindex, childfillindex, field.RelativeColumn + columnindex);
+                        ExcelUtil.MergeExcel(WorkSheet, field.RelativeRow + rowindex, field.RelativeColumn + columnindex, field.RelativeRow + childfillindex, field.RelativeColumn + columnindex);
                     }
                 }
                 childfillindex = childfillindex + RowCount;
