@@ -59,19 +59,21 @@ namespace PrivoVik.Excel
                 }
             }
             // Detail-table fields in the group footer are summed for each group. A field that
-            // appears twice makes Hashtable.Add throw.
+            // appears twice is summed once.
             foreach (FieldCell cell in mDocument.GroupFooterBand.FieldCellCollection)
             {
                 foreach (BindingField field in cell.FieldCollection)
                 {
                     if (field.Table == mDocument.DetailBand.TableName)
-                        groupFooterField.Add(field.Field, 0);
+                        groupFooterField[field.Field] = 0;
                 }
             }
-            // With no grouping keys the normal layout is written, and the grouped pass still runs
-            // afterwards.
+            // With no grouping keys the normal layout is written, and the grouped pass is skipped.
             if (group.Count == 0)
+            {
                 WriteDetailWithNormal();
+                return;
+            }
             GroupData GroupData = new GroupData(group);
             GroupData.GetGroupData(mDocument.DataSource[mDocument.DetailBand.TableName].Table);
             int offRow = 0;
@@ -105,22 +107,22 @@ namespace PrivoVik.Excel
                 //处理一组明显数据
                 foreach (DataRow dr in rowsdr)
                 {
-                    // A value that cannot be converted to decimal is swallowed, so the remaining
-                    // fields of that row are not added for this row.
-                    try
+                    // A value that cannot be converted to decimal is left out of its own field's sum
+                    // only; the other fields of that row are still added.
+                    if (groupFooterField.Count > 0)
                     {
-                        if (groupFooterField.Count > 0)
+                        object[] keyList = new object[groupFooterField.Keys.Count];
+                        groupFooterField.Keys.CopyTo(keyList, 0);
+                        foreach (object key in keyList)
                         {
-                            object[] keyList = new object[groupFooterField.Keys.Count];
-                            groupFooterField.Keys.CopyTo(keyList, 0);
-                            foreach (object key in keyList)
+                            try
                             {
                                 if (!string.IsNullOrEmpty(dr[key.ToString()].ToString()))
                                     groupFooterField[key] = Convert.ToDecimal(groupFooterField[key]) + Convert.ToDecimal(dr[key.ToString()]);
                             }
+                            catch { }
                         }
                     }
-                    catch { }
                     // The first detail skips past the template detail rows. Later details count as
                     // inserted rows.
                     if (mDocument.DetailBand.StartRow == headerRow)
@@ -181,11 +183,14 @@ namespace PrivoVik.Excel
                 foreach (BindingField field in cell.FieldCollection)
                 {
                     if (field.Table == mDocument.DetailBand.TableName)
-                        groupFooterField.Add(field.Field, 0);
+                        groupFooterField[field.Field] = 0;
                 }
             }
             if (group.Count == 0)
+            {
                 WriteDetailWithNormal();
+                return;
+            }
             GroupData GroupData = new GroupData(group);
             GroupData.GetGroupData(mDocument.DataSource[mDocument.DetailBand.TableName].Table);
             int offRow = 0;
@@ -221,20 +226,20 @@ namespace PrivoVik.Excel
                 //处理一组明显数据
                 foreach (DataRow dr in rowsdr)
                 {
-                    try
+                    if (groupFooterField.Count > 0)
                     {
-                        if (groupFooterField.Count > 0)
+                        object[] keyList = new object[groupFooterField.Keys.Count];
+                        groupFooterField.Keys.CopyTo(keyList, 0);
+                        foreach (object key in keyList)
                         {
-                            object[] keyList = new object[groupFooterField.Keys.Count];
-                            groupFooterField.Keys.CopyTo(keyList, 0);
-                            foreach (object key in keyList)
+                            try
                             {
                                 if (!string.IsNullOrEmpty(dr[key.ToString()].ToString()))
                                     groupFooterField[key] = Convert.ToDecimal(groupFooterField[key]) + Convert.ToDecimal(dr[key.ToString()]);
                             }
+                            catch { }
                         }
                     }
-                    catch { }
                     // Only the first detail of each group inserts a band copy, and only the very
                     // first group skips past the template rows.
                     if (isFirstDetail)
@@ -324,7 +329,7 @@ namespace PrivoVik.Excel
                     mDocument.HeaderBand.FillRangeByRelative(mDocument.DataSource, detailBeginIndex, 0, perPageRowCount);
                     insertOffsetIndex += mDocument.HeaderBand.RowCount;
                     insertRowTotal += mDocument.HeaderBand.RowCount;
-                    tableRowIndex = 0;
+                    tableRowIndex = 1;
                 }
                 mDocument.DetailBand.CopyAndInsertTo(OffSet.Empty, detailBeginIndex + insertOffsetIndex, true);
                 // The filled row count, which may be more than the band height, decides where the

@@ -102,5 +102,39 @@ namespace PrivoVik.Tests.Report
             Assert.Equal(new[] { "", "SO-001", "类别", "A1", "A2", "小计", "类别", "B1", "小计" }, col0);
             Assert.Equal(new[] { "", "", "石材", "10", "20", "30", "五金", "5", "5" }, col1);
         }
+
+        [Fact]
+        public void AGroupFooterMayShowTheSameSumTwice()
+        {
+            ISheet s = Fill(Template(
+                new[] { "[~header(row=2)~]", "[~groupheader(row=3,growtype=Vertical)~]", "[~detail(row=4,table=so_sku)~]", "[~groupfooter(row=5)~]" },
+                new[] { "[~so_header.so_no~]" },
+                new[] { "类别", "[~so_sku.kind~]" },
+                new[] { "[~so_sku.sku_code~]", "[~so_sku.amount~]" },
+                new[] { "小计", "[~so_sku.amount~]", "合计", "[~so_sku.amount~]" }), Order());
+
+            Assert.Equal(new[] { "小计", "30", "合计", "30" }, new[] { Text(s, 5, 0), Text(s, 5, 1), Text(s, 5, 2), Text(s, 5, 3) });
+            Assert.Equal(new[] { "小计", "5", "合计", "5" }, new[] { Text(s, 8, 0), Text(s, 8, 1), Text(s, 8, 2), Text(s, 8, 3) });
+        }
+
+        [Fact]
+        public void ATextValueInOneFooterSumLeavesTheOtherSumsWhole()
+        {
+            DataSet data = Order();
+            DataTable d = data.Tables["so_sku"];
+            d.Columns.Add("packing");
+            d.Rows[0]["packing"] = "2";
+            d.Rows[1]["packing"] = "散装";
+            d.Rows[2]["packing"] = "4";
+            ISheet s = Fill(Template(
+                new[] { "[~header(row=2)~]", "[~groupheader(row=3,growtype=Vertical)~]", "[~detail(row=4,table=so_sku)~]", "[~groupfooter(row=5)~]" },
+                new[] { "[~so_header.so_no~]" },
+                new[] { "类别", "[~so_sku.kind~]" },
+                new[] { "[~so_sku.sku_code~]", "[~so_sku.amount~]", "[~so_sku.packing~]" },
+                new[] { "小计", "[~so_sku.amount~]", "[~so_sku.packing~]" }), data);
+
+            Assert.Equal(new[] { "小计", "30", "2" }, new[] { Text(s, 5, 0), Text(s, 5, 1), Text(s, 5, 2) });
+            Assert.Equal(new[] { "小计", "5", "4" }, new[] { Text(s, 8, 0), Text(s, 8, 1), Text(s, 8, 2) });
+        }
     }
 }
