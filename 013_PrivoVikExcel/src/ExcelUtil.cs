@@ -84,7 +84,7 @@ namespace PrivoVik.Excel
                     sheet.Cells.GetSubrangeAbsolute(firstrow1, firstcol1, lastrow1, lastClumn1).Merged = false;
                     //合并位置所有的格子变为1
                     sheet.Cells.GetSubrangeAbsolute(Math.Min(firstrow, firstrow1)
-                        , Math.Min(firstcol, firstcol1), Math.Max(firstrow, firstrow1)
+                        , Math.Min(firstcol, firstcol1), Math.Max(lastrow, lastrow1)
                         , Math.Max(lastClumn, lastClumn1)).Merged = true;
                 }
                 else if (firstcol == firstcol1 && Math.Max(firstrow, firstrow1) - Math.Min(lastrow, lastrow1) == 1
@@ -96,7 +96,7 @@ namespace PrivoVik.Excel
                     sheet.Cells.GetSubrangeAbsolute(firstrow1, firstcol1, lastrow1, lastClumn1).Merged = false;
                     //合并位置所有的格子变为1
                     sheet.Cells.GetSubrangeAbsolute(Math.Min(firstrow, firstrow1)
-                        , Math.Min(firstcol, firstcol1), Math.Max(firstrow, firstrow1)
+                        , Math.Min(firstcol, firstcol1), Math.Max(lastrow, lastrow1)
                         , Math.Max(lastClumn, lastClumn1)).Merged = true;
                 }
             }
@@ -109,7 +109,7 @@ namespace PrivoVik.Excel
 
                 //范围密接，合并它们
                 if (firstrow == cell2Row && Math.Max(firstcol, cell2Column) - Math.Min(lastClumn, cell2Column) == 1
-                    && cell1.MergedRange.Width == 1)
+                    && cell1.MergedRange.Height == 1)
                 {
                     //合并的是它们之间的所有格子
                     sheet.Cells.GetSubrangeAbsolute(firstrow, firstcol, lastrow, lastClumn).Merged = false;
@@ -123,7 +123,7 @@ namespace PrivoVik.Excel
                     //合并的是它们之间的所有格子
                     sheet.Cells.GetSubrangeAbsolute(firstrow, firstcol, lastrow, lastClumn).Merged = false;
                     sheet.Cells.GetSubrangeAbsolute(Math.Min(firstrow, cell2Row)
-                        , Math.Min(firstcol, cell2Column), Math.Max(firstrow, cell2Row)
+                        , Math.Min(firstcol, cell2Column), Math.Max(lastrow, cell2Row)
                         , Math.Max(lastClumn, cell2Column)).Merged = true;
                 }
             }
@@ -135,7 +135,7 @@ namespace PrivoVik.Excel
                 int lastClumn1 = cell2.MergedRange.LastColumnIndex;
                 //范围密接，合并它们
                 if (firstrow1 == cell1Row && Math.Max(firstcol1, cell1Column) - Math.Min(lastClumn1, cell1Column) == 1
-                    && cell2.MergedRange.Width == 1)
+                    && cell2.MergedRange.Height == 1)
                 {
                     //合并的是它们之间的所有格子
                     sheet.Cells.GetSubrangeAbsolute(firstrow1, firstcol1, lastrow1, lastClumn1).Merged = false;
@@ -149,7 +149,7 @@ namespace PrivoVik.Excel
                     //合并的是它们之间的所有格子
                     sheet.Cells.GetSubrangeAbsolute(firstrow1, firstcol1, lastrow1, lastClumn1).Merged = false;
                     sheet.Cells.GetSubrangeAbsolute(Math.Min(firstrow1, cell1Row)
-                        , Math.Min(firstcol1, cell1Column), Math.Max(firstrow1, cell1Row)
+                        , Math.Min(firstcol1, cell1Column), Math.Max(lastrow1, cell1Row)
                         , Math.Max(lastClumn1, cell1Column)).Merged = true;
                 }
             }         
