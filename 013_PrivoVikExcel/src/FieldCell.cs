@@ -114,7 +114,8 @@ namespace PrivoVik.Excel
                     object obj = source[b.Table, b.Field];
                     if (obj != null)
                         value = obj.ToString();
-                    rt = rt.Replace("[~" + b.Table + "." + b.Field + "~]", value);
+                    rt = rt.Replace("[~ONLY|" + b.Table + "." + b.Field + "~]", value)
+                           .Replace("[~" + b.Table + "." + b.Field + "~]", value);
                 }
                 return rt;
             }
@@ -146,10 +147,10 @@ namespace PrivoVik.Excel
                     // is not null, so it is passed to ToString.
                     if (obj != null)
                         value = obj.ToString();
-                    // If the text contains "ONLY" anywhere, only the ONLY form is replaced, so
-                    // plain placeholders in the same text stay in the result.
+                    // Both the ONLY form and the plain form of the placeholder are replaced.
                     if (rt.Contains("ONLY"))
-                        rt = rt.Replace("[~ONLY|" + b.Table + "." + b.Field + "~]", value);
+                        rt = rt.Replace("[~ONLY|" + b.Table + "." + b.Field + "~]", value)
+                               .Replace("[~" + b.Table + "." + b.Field + "~]", value);
                     else
                         rt = rt.Replace("[~" + b.Table + "." + b.Field + "~]", value);
                 }
