@@ -78,9 +78,9 @@ namespace PrivoVik.Excel
             {
                 subFormula += f.GetFormulaText(positionRow, positionColumn, rowCount, IsDownGrown) + ",";
             }
-            // Drops the trailing comma; with no references the string is empty and Substring
-            // throws.
-            subFormula = subFormula.Substring(0, subFormula.Length - 1);
+            // Drops the trailing comma; with no references the string is empty and is left
+            // as it is.
+            if (subFormula.Length > 0) subFormula = subFormula.Substring(0, subFormula.Length - 1);
             string formulaStr = FormulaText.Substring(0, FormulaText.IndexOf('(') + 1);
             return formulaStr + subFormula + ")";
         }
