@@ -21,6 +21,7 @@ namespace PrivoVik.Excel
         {
             get; set;
         }
+        private bool keepText;
         /// <summary>
         /// Stores a reference as offsets from the given position, so the formula can be rebuilt
         /// relative to wherever the band is written.
@@ -42,6 +43,9 @@ namespace PrivoVik.Excel
             }
             else if(text.IndexOfAny(@"0123456789".ToCharArray()) == -1)
             {
+                keepText = text.IndexOf(':') == -1;
+                if (keepText)
+                    return;
                 split = text.Split(':');
                 this.StartColumn = ExcelColumnCollection.ColumnNameToIndex(split[0]) - positionCol;
                 this.EndColumn = ExcelColumnCollection.ColumnNameToIndex(split[1]) - positionCol;
@@ -74,6 +78,8 @@ namespace PrivoVik.Excel
         public string GetFormulaText(int positionRow, int positionCol, int rowCount, bool isdown)
         {
             string result = string.Empty;
+            if (keepText)
+                return RCText;
             if (RowOnly)
             {
                 int newStartRow = positionRow + this.StartRow;
