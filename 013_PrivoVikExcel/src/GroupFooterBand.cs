@@ -45,6 +45,7 @@ namespace PrivoVik.Excel
                 int row = f.RelativeRow + startRow;
                 int column = f.RelativeColumn + startColumn;
                 object value = f.GetValue(data);
+                WorkSheet.Cells[row, column].Value = value;
                 // Any key of htSumFieldInfo found in the field text overwrites the cell with that
                 // sum; with several matches the last one wins.
                 if (htSumFieldInfo.Count > 0)
@@ -86,7 +87,7 @@ namespace PrivoVik.Excel
                 WorkSheet.Rows[i + startRow].Style = WorkSheet.Rows[StartRow + offset.Row + i].Style;
             }
             CellRange subCr = WorkSheet.Cells.GetSubrangeAbsolute(StartRow + offset.Row, StartColumn + offset.Column, EndRow + offset.Row, EndColumn + offset.Column);
-            subCr.CopyTo(startRow, subCr.FirstColumnIndex + offset.Column);
+            subCr.CopyTo(startRow, subCr.FirstColumnIndex);
         }
         /// <summary>
         /// The band is copied count times across freshly inserted columns, each copy subCr.Width
@@ -94,16 +95,16 @@ namespace PrivoVik.Excel
         /// </summary>
         public void CopyColumnTo(OffSet offset, int startColumn, int count)
         {
-            WorkSheet.Columns[startColumn].InsertEmpty(ColumnCount);
-            for (int i = 0; i < ColumnCount; i++)
+            WorkSheet.Columns[startColumn].InsertEmpty(ColumnCount * count);
+            for (int i = 0; i < ColumnCount * count; i++)
             {
-                WorkSheet.Columns[i + startColumn].Width = WorkSheet.Columns[StartColumn + offset.Column + i].Width;
-                WorkSheet.Columns[i + startColumn].Style = WorkSheet.Columns[StartColumn + offset.Column + i].Style;
+                WorkSheet.Columns[i + startColumn].Width = WorkSheet.Columns[StartColumn + offset.Column + i % ColumnCount].Width;
+                WorkSheet.Columns[i + startColumn].Style = WorkSheet.Columns[StartColumn + offset.Column + i % ColumnCount].Style;
             }
             CellRange subCr = WorkSheet.Cells.GetSubrangeAbsolute(StartRow + offset.Row, StartColumn + offset.Column, EndRow + offset.Row, EndColumn + offset.Column);
             for (int i = 0; i < count; i++)
             {
-                subCr.CopyTo(subCr.FirstRowIndex + offset.Row, startColumn + i * subCr.Width);
+                subCr.CopyTo(subCr.FirstRowIndex, startColumn + i * subCr.Width);
             }
         }
     }

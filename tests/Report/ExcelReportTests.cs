@@ -104,6 +104,21 @@ namespace PrivoVik.Tests.Report
         }
 
         [Fact]
+        public void MatrixGroupsGetColumnsOfTheirOwnAndKeepTheColumnsBeside()
+        {
+            DataSet data = Order();
+            data.Tables["so_sku"].Rows.Add("C1", "木材", 8m, null);
+            ISheet s = Fill(Template(
+                new[] { "[~groupheader(row=2,column=B,growtype=Matrix)~]", "[~detail(row=3,table=so_sku)~]", null },
+                new[] { "编号", "[~so_sku.kind~]", "备注" },
+                new[] { "[~so_sku.sku_code~]", "[~so_sku.amount~]" }), data);
+
+            Assert.Equal(new[] { "编号", "石材", "五金", "木材", "备注" }, new[] { Text(s, 1, 0), Text(s, 1, 1), Text(s, 1, 2), Text(s, 1, 3), Text(s, 1, 4) });
+            Assert.Equal(new[] { "A1", "10", "", "", "" }, new[] { Text(s, 2, 0), Text(s, 2, 1), Text(s, 2, 2), Text(s, 2, 3), Text(s, 2, 4) });
+            Assert.Equal(new[] { "C1", "", "", "8", "" }, new[] { Text(s, 5, 0), Text(s, 5, 1), Text(s, 5, 2), Text(s, 5, 3), Text(s, 5, 4) });
+        }
+
+        [Fact]
         public void AGroupFooterMayShowTheSameSumTwice()
         {
             ISheet s = Fill(Template(
