@@ -93,27 +93,26 @@ namespace PrivoVik.Excel
                 WorkSheet.Rows[i + startRow].Style = WorkSheet.Rows[StartRow + offset.Row + i].Style;
             }
             CellRange subCr = WorkSheet.Cells.GetSubrangeAbsolute(StartRow + offset.Row, StartColumn + offset.Column, EndRow + offset.Row, EndColumn + offset.Column);
-            // The target column is the source column shifted by offset.Column again, so a nonzero
-            // column offset is applied twice.
-            subCr.CopyTo(startRow, subCr.FirstColumnIndex + offset.Column);
+            // The target column is the source column, which already includes offset.Column.
+            subCr.CopyTo(startRow, subCr.FirstColumnIndex);
         }
         /// <summary>
-        /// Inserts ColumnCount columns once but copies the band count times side by side, each copy
-        /// subCr.Width columns to the right; with count 3 and width 2 copies start at startColumn,
-        /// +2, +4.
+        /// Inserts ColumnCount columns for each of the count copies and copies the band side by side,
+        /// each copy subCr.Width columns to the right; with count 3 and width 2 copies start at
+        /// startColumn, +2, +4.
         /// </summary>
         public void CopyColumnTo(OffSet offset, int startColumn, int count)
         {
-            WorkSheet.Columns[startColumn].InsertEmpty(ColumnCount);
-            for (int i = 0; i < ColumnCount; i++)
+            WorkSheet.Columns[startColumn].InsertEmpty(ColumnCount * count);
+            for (int i = 0; i < ColumnCount * count; i++)
             {
-                WorkSheet.Columns[i + startColumn].Width = WorkSheet.Columns[StartColumn + offset.Column + i].Width;
-                WorkSheet.Columns[i + startColumn].Style = WorkSheet.Columns[StartColumn + offset.Column + i].Style;
+                WorkSheet.Columns[i + startColumn].Width = WorkSheet.Columns[StartColumn + offset.Column + i % ColumnCount].Width;
+                WorkSheet.Columns[i + startColumn].Style = WorkSheet.Columns[StartColumn + offset.Column + i % ColumnCount].Style;
             }
             CellRange subCr = WorkSheet.Cells.GetSubrangeAbsolute(StartRow + offset.Row, StartColumn + offset.Column, EndRow + offset.Row, EndColumn + offset.Column);
             for (int i = 0; i < count; i++)
             {
-                subCr.CopyTo(subCr.FirstRowIndex + offset.Row, startColumn + i * subCr.Width);
+                subCr.CopyTo(subCr.FirstRowIndex, startColumn + i * subCr.Width);
             }
         }
     }
