@@ -6,6 +6,7 @@ using GemBox.Spreadsheet;
 using System.Data;
 using PrivoVik.Excel.Data;
 using System.IO;
+using System.Runtime.InteropServices;
 
 namespace PrivoVik.Excel
 {
@@ -63,8 +64,8 @@ namespace PrivoVik.Excel
         }
 
         /// <summary>
-        /// Tries the old binary format first and falls back to xlsx. If the xls attempt has already
-        /// read from the stream, the xlsx attempt starts from wherever the stream was left.
+        /// Tries the old binary format first and falls back to xlsx. The xlsx attempt starts again
+        /// from the beginning of the stream.
         /// </summary>
         public void Load(Stream excelStream)
         {
@@ -76,6 +77,7 @@ namespace PrivoVik.Excel
             {
                 try
                 {
+                    excelStream.Position = 0;
                     Excel.LoadXlsx(excelStream, XlsxOptions.None);
                     isExcel2007 = true;
                 }
@@ -196,7 +198,7 @@ namespace PrivoVik.Excel
             // records which rows merged into lists, and later columns merge only at those rows.
             // For example, if column 0 merged rows 3 and 4, column 2 may merge only at row 4, so a
             // merge in column 2 never crosses a boundary set by column 0.
-            for (int j = 0; j < thecountnum-1; j++)
+            for (int j = 0; j < thecountnum; j++)
             {
                 ws.Cells[0, j].Style.HorizontalAlignment = HorizontalAlignmentStyle.Center;//上下合并的格子水平对齐方式选择为居中对齐
 
@@ -288,27 +290,44 @@ namespace PrivoVik.Excel
         {
             object missing = Missing.Value;
             Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.ApplicationClass();
-            // Turns off prompts such as the overwrite confirmation so SaveAs does not stop and
-            // wait for input.
-            application.DisplayAlerts = false;
-            Microsoft.Office.Interop.Excel.Workbooks wbks = application.Workbooks;
-            Microsoft.Office.Interop.Excel.Workbook workbook = wbks.Open(filename, missing, false, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
-            if (workbook.FileFormat == Microsoft.Office.Interop.Excel.XlFileFormat.xlOpenXMLWorkbook)
+            Microsoft.Office.Interop.Excel.Workbooks wbks = null;
+            Microsoft.Office.Interop.Excel.Workbook workbook = null;
+            try
             {
-                filename = filename.ToLower().Replace(".xlsx", ".xls");
-                workbook.SaveAs(filename, Microsoft.Office.Interop.Excel.XlFileFormat.xlExcel7, null, null, false, false, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, null, null, null, null, null);
+                // Turns off prompts such as the overwrite confirmation so SaveAs does not stop and
+                // wait for input.
+                application.DisplayAlerts = false;
+                wbks = application.Workbooks;
+                workbook = wbks.Open(filename, missing, false, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing);
+                if (workbook.FileFormat == Microsoft.Office.Interop.Excel.XlFileFormat.xlOpenXMLWorkbook)
+                {
+                    filename = filename.ToLower().Replace(".xlsx", ".xls");
+                    workbook.SaveAs(filename, Microsoft.Office.Interop.Excel.XlFileFormat.xlExcel7, null, null, false, false, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, null, null, null, null, null);
 
+                }
+                else
+                {
+                    workbook.Save();
+                }
             }
-            else
+            finally
             {
-                workbook.Save();
+                if (workbook != null)
+                {
+                    workbook.Close(Missing.Value, Missing.Value, Missing.Value);
+                    if (Marshal.IsComObject(workbook)) Marshal.ReleaseComObject(workbook);
+                }
+                if (wbks != null)
+                {
+                    wbks.Close();
+                    if (Marshal.IsComObject(wbks)) Marshal.ReleaseComObject(wbks);
+                }
+                application.Quit();
+                if (Marshal.IsComObject(application)) Marshal.ReleaseComObject(application);
+                workbook = null;
+                wbks = null;
+                application = null;
             }
-            workbook.Close(Missing.Value, Missing.Value, Missing.Value);
-            wbks.Close();
-            application.Quit();
-            workbook = null;
-            wbks = null;
-            application = null;
         }
 
 
@@ -385,7 +404,7 @@ namespace PrivoVik.Excel
             }
             // The band ends are widened to cover the added columns but never narrowed.
             HeaderBand.EndColumn = endColumn < HeaderBand.EndColumn ? HeaderBand.EndColumn : endColumn;
-            DetailBand.EndColumn = endColumn < DetailBand.EndColumn ? HeaderBand.EndColumn : endColumn;
+            DetailBand.EndColumn = endColumn < DetailBand.EndColumn ? DetailBand.EndColumn : endColumn;
         }
     }
 }
