@@ -159,9 +159,9 @@ namespace PrivoVik.Excel
                     RangeInfo.Add(temp[0], temp[1]);
                 }
             }
-            // The start row is read only when "endrow" is present. Both keys are always added
-            // together by the row= branch.
-            if (RangeInfo.ContainsKey("endrow"))
+            // The start row is read only when "startrow" is present. The row= branch adds both
+            // keys together.
+            if (RangeInfo.ContainsKey("startrow"))
             {
                 // Row and column names are converted to zero-based indexes by GemBox, so row "1"
                 // becomes index 0.
@@ -211,9 +211,9 @@ namespace PrivoVik.Excel
             }
             for (int row = StartRow; row <= EndRow; row++)
             {
-                // The column loop runs from 0 up to the allocated cell count of the row, not from
-                // StartColumn to EndColumn, so columns outside the band are also read and cleared.
-                for (int col = 0; col < WorkSheet.Rows[row].AllocatedCells.Count; col++)
+                // The column loop runs from StartColumn to EndColumn, so only columns inside the
+                // band are read and cleared.
+                for (int col = StartColumn; col <= EndColumn; col++)
                 {
                     CellRange mergeRange = WorkSheet.Cells[row, col].MergedRange;
                     // Skips every cell of a merged block except its top-left one, which holds the
@@ -320,8 +320,8 @@ namespace PrivoVik.Excel
             {
                 // Row height and style do not come with the empty insert, so they are copied over
                 // row by row.
-                WorkSheet.Rows[i + insertRowIndex].Height = WorkSheet.Rows[StartRow + offset.Row + i].Height;
-                WorkSheet.Rows[i + insertRowIndex].Style = WorkSheet.Rows[StartRow + offset.Row + i].Style;
+                WorkSheet.Rows[i + insertRowIndex].Height = WorkSheet.Rows[StartRow + offset.Row + i + (isDownCopy ? 0 : rowCount)].Height;
+                WorkSheet.Rows[i + insertRowIndex].Style = WorkSheet.Rows[StartRow + offset.Row + i + (isDownCopy ? 0 : rowCount)].Style;
             }
             // When copying upward, the new rows lie above the template and push it down by
             // rowCount. The source is therefore read rowCount rows lower. Example: template rows
@@ -335,9 +335,8 @@ namespace PrivoVik.Excel
             CellRange templateRange = WorkSheet.Cells.GetSubrangeAbsolute(StartRow + offset.Row + anthorOffSet , StartColumn + offset.Column,
                 EndRow + offset.Row + anthorOffSet, EndColumn + offset.Column);
 
-            // The target column adds offset.Column on top of FirstColumnIndex, which already
-            // includes it, so a column offset is applied twice.
-            templateRange.CopyTo(insertRowIndex, templateRange.FirstColumnIndex + offset.Column);
+            // The target column is FirstColumnIndex, which already includes offset.Column.
+            templateRange.CopyTo(insertRowIndex, templateRange.FirstColumnIndex);
             return rowCount;
         }
 
