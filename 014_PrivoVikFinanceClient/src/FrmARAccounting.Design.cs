@@ -559,7 +559,7 @@ namespace PrivoVik.Finance.Client
             this.colReceivedAmount.OptionsColumn.AllowMove = false;
             this.colReceivedAmount.OptionsColumn.ReadOnly = true;
             this.colReceivedAmount.SummaryItem.DisplayFormat = "{0:#,##0.##}";
-            this.colReceivedAmount.SummaryItem.FieldName = "invoice_amount";
+            this.colReceivedAmount.SummaryItem.FieldName = "received_amount";
             this.colReceivedAmount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colReceivedAmount.Visible = true;
             this.colReceivedAmount.VisibleIndex = 9;
