@@ -551,6 +551,10 @@ namespace PrivoVik.Finance.Client
         }
         private void pgcShipDetails_PageClick(int pageIndex)
         {
+            if (this.grvShipHeader.FocusedRowHandle < 0)
+            {
+                return;
+            }
             this.SearchShipSku();
         }
         /// <summary>
@@ -854,10 +858,11 @@ namespace PrivoVik.Finance.Client
 				gridView.Appearance.Row.Font = new System.Drawing.Font("Tahoma", 9F);
 				gridView.Appearance.Row.Options.UseFont = false;
             }
-			catch 
+			catch (Exception ex)
 			{
 				gridView.Appearance.Row.Font = new System.Drawing.Font("Tahoma", 9F);
 				gridView.Appearance.Row.Options.UseFont = false;
+				CMsgUtil.ShowMessage("导出失败：" + ex.Message);
 			}
 
 		}
