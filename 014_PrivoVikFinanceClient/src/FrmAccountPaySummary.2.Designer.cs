@@ -810,7 +810,7 @@ namespace PrivoVik.Finance.Client
             this.gridColumn134.Name = "gridColumn134";
             this.gridColumn134.OptionsColumn.ReadOnly = true;
             this.gridColumn134.SummaryItem.DisplayFormat = "{0:#,##0.##}";
-            this.gridColumn134.SummaryItem.FieldName = "paying_amount";
+            this.gridColumn134.SummaryItem.FieldName = "total_amount";
             this.gridColumn134.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gridColumn134.Visible = true;
             this.gridColumn134.VisibleIndex = 6;
