@@ -130,7 +130,7 @@ namespace PrivoVik.Finance.Client
             string poInvoiceId = "";
 
             // Any failure while building the invoice, including a missing column or no focused
-            // row, is swallowed, and no message is shown.
+            // row, is shown to the user in a message.
             try
             {
                 ((System.Data.DataSet)DsPoInvoice).Clear();
@@ -200,8 +200,10 @@ namespace PrivoVik.Finance.Client
                 FrmPOPurcharseInvoiceEdit.dsPoInvoice = DsPoInvoice;
                 NavigateForm("fi.POPurcharseInvoiceEdit", "action=NewByGenerate");
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                CMsgUtil.ShowMessage(ex.Message);
+            }
         }
 
         private string GetNoA()
@@ -289,8 +291,13 @@ namespace PrivoVik.Finance.Client
         // 点击SupplierPage刷新
         private void pgcSupplier_PageClick(int pageIndex)
         {
-            // Paging the supplier grid searches with flag "a", while the Search and Reset buttons
-            // use "b".
+            // After a Search or Reset query (flag "b"), paging keeps its supplier and over-zero
+            // criteria. Otherwise paging the supplier grid searches with flag "a".
+            if (flag == "b")
+            {
+                SearchSupplierAccPay();
+                return;
+            }
             flag = "a";
             SearchData(flag);
         }
@@ -308,6 +315,10 @@ namespace PrivoVik.Finance.Client
         // 点击出运扣款刷新
         private void pgcInStockDetails_PageClick(int pageIndex)
         {
+            if (grvInStock.FocusedRowHandle < 0)
+            {
+                return;
+            }
             SearchInStockSku();
         }
         #endregion
@@ -541,14 +552,12 @@ namespace PrivoVik.Finance.Client
                             DataRow tempRow = dsResult.Tables[0].Rows[i];
                             if (tempRow["force_finish_note"].ToString().Trim() == "")
                             {
-                                // Only the first matching header gets the seeded note. Later ones
-                                // are reseeded from the grid's focused row, not from nRow, so with
-                                // several rows selected the currency and unpaid figures come from
-                                // whichever row has focus. Example: "2024-5-1 币别:USD 未付款:1200" for
+                                // The currency and unpaid figures come from the selected row
+                                // being processed. Example: "2024-5-1 币别:USD 未付款:1200" for
                                 // a header with no earlier note.
                                 FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString()
-                                                              + " 币别:" + grvPoNo.GetFocusedRowCellValue("currency")
-                                                              + " 未付款:" + Convert.ToDouble(grvPoNo.GetFocusedRowCellValue("unpay_amount"));
+                                                              + " 币别:" + nRow["currency"]
+                                                              + " 未付款:" + Convert.ToDouble(nRow["unpay_amount"]);
                             }
                             else
                             {
@@ -557,8 +566,8 @@ namespace PrivoVik.Finance.Client
                                 // in force_finish_note rather than overwriting it.
                                 FrmAccountCancel.marks = tempRow["force_finish_note"].ToString()
                                                        + "\r\n" + CCltUtil.GetServerTime().ToShortDateString()
-                                                       + " 币别:" + grvPoNo.GetFocusedRowCellValue("currency")
-                                                       + " 未付款:" + Convert.ToDouble(grvPoNo.GetFocusedRowCellValue("unpay_amount"));
+                                                       + " 币别:" + nRow["currency"]
+                                                       + " 未付款:" + Convert.ToDouble(nRow["unpay_amount"]);
                             }
                             this.FrmAccountCancel.Text = "强制结款";
                             FrmAccountCancel.text1 = "结款备注:";
@@ -627,18 +636,18 @@ namespace PrivoVik.Finance.Client
                             if (tempRow["force_finish_note"].ToString().Trim() == "")
                             {
                                 // This builds the same dated currency and unpaid line as the force
-                                // close. The figures are taken from the focused grid row for every
-                                // header processed.
+                                // close. The figures are taken from the selected row being
+                                // processed.
                                 FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString()
-                                                              + " 币别:" + grvPoNo.GetFocusedRowCellValue("currency")
-                                                              + " 未付款:" + Convert.ToDouble(grvPoNo.GetFocusedRowCellValue("unpay_amount"));
+                                                              + " 币别:" + nRow["currency"]
+                                                              + " 未付款:" + Convert.ToDouble(nRow["unpay_amount"]);
                             }
                             else
                             {
                                 FrmAccountCancel.marks = tempRow["force_finish_note"].ToString()
                                                        + "\r\n" + CCltUtil.GetServerTime().ToShortDateString()
-                                                       + " 币别:" + grvPoNo.GetFocusedRowCellValue("currency")
-                                                       + " 未付款:" + Convert.ToDouble(grvPoNo.GetFocusedRowCellValue("unpay_amount"));
+                                                       + " 币别:" + nRow["currency"]
+                                                       + " 未付款:" + Convert.ToDouble(nRow["unpay_amount"]);
                             }
                             // The shared dialog is relabelled each time it is shown, because the
                             // force-close handler sets its own captions on the same instance.

@@ -128,6 +128,35 @@ namespace PrivoVik.Tests.Finance
             summary.Close();
         }
 
+        // With another order focused, forcing the ticked order finished notes that order's own unpaid amount.
+        [Fact]
+        public void PayableSummaryNotesTheTickedOrdersOwnUnpaidAmount()
+        {
+            Ui.Login("user-admin");
+            Form summary = Ui.Open("fi.AccountPaySummary");
+            Find(Ui.Get<GridView>(summary, "grvSupplier"), "supplier_id", "supp-1");
+            Ui.Call(summary, "grvSupplier_DoubleClick", null, EventArgs.Empty);
+            GridView orders = Ui.Get<GridView>(summary, "grvPoNo");
+            DataRow ticked = Find(orders, "po_id", "po-fi-2");
+            ticked["Selected"] = true;
+            Assert.NotEqual(ticked["unpay_amount"], Find(orders, "po_id", "po-fi-1")["unpay_amount"]);
+            PrivoVik.Common.IBizBase po = Ui.Proxy("PrivoVik.SCM.Server.CBizScmPoHeader");
+            object[] before = po.SelectById("po-fi-2").Tables[0].Rows[0].ItemArray;
+            try
+            {
+                Ui.Dialogs(() => Ui.Click(summary, "btnCostFinish"), Reason("尾款放弃"));
+                Assert.EndsWith(" 未付款:" + Convert.ToDouble(ticked["unpay_amount"]) + " 强制结款原因:尾款放弃",
+                    SlipTests.Row("PrivoVik.SCM.Server.CBizScmPoHeader", "po-fi-2")["force_finish_note"].ToString());
+            }
+            finally
+            {
+                DataSet stored = po.SelectById("po-fi-2");
+                stored.Tables[0].Rows[0].ItemArray = before;
+                po.Update(stored);
+                summary.Close();
+            }
+        }
+
         // The sale query totals each order's receivable; the purchase pay status lists the supplier's orders.
         [Fact]
         public void QueriesTotalOrdersAndPurchasePayments()
