@@ -331,7 +331,7 @@ namespace PrivoVik.Finance.Client
             this.gridColumn104.Name = "gridColumn104";
             this.gridColumn104.OptionsColumn.ReadOnly = true;
             this.gridColumn104.SummaryItem.DisplayFormat = "{0:#,##0.##}";
-            this.gridColumn104.SummaryItem.FieldName = "paying_amount";
+            this.gridColumn104.SummaryItem.FieldName = "total_amount";
             this.gridColumn104.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gridColumn104.Visible = true;
             this.gridColumn104.VisibleIndex = 5;
