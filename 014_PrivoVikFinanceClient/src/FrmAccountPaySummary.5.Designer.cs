@@ -56,14 +56,14 @@ namespace PrivoVik.Finance.Client
                             poHeaderdr = ds.Tables[0].Rows[i];
                             if (poHeaderdr["force_finish_note"].ToString().Trim() == "")
                             {
-                                this.FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + grvPoNo.GetFocusedRowCellValue("currency") + " 未开票金额:" +
-                                    Convert.ToDouble(grvPoNo.GetFocusedRowCellValue("un_invoice_amount"));
+                                this.FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + dr["currency"] + " 未开票金额:" +
+                                    Convert.ToDouble(dr["un_invoice_amount"]);
                             }
                             else
                             {
                                 this.FrmAccountCancel.marks = poHeaderdr["force_finish_note"].ToString()
-                                     + "\r\n" + CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + grvPoNo.GetFocusedRowCellValue("currency") + " 未开票金额:" +
-                                    Convert.ToDouble(grvPoNo.GetFocusedRowCellValue("un_invoice_amount")); 
+                                     + "\r\n" + CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + dr["currency"] + " 未开票金额:" +
+                                    Convert.ToDouble(dr["un_invoice_amount"]); 
                             }
 
                             this.FrmAccountCancel.Text = "强制结票";
@@ -113,14 +113,14 @@ namespace PrivoVik.Finance.Client
                             poheadrDr = ds.Tables[0].Rows[i];
 							if (poheadrDr["force_finish_note"].ToString().Trim() == "")
 							{
-								this.FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + grvPoNo.GetFocusedRowCellValue("currency") + " 未开票金额:" +
-									Convert.ToDouble(grvPoNo.GetFocusedRowCellValue("un_invoice_amount"));
+								this.FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + dr["currency"] + " 未开票金额:" +
+									Convert.ToDouble(dr["un_invoice_amount"]);
 							}
 							else
 							{
 								this.FrmAccountCancel.marks = poheadrDr["force_finish_note"].ToString() 
-									+ "\r\n" + CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + grvPoNo.GetFocusedRowCellValue("currency") + " 未开票金额:" +
-									Convert.ToDouble(grvPoNo.GetFocusedRowCellValue("un_invoice_amount"));
+									+ "\r\n" + CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + dr["currency"] + " 未开票金额:" +
+									Convert.ToDouble(dr["un_invoice_amount"]);
 							}
 
 							this.FrmAccountCancel.Text = "强制撤销结票";
@@ -250,8 +250,10 @@ namespace PrivoVik.Finance.Client
 					} 
 				}
 			}
-			catch
-			{}
+			catch (Exception ex)
+			{
+				CMsgUtil.ShowMessage(ex.Message);
+			}
 		}
 		#endregion
 
