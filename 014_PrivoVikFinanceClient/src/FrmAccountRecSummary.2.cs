@@ -112,6 +112,7 @@ namespace PrivoVik.Finance.Client
                 label14.Visible = true;
                 this.btnSoNo.Visible = true;
                 this.btnSearch.Visible = true;
+                gpbNO.Visible = true;
 
                 // Close, reopen, voucher and statement actions are enabled only on this tab. Their
                 // handlers act only on tab index 1 or on grvSoNo.
@@ -276,11 +277,11 @@ namespace PrivoVik.Finance.Client
                                 // reads as the server date followed by " 币别:USD 未收款:1500.5".
                                 if (dr["force_finish_note"].ToString().Trim() == "")
                                 {
-                                    this.FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + this.grvSoNo.GetFocusedRowCellValue("currency") + " 未收款:" + Convert.ToDouble(this.grvSoNo.GetFocusedRowCellValue("un_receive_amount"));
+                                    this.FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + drs["currency"] + " 未收款:" + Convert.ToDouble(drs["un_receive_amount"]);
                                 }
                                 else
                                 {
-                                    this.FrmAccountCancel.marks = dr["force_finish_note"].ToString() + "\r\n" + CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + this.grvSoNo.GetFocusedRowCellValue("currency") + " 未收款:" + Convert.ToDouble(this.grvSoNo.GetFocusedRowCellValue("un_receive_amount"));
+                                    this.FrmAccountCancel.marks = dr["force_finish_note"].ToString() + "\r\n" + CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + drs["currency"] + " 未收款:" + Convert.ToDouble(drs["un_receive_amount"]);
                                 }
                                 this.FrmAccountCancel.Text = "强制结款";
                                 this.FrmAccountCancel.text1 = "结款备注:";
@@ -339,11 +340,11 @@ namespace PrivoVik.Finance.Client
 
                                 if (dr["force_finish_note"].ToString().Trim() == "")
                                 {
-                                    this.FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + this.grvSoNo.GetFocusedRowCellValue("currency") + " 未收款:" + Convert.ToDouble(this.grvSoNo.GetFocusedRowCellValue("un_receive_amount"));
+                                    this.FrmAccountCancel.marks = CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + drs["currency"] + " 未收款:" + Convert.ToDouble(drs["un_receive_amount"]);
                                 }
                                 else
                                 {
-                                    this.FrmAccountCancel.marks = dr["force_finish_note"].ToString() + "\r\n" + CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + this.grvSoNo.GetFocusedRowCellValue("currency") + " 未收款:" + Convert.ToDouble(this.grvSoNo.GetFocusedRowCellValue("un_receive_amount"));
+                                    this.FrmAccountCancel.marks = dr["force_finish_note"].ToString() + "\r\n" + CCltUtil.GetServerTime().ToShortDateString() + " 币别:" + drs["currency"] + " 未收款:" + Convert.ToDouble(drs["un_receive_amount"]);
                                 }
                                 this.FrmAccountCancel.Captionname = "撤销结款";
                                 this.FrmAccountCancel.text1 = "撤销备注:";
@@ -480,7 +481,7 @@ namespace PrivoVik.Finance.Client
         private void btnExoprtGridData_Click(object sender, EventArgs e)
         {
             GridView grv = null;
-            // Any exception during export is swallowed with no message.
+            // Any exception during export is shown to the user as a message.
             try
             {
                 int tabIndex = this.tbcPurchase.SelectedTabPageIndex;
@@ -524,8 +525,9 @@ namespace PrivoVik.Finance.Client
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                CMsgUtil.ShowMessage(ex.Message);
             }
 
         }
