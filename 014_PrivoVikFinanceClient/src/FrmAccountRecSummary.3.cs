@@ -976,7 +976,7 @@ namespace PrivoVik.Finance.Client
             this.gridColumn157.Name = "gridColumn157";
             this.gridColumn157.OptionsColumn.ReadOnly = true;
             this.gridColumn157.SummaryItem.DisplayFormat = "{0:#,##0.##}";
-            this.gridColumn157.SummaryItem.FieldName = "cur_receive_amount";
+            this.gridColumn157.SummaryItem.FieldName = "cash_amount_rmb";
             this.gridColumn157.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gridColumn157.Visible = true;
             this.gridColumn157.VisibleIndex = 6;
