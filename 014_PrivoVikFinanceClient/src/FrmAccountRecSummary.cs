@@ -801,8 +801,8 @@ namespace PrivoVik.Finance.Client
             string so_no = "";
             string Slip_id = "";
             // If no order row is focused, GetDataRow returns null and the first read throws. That
-            // and any other failure is swallowed, so no statement form opens and this method shows
-            // no message.
+            // and any other failure stops generation, so no statement form opens and the error
+            // message is shown.
             try
             {
                 // Cleared first so header and detail rows from an earlier generation are not
@@ -861,8 +861,9 @@ namespace PrivoVik.Finance.Client
                 FrmFiSlipEdit.mDsSlip = DsSlip; 
                 NavigateForm("fi.FiSlipEdit", "action=NewByGenerate");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -961,8 +962,13 @@ namespace PrivoVik.Finance.Client
 
         private void pgcCust_PageClick(int pageIndex)
         {
-            // Paging the customer grid goes through the flag "a" path. That path sends no customer
-            // or over-zero criterion and clears the drill-down filters.
+            // After a search-button query, paging keeps its customer and over-zero criteria.
+            // Otherwise paging goes through the flag "a" path, which clears the drill-down filters.
+            if (flag == "b")
+            {
+                SearchCustAccRec();
+                return;
+            }
             flag = "a";
             SearchData(flag);   
         }
@@ -981,6 +987,10 @@ namespace PrivoVik.Finance.Client
 
         private void pgcShipDetails_PageClick(int pageIndex)
         {
+            if (grvShipHeader.FocusedRowHandle < 0)
+            {
+                return;
+            }
             SearchShipSku();
         }
 
