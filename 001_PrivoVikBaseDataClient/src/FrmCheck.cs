@@ -408,20 +408,9 @@ namespace PrivoVik.BaseData.Client
 
                 // GetChanges returns every pending change, so unsaved adds and edits go to the
                 // server with this delete.
-                int excpSeq = CExceptionUtil.BeginException();
-                try
+                if (!_SaveData() && drDel.RowState == DataRowState.Deleted)
                 {
-                    ObjCheck.Update(dsCheck.GetChanges());
-                    dsCheck.AcceptChanges();
-                    CExceptionUtil.EndException(excpSeq);
-                }
-                catch (Exception err)
-                {
-                    if (drDel.RowState == DataRowState.Deleted)
-                    {
-                        drDel.RejectChanges();
-                    }
-                    CExceptionUtil.ShowError(excpSeq, err);
+                    drDel.RejectChanges();
                 }
 
             }
