@@ -370,6 +370,7 @@ namespace PrivoVik.Finance.Client
             FrmSelectPo fp = new FrmSelectPo();
             if (fp.ShowDialog() == DialogResult.OK)
                 btnPoNo.EditValue = fp.strpono;
+            fp.Dispose();
         }
 
         private void btnSoNo_Click(object sender, EventArgs e)
@@ -377,6 +378,7 @@ namespace PrivoVik.Finance.Client
             FrmSelectSo fp = new FrmSelectSo();
             if (fp.ShowDialog() == DialogResult.OK)
                 btnSoNo.EditValue = fp.strSoNo;
+            fp.Dispose();
         }
 
         private void tbcPurchase_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)

@@ -71,6 +71,7 @@ namespace PrivoVik.Finance.Client
             FrmSelectSo frmses = new FrmSelectSo();             
             if (frmses.ShowDialog() == DialogResult.OK)            
                this.btnSoNo.EditValue=frmses.strSoNo;
+            frmses.Dispose();
         }
 
         #endregion

@@ -446,7 +446,9 @@ namespace PrivoVik.Finance.Client
 
             }
             // 动态订阅DataTable单列的ColumnChanged事件
+            dsFiPayFreight.Tables["fi_apply_pay"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             dsFiPayFreight.Tables["fi_apply_pay"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
+            dsFiPayFreight.Tables["fi_apply_pay_detail"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             dsFiPayFreight.Tables["fi_apply_pay_detail"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
         }
 
@@ -635,6 +637,12 @@ namespace PrivoVik.Finance.Client
                 if (result == DialogResult.Yes)
                 {
                     this.SaveData();
+
+                    // A failed save leaves the changes pending, so the form stays open.
+                    if (this.DsFiApplyPay.HasChanges())
+                    {
+                        return false;
+                    }
                 }
                 else if (result == DialogResult.No)
                 {
@@ -676,7 +684,7 @@ namespace PrivoVik.Finance.Client
                 bindingManager.EndCurrentEdit();
             }
 
-            bindingManager = this.BindingContext[this.DsFiApplyPay, "fi_apply_pay"];
+            bindingManager = this.BindingContext[this.DsFiApplyPay, "fi_apply_pay_detail"];
 
             // 结束上一条编辑
             if (bindingManager != null && bindingManager.Count > 0)
@@ -698,6 +706,7 @@ namespace PrivoVik.Finance.Client
             {
                 if (!this.CanClose())
                 {
+                    CExceptionUtil.EndException(waitingFormId);
                     return;
                 }
 
@@ -886,6 +895,11 @@ namespace PrivoVik.Finance.Client
             }
             catch (Exception ex)
             {
+                // The header is restored to its last saved values so the form can show it again.
+                if (this.CurrentRow != null)
+                {
+                    this.CurrentRow.RejectChanges();
+                }
                 CExceptionUtil.ShowError(waitingFormId, ex);
             }
 
@@ -1030,6 +1044,11 @@ namespace PrivoVik.Finance.Client
                 return;
             }
 
+            object oldConfirmed = this.CurrentRow["confirmed"];
+            object oldConfirmedUserId = this.CurrentRow["confirmed_user_id"];
+            object oldConfirmedUserName = this.CurrentRow["confirmed_user_name"];
+            object oldConfirmedDate = this.CurrentRow["confirmed_date"];
+
             try
             {
                 this.CurrentRow.BeginEdit();
@@ -1052,6 +1071,11 @@ namespace PrivoVik.Finance.Client
             }
             catch (Exception ex)
             {
+                this.CurrentRow.CancelEdit();
+                this.CurrentRow["confirmed"] = oldConfirmed;
+                this.CurrentRow["confirmed_user_id"] = oldConfirmedUserId;
+                this.CurrentRow["confirmed_user_name"] = oldConfirmedUserName;
+                this.CurrentRow["confirmed_date"] = oldConfirmedDate;
                 CMsgUtil.ShowMessage("审核失败:'" + ex.Message.ToString() + "'");
             }
         }
@@ -1062,6 +1086,7 @@ namespace PrivoVik.Finance.Client
             {
                 return;
             }
+            object oldPayFinishFlag = this.CurrentRow["pay_finish_flag"];
             try
             {
                 if (this.IsPayFinish)
@@ -1091,8 +1116,10 @@ namespace PrivoVik.Finance.Client
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                this.CurrentRow["pay_finish_flag"] = oldPayFinishFlag;
+                CMsgUtil.ShowMessage("结款失败:'" + ex.Message.ToString() + "'");
             }
         }
 
@@ -1181,6 +1208,9 @@ namespace PrivoVik.Finance.Client
             // The flag keeps those writes from re-entering this handler.
             this.headerColumnChangedEnable = false;
 
+            try
+            {
+
             switch (e.Column.ColumnName)
             {
                 case "supplier_id": //供应商
@@ -1244,8 +1274,11 @@ namespace PrivoVik.Finance.Client
             }
 
             e.Row.EndEdit();
-
-            this.headerColumnChangedEnable = true;
+            }
+            finally
+            {
+                this.headerColumnChangedEnable = true;
+            }
         }
 
         /// <summary>
@@ -1272,10 +1305,13 @@ namespace PrivoVik.Finance.Client
             {
                 case "apply_pay_amount": //本次付款
                     // warning_amount is unpay_amount minus po_apply_amount minus this line's
-                    // apply_pay_amount. For example, 1000 - 300 - 200 = 500. Convert.ToDecimal
-                    // throws on DBNull, so all three columns must hold values, as rows added from
-                    // a chosen contract do.
-                    e.Row["warning_amount"] = Convert.ToDecimal(e.Row["unpay_amount"])- Convert.ToDecimal(e.Row["po_apply_amount"]) - Convert.ToDecimal(e.Row["apply_pay_amount"]); 
+                    // apply_pay_amount. For example, 1000 - 300 - 200 = 500. It is computed only
+                    // when both contract amounts hold values, as on rows added from a chosen
+                    // contract. A cleared apply_pay_amount counts as 0.
+                    if (e.Row["unpay_amount"] != DBNull.Value && e.Row["po_apply_amount"] != DBNull.Value)
+                    {
+                        e.Row["warning_amount"] = Convert.ToDecimal(e.Row["unpay_amount"]) - Convert.ToDecimal(e.Row["po_apply_amount"]) - Convert.ToDecimal(e.Row["apply_pay_amount"] == DBNull.Value ? (object)0 : e.Row["apply_pay_amount"]);
+                    }
                     ComputeBillAmount();
                     break;
                 case "approve_pay_amount"://核准
@@ -1335,7 +1371,8 @@ namespace PrivoVik.Finance.Client
                 return;
             }
 
-            FrmSelectPoAccountPay frm = new FrmSelectPoAccountPay();
+            using (FrmSelectPoAccountPay frm = new FrmSelectPoAccountPay())
+            {
 
             frm.SupplierId = lueSupplier.KeyValue.ToString();
             frm.SupplierName = lueSupplier.TextValue.ToString();
@@ -1391,6 +1428,7 @@ namespace PrivoVik.Finance.Client
 
                     this.grvApply.RefreshData();
                 }
+            }
             }
         }
 

@@ -243,5 +243,19 @@ namespace PrivoVik.Tests.Finance
             Assert.Equal("T", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["confirmed"]);
             Ui.Dialogs(() => edit.Close());
         }
+
+        // An amount typed on a blank application line (no contract picked yet) counts in the saved total.
+        [Fact]
+        public void AmountOnABlankApplicationLineCountsInTheTotal()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.ApplyPayEdit", "action=new");
+            Ui.Click(edit, "btnAddDetail");
+            PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(Ui.Get<GridView>(edit, "grvApply"), "apply_pay_amount", "300");
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ui.Answer(DialogResult.OK)).Single());
+            string id = Ui.Get<DataSet>(edit, "DsFiApplyPay").Tables["fi_apply_pay"].Rows[0]["apply_pay_id"].ToString();
+            Assert.Equal(300m, SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["apply_amount"]);
+            Ui.Dialogs(() => edit.Close());
+        }
     }
 }
