@@ -552,6 +552,8 @@ namespace PrivoVik.Finance.Client
 			if(ht.Count > 0)
 				{
 				if(ht.Contains("confirmed")) this.chkConfirm.EditValue = ht["confirmed"].ToString();
+				if(ht.Contains("confrimed")) this.chkConfirm.EditValue = ht["confrimed"].ToString();
+				if(ht.Contains("pay_finish")) this.chkPayFinish.EditValue = ht["pay_finish"].ToString();
 				if(ht.Contains("supplier_id")) this.lueSupplier.KeyValue = ht["supplier_id"].ToString();
 				if(ht.Contains("apply_user_id")) this.lueApplyUser.KeyValue = ht["apply_user_id"].ToString();
 				if(ht.Contains("apply_pay_no")) this.txtApplyPayNo.EditValue = ht["apply_pay_no"].ToString();
