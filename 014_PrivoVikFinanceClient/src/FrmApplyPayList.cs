@@ -754,6 +754,7 @@ namespace PrivoVik.Finance.Client
                 this.grdBill.DataMember = "fi_apply_pay";
                 this.grvBill.BestFitColumns();
                 // Keeps alConfirmIds and alUnconfirmIds in step with the Selected checkbox.
+                this.DsFiApplyPay.Tables["fi_apply_pay"].ColumnChanged -= new DataColumnChangeEventHandler(this.FrmPayFreightList_ColumnChanged);
                 this.DsFiApplyPay.Tables["fi_apply_pay"].ColumnChanged += new DataColumnChangeEventHandler(this.FrmPayFreightList_ColumnChanged);
             }
             // The record count is the first cell of the third table. If it is missing or not a
@@ -762,7 +763,10 @@ namespace PrivoVik.Finance.Client
             catch { }
             // Merge brought table_count into the typed dataset. It is removed once read, and the
             // next merge adds it again.
-            this.DsFiApplyPay.Tables.Remove(this.DsFiApplyPay.Tables["table_count"]);
+            if (this.DsFiApplyPay.Tables.Contains("table_count"))
+            {
+                this.DsFiApplyPay.Tables.Remove(this.DsFiApplyPay.Tables["table_count"]);
+            }
         }
 
         /// <summary>
@@ -773,7 +777,7 @@ namespace PrivoVik.Finance.Client
         {
             EndEdit();
             bool issel = false;
-            for (int i = 0; i < this.DsFiApplyPay.Tables[0].Rows.Count; i++)
+            for (int i = 0; i < this.grvBill.RowCount; i++)
             {
                 if (this.grvBill.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
@@ -789,7 +793,7 @@ namespace PrivoVik.Finance.Client
             {
                 int i;
                 string conby;
-                for (i = 0; i < this.DsFiApplyPay.Tables[0].Rows.Count; i++)
+                for (i = 0; i < this.grvBill.RowCount; i++)
                 {
                     if (this.grvBill.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -805,7 +809,7 @@ namespace PrivoVik.Finance.Client
                 // Ids are prepended, each with a trailing ";". Selecting ids 5 then 9 gives
                 // "9;5;".
                 string filter = "";
-                for (i = 0; i < this.DsFiApplyPay.Tables[0].Rows.Count; i++)
+                for (i = 0; i < this.grvBill.RowCount; i++)
                 {
                     if (this.grvBill.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -849,7 +853,7 @@ namespace PrivoVik.Finance.Client
             {
                 int i;
                 string conby;
-                for (i = 0; i < this.DsFiApplyPay.Tables[0].Rows.Count; i++)
+                for (i = 0; i < this.grvBill.RowCount; i++)
                 {
                     if (this.grvBill.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -862,7 +866,7 @@ namespace PrivoVik.Finance.Client
                     }
                 }
                 string filter = "";
-                for (i = 0; i < this.DsFiApplyPay.Tables[0].Rows.Count; i++)
+                for (i = 0; i < this.grvBill.RowCount; i++)
                 {
                     if (this.grvBill.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {

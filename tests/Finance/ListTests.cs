@@ -153,6 +153,22 @@ namespace PrivoVik.Tests.Finance
             list.Close();
         }
 
+        // After an application is deleted from the list, another one ticked is still confirmed there.
+        [Fact]
+        public void ApplicationListConfirmsAfterADelete()
+        {
+            Ui.Login("user-admin");
+            Func<string> apply = () => NewDoc("fi_apply_pay", null, "apply_pay_id",
+                new object[] { "apply_pay_no", "AP-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "supp-1", "apply_date", DateTime.Today, "confirmed", "F" });
+            string gone = apply(), kept = apply();
+            Form list = Ui.Open("fi.ApplyPayList");
+            GridView view = Ui.Get<GridView>(list, "grvBill");
+            Assert.Contains("删除成功", Act(list, view, "apply_pay_id", gone, "btnDelete", Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
+            Assert.Contains("审核成功", Act(list, view, "apply_pay_id", kept, "btnConfirm"));
+            Assert.Equal("T", SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", kept)["confirmed"]);
+            list.Close();
+        }
+
         // Order costs are checked from their list; a checked cost is not deleted.
         [Fact]
         public void OrderCostIsCheckedAndKept()
