@@ -96,7 +96,7 @@ namespace PrivoVik.Finance.Client
                     // This appends "check_user_id|T" to the stored filter. On first load _filter
                     // is null, so the request is just that key. It is then stored, so later
                     // refreshes keep it.
-                    _SearchData(_filter + "check_user_id|T"); 
+                    _SearchData(string.IsNullOrEmpty(_filter) ? "check_user_id|T" : _filter + ";check_user_id|T");
                     RefreshControlState();
                     break;
                 default:
