@@ -111,6 +111,8 @@ namespace PrivoVik.Finance.Client
 			}
 		}
 
+		DataRow m_receSlipRow;
+
 		IBizBase mBizReceMoney;
 		IBizBase BizReceMoney
 		{
@@ -305,7 +307,7 @@ namespace PrivoVik.Finance.Client
 			{
 				// ToString().ToUpper() == "TRUE" matches both a bool true and the text "True".
 				// DBNull gives "", so that row counts as not selected.
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
 					m_flag = true;
 				}
@@ -319,9 +321,9 @@ namespace PrivoVik.Finance.Client
 			// action.
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
-					string op_user_id = this.grvslip.GetDataRow(i)["op_user_id"].ToString();
+					string op_user_id = this.DSSlip.Tables[0].Rows[i]["op_user_id"].ToString();
 					if (op_user_id == "")
 					{
 						CMsgUtil.ShowMessage("请选择已认领的记录");
@@ -333,9 +335,9 @@ namespace PrivoVik.Finance.Client
 			// released.
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
-					string confirm_user_id = this.grvslip.GetDataRow(i)["confirm_user_id"].ToString();
+					string confirm_user_id = this.DSSlip.Tables[0].Rows[i]["confirm_user_id"].ToString();
 					if (confirm_user_id != "")
 					{
 						CMsgUtil.ShowMessage("请先选择取消确认");
@@ -346,11 +348,11 @@ namespace PrivoVik.Finance.Client
 			string m_operation_id = string.Empty;
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
 					// Each id goes in front of the previous ones, so ticking A then B sends
 					// "B;A;": reverse order with a trailing separator.
-					m_operation_id = this.grvslip.GetDataRow(i)["slip_id"].ToString() + ";" + m_operation_id;
+					m_operation_id = this.DSSlip.Tables[0].Rows[i]["slip_id"].ToString() + ";" + m_operation_id;
 				}				
 			}	
 
@@ -374,7 +376,7 @@ namespace PrivoVik.Finance.Client
 			bool m_flag = false;
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
 					m_flag = true;
 				}
@@ -386,9 +388,9 @@ namespace PrivoVik.Finance.Client
 			}
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
-					string op_user_id = this.grvslip.GetDataRow(i)["op_user_id"].ToString();
+					string op_user_id = this.DSSlip.Tables[0].Rows[i]["op_user_id"].ToString();
 					if (op_user_id == "")
 					{
 						CMsgUtil.ShowMessage("请选择已认领的记录");
@@ -398,9 +400,9 @@ namespace PrivoVik.Finance.Client
 			}
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
-					string confirm_user_id = this.grvslip.GetDataRow(i)["confirm_user_id"].ToString();
+					string confirm_user_id = this.DSSlip.Tables[0].Rows[i]["confirm_user_id"].ToString();
 					if (confirm_user_id != "")
 					{
 						CMsgUtil.ShowMessage("请选择未确认的数据");
@@ -411,18 +413,25 @@ namespace PrivoVik.Finance.Client
 			string m_operation_id = string.Empty;
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
-					m_operation_id = this.grvslip.GetDataRow(i)["slip_id"].ToString() + ";" + m_operation_id;
+					m_operation_id = this.DSSlip.Tables[0].Rows[i]["slip_id"].ToString() + ";" + m_operation_id;
 				}				
 			}	
 
-			// SaveReceMoney reads the focused row, so it must run before RefreshData replaces the
+			// SaveReceMoney reads each ticked row, so it must run before RefreshData replaces the
 			// grid's data. If saving fails, the error is only shown; the Affirm already done stays
 			// in place.
 			if(BizSlipOp.Affirm(m_operation_id))
 			{
-				SaveReceMoney();
+				for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
+				{
+					if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
+					{
+						m_receSlipRow = this.DSSlip.Tables[0].Rows[i];
+						SaveReceMoney();
+					}
+				}
 				RefreshData();
 				CMsgUtil.ShowMessage("确认成功");
 			}
@@ -431,7 +440,7 @@ namespace PrivoVik.Finance.Client
 
 
 		/// <summary>
-		/// Builds one receipt record from the focused grid row and sends it to the server. Clear
+		/// Builds one receipt record from m_receSlipRow and sends it to the server. Clear
 		/// first, so GetChanges contains only this new row.
 		/// </summary>
 		private void SaveReceMoney()
@@ -439,20 +448,20 @@ namespace PrivoVik.Finance.Client
 			dsReceMoney.Clear();
 			DataRow newRow = this.dsReceMoney.InnerTable.NewRow();
 			newRow["rece_id"] = CUtil.NewId();
-			newRow["slip_id"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["slip_id"].ToString();
-			newRow["cust_id"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["cust_id"].ToString();
-			newRow["cust_name"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["cust_name"].ToString();
+			newRow["slip_id"] = m_receSlipRow["slip_id"].ToString();
+			newRow["cust_id"] = m_receSlipRow["cust_id"].ToString();
+			newRow["cust_name"] = m_receSlipRow["cust_name"].ToString();
 			// A null amount or rate is stored as zero instead of DBNull.
-			newRow["gross_amount"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["gross_amount"] == DBNull.Value ? "0" : this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["gross_amount"].ToString();
-			newRow["net_amount"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["net_amount"] == DBNull.Value ? " 0": this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["net_amount"].ToString();
-			newRow["currency"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["currency"].ToString();
-			newRow["chgrate"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["chgrate"]==DBNull.Value?"0":this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["chgrate"].ToString();
-			newRow["date"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["slip_date"].ToString();
-			newRow["op_office_id"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["op_office_id"].ToString();
-			newRow["op_user_id"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["op_user_id"].ToString();
-			newRow["op_office_name"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["op_office_name"].ToString();
-			newRow["op_user_name"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["op_user_name"].ToString();	
-			newRow["payterm"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["payterm"].ToString();	
+			newRow["gross_amount"] = m_receSlipRow["gross_amount"] == DBNull.Value ? "0" : m_receSlipRow["gross_amount"].ToString();
+			newRow["net_amount"] = m_receSlipRow["net_amount"] == DBNull.Value ? " 0": m_receSlipRow["net_amount"].ToString();
+			newRow["currency"] = m_receSlipRow["currency"].ToString();
+			newRow["chgrate"] = m_receSlipRow["chgrate"]==DBNull.Value?"0":m_receSlipRow["chgrate"].ToString();
+			newRow["date"] = m_receSlipRow["slip_date"].ToString();
+			newRow["op_office_id"] = m_receSlipRow["op_office_id"].ToString();
+			newRow["op_user_id"] = m_receSlipRow["op_user_id"].ToString();
+			newRow["op_office_name"] = m_receSlipRow["op_office_name"].ToString();
+			newRow["op_user_name"] = m_receSlipRow["op_user_name"].ToString();
+			newRow["payterm"] = m_receSlipRow["payterm"].ToString();
 			// The direction, lock flag and local currency are fixed here and are not read from the
 			// slip.
 			newRow["inout_type"] = "1";
@@ -460,13 +469,13 @@ namespace PrivoVik.Finance.Client
 			newRow["local_currency"] = "RMB";
 			// local_amount and bank_amount are set only when the slip has a value, so otherwise
 			// the new row keeps the column default.
-			if (this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["local_amount"].ToString() != "")
+			if (m_receSlipRow["local_amount"].ToString() != "")
 			{
-				newRow["local_amount"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["local_amount"].ToString();
+				newRow["local_amount"] = m_receSlipRow["local_amount"].ToString();
 			}
-			if (this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["bank_amount"].ToString() != "")
+			if (m_receSlipRow["bank_amount"].ToString() != "")
 			{
-				newRow["bank_amount"] = this.grvslip.GetDataRow(this.grvslip.FocusedRowHandle)["bank_amount"].ToString(); 
+				newRow["bank_amount"] = m_receSlipRow["bank_amount"].ToString();
 			}
 			newRow.EndEdit();
 			dsReceMoney.InnerTable.Rows.Add(newRow);
@@ -499,7 +508,7 @@ namespace PrivoVik.Finance.Client
 			bool m_flag = false;
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
 					m_flag = true;
 				}
@@ -512,9 +521,9 @@ namespace PrivoVik.Finance.Client
 
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
-					string confirm_user_id = this.grvslip.GetDataRow(i)["confirm_user_id"].ToString();
+					string confirm_user_id = this.DSSlip.Tables[0].Rows[i]["confirm_user_id"].ToString();
 					if (confirm_user_id == "")
 					{
 						CMsgUtil.ShowMessage("请选择已确认的数据");
@@ -524,16 +533,15 @@ namespace PrivoVik.Finance.Client
 			}
 
 			string m_operation_id = string.Empty;
-			// Row positions are kept so the same positions can be ticked again after the reload.
-			// Example: rows 0 and 3 become ticked again even if the reload puts different slips
-			// there.
-			List<int> m_intDataRow = new List<int>();
+			// Slip ids are kept so the same slips can be ticked again after the reload, wherever
+			// the reload puts them.
+			List<string> m_strSlipId = new List<string>();
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
-					m_operation_id = this.grvslip.GetDataRow(i)["slip_id"].ToString() + ";" + m_operation_id;
-					m_intDataRow.Add(i);
+					m_operation_id = this.DSSlip.Tables[0].Rows[i]["slip_id"].ToString() + ";" + m_operation_id;
+					m_strSlipId.Add(this.DSSlip.Tables[0].Rows[i]["slip_id"].ToString());
 				}				
 			}	
 
@@ -544,9 +552,12 @@ namespace PrivoVik.Finance.Client
 				this.BizSlipOp.DelectReceMoney(m_operation_id);
 				RefreshData();
 
-				foreach (int m_row in m_intDataRow.ToArray())
+				for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 				{
-					this.grvslip.GetDataRow(m_row)["Selected"] = "True";
+					if(m_strSlipId.Contains(this.DSSlip.Tables[0].Rows[i]["slip_id"].ToString()))
+					{
+						this.DSSlip.Tables[0].Rows[i]["Selected"] = true;
+					}
 				}					
 
 				CMsgUtil.ShowMessage("取消确认成功");
@@ -665,7 +676,7 @@ namespace PrivoVik.Finance.Client
 			bool m_flag = false;
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
 					m_flag = true;
 				}
@@ -677,9 +688,9 @@ namespace PrivoVik.Finance.Client
 			}
 			for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 			{
-				if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+				if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 				{
-					str_op_user_name = this.grvslip.GetDataRow(i)["op_user_name"].ToString();
+					str_op_user_name = this.DSSlip.Tables[0].Rows[i]["op_user_name"].ToString();
 					if (str_op_user_name.ToString() != "")
 					{
 						CMsgUtil.ShowMessage("对不起，认领过的数据不能删除！");
@@ -696,9 +707,9 @@ namespace PrivoVik.Finance.Client
 				string m_slip_id = string.Empty;
 				for(int i=0; i<this.DSSlip.Tables[0].Rows.Count;i++)
 				{
-					if(this.grvslip.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
+					if(this.DSSlip.Tables[0].Rows[i]["Selected"].ToString().ToUpper() == "TRUE")
 					{
-						m_slip_id = this.grvslip.GetDataRow(i)["slip_id"].ToString() + ";" + m_slip_id;
+						m_slip_id = this.DSSlip.Tables[0].Rows[i]["slip_id"].ToString() + ";" + m_slip_id;
 					}				
 				}	
 				BizSlipOp.DeleteSlip(m_slip_id);

@@ -128,6 +128,22 @@ namespace PrivoVik.Tests.Finance
             Assert.Equal(1, view.RowCount);
             list.Close();
         }
+
+        // Confirming several ticked slips books a receipt for each of them, not only for the focused one.
+        [Fact]
+        public void SlipListConfirmBooksAReceiptForEachTickedSlip()
+        {
+            Ui.Login("user-admin");
+            string no = "SL-T3-" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            string[] ids = { NewSlip(no + "A", "user-admin"), NewSlip(no + "B", "user-admin") };
+            Form list = Ui.Open("fi.FiSlip");
+            GridView view = Ui.Get<GridView>(list, "grvslip");
+            Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => Ui.Later(f, () => { Ui.Get<Control>(f, "txtslip_no").Text = no; Ui.Click(f, "btnOK"); }));
+            foreach (string id in ids) Tick(view, "slip_id", id);
+            Assert.Contains("确认成功", Ui.Dialogs(() => Ui.Click(list, "btnClaimConfirm"), Ui.Answer(DialogResult.OK)).Single());
+            foreach (string id in ids) Assert.Single(Ui.Rows("PrivoVik.Finance.Server.CBizFiRecemoney", "slip_id", id).Rows);
+            list.Close();
+        }
     
         /// <summary>The posting rows (fi_recemoney_item) of a document.</summary>
         internal static DataRow[] Postings(string docId)
