@@ -321,6 +321,7 @@ namespace PrivoVik.Finance.Client
             this.EndEdit();
             String str = string.Empty;
 
+            List<int> handles = new List<int>();
             // Any selected row that fails the check aborts the whole batch before the server is
             // called. Ids are prepended, so rows with ids A then B give "B;A;".
             for (int i = 0; i < this.grvHeader.RowCount; i++)
@@ -337,6 +338,7 @@ namespace PrivoVik.Finance.Client
                     else
                     {
                         str = this.grvHeader.GetDataRow(i)["slip_id"].ToString() + ";" + str;
+                        handles.Add(i);
                     }
                    
                 }
@@ -349,7 +351,11 @@ namespace PrivoVik.Finance.Client
 
                     // This has to run before the reload on the next line. SaveReceMoney reads the
                     // focused row handle, and the reload replaces the rows that handle points at.
-                    this.SaveReceMoney();
+                    foreach (int handle in handles)
+                    {
+                        this.grvHeader.FocusedRowHandle = handle;
+                        this.SaveReceMoney();
+                    }
                     this._SearchData(this.ParamString);
                     CMsgUtil.ShowMessage("确认成功");
                 }
@@ -603,13 +609,13 @@ namespace PrivoVik.Finance.Client
 
 
             String str = string.Empty;
-            List<int> arr = new List<int>();
+            List<string> arr = new List<string>();
             for (int i = 0; i < this.grvHeader.RowCount; i++)
             {
                 if (grvHeader.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
                     str = this.grvHeader.GetDataRow(i)["slip_id"].ToString() + ";" + str;
-                    arr.Add(i);
+                    arr.Add(this.grvHeader.GetDataRow(i)["slip_id"].ToString());
                 }
             }
             if (BizSlipOp.Cancelaffirm(str))
@@ -618,12 +624,16 @@ namespace PrivoVik.Finance.Client
                 // call's result is not checked.
                 BizSlipOp.DelectReceMoney(str);
                 RefreshData();
-                // Checkmarks are restored by row position captured before the refresh. This
-                // assumes the reloaded page still holds the same slips at the same positions.
-                foreach (int num in arr.ToArray())
+                // Checkmarks are restored by the slip ids captured before the refresh, on the
+                // reloaded rows that still hold those slips.
+                for (int i = 0; i < this.grvHeader.RowCount; i++)
                 {
-                    // Selected is a bool column, so the string "True" is converted on assignment.
-                    grvHeader.GetDataRow(num)["Selected"] = "True";
+                    DataRow dr = grvHeader.GetDataRow(i);
+                    if (dr != null && arr.Contains(dr["slip_id"].ToString()))
+                    {
+                        // Selected is a bool column, so the string "True" is converted on assignment.
+                        dr["Selected"] = "True";
+                    }
                 }
                 CMsgUtil.ShowMessage("取消确认成功");
             }
