@@ -114,19 +114,20 @@ namespace PrivoVik.Finance.Client
         }
 
         public static CDsFiSlip mDsSlip;
+        private CDsFiSlip m_DsSlip;
         private CDsFiSlip DsSlip
         {
             get
             {
                 // Built once with the cost and detail schemas merged in, so the three tables share
                 // one dataset and one binding context.
-                if (mDsSlip == null)
+                if (m_DsSlip == null)
                 {
-                    mDsSlip = new CDsFiSlip();
-                    mDsSlip.Merge(new CDsFiSlipcost());
-                    mDsSlip.Merge(new CDsFiSlipDetail());
+                    m_DsSlip = new CDsFiSlip();
+                    m_DsSlip.Merge(new CDsFiSlipcost());
+                    m_DsSlip.Merge(new CDsFiSlipDetail());
                 }
-                return mDsSlip;
+                return m_DsSlip;
             }
         }
 
@@ -272,11 +273,18 @@ namespace PrivoVik.Finance.Client
             RefreshControlState();
             // The calculation handlers are attached before Table_Changed, which removes itself
             // after its first call.
+            // Any earlier subscription is removed first so a reload does not attach them twice.
+            DsSlip.Tables["fi_slip"].ColumnChanged -= new DataColumnChangeEventHandler(Slip_ColumnChanged);
             DsSlip.Tables["fi_slip"].ColumnChanged += new DataColumnChangeEventHandler(Slip_ColumnChanged);
+            DsSlip.Tables["fi_slipcost"].ColumnChanged -= new DataColumnChangeEventHandler(SlipCost_ColumnChanged);
             DsSlip.Tables["fi_slipcost"].ColumnChanged += new DataColumnChangeEventHandler(SlipCost_ColumnChanged);
+            DsSlip.Tables["fi_slip_detail"].ColumnChanged -= new DataColumnChangeEventHandler(FiSlipDetail_ColumnChanged);
             DsSlip.Tables["fi_slip_detail"].ColumnChanged += new DataColumnChangeEventHandler(FiSlipDetail_ColumnChanged);
+            DsSlip.Tables["fi_slip"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             DsSlip.Tables["fi_slip"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
+            DsSlip.Tables["fi_slipcost"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             DsSlip.Tables["fi_slipcost"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
+            DsSlip.Tables["fi_slip_detail"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             DsSlip.Tables["fi_slip_detail"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed); 
         }
 
@@ -346,6 +354,13 @@ namespace PrivoVik.Finance.Client
                 // same args string. This comparison is case-sensitive, unlike the one for "new".
                 CopyData(mCurrentSlipId);
             }
+            else if (action == "NewByGenerate" && mDsSlip != null && CanClose())
+            {
+                // The receivable summary hands the slip it generated over in mDsSlip; this form
+                // shows a copy of its own.
+                this.DsSlip.Clear();
+                this.DsSlip.Merge(mDsSlip);
+            }
         }
         #endregion
 
@@ -357,6 +372,7 @@ namespace PrivoVik.Finance.Client
         private void IsCheckNegotiate()
         {
             DataRow dr = CurrentSlipRow;
+            if (dr == null) return;
             if (dr["confirm_user_name"].ToString() == "")
             {
                 btnRemind.Enabled = true;
@@ -416,10 +432,10 @@ namespace PrivoVik.Finance.Client
                 btnRemind.Enabled = true;
                 this.IsNew = false;
                 CMsgUtil.ShowMessage("保存成功");
+                // Runs only after a successful save. The reloaded slip is merged into the current
+                // dataset, so server values replace those in matching rows.
+                this.GetData(CurrentSlipRow["slip_id"].ToString());
             }
-            // Runs whether or not the save succeeded. The reloaded slip is merged into the current
-            // dataset, so server values replace those in matching rows.
-            this.GetData(CurrentSlipRow["slip_id"].ToString());
             RefreshControlState();
         }
 
@@ -435,8 +451,8 @@ namespace PrivoVik.Finance.Client
                 return false;
             }
             
-            // With nothing changed SaveData returns false, so Save shows no success message but
-            // still reloads.
+            // With nothing changed SaveData returns false, so Save shows no success message and
+            // does not reload.
             if (!this.DsSlip.HasChanges())
             {
                 return false;
@@ -746,7 +762,7 @@ namespace PrivoVik.Finance.Client
             DataRow drDest = this.DsSlip.Tables["fi_slipcost"].NewRow();
             // The copy gets a new cost_id and belongs to the current slip.
             drDest["cost_id"] = CUtil.NewId();
-            drDest["slip_id"] = mCurrentSlipId;
+            drDest["slip_id"] = CurrentSlipRow["slip_id"];
             drDest["costname_id"] = drSource["costname_id"];
             drDest["currency"] = drSource["currency"];
             drDest["amount"] = drSource["amount"];
@@ -776,8 +792,9 @@ namespace PrivoVik.Finance.Client
                 dr["slip_id"] = pKey;
 
                 // The creator becomes the current user with server time, and the confirmation user
-                // and date are cleared; other columns keep their copied values. Only the header
-                // row is re-keyed; rows of other tables in ds are merged as they come.
+                // and date and the slip number are cleared (saving draws a new number); other
+                // columns keep their copied values. Rows of other
+                // tables in ds are re-keyed to the new slip below.
                 foreach (DataColumn dc in ds.Tables[0].Columns)
                 {
                     if (dc.ColumnName == "slip_id")
@@ -794,9 +811,25 @@ namespace PrivoVik.Finance.Client
                         dr[dc.ColumnName] =  System.DBNull.Value;
                     else if (dc.ColumnName == "confirm_user_name")
                         dr[dc.ColumnName] = System.DBNull.Value;
+                    else if (dc.ColumnName == "slip_no")
+                        dr[dc.ColumnName] = System.DBNull.Value;
                     else
                         dr[dc.ColumnName] = dr[dc.ColumnName];
                     dr.EndEdit();
+                }
+
+                for (int t = 1; t < ds.Tables.Count; t++)
+                {
+                    foreach (DataRow drChild in ds.Tables[t].Rows)
+                    {
+                        drChild.SetAdded();
+                        if (ds.Tables[t].Columns.Contains("slip_id"))
+                            drChild["slip_id"] = pKey;
+                        if (ds.Tables[t].TableName == "fi_slipcost")
+                            drChild["cost_id"] = CUtil.NewId();
+                        if (ds.Tables[t].Columns.Contains("slip_detail_id"))
+                            drChild["slip_detail_id"] = CUtil.NewId();
+                    }
                 }
 
                 this.DsSlip.Merge(ds);
@@ -878,6 +911,8 @@ namespace PrivoVik.Finance.Client
         {
             if (CurrentSlipRow != null)
             {
+                object[] oldConfirm = { CurrentSlipRow["confirmed"], CurrentSlipRow["confirm_user_id"], CurrentSlipRow["confirm_user_name"], CurrentSlipRow["confirm_date"] };
+                bool saved = false;
                 try
                 {
                     CurrentSlipRow.BeginEdit();
@@ -888,6 +923,7 @@ namespace PrivoVik.Finance.Client
                     CurrentSlipRow.EndEdit();
 
                     BizSlipOp.SaveData(DsSlip);
+                    saved = true;
                     try
                     {
                         // action_type add on approval pairs with del in btnUnConfirm_Click. Errors
@@ -907,6 +943,15 @@ namespace PrivoVik.Finance.Client
                 }
                 catch
                 {
+                    if (!saved)
+                    {
+                        CurrentSlipRow.BeginEdit();
+                        CurrentSlipRow["confirmed"] = oldConfirm[0];
+                        CurrentSlipRow["confirm_user_id"] = oldConfirm[1];
+                        CurrentSlipRow["confirm_user_name"] = oldConfirm[2];
+                        CurrentSlipRow["confirm_date"] = oldConfirm[3];
+                        CurrentSlipRow.EndEdit();
+                    }
                     CMsgUtil.ShowMessage("审核失败");
                 }
             }
@@ -1019,7 +1064,8 @@ namespace PrivoVik.Finance.Client
                             {
                                 // Example: so_unrec_amount 800 and cur_receive_amount 500 leave
                                 // cur_unreceive_amount at 300.
-                                e.Row["cur_unreceive_amount"] = Convert.ToDecimal(e.Row["so_unrec_amount"]) - Convert.ToDecimal(e.Row["cur_receive_amount"]);
+                                if (e.Row["so_unrec_amount"] != DBNull.Value)
+                                    e.Row["cur_unreceive_amount"] = Convert.ToDecimal(e.Row["so_unrec_amount"]) - Convert.ToDecimal(e.Row["cur_receive_amount"]);
                             }
                         }
                     }
@@ -1219,11 +1265,10 @@ namespace PrivoVik.Finance.Client
             frm.CustName = luecustname.TextValue.ToString();
             if (frm.ShowDialog() == DialogResult.OK)
             {
-                if (CurSlipDetailRow != null)
                 {
                     // A focused detail row that is not yet saved is replaced by the picked orders;
                     // a saved one is kept and the picks are added.
-                    if (CurSlipDetailRow.RowState == System.Data.DataRowState.Added)
+                    if (CurSlipDetailRow != null && CurSlipDetailRow.RowState == System.Data.DataRowState.Added)
                     {
                         this.CurSlipDetailRow.Delete();
                     }
@@ -1248,6 +1293,7 @@ namespace PrivoVik.Finance.Client
                     }
                 }
             }
+            frm.Dispose();
         }
 
         private void btnAddInvoice_Click(object sender, EventArgs e)

@@ -205,5 +205,38 @@ namespace PrivoVik.Tests.Finance
             Assert.Empty(Postings(id));
             Ui.Dialogs(() => edit.Close());
         }
+
+        // The slip editor (水单) and the bank one (水单(银行)) open at once each show their own slip.
+        [Fact]
+        public void TwoSlipEditorsKeepTheirOwnSlips()
+        {
+            Ui.Login("user-admin");
+            string no = "SL-T5-" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            string first = NewSlip(no + "A", null), second = NewSlip(no + "B", null);
+            Form edit = Ui.Open("fi.FiSlipEdit", "action=edit;slipid=" + first);
+            Form bank = Ui.Open("fi.FiSlipEditBank", "action=edit;slipid=" + second);
+            Assert.Equal(no + "A", Ui.Get<Control>(edit, "txtslipno").Text);
+            Assert.Equal(no + "B", Ui.Get<Control>(bank, "txtslipno").Text);
+            Ui.Close(edit);
+            Ui.Close(bank);
+        }
+
+        // A copied slip is saved as a slip of its own: a new number and a copy of the cost line; the source keeps its line.
+        [Fact]
+        public void CopiedSlipIsSavedWithItsOwnNumberAndCostLine()
+        {
+            Ui.Login("user-admin");
+            string no = "SL-T4-" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            string source = ListTests.NewDoc("fi_slip", "fi_slipcost", "slip_id",
+                new object[] { "slip_no", no, "slip_date", DateTime.Today, "cust_id", "cust-3", "currency", "USD", "chgrate", 7m, "gross_amount", 700m },
+                new object[] { "amount", 20m });
+            Form edit = Ui.Open("fi.FiSlipEdit", "action=copy;slipid=" + source);
+            Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(edit, "btnSave"), Ui.Answer(DialogResult.OK)).Single());
+            string copy = (string)Ui.Get<DataRow>(edit, "CurrentSlipRow")["slip_id"];
+            Assert.NotEqual(no, Row("PrivoVik.Finance.Server.CBizFiSlip", copy)["slip_no"]);
+            Assert.Equal(20m, Ui.Rows("PrivoVik.Finance.Server.CBizFiSlipcost", "slip_id", copy).Rows.Cast<DataRow>().Single()["amount"]);
+            Assert.Single(Ui.Rows("PrivoVik.Finance.Server.CBizFiSlipcost", "slip_id", source).Rows);
+            Ui.Close(edit);
+        }
     }
 }

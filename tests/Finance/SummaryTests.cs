@@ -53,6 +53,10 @@ namespace PrivoVik.Tests.Finance
             DataRow line = PrivoVik.Finance.Client.FrmFiSlipEdit.mDsSlip.Tables["fi_slip_detail"].Rows.Cast<DataRow>().Single();
             Assert.Equal("SO-FI-002", line["so_no"]);
             Assert.Equal(order["so_unrec_amount"], line["cur_unreceive_amount"]);
+            // the slip editor opened for the generated slip shows it
+            Form slipEdit = Ui.Open("fi.FiSlipEdit", "action=NewByGenerate");
+            Assert.Equal("SO-FI-002", Ui.Get<GridView>(slipEdit, "grvReceiveInfo").GetDataRow(0)["so_no"]);
+            Ui.Close(slipEdit);
 
             // the order's shipments; back on the orders tab
             Ui.Call(summary, "grvSoNo_DoubleClick", null, EventArgs.Empty);
