@@ -103,7 +103,6 @@ namespace PrivoVik.Finance.Client {
             // 
             // txtShipNo
             // 
-            this.txtShipNo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.dtsFiSlip, "slip_no", true));
             this.txtShipNo.Location = new System.Drawing.Point(65, 39);
             this.txtShipNo.Name = "txtShipNo";
             this.txtShipNo.Properties.Appearance.BackColor = System.Drawing.Color.White;
@@ -129,7 +128,6 @@ namespace PrivoVik.Finance.Client {
             // 
             // txtInvoiceNo
             // 
-            this.txtInvoiceNo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.dtsFiSlip, "slip_no", true));
             this.txtInvoiceNo.Location = new System.Drawing.Point(280, 38);
             this.txtInvoiceNo.Name = "txtInvoiceNo";
             this.txtInvoiceNo.Properties.Appearance.BackColor = System.Drawing.Color.White;
@@ -150,7 +148,6 @@ namespace PrivoVik.Finance.Client {
             // 
             // txtSoNo
             // 
-            this.txtSoNo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.dtsFiSlip, "slip_no", true));
             this.txtSoNo.Location = new System.Drawing.Point(280, 13);
             this.txtSoNo.Name = "txtSoNo";
             this.txtSoNo.Properties.Appearance.BackColor = System.Drawing.Color.White;
