@@ -311,6 +311,7 @@ namespace PrivoVik.Finance.Client
                 this.DsFiOrderCost.InnerTable.Rows.Add(newRow);
                 this.DsFiOrderCost.InnerTable.ColumnChanged += InnerTable_ColumnChanged;
                 IsNew = true;
+                IsReadOnly = false;
                 this.RefreshControlState();
             }
         }
@@ -445,6 +446,7 @@ namespace PrivoVik.Finance.Client
             }
             catch (Exception exp)
             {
+                this.DsFiOrderCost.RejectChanges();
                 PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(iExecutedRow, exp);
             }
             this.RefreshControlState();
@@ -472,6 +474,7 @@ namespace PrivoVik.Finance.Client
             if (CanClose())
             {
                 base.LoadData(args);
+                IsReadOnly = false;
                 Hashtable htArgs = CUtil.ParseFormArgs(args);
                 string strAction = "";
                 if (htArgs.Contains("action"))
@@ -519,6 +522,7 @@ namespace PrivoVik.Finance.Client
             }
             // Subscribed after the load so that loading or creating the row is not counted as a
             // user change. Table_Changed removes itself after the first change.
+            dsFiOrderCost.Tables["fi_order_cost"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             dsFiOrderCost.Tables["fi_order_cost"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
         }
 
@@ -565,9 +569,9 @@ namespace PrivoVik.Finance.Client
                 = this.speReceiveAmount.Properties.ReadOnly = this.spnAmount.Properties.ReadOnly = this.lkpMoneyKind.Properties.ReadOnly
                 = this.lkpGatheringMode.Properties.ReadOnly = this.dteReceivePayDate.Properties.ReadOnly = this.dtePreReceiveDate.Properties.ReadOnly
                 = this.spePreReceiveAmount.Properties.ReadOnly = this.txtRemark.Properties.ReadOnly
-                = IsReadOnly && IsCheck;
+                = IsReadOnly || IsCheck;
                 this.btnNew.Enabled = this.btnClose.Enabled = true;
-                this.btnSelectShipNo.Enabled = !IsReadOnly || !isCheck;
+                this.btnSelectShipNo.Enabled = !IsReadOnly && !IsCheck;
                 this.btnConfirm.Enabled = !IsCheck && !IsNew;
                 this.btnUnConfirm.Enabled = IsCheck && !IsNew;
 
@@ -624,9 +628,10 @@ namespace PrivoVik.Finance.Client
                 newRow["create_user_id"] = CApp.CurrentSession.UserId;
                 newRow["create_user_name"] = CApp.CurrentSession.UserName;
                 newRow["create_date"] = CCltUtil.GetServerTime();
-                newRow["cost_no"] = PrivoVik.BaseData.Common.CBillSequenceUtil.GetBillSequence("fi_costin", PrivoVik.Common.CApp.CurrentSession.OfficeID, GetNo());
                 newRow.EndEdit();
                 this.DsFiOrderCost.InnerTable.Rows.Add(newRow);
+                newRow["cost_no"] = PrivoVik.BaseData.Common.CBillSequenceUtil.GetBillSequence("fi_costin", PrivoVik.Common.CApp.CurrentSession.OfficeID, GetNo());
+                newRow.EndEdit();
                 this.RefreshControlState();
             }
         }
@@ -648,10 +653,10 @@ namespace PrivoVik.Finance.Client
                 {
                     DataSet kk = bizCust.SelectById(this.lkpClientName.KeyValue);
                     // Checks that the column exists before reading it; if it is absent the result
-                    // stays empty. Rows[0] assumes the customer lookup returned a row.
+                    // stays empty. Rows[0] is read only when the customer lookup returned a row.
                     for (int j = 0; j < kk.Tables[0].Columns.Count; j++)
                     {
-                        if (kk.Tables[0].Columns[j].ColumnName.ToString() == ii[1].ToString())
+                        if (kk.Tables[0].Rows.Count > 0 && kk.Tables[0].Columns[j].ColumnName.ToString() == ii[1].ToString())
                         {
                             li = kk.Tables[0].Rows[0][ii[1].ToString()].ToString();
                             break;
@@ -668,7 +673,7 @@ namespace PrivoVik.Finance.Client
 
         /// <summary>
         /// Copies an existing record as a new unsaved one. It keeps every column except cost_id,
-        /// the creator fields and the approval fields. cost_no is kept too, and IsSave only
+        /// cost_no, the creator fields and the approval fields. cost_no is cleared, and IsSave
         /// generates a number when cost_no is empty.
         /// </summary>
         private void CopyData(string CostId)
@@ -724,6 +729,10 @@ namespace PrivoVik.Finance.Client
                     else if (dc.ColumnName == "check_date")
                     {
                         dr[dc.ColumnName] = DBNull.Value;
+                    }
+                    else if (dc.ColumnName == "cost_no")
+                    {
+                        dr[dc.ColumnName] = string.Empty;
                     }
                     else
                     {
@@ -937,7 +946,8 @@ namespace PrivoVik.Finance.Client
         private void speSoNo_Click(object sender, EventArgs e)
         {
             FrmSelectSo so = new FrmSelectSo();
-            if (so.ShowDialog() == DialogResult.OK)
+            DialogResult result = so.ShowDialog();
+            if (result == DialogResult.OK)
             {
                 this.CurrentRow.BeginEdit();
                 this.CurrentRow["so_id"] = so.soId;
@@ -953,6 +963,11 @@ namespace PrivoVik.Finance.Client
                 this.CurrentRow["un_receive_amount"] = so.PreCollectedRate == "" ? "0" : so.PreCollectedRate;
                 this.CurrentRow["receive_type"] = 1;
                 this.CurrentRow.EndEdit();
+            }
+            so.Dispose();
+            if (result != DialogResult.OK)
+            {
+                return;
             }
             // Reads the first stored record for the same sales order. The pre-received amount
             // becomes its total minus what it already holds, e.g. 10000 − 3000 = 7000; conversion

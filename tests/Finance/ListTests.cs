@@ -183,6 +183,20 @@ namespace PrivoVik.Tests.Finance
             Assert.Contains("未审核", Act(list, view, "cost_id", id, "btnDelete"));
             list.Close();
         }
+
+        // After a cost is confirmed in its editor, 新增 gives a new cost that can be saved.
+        [Fact]
+        public void NewCostAfterConfirmingOneCanBeSaved()
+        {
+            Ui.Login("user-admin");
+            string id = NewDoc("fi_order_cost", null, "cost_id",
+                new object[] { "cost_no", "CO-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "cust_id", "cust-2", "date", DateTime.Today, "amount", 100m, "cost_finish_flag", "F" }, null);
+            Form edit = Ui.Open("fi.OrderCostEditEdit", "action=edit;costid=" + id);
+            Assert.Contains("审核成功", Ui.Dialogs(() => Ui.Click(edit, "btnConfirm"), Ui.Answer(DialogResult.OK)).Single());
+            Ui.Click(edit, "btnNew");
+            Assert.True(Ui.Get<ToolStripItem>(edit, "btnSave").Enabled);
+            Ui.Close(edit);
+        }
     
         // A new order cost takes the picked shipment's customer, bill and rake-off and a cost number; another cost
         // with the same number is refused.
