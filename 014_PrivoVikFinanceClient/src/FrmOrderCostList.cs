@@ -253,11 +253,11 @@ namespace PrivoVik.Finance.Client
             filter = filter + (filter == "" ? "" : ";") + "pageindex|" + this.pgcOrderList.PageIndex.ToString() + ";" + "pagesize|" + this.pgcOrderList.PageSize.ToString() + ";cost_finish_flag|" + this.CostFinishFlag + ";"; 
 
             DataSet ds = BizOrderCostList.SearchOrderList(filter);
-            // The result table is renamed so that Merge and the grid's DataMember both find it as
-            // "fi_order_cost".
-            ds.Tables[0].TableName = "fi_order_cost";
             if (ds != null && ds.Tables.Count > 0)
             {
+                // The result table is renamed so that Merge and the grid's DataMember both find it as
+                // "fi_order_cost".
+                ds.Tables[0].TableName = "fi_order_cost";
                 #region 为ds的表中添加Selected列
                 // Selected exists only on the client. It is added before Merge so the merged table
                 // gets the column, and it defaults to false so every row starts unticked.
@@ -298,7 +298,7 @@ namespace PrivoVik.Finance.Client
         {
             this.EndEdit();
             bool state = false;
-            for (int i = 0; i < DsOrderCost.Tables[0].Rows.Count; i++)
+            for (int i = 0; i < grvHeader.RowCount; i++)
             {
                 // At least one ticked row is required before approving or withdrawing approval.
                 if (grvHeader.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
@@ -315,7 +315,7 @@ namespace PrivoVik.Finance.Client
             {
                 #region 做审核操作
                 //检查是否为未审核的记录
-                for (int i = 0; i < DsOrderCost.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvHeader.RowCount; i++)
                 {
                     // Approval is refused as a whole if any ticked row already has an approver.
                     if (grvHeader.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
@@ -329,7 +329,7 @@ namespace PrivoVik.Finance.Client
                     }
                 }
                 string strCostIds = "";
-                for (int i = 0; i < DsOrderCost.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvHeader.RowCount; i++)
                 {
                     if (grvHeader.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -376,7 +376,7 @@ namespace PrivoVik.Finance.Client
             {
                 #region 做撤销审核操作
                 //判断选中行是否包含未审核的记录
-                for (int i = 0; i < DsOrderCost.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvHeader.RowCount; i++)
                 {
                     // Withdrawing approval is refused as a whole if any ticked row has no
                     // approver.
@@ -391,7 +391,7 @@ namespace PrivoVik.Finance.Client
                     }
                 }
                 string strCostIds = "";
-                for (int i = 0; i < DsOrderCost.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvHeader.RowCount; i++)
                 {
                     if (grvHeader.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -633,8 +633,9 @@ namespace PrivoVik.Finance.Client
             }
 
             string cost_id = grvHeader.GetDataRow(grvHeader.FocusedRowHandle)["cost_id"].ToString();
+            string state = grvHeader.GetDataRow(grvHeader.FocusedRowHandle)["check_user_name"].ToString();
            
-            base.NavigateForm("fi.OrderCostEditEdit", "action=edit;costid=" + cost_id + "");
+            base.NavigateForm("fi.OrderCostEditEdit", "action=edit;costid=" + cost_id + (state != "" ? ";IsReadOnly=true" : ""));
             
         }
         #endregion
