@@ -404,10 +404,7 @@ namespace PrivoVik.Finance.Client
 			    freightInvoiceId = paras["freight_invoice_id"].ToString();
 			}
 
-			if (paras.Contains("isreadonly"))
-			{
-				IsReadOnly = true;
-			}
+			IsReadOnly = paras.Contains("isreadonly");
 
 			switch(action.ToUpper())
 			{
@@ -425,7 +422,9 @@ namespace PrivoVik.Finance.Client
 			// Change tracking is attached only after loading, so loading itself does not mark the
 			// form as edited. The field is already non-null here because Init created the dataset
 			// through the property.
+			dsFiFreightInvoice.Tables["fi_freight_invoice"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
 			dsFiFreightInvoice.Tables["fi_freight_invoice"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
+			dsFiFreightInvoice.Tables["fi_freight_invoice_detail"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
 			dsFiFreightInvoice.Tables["fi_freight_invoice_detail"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
 
 		}
@@ -534,7 +533,7 @@ namespace PrivoVik.Finance.Client
                 // directly and never goes through CanClose.
                 DsFiFreightInvoice.Clear();
                 DataSet ds = BizFiFreightInvoice.SelectById(freightInvoiceId);
-                if (ds != null && ds.Tables.Count > 0)
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     FreightInvoiceNo = ds.Tables[0].Rows[0]["freight_invoice_no"].ToString();
                     DsFiFreightInvoice.Merge(ds);
@@ -579,7 +578,7 @@ namespace PrivoVik.Finance.Client
                 // The paid flag is written to the server right away and accepted, so opening an
                 // invoice can change it on the server. Because the changes are accepted, this
                 // write never makes the form count as edited.
-                if (bllollo)
+                if (bllollo && CurrentRow != null)
                 {
                     DsFiFreightInvoice.Tables["fi_freight_invoice"].Rows[0].BeginEdit();
                     DsFiFreightInvoice.Tables["fi_freight_invoice"].Rows[0]["pay_state"] = "T";
@@ -601,6 +600,7 @@ namespace PrivoVik.Finance.Client
             // Clearing drops unsaved edits without asking. btnCopy_Click reaches this without
             // going through CanClose.
             DsFiFreightInvoice.Clear();
+            IsReadOnly = false;
             string ShipInvoiceNo = string.Empty;
              DataSet ds = BizFiFreightInvoice.SelectById(id);
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -609,7 +609,7 @@ namespace PrivoVik.Finance.Client
                 ShipInvoiceNo = ds.Tables[0].Rows[0]["freight_invoice_no"].ToString();
                 // The source header is re-marked as Added under a new id, so the next save inserts
                 // it as a new invoice. The input user and date are reset, approval fields are
-                // cleared, and freight_invoice_no is carried over unchanged.
+                // cleared, and freight_invoice_no is cleared so the save draws a new one.
                 newRow.SetAdded();
 
                 newRow.BeginEdit();
@@ -648,6 +648,10 @@ namespace PrivoVik.Finance.Client
                         {
                             newRow[vColumn.ColumnName] = DBNull.Value;
                         }
+                        else if (vColumn.ColumnName == "freight_invoice_no")
+                        {
+                            newRow[vColumn.ColumnName] = string.Empty;
+                        }
                         else
                         {
                             // Assigning a column to itself leaves its value unchanged. Only the
@@ -663,9 +667,9 @@ namespace PrivoVik.Finance.Client
             DataSet detailds = BizFiFreightInvoiceDetail.SelectByField("freight_invoice_id", freightInvoiceId);
             if (detailds != null && detailds.Tables.Count > 0 && detailds.Tables[0].Rows.Count > 0)
             {
-                // Only the first detail row gets new ids and Added state. Any further detail rows
-                // are merged in with their original ids and state.
-                DataRow newRow = detailds.Tables[0].Rows[0];
+                // Every detail row gets new ids and Added state.
+                foreach (DataRow newRow in detailds.Tables[0].Rows)
+                {
                 newRow.SetAdded();
 
                 newRow.BeginEdit();
@@ -679,6 +683,7 @@ namespace PrivoVik.Finance.Client
                         newRow[vColumn.ColumnName] = newRow[vColumn.ColumnName];
                         newRow.EndEdit();
                     }
+                }
                 }
                 DsFiFreightInvoice.Merge(detailds);
             }
@@ -699,23 +704,21 @@ namespace PrivoVik.Finance.Client
 			{
                 gpbHeader.Enabled = gpbCust.Enabled = gpbSender.Enabled = tlbInvoice.Enabled = true;
 
-                this.txtFreightInvoiceNo.Properties.ReadOnly = this.dteInoviceDate.Properties.ReadOnly = this.speInviceAmount.Properties.ReadOnly = this.chkIsComplete.Properties.ReadOnly = this.lueSupplier.Properties.ReadOnly = this.txtSupplierCorporation.Properties.ReadOnly = this.txtSupplierAddress.Properties.ReadOnly = this.txtSupplierEmail.Properties.ReadOnly = this.txtSupplierFax.Properties.ReadOnly = this.txtSupplierTel.Properties.ReadOnly = this.txtSupplierZip.Properties.ReadOnly = this.txtSignerAddr.Properties.ReadOnly = this.lueSignerCompany.Properties.ReadOnly  = this.txtSignerCorporation.Properties.ReadOnly = this.txtSignerEmail.Properties.ReadOnly = this.txtSignerFax.Properties.ReadOnly = this.txtSignerTel.Properties.ReadOnly = this.txtSignerZip.Properties.ReadOnly = IsConfirmed;
+                this.txtFreightInvoiceNo.Properties.ReadOnly = this.dteInoviceDate.Properties.ReadOnly = this.speInviceAmount.Properties.ReadOnly = this.chkIsComplete.Properties.ReadOnly = this.lueSupplier.Properties.ReadOnly = this.txtSupplierCorporation.Properties.ReadOnly = this.txtSupplierAddress.Properties.ReadOnly = this.txtSupplierEmail.Properties.ReadOnly = this.txtSupplierFax.Properties.ReadOnly = this.txtSupplierTel.Properties.ReadOnly = this.txtSupplierZip.Properties.ReadOnly = this.txtSignerAddr.Properties.ReadOnly = this.lueSignerCompany.Properties.ReadOnly  = this.txtSignerCorporation.Properties.ReadOnly = this.txtSignerEmail.Properties.ReadOnly = this.txtSignerFax.Properties.ReadOnly = this.txtSignerTel.Properties.ReadOnly = this.txtSignerZip.Properties.ReadOnly = IsConfirmed || IsReadOnly;
 
-                this.btnAddInvoice.Enabled = this.btnDeleteInVoice.Enabled = !IsConfirmed;
+                this.btnAddInvoice.Enabled = this.btnDeleteInVoice.Enabled = !IsConfirmed && !IsReadOnly;
 
-                // The read-only flag affects only the invoice number column. Every other grid
-                // column follows IsConfirmed.
+                // The grid is read-only when the invoice is confirmed or the form is read-only.
                 if (this.IsReadOnly || this.IsConfirmed)
                 {
                     this.colInvoiceNo.OptionsColumn.AllowEdit = false;
                 }
-                CCltUtil.SetGridViewReadOnly(grvInvoice, this.IsConfirmed);
+                CCltUtil.SetGridViewReadOnly(grvInvoice, this.IsConfirmed || this.IsReadOnly);
 			
                 btnRefresh.Enabled = true;
-                // Save, delete and cancel are locked once the invoice is confirmed. Unconfirm also
-                // needs the form not to be read-only, while header editability follows IsConfirmed
-                // alone.
-                btnSave.Enabled = btnDelete.Enabled = btnCancle.Enabled = !IsConfirmed;
+                // Save, delete and cancel are locked once the invoice is confirmed or the form is
+                // read-only. Unconfirm also needs the form not to be read-only.
+                btnSave.Enabled = btnDelete.Enabled = btnCancle.Enabled = !IsConfirmed && !IsReadOnly;
                 // Confirming needs a saved invoice, so IsNew must be false.
                 btnConfirm.Enabled = (!IsNew && !IsConfirmed);
                 btnUnConfirm.Enabled = (IsConfirmed) && (!IsReadOnly);
@@ -751,6 +754,10 @@ namespace PrivoVik.Finance.Client
 				if(dr == DialogResult.Yes)
 				{
 					this.SaveData();
+					if (DsFiFreightInvoice.HasChanges())
+					{
+						return false;
+					}
 				}
 				else if (dr == DialogResult.No)
 				{
@@ -874,7 +881,7 @@ namespace PrivoVik.Finance.Client
 				return;
 			}
 			// The invoice number is drawn from the bill sequence of the user's office only when it
-			// is empty. An existing or copied number is kept.
+			// is empty. An existing number is kept.
 			if (string.IsNullOrEmpty(CurrentRow["freight_invoice_no"].ToString()))
 			{
                 // This runs outside the try, so a failure while drawing the number is not handled
@@ -976,8 +983,8 @@ namespace PrivoVik.Finance.Client
 					return; 
 				}
 
-				// The header is marked Deleted before the try. If the update fails, it stays
-				// marked locally.
+				// The header is marked Deleted before the try. If the update fails, the deletion
+				// is undone locally.
 				CurrentRow.Delete();
 
 
@@ -995,6 +1002,7 @@ namespace PrivoVik.Finance.Client
 				}
 				catch (Exception vExp)
 				{
+					DsFiFreightInvoice.Tables["fi_freight_invoice"].RejectChanges();
 					CExceptionUtil.ShowError(beginExceptin, vExp);
 				}
 
@@ -1171,6 +1179,7 @@ namespace PrivoVik.Finance.Client
 		{
 		    if(CurrentRow!=null)
 		    {
+                object[] approval = new object[] { CurrentRow["check_state"], CurrentRow["checker_id"], CurrentRow["checker_name"], CurrentRow["check_date"] };
                 try
                 {
                     CurrentRow.BeginEdit();
@@ -1180,7 +1189,7 @@ namespace PrivoVik.Finance.Client
                     CurrentRow["check_date"] = CCltUtil.GetServerTime();
                     CurrentRow.EndEdit();
                     // Approval is stamped with server time. Like unconfirm, this saves any other
-                    // pending edits. On failure the row stays modified and only a message is
+                    // pending edits. On failure the approval fields are restored and a message is
                     // shown.
                     BizFiFreightInvoice.Update(DsFiFreightInvoice.GetChanges());
                     CMsgUtil.ShowMessage("审核成功");
@@ -1190,6 +1199,12 @@ namespace PrivoVik.Finance.Client
                 }
                 catch
                 {
+                    CurrentRow.BeginEdit();
+                    CurrentRow["check_state"] = approval[0];
+                    CurrentRow["checker_id"] = approval[1];
+                    CurrentRow["checker_name"] = approval[2];
+                    CurrentRow["check_date"] = approval[3];
+                    CurrentRow.EndEdit();
                     CMsgUtil.ShowMessage("审核失败");
                 }
 		    }
@@ -1443,11 +1458,16 @@ namespace PrivoVik.Finance.Client
                         {
                             // Both converted amounts are amount × rate. For example, amount 100
                             // with cash_roe 0.14 and cash_roe_rmb 7 gives cash_amount 14 and
-                            // cash_amount_rmb 700. If a rate is null, the conversion throws and
-                            // the remaining line is skipped. So with no cash_roe, the RMB amount
-                            // is not updated either.
-                            e.Row["cash_amount"] = Convert.ToDecimal(e.Row["amount"]) * Convert.ToDecimal(e.Row["cash_roe"]);
-                            e.Row["cash_amount_rmb"] = Convert.ToDecimal(e.Row["amount"]) * Convert.ToDecimal(e.Row["cash_roe_rmb"]);
+                            // cash_amount_rmb 700. A converted amount whose rate is empty is left
+                            // as it is.
+                            if (!string.IsNullOrEmpty(e.Row["cash_roe"].ToString()))
+                            {
+                                e.Row["cash_amount"] = Convert.ToDecimal(e.Row["amount"]) * Convert.ToDecimal(e.Row["cash_roe"]);
+                            }
+                            if (!string.IsNullOrEmpty(e.Row["cash_roe_rmb"].ToString()))
+                            {
+                                e.Row["cash_amount_rmb"] = Convert.ToDecimal(e.Row["amount"]) * Convert.ToDecimal(e.Row["cash_roe_rmb"]);
+                            }
                         }
                         catch
                         {
@@ -1465,7 +1485,7 @@ namespace PrivoVik.Finance.Client
                         // Sets the line's signer from the sales order. Choosing a shipment in
                         // btnInvoiceNo_Click writes so_no, which also arrives here.
                         vDataSet = this.BizSaleOrder.SelectByField(new string[] { "signer_id", "signer_name" }, "so_no", e.ProposedValue);
-                        if (vDataSet != null && vDataSet.Tables.Count > 0)
+                        if (vDataSet != null && vDataSet.Tables.Count > 0 && vDataSet.Tables[0].Rows.Count > 0)
                         {
                             e.Row["signer_id"] = vDataSet.Tables[0].Rows[0]["signer_id"];
                             e.Row["signer_name"] = vDataSet.Tables[0].Rows[0]["signer_name"];
