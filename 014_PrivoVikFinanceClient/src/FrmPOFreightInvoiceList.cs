@@ -281,7 +281,10 @@ namespace PrivoVik.Finance.Client
             catch { }
             // The count table is read once and then dropped from the bound dataset. The next merge
             // brings it back.
-            this.DsFiFreightInvoice.Tables.Remove(this.DsFiFreightInvoice.Tables["table_count"]);
+            if (this.DsFiFreightInvoice.Tables.Contains("table_count"))
+            {
+                this.DsFiFreightInvoice.Tables.Remove(this.DsFiFreightInvoice.Tables["table_count"]);
+            }
         }
 
         /// <summary>

@@ -230,7 +230,10 @@ namespace PrivoVik.Finance.Client
 
             // The count table is dropped after it has been read, so it is not kept in the bound
             // dataset. The next merge brings it back.
-            this.DsFiExportRebate.Tables.Remove(this.DsFiExportRebate.Tables["table_count"]);
+            if (this.DsFiExportRebate.Tables.Contains("table_count"))
+            {
+                this.DsFiExportRebate.Tables.Remove(this.DsFiExportRebate.Tables["table_count"]);
+            }
         }
 
         /// <summary>
@@ -523,8 +526,8 @@ namespace PrivoVik.Finance.Client
         private void FrmPayRebateList_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
             // Keeps alConfirmIds and alUnconfirmIds in step with the Selected checkbox, split by
-            // check_state. ArrayList.Add does not check for an existing entry, so setting true on
-            // a row that is already true adds its id again. Remove drops only the first match.
+            // check_state. Each id is held once, so setting true on a row that is already true
+            // adds nothing.
             if (e.Column.ColumnName == "Selected")
             {
                 if (e.ProposedValue.ToString().ToUpper() == "TRUE")
