@@ -574,6 +574,7 @@ namespace PrivoVik.Finance.Client
                         }
                         grvInvoice.RefreshData();
                     }
+                    F.Dispose();
                 }
                 else
                 {
@@ -607,6 +608,7 @@ namespace PrivoVik.Finance.Client
                             listPoNo.Add(row["po_no"].ToString());
                         }
                     }
+                    Fn.Dispose();
                 }
             }
             catch
@@ -636,6 +638,7 @@ namespace PrivoVik.Finance.Client
                 {
                     this.txtInvoiceNo.EditValue = F.drSelected["invoice_no"];
                 }
+                F.Dispose();
             }
             catch
             {

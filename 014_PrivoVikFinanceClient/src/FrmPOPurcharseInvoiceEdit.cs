@@ -27,18 +27,19 @@ namespace PrivoVik.Finance.Client
 
         #region 属性
 
+        private PrivoVik.Finance.Common.CDsFiPoInvoice m_DsPoInvoice;
         private PrivoVik.Finance.Common.CDsFiPoInvoice DsPoInvoice
         {
             get {
                 // The data set is created lazily and merged with the detail schema, so both
                 // fi_po_invoice and fi_po_invoice_detail exist before bindings and handlers
                 // reference them by name.
-                if (dsPoInvoice == null)
+                if (m_DsPoInvoice == null)
                 {
-                    dsPoInvoice = new PrivoVik.Finance.Common.CDsFiPoInvoice();
-                    dsPoInvoice.Merge(new CDsFiPoInvoiceDetail());
+                    m_DsPoInvoice = new PrivoVik.Finance.Common.CDsFiPoInvoice();
+                    m_DsPoInvoice.Merge(new CDsFiPoInvoiceDetail());
                 }
-                return dsPoInvoice; 
+                return m_DsPoInvoice; 
             }
         }
 
@@ -313,12 +314,23 @@ namespace PrivoVik.Finance.Client
                 case "COPY":
                     this.CopyData(sPoInvoiceId);
                     break;
+                case "NEWBYGENERATE":
+                    // The payable summary hands the invoice it generated over in dsPoInvoice;
+                    // this form shows a copy of its own.
+                    if (dsPoInvoice != null)
+                    {
+                        DsPoInvoice.Clear();
+                        DsPoInvoice.Merge(dsPoInvoice);
+                    }
+                    break;
                 default:
                     break;
             }
             // These handlers are attached on every load, in addition to those attached once in
             // InitEvent.
+            DsPoInvoice.Tables["fi_po_invoice"].ColumnChanged -= new DataColumnChangeEventHandler(this.Table_Changed);
             DsPoInvoice.Tables["fi_po_invoice"].ColumnChanged += new DataColumnChangeEventHandler(this.Table_Changed);
+            DsPoInvoice.Tables["fi_po_invoice_detail"].ColumnChanged -= new DataColumnChangeEventHandler(this.Table_Changed);
             DsPoInvoice.Tables["fi_po_invoice_detail"].ColumnChanged += new DataColumnChangeEventHandler(this.Table_Changed);
             initcbbox();
         }
@@ -443,10 +455,9 @@ namespace PrivoVik.Finance.Client
             //清空数据集
             DsPoInvoice.Clear();
             DataSet ds = BizFiPoInvoice.SelectById(poInvoiceId);
-            if (ds != null && ds.Tables.Count > 0)
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
-                // This assumes a table that exists also has a row; an empty first table would
-                // throw here.
+                // Only a first table with at least one row is read and merged.
                 poInvoiceNo = ds.Tables[0].Rows[0]["po_invoice_no"].ToString();
                 DsPoInvoice.Merge(ds);
             }
@@ -518,6 +529,10 @@ namespace PrivoVik.Finance.Client
                         {
                             rootRow[col.ColumnName] = System.DBNull.Value;
                         }
+                        else if (col.ColumnName == "po_invoice_no")
+                        {
+                            rootRow[col.ColumnName] = System.DBNull.Value;
+                        }
                         else if (col.ColumnName == "confirmed_user_name")
                         {
                             rootRow[col.ColumnName] = System.DBNull.Value;
@@ -547,9 +562,9 @@ namespace PrivoVik.Finance.Client
                     // header had no rows, destPoInvoiceId is still empty and the details carry an
                     // empty parent id.
                     itemRow["po_invoice_id"] = destPoInvoiceId;
-                    // The copy keeps the source invoice number on its lines, and also on its
-                    // header, because po_invoice_no is not cleared above.
-                    itemRow["po_invoice_no"] = poinvoiceno;
+                    // The copy does not keep the source invoice number on its lines or on its
+                    // header; both get the number the save draws.
+                    itemRow["po_invoice_no"] = System.DBNull.Value;
                     foreach (DataColumn col in dsItem.Tables[0].Columns)
                     {
                         if (col.ColumnName == "po_invoice_detail_id" || col.ColumnName == "po_invoice_id" || col.ColumnName == "po_invoice_no")
@@ -634,9 +649,12 @@ namespace PrivoVik.Finance.Client
                 DialogResult dr = CMsgUtil.ShowQuestion("数据已修改，是否保存?", MessageBoxButtons.YesNoCancel);
                 if (dr == DialogResult.Yes)
                 {
-                    // After Yes, the method goes on to the base check even if SaveData failed
-                    // validation and returned early.
+                    // After Yes, the form stays as it is if SaveData left changes unsaved.
                     this.SaveData();
+                    if (DsPoInvoice.HasChanges())
+                    {
+                        return false;
+                    }
                 }
                 else if (dr == DialogResult.No)
                 {
@@ -744,6 +762,8 @@ namespace PrivoVik.Finance.Client
             {
                 CurrentRow["po_invoice_no"] = CBillSequenceUtil.GetBillSequence("pay_invoice_no", CApp.CurrentSession.OfficeID,string.Empty);
                 CurrentRow.EndEdit();
+                foreach (DataRow line in DsPoInvoice.Tables["fi_po_invoice_detail"].Select())
+                    line["po_invoice_no"] = CurrentRow["po_invoice_no"];
             }
             //单据验证
             if (string.IsNullOrEmpty(CurrentRow["po_invoice_no"].ToString()))
@@ -803,11 +823,14 @@ namespace PrivoVik.Finance.Client
                 // With no detail rows the amount falls back to 0.
                 if (DsPoInvoice.Tables["fi_po_invoice_detail"].Rows.Count > 0)
                 {
-                    // Compute returns DBNull when every total_amount is null. ToString then gives
-                    // an empty string, Convert.ToDecimal throws, and the empty catch leaves
-                    // invoice_amount unchanged. For example, line totals 100.50 and 20 give
+                    // Compute returns DBNull when every total_amount is null or every line is
+                    // deleted; that counts as 0. For example, line totals 100.50 and 20 give
                     // 120.50.
                     amount = DsPoInvoice.Tables["fi_po_invoice_detail"].Compute("sum(total_amount)", "").ToString();
+                    if (amount == "")
+                    {
+                        amount = "0";
+                    }
                 }
                 // CurrentRow is null when the header table is empty. The resulting exception is
                 // swallowed by the catch below.
@@ -825,15 +848,14 @@ namespace PrivoVik.Finance.Client
                 {
                     //删除表头时明细也一并删除
                     this.CurrentRow.Delete();
-                    foreach (DataRow rowItem in DsPoInvoice.Tables["fi_po_invoice_detail"].Rows)
+                    foreach (DataRow rowItem in DsPoInvoice.Tables["fi_po_invoice_detail"].Select())
                     {
                         rowItem.Delete();
                     }
                     int iErr = CExceptionUtil.BeginException();
                     try
                     {
-                        // If Update throws, the rows stay marked deleted in the data set, and
-                        // Refresh still runs afterwards.
+                        // If Update throws, the deleted rows are restored before Refresh runs.
                         BizFiPoInvoice.Update(DsPoInvoice.GetChanges());
                         // Clear followed by AcceptChanges leaves an empty set, so Refresh treats
                         // the form as empty and disables editing.
@@ -844,6 +866,7 @@ namespace PrivoVik.Finance.Client
                     }
                     catch (System.Exception ex)
                     {
+                        DsPoInvoice.RejectChanges();
                         CExceptionUtil.ShowError(iErr, ex);
                     }
                     this.Refresh();

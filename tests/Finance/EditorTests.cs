@@ -165,6 +165,36 @@ namespace PrivoVik.Tests.Finance
             list.Close();
         }
 
+        // A copied purchase invoice is stored under a number of its own, on its header and on its line.
+        [Fact]
+        public void CopiedPurchaseInvoiceGetsANumberOfItsOwn()
+        {
+            Ui.Login("user-admin");
+            string no = "PI-T-" + Guid.NewGuid().ToString("N").Substring(0, 5);
+            string id = ListTests.NewDoc("fi_po_invoice", "fi_po_invoice_detail", "po_invoice_id",
+                new object[] { "po_invoice_no", no, "supplier_id", "supp-1", "invoice_date", DateTime.Today, "confirmed", "F" },
+                new object[] { "po_invoice_no", no, "po_id", "po-fi-2", "po_no", "PO-FI-002", "total_amount", 100m });
+            Form edit = Ui.Open("fi.POPurcharseInvoiceEdit", "action=copy;po_invoice_id=" + id);
+            Assert.Contains("保存成功", Saved(edit));
+            DataRow head = Ui.Get<DataSet>(edit, "DsPoInvoice").Tables["fi_po_invoice"].Rows[0];
+            DataRow line = Ui.Rows("PrivoVik.Finance.Server.CBizFiPoInvoiceDetail", "po_invoice_id", head["po_invoice_id"].ToString()).Rows.Cast<DataRow>().Single();
+            Assert.NotEqual(no, head["po_invoice_no"]);
+            Assert.Equal(head["po_invoice_no"], line["po_invoice_no"]);
+            Ui.Close(edit);
+        }
+
+        // The purchase invoice editor and the new one (新建采购发票) open at once each show their own invoice.
+        [Fact]
+        public void TwoPurchaseInvoiceEditorsKeepTheirOwnInvoices()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.POPurcharseInvoiceEdit", "action=edit;po_invoice_id=poi-fi-1");
+            Form added = Ui.Open("fi.POPurcharseInvoiceEditNew", "action=new");
+            Assert.Equal("PINV-FI-001", Ui.Get<Control>(edit, "txtPoInvoiceNo").Text);
+            Ui.Close(edit);
+            Ui.Close(added);
+        }
+
         // A freight invoice needs its date; a line takes a shipment (and the order's signer); saved, it reopens.
         [Fact]
         public void FreightInvoiceIsEnteredSavedAndReopened()
