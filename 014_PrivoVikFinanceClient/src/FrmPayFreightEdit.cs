@@ -522,7 +522,9 @@ namespace PrivoVik.Finance.Client
             }
             // This subscribes after NewData/SearchData, so filling the form does not count as a
             // user change. Table_Changed unsubscribes itself, and each LoadData adds it again.
+            dsFiPayFreight.Tables["fi_pay_freight"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             dsFiPayFreight.Tables["fi_pay_freight"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
+            dsFiPayFreight.Tables["fi_pay_freight_detail"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             dsFiPayFreight.Tables["fi_pay_freight_detail"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
         }
         private void InitEvent()
@@ -671,6 +673,7 @@ namespace PrivoVik.Finance.Client
                 this.btnUnConfirm.Enabled = IsConfirmed;
                 // A schedule cannot be linked to a voucher that has not yet been saved.
                 this.btnRelateSchedule.Enabled = !IsNew;
+                this.btnPrint.Enabled = this.btnPay.Enabled = this.btnUnPay.Enabled = true;
             }
             if (CurrentRow != null)
             {
@@ -691,9 +694,13 @@ namespace PrivoVik.Finance.Client
                 DialogResult result = CMsgUtil.ShowQuestion("数据已修改，是否保存?", MessageBoxButtons.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
-                    // After a Yes, control always falls through to base.CanClose, whether or not
-                    // SaveData actually wrote anything.
+                    // After a Yes, control falls through to base.CanClose only when SaveData left
+                    // no pending changes.
                     this.SaveData();
+                    if (this.dsFiPayFreight.HasChanges())
+                    {
+                        return false;
+                    }
                 }
                 else if (result == DialogResult.No)
                 {
@@ -853,9 +860,8 @@ namespace PrivoVik.Finance.Client
         /// </summary>
         private void CompInvoiceAmount()
         {
-            // Any failure is swallowed and can leave the two totals partly updated. This includes
-            // lines whose paying_amount are all blank, where Compute returns DBNull, and a
-            // non-numeric rate.
+            // Any failure is swallowed and can leave the two totals partly updated, for example
+            // with a non-numeric rate. Lines whose paying_amount are all blank total 0.
             try
             {
                 string total = "0";
@@ -864,6 +870,8 @@ namespace PrivoVik.Finance.Client
                     // Compute skips rows marked deleted. For example, lines of 100 and 250.5 give
                     // pay_amount 350.5, and with rate_to_rmb 6.5 local_amount becomes 2278.25.
                     total = DsFiPayFreight.Tables["fi_pay_freight_detail"].Compute("sum(paying_amount)", "").ToString();
+                    if (string.IsNullOrEmpty(total))
+                        total = "0";
                 }
                 // Writing pay_amount has no case in FiPayFreight_ColumnChanged, so local_amount
                 // must be derived here as well.
@@ -898,8 +906,8 @@ namespace PrivoVik.Finance.Client
                     {
                         BizFiPayFreight.Update(this.DsFiPayFreight.GetChanges());
                         // Clear then AcceptChanges empties the form locally once the server
-                        // accepts the delete. If the call fails, the row stays marked deleted and
-                        // Refresh still runs.
+                        // accepts the delete. If the call fails, the header row is restored before
+                        // Refresh runs.
                         this.DsFiPayFreight.Clear();
                         this.DsFiPayFreight.AcceptChanges();
                         CExceptionUtil.EndException(exceptionId);
@@ -908,6 +916,8 @@ namespace PrivoVik.Finance.Client
                     catch (Exception ex)
                     {
                         CExceptionUtil.ShowError(exceptionId, ex);
+                        if (CurrentRow != null && CurrentRow.RowState == DataRowState.Deleted)
+                            CurrentRow.RejectChanges();
                     }
 
                     Refresh();
@@ -1087,6 +1097,7 @@ namespace PrivoVik.Finance.Client
                     // As with un-approval, any other unsaved edits in either table are written
                     // together with the approval.
                     BizFiPayFreight.Update(this.DsFiPayFreight.GetChanges());
+                    this.DsFiPayFreight.AcceptChanges();
 
                     string strCriteria = "pay_freight_id|" + CurrentRow["pay_freight_id"].ToString() + ";"
                         + "action_type|add;" + "biz_type|PayFreight;";
@@ -1296,8 +1307,10 @@ namespace PrivoVik.Finance.Client
             }
             // The guard stays false until the end of the switch. Writes to other header columns
             // below do not re-enter, and "break" inside the cases still reaches the reset. It is
-            // reset only on normal exit; an exception from a lookup leaves it false.
+            // reset in the finally block, so an exception from a lookup also restores it.
             this.headerColumnChangedEnable = false;
+            try
+            {
 
             switch (e.Column.ColumnName)
             {
@@ -1461,7 +1474,11 @@ namespace PrivoVik.Finance.Client
 
             }
             e.Row.EndEdit();
-            this.headerColumnChangedEnable = true;
+            }
+            finally
+            {
+                this.headerColumnChangedEnable = true;
+            }
         }
 
         private void FiPayFreightDetail_ColumnChanged(object sender, DataColumnChangeEventArgs e)
@@ -1501,14 +1518,16 @@ namespace PrivoVik.Finance.Client
 
         private void btnSoNo_Click(object sender, EventArgs e)
         {
-            FrmSelectSo selectSO = new FrmSelectSo();
-            if (selectSO.ShowDialog() == DialogResult.OK)
+            using (FrmSelectSo selectSO = new FrmSelectSo())
             {
-                // If no line has focus, the chosen sales order is dropped.
-                if (this.CurrentInvoiceRow != null)
+                if (selectSO.ShowDialog() == DialogResult.OK)
                 {
-                    this.CurrentInvoiceRow["so_id"] = selectSO.soId;
-                    this.CurrentInvoiceRow["so_no"] = selectSO.strSoNo;
+                    // If no line has focus, the chosen sales order is dropped.
+                    if (this.CurrentInvoiceRow != null)
+                    {
+                        this.CurrentInvoiceRow["so_id"] = selectSO.soId;
+                        this.CurrentInvoiceRow["so_no"] = selectSO.strSoNo;
+                    }
                 }
             }
             this.grvInvoice.RefreshData();

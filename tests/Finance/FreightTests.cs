@@ -82,5 +82,18 @@ namespace PrivoVik.Tests.Finance
             Assert.Equal(700m, Convert.ToDecimal(Ui.Get<DataSet>(edit, "DsFiFreightInvoice").Tables["fi_freight_invoice"].Rows[0]["invoice_amount"]));
             Ui.Close(edit);
         }
+
+        // Closing a freight payment with its date cleared and answering Yes to saving keeps it open with its edits.
+        [Fact]
+        public void FreightPaymentThatCannotBeSavedStaysOpen()
+        {
+            Ui.Login("user-admin");
+            Form edit = Ui.Open("fi.PayFreightEdit", "action=new");
+            EditorTests.Pick(edit, "lueSupplier", "other-1");
+            Ui.Enter(Ui.Get<Control>(edit, "dteInoviceDate"), "EditValue", null);
+            Assert.Contains("付款日期不能为空", Ui.Dialogs(edit.Close, Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
+            Assert.False(edit.IsDisposed);
+            Ui.Close(edit);
+        }
     }
 }
