@@ -280,6 +280,7 @@ namespace PrivoVik.Finance.Client
 
                 // The handler keeps alConfirmIds and alUnconfirmIds in step with each Selected
                 // change on the header table.
+                DsFiPayFreight.Tables["fi_pay_freight"].ColumnChanged -= new DataColumnChangeEventHandler(FrmPayFreightList_ColumnChanged);
                 DsFiPayFreight.Tables["fi_pay_freight"].ColumnChanged += new DataColumnChangeEventHandler(FrmPayFreightList_ColumnChanged);
             }
             try
@@ -293,7 +294,10 @@ namespace PrivoVik.Finance.Client
             }
             // table_count is dropped from the bound set once its value has been read, so only the
             // voucher tables stay in the dataset the grid uses.
-            DsFiPayFreight.Tables.Remove(DsFiPayFreight.Tables["table_count"]);
+            if (DsFiPayFreight.Tables.Contains("table_count"))
+            {
+                DsFiPayFreight.Tables.Remove(DsFiPayFreight.Tables["table_count"]);
+            }
         }
 
         /// <summary>
@@ -307,7 +311,7 @@ namespace PrivoVik.Finance.Client
             bool flag = false;
             string pay_freight_id = "";
 
-            for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+            for (int i = 0; i < grvInvoice.RowCount; i++)
             {
                 if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
@@ -325,7 +329,7 @@ namespace PrivoVik.Finance.Client
             {
                 string state = "";
 
-                for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvInvoice.RowCount; i++)
                 {
                     if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -341,7 +345,7 @@ namespace PrivoVik.Finance.Client
 
 
                 string pay_ids = "";
-                for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvInvoice.RowCount; i++)
                 {
                     if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -401,7 +405,7 @@ namespace PrivoVik.Finance.Client
             {
 
                 string state = "";
-                for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvInvoice.RowCount; i++)
                 {
                     if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -417,7 +421,7 @@ namespace PrivoVik.Finance.Client
 
 
                 string pay_ids = "";
-                for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvInvoice.RowCount; i++)
                 {
                     if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -477,7 +481,7 @@ namespace PrivoVik.Finance.Client
             this.EndEdit();
             bool flag = false;
 
-            for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+            for (int i = 0; i < grvInvoice.RowCount; i++)
             {
                 if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
@@ -491,7 +495,7 @@ namespace PrivoVik.Finance.Client
             }
             if (confirm)  //多笔或单笔锁单
             {
-                for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvInvoice.RowCount; i++)
                 {
                     if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -505,7 +509,7 @@ namespace PrivoVik.Finance.Client
                 }
 
                 string pay_ids = "";
-                for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvInvoice.RowCount; i++)
                 {
                     if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -547,7 +551,7 @@ namespace PrivoVik.Finance.Client
             }
             else      //撤消多笔或单笔锁单
             {
-                for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvInvoice.RowCount; i++)
                 {
                     if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {
@@ -561,7 +565,7 @@ namespace PrivoVik.Finance.Client
                 }
 
                 string pay_ids = "";
-                for (int i = 0; i < DsFiPayFreight.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < grvInvoice.RowCount; i++)
                 {
                     if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                     {

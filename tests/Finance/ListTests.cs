@@ -126,6 +126,20 @@ namespace PrivoVik.Tests.Finance
             list.Close();
         }
 
+        // After one freight payment is deleted from the list, another one ticked there is confirmed.
+        [Fact]
+        public void FreightPaymentIsConfirmedAfterAnotherIsDeletedFromTheList()
+        {
+            Ui.Login("user-admin");
+            string[] ids = new[] { 0, 1 }.Select(i => NewDoc("fi_pay_freight", null, "pay_freight_id",
+                new object[] { "pay_freight_no", "PF-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "other-1", "pay_date", DateTime.Today, "check_state", "" })).ToArray();
+            Form list = Ui.Open("fi.PayFreightList");
+            GridView view = Ui.Get<GridView>(list, "grvInvoice");
+            Act(list, view, "pay_freight_id", ids[0], "btnDelete", Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK));
+            Assert.Contains("审核成功", Act(list, view, "pay_freight_id", ids[1], "btnConfirm"));
+            list.Close();
+        }
+
         // Payment applications and freight invoices are confirmed and unconfirmed from their lists.
         [Fact]
         public void ApplicationsAndFreightInvoicesAreConfirmedFromTheirLists()
