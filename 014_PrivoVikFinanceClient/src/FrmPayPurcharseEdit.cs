@@ -419,7 +419,9 @@ namespace PrivoVik.Finance.Client
 
             // Subscribed only after the data is loaded, so filling the form does not count as a
             // user change.
+            DsFiPayPurcharse.Tables["fi_pay_purcharse"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             DsFiPayPurcharse.Tables["fi_pay_purcharse"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed);
+            DsFiPayPurcharse.Tables["fi_pay_purcharse_detail"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
             DsFiPayPurcharse.Tables["fi_pay_purcharse_detail"].ColumnChanged += new DataColumnChangeEventHandler(Table_Changed); 
         }
 
@@ -587,6 +589,10 @@ namespace PrivoVik.Finance.Client
                 if (dr == DialogResult.Yes)
                 {
                     SaveData();
+                    if (DsFiPayPurcharse.HasChanges())
+                    {
+                        return false;
+                    }
                 }
                 else if (dr == DialogResult.No)
                 {
@@ -746,12 +752,14 @@ namespace PrivoVik.Finance.Client
             try
             {
                 string payAmount = "0";
-                // With no detail rows the total is 0. If rows exist but every paying_amount is
-                // empty, Compute returns DBNull, the conversion throws and the catch shows the
-                // exception text without updating the totals.
+                // With no detail rows, or no row with a paying_amount, the total is 0.
                 if (this.DsFiPayPurcharse.Tables["fi_pay_purcharse_detail"].Rows.Count > 0)
                 {
                     payAmount = DsFiPayPurcharse.Tables["fi_pay_purcharse_detail"].Compute("sum(paying_amount)", "").ToString();
+                    if (payAmount == "")
+                    {
+                        payAmount = "0";
+                    }
                 }
                 CurrentRow.BeginEdit();
                 CurrentRow["pay_amount"] = Convert.ToDecimal(payAmount);
@@ -915,6 +923,8 @@ namespace PrivoVik.Finance.Client
         {
             if (CurrentRow != null)
             {
+                bool updated = false;
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     // Confirm stamps the current user and the server time. Update sends every
@@ -928,21 +938,47 @@ namespace PrivoVik.Finance.Client
 
                     CurrentRow.EndEdit();
                     BizFiPayPrucharse.Update(DsFiPayPurcharse.GetChanges());
+                    updated = true;
 
                     // Args are key|value pairs separated by ';'. Here action_type is add, and
-                    // unconfirm sends del for the same id. Changes are accepted only after both
-                    // calls succeed.
+                    // unconfirm sends del for the same id. If this call fails, the confirmation
+                    // saved above is taken back.
                     string args = "pay_purcharse_id|" + this.CurrentRow["pay_purcharse_id"].ToString() + ";action_type|add;biz_type|PayPurcharse;";
                     this.BizFiGeneralOp.MaintainPoAccountPay(args);
                     CMsgUtil.ShowMessage("审核成功");
                     DsFiPayPurcharse.AcceptChanges();
                     this.IsConfirmed = true;
                     this.IsReadOnly = true;
+                    CExceptionUtil.EndException(exceptionId);
                     Refresh();
                 }
-                catch
+                catch (Exception ex)
                 {
-                    CMsgUtil.ShowMessage("审核失败");
+                    CExceptionUtil.ShowError(exceptionId, ex);
+                    if (updated)
+                    {
+                        DsFiPayPurcharse.AcceptChanges();
+                    }
+
+                    CurrentRow.BeginEdit();
+                    CurrentRow["confirmed"] = "F";
+                    CurrentRow["confirmed_user_id"] = DBNull.Value;
+                    CurrentRow["confirmed_user_name"] = DBNull.Value;
+                    CurrentRow["confirmed_date"] = DBNull.Value;
+                    CurrentRow.EndEdit();
+
+                    if (updated)
+                    {
+                        try
+                        {
+                            BizFiPayPrucharse.Update(DsFiPayPurcharse.GetChanges());
+                            DsFiPayPurcharse.AcceptChanges();
+                        }
+                        catch (Exception revertEx)
+                        {
+                            CMsgUtil.ShowMessage(revertEx.Message, new object[] { });
+                        }
+                    }
                 }
             }
         }
@@ -1421,6 +1457,7 @@ namespace PrivoVik.Finance.Client
                     grvInvoice.RefreshData();
                 }
             }
+            frm.Dispose();
         }
 
         private void btnRelateSchedule_Click(object sender, EventArgs e)

@@ -110,6 +110,21 @@ namespace PrivoVik.Tests.Finance
             Ui.Close(history);
         }
 
+        // Deleting a saved payment's only line brings its amount to 0.
+        [Fact]
+        public void DeletingAPaymentsOnlyLineBringsItsAmountToZero()
+        {
+            Ui.Login("user-admin");
+            string id = ListTests.NewDoc("fi_pay_purcharse", "fi_pay_purcharse_detail", "pay_purcharse_id",
+                new object[] { "pay_purcharse_no", "PP-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "supp-1", "pay_date", DateTime.Today, "pay_amount", 1500m, "confirmed", "F" },
+                new object[] { "po_id", "po-fi-1", "po_no", "PO-FI-001", "paying_amount", 1500m });
+            Form edit = Ui.Open("fi.PayPurcharseEdit", "action=edit;pay_purcharse_id=" + id);
+            Ui.Get<GridView>(edit, "grvInvoice").FocusedRowHandle = 0;
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(edit, "btnDeleteInVoice")));
+            Assert.Equal(0m, Convert.ToDecimal(Ui.Get<DataSet>(edit, "DsFiPayPurcharse").Tables["fi_pay_purcharse"].Rows[0]["pay_amount"]));
+            Ui.Close(edit);
+        }
+
         // A pay item in a foreign currency is listed with its amount in RMB (amount x rate).
         [Fact]
         public void PayItemIsListedWithItsAmountInRmb()
