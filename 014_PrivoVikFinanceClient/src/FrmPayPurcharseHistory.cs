@@ -260,6 +260,10 @@ namespace PrivoVik.Finance.Client
             EndEdit();
             // The row filter is applied to a copy, so the bound table's default view stays
             // unfiltered. If nothing is ticked, dt has no rows.
+            if (ds == null || ds.Tables.Count == 0)
+            {
+                return;
+            }
             DataTable dtTemp = ds.Tables[0].Copy();
             DataView dv = dtTemp.DefaultView;
             dv.RowFilter = "Selected=True";
