@@ -160,9 +160,9 @@ namespace PrivoVik.Finance.Client
             {
                 return;
             }
-            // Here a row counts as approved when pay_user_id is non-null, and approved rows open
+            // Here a row counts as approved when confirmed is "T", and approved rows open
             // read-only.
-            bool confirmed = grvInvoice.GetDataRow(grvInvoice.FocusedRowHandle)["pay_user_id"] == DBNull.Value ? false : true;
+            bool confirmed = grvInvoice.GetDataRow(grvInvoice.FocusedRowHandle)["confirmed"].ToString().ToUpper() == "T";
             string id = grvInvoice.GetDataRow(grvInvoice.FocusedRowHandle)["pay_purcharse_id"].ToString();
             if (confirmed.ToString().ToUpper() == "TRUE")
             {
@@ -274,7 +274,10 @@ namespace PrivoVik.Finance.Client
             catch { }
 
             // The count is only needed for the pager, so it is taken out of the form's dataset.
-            DsFiPayPurcharse.Tables.Remove(DsFiPayPurcharse.Tables["table_count"]);
+            if (DsFiPayPurcharse.Tables.Contains("table_count"))
+            {
+                DsFiPayPurcharse.Tables.Remove(DsFiPayPurcharse.Tables["table_count"]);
+            }
         }
 
         /// <summary>
