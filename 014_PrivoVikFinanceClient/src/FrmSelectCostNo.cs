@@ -75,6 +75,7 @@ namespace PrivoVik.Finance.Client
             // The hidden checkbox defaults to "F", so only unsettled records are listed unless
             // code changes its value.
             criOrderCost.Filters.Filters.Add("cost_finish_flag", chkCostfinishflag.EditValue.ToString());
+            criOrderCost.SortList.Clear();
             criOrderCost.SortList.Add(new CXmlSort("create_date", 1, false));
             int iCount;
             // Rows to skip come from the 1-based page number: page 3 with a page size of 30 skips
@@ -105,6 +106,7 @@ namespace PrivoVik.Finance.Client
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            pgcSo.PageIndex = 1;
             SearchData();
         }
 
