@@ -182,6 +182,7 @@ namespace PrivoVik.Finance.Client
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            pgcSo.PageIndex = 0;
             SearchData();
         }
 

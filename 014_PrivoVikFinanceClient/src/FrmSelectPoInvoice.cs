@@ -563,6 +563,7 @@ namespace PrivoVik.Finance.Client
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            this.pgcSo.PageIndex = 0;
             this.SearchData();
         }
 

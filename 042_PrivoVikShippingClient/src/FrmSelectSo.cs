@@ -300,6 +300,7 @@ namespace PrivoVik.Shipping.Client
 
         void btnSearch_Click(object sender, EventArgs e)
         {
+            this.pgcSo.PageIndex = 0;
             this.SearchData();
         }
         void dbGridclick_GridDblClick( object sender, MouseEventArgs e )
