@@ -121,6 +121,10 @@ namespace PrivoVik.Finance.Client
             strsignername = this.grvList.GetDataRow(this.grvList.FocusedRowHandle)["signer_name"].ToString();
 
             strCurrency = this.grvList.GetDataRow(this.grvList.FocusedRowHandle)["currency"].ToString();
+            strPaymentManner = this.grvList.GetDataRow(this.grvList.FocusedRowHandle)["payment_manner"].ToString();
+            object prePay = this.grvList.GetDataRow(this.grvList.FocusedRowHandle)["pre_pay_amount"];
+            DPrePayAmount = prePay == DBNull.Value ? 0 : Convert.ToDecimal(prePay);
+            prepayamount = DPrePayAmount;
             // Setting DialogResult closes the modal dialog, so the fields above must be filled
             // first for the caller to read.
             this.DialogResult = DialogResult.OK;
@@ -133,6 +137,7 @@ namespace PrivoVik.Finance.Client
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            this.pgcPo.PageIndex = 1;
             SearchData();
         }
 
