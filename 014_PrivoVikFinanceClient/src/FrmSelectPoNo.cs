@@ -131,6 +131,7 @@ namespace PrivoVik.Finance.Client
         /// <param name="e"></param>
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            pgcPoNo.PageIndex = 1;
             SearchDate();
         }
 

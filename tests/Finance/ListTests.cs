@@ -301,5 +301,21 @@ namespace PrivoVik.Tests.Finance
             Assert.Equal(300m, SlipTests.Row("PrivoVik.Finance.Server.CBizFiApplyPay", id)["apply_amount"]);
             Ui.Dialogs(() => edit.Close());
         }
+
+        // A search pressed on a later page of the purchase order picker lists the first page of what it finds.
+        [Fact]
+        public void PurchaseOrderPickerSearchStartsAtTheFirstPage()
+        {
+            Ui.Login("user-admin");
+            PrivoVik.Finance.Client.FrmSelectPoNo f = new PrivoVik.Finance.Client.FrmSelectPoNo();
+            f.Show();
+            Ui.Get<PrivoVik.Client.Controls.CPageController>(f, "pgcPoNo").PageSize = 1;
+            Ui.Click(f, "btnSearch");
+            Ui.Click(Ui.Get<Control>(f, "pgcPoNo"), "btnNext");
+            Ui.Type(Ui.Get<Control>(f, "txtPoNo"), "PO-FI-002");
+            Ui.Click(f, "btnSearch");
+            Assert.Equal("PO-FI-002", Ui.Get<GridView>(f, "grvPoNo").GetDataRow(0)?["po_no"]);
+            f.Dispose();
+        }
     }
 }
