@@ -57,8 +57,7 @@ namespace PrivoVik.Finance.Client
             string strPagePar;
             // With PageSize 30 and PageIndex 0 this appends ";pagesize|30;pageindex|0".
             strPagePar = String.Format(";pagesize|{0};pageindex|{1}", pclCus.PageSize, pclCus.PageIndex);
-            mCusFilter += strPagePar;
-            mCusSet = BizCuslinkman.GetCusLinkman(mCusFilter);
+            mCusSet = BizCuslinkman.GetCusLinkman(mCusFilter + strPagePar);
             // Table 1 carries the total match count in its first cell and table 0 carries the
             // current page's rows. No count row means zero records.
             if (mCusSet.Tables[1].Rows.Count != 0)
