@@ -74,6 +74,7 @@ namespace PrivoVik.Finance.Client
 				// The criteria object is reused across searches, so the previous filters are
 				// cleared first.
 				criSoHeader.Filters.Filters.Clear();
+				criSoHeader.SortList.Clear();
 				if (txtSoNo.Text != "" )
 				{
 					criSoHeader.Filters.Filters.Add("so_no","?%"+txtSoNo.Text+"%");
@@ -121,6 +122,7 @@ namespace PrivoVik.Finance.Client
 
 		private void btnSearch_Click(object sender, System.EventArgs e)
 		{
+			this.pgcSo.PageIndex = 1;
 			this.SearchData();
 		}
 

@@ -93,8 +93,8 @@ namespace PrivoVik.SaleOrder.Client
             {
                 this.criSoHeader.Filters.Filters.Add("can_purchase", this.chkConfirm.EditValue.ToString());
             }
-            // Each search adds another input_date sort to the cached criteria, because only the
-            // filters are cleared.
+            // The cached criteria get their one input_date sort again on each search.
+            this.criSoHeader.SortList.Clear();
             this.criSoHeader.SortList.Add(new CXmlSort("input_date", 1, false));
             int nTotalRecord;
             DataSet ds = this.bizSo.Select(new string[] { "so_id", "so_no", "cust_id", "cust_name", "sign_date", "signer_name", "can_purchase","amount","currency","amount_rmb","rate_to_rmb"},
