@@ -184,7 +184,7 @@ namespace PrivoVik.CRM.Client
             frmFilter.InitFilter(args);
             // On first load, the filter is taken from the launch arguments through the filter
             // form.
-            _filter = (frmFilter.ParamString == "" ? "" : frmFilter.ParamString + ";");
+            _filter = frmFilter.ParamString;
             _SearchData(_filter);
         }
 

@@ -197,8 +197,8 @@ namespace PrivoVik.CRM.Client
         {
             base.LoadData(args);
             this.frmFilter.InitFilter(args);
-            // A non-empty filter gets a trailing ";" before it is stored.
-            this._filter = frmFilter.ParamString == "" ? "" : frmFilter.ParamString + ";";
+            // _SearchData adds the ";" separator before paging is appended.
+            this._filter = frmFilter.ParamString;
             this._SearchData(this._filter);
         }
 

@@ -104,8 +104,8 @@ namespace PrivoVik.Finance.Client
         {
             base.LoadData(args);
             frmFilter.InitFilter(args);
-            // A non-empty filter gets a trailing ";" before paging is appended.
-            _filter = frmFilter.ParamString == "" ? "" : frmFilter.ParamString + ";";
+            // _SearchData adds the ";" separator before paging is appended.
+            _filter = frmFilter.ParamString;
             _SearchData(_filter);
         }
 

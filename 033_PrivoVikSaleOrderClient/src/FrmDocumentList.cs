@@ -982,9 +982,9 @@ namespace PrivoVik.SaleOrder.Client
             }
 
             frmFilter.InitFilter(args);
-            // A non-empty filter gets a trailing ";" before it is stored in _filter and used for
-            // this search and later page or refresh calls.
-            _filter = frmFilter.ParamString == "" ? "" : frmFilter.ParamString + ";";
+            // The filter is stored in _filter and used for this search and later page or refresh
+            // calls; _SearchData adds the ";" separator before paging is appended.
+            _filter = frmFilter.ParamString;
             _SearchData(_filter);
             // The match on "docother" ignores case. It switches the form to settlement mode: edit
             // and add open the other document type, and the captions change.

@@ -527,8 +527,8 @@ namespace PrivoVik.SaleOrder.Client
                 this.settabname(ht["frmname"].ToString());
             }
             this.frmFilter.InitFilter(args);
-            // A non-empty filter is stored with a trailing ";".
-            this._filter = frmFilter.ParamString == "" ? "" : frmFilter.ParamString + ";";
+            // _SearchData adds the ";" separator before paging is appended.
+            this._filter = frmFilter.ParamString;
             backgroundWorker1.RunWorkerAsync();
             // Column visibility depends only on the office setting, not on the loaded data, so it
             // can be set while loading runs.

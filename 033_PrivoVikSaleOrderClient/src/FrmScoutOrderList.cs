@@ -175,7 +175,7 @@ namespace PrivoVik.SaleOrder.Client
             frmFilter.InitFilter(args);
             // The dialog is filled from the form arguments first, so the opening search uses the
             // same conditions the dialog will later show.
-            _filter = frmFilter.ParamString == "" ? "" : frmFilter.ParamString + ";";
+            _filter = frmFilter.ParamString;
             _SearchData(_filter);
         }
 

@@ -345,7 +345,7 @@ namespace PrivoVik.SaleOrder.Client
                 this.settabname(h["frmname"].ToString());
             this.frmFilter.InitFilter(args);
             // The starting filter comes from the form arguments through the filter form.
-            _filter =( this.frmFilter.ParamString == "" ? "" : this.frmFilter.ParamString + ";");
+            _filter = this.frmFilter.ParamString;
             this._SearchData(_filter);
         }
 
