@@ -2011,7 +2011,7 @@ namespace PrivoVik.Finance.Client
             // Requires at least one table in mDsMain. An empty DataSet throws
             // IndexOutOfRangeException.
             this.grdOrderDetail.DataSource = this.mDsMain.Tables[0];
-            this.grvCostDetail.BestFitColumns();
+            this.grvOrderDetail.BestFitColumns();
         }
 
         /// <summary>
