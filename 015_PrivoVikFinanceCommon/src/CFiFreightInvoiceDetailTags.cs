@@ -159,7 +159,7 @@ namespace PrivoVik.Finance.Common
         /// <summary>
         /// 【绑定属性名】付款方式
         ///</summary>
-        public const string BN_PlaymentType = "fi_freight_invoice.playment_type";
+        public const string BN_PlaymentType = "fi_freight_invoice_detail.playment_type";
         /// <summary>
         /// 【付款币种】currency
         ///</summary>
