@@ -167,17 +167,25 @@ namespace PrivoVik.LiveUpdate.Client
                 HttpWebResponse webResponse = updateRequest.GetResponse() as HttpWebResponse;
                 if (webResponse == null)
                     throw new ProtocolViolationException();
-                if (webResponse.StatusCode != HttpStatusCode.OK)
-                    throw new WebException(webResponse.StatusDescription);
-                byte[] web = new byte[webResponse.ContentLength];
-                Stream wf = webResponse.GetResponseStream();
-                int offset = 0;
-                while (offset < web.Length)
+                byte[] web;
+                try
                 {
-                    int read = wf.Read(web, offset, web.Length - offset);
-                    if (read <= 0)
-                        break;
-                    offset += read;
+                    if (webResponse.StatusCode != HttpStatusCode.OK)
+                        throw new WebException(webResponse.StatusDescription);
+                    web = new byte[webResponse.ContentLength];
+                    Stream wf = webResponse.GetResponseStream();
+                    int offset = 0;
+                    while (offset < web.Length)
+                    {
+                        int read = wf.Read(web, offset, web.Length - offset);
+                        if (read <= 0)
+                            break;
+                        offset += read;
+                    }
+                }
+                finally
+                {
+                    webResponse.Close();
                 }
                 if (File.Exists(localServerLogFile))
                     File.Delete(localServerLogFile);
@@ -474,30 +482,42 @@ namespace PrivoVik.LiveUpdate.Client
             if (totalBytes == 0)
                 return;
             Stream rp = HttpWResp.GetResponseStream();
-            Stream fw = new FileStream(temporary, FileMode.Create, FileAccess.Write);
-
-            byte[] package = new byte[this.PackageSize];
-            m_ErrorRetryTimes = 0;
-            while (this.Status == EDownloadStatus.Downloading)
+            Stream fw = null;
+            try
             {
-                int actual = rp.Read(package, 0, this.PackageSize);
+                fw = new FileStream(temporary, FileMode.Create, FileAccess.Write);
 
-                if (actual <= 0)
+                byte[] package = new byte[this.PackageSize];
+                m_ErrorRetryTimes = 0;
+                while (this.Status == EDownloadStatus.Downloading)
                 {
-                    m_ErrorRetryTimes++;
-                    if (m_ErrorRetryTimes > this.MaxErrorRetries)
-                        throw new WebException("", WebExceptionStatus.ReceiveFailure);
-                    Thread.Sleep(500);
-                }
+                    int actual = rp.Read(package, 0, this.PackageSize);
 
-                receivedBytes += actual;
-                fw.Write(package, 0, actual);
-                pgbFile.Value = (int)((receivedBytes * 100) / totalBytes);
-                if (receivedBytes >= totalBytes)
-                    this.SetStatus(EDownloadStatus.Downloaded);
+                    if (actual <= 0)
+                    {
+                        if (totalBytes < 0)
+                            this.SetStatus(EDownloadStatus.Downloaded);
+                        else
+                            throw new WebException("", WebExceptionStatus.ReceiveFailure);
+                        break;
+                    }
+
+                    receivedBytes += actual;
+                    fw.Write(package, 0, actual);
+                    if (totalBytes > 0)
+                    {
+                        pgbFile.Value = (int)Math.Min(100, (receivedBytes * 100) / totalBytes);
+                        if (receivedBytes >= totalBytes)
+                            this.SetStatus(EDownloadStatus.Downloaded);
+                    }
+                }
             }
-            fw.Close();
-            rp.Close();
+            finally
+            {
+                if (fw != null)
+                    fw.Close();
+                rp.Close();
+            }
 
             if (this.Status == EDownloadStatus.Downloaded)
             {
