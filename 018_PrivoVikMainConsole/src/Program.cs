@@ -22,7 +22,7 @@ namespace PrivoVik.MainConsole
             if (args != null && args.Length > 0)
             {
                 string sParam = args[0];
-                string url = args[1];
+                string url = args.Length > 1 ? args[1] : CApp.UrlString;
                 CApp.UrlString = url;
                 string param = sParam.Substring(0, 3);
                 {
@@ -35,7 +35,10 @@ namespace PrivoVik.MainConsole
                     {
                         session = CUtil.DSerializeSessionStr(paramSessionStr);
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        CMsgUtil.ShowMessage(ex.Message);
+                    }
                     if (session != null)
                     {
                         CApp.CurrentSession.Id = session.Id;
