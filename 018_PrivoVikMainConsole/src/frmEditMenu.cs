@@ -370,10 +370,10 @@ namespace PrivoVik.MainConsole
             {
                 bteIMGName.EditValue = "default.ico";
             }
-            // Only a changed layout writes the file. dsMenuStandard is never written here. Its
-            // changes are only accepted, and reported through IsChanged, when the layout file
-            // itself was written.
-            if (dsMenuSolution.HasChanges())
+            // A change to the layout or to its index entry writes the file. dsMenuStandard is
+            // never written here. Its changes are only accepted, and reported through IsChanged,
+            // when the layout file itself was written.
+            if (dsMenuSolution.HasChanges() || dsMenuStandard.HasChanges())
             {
                 if (!Directory.Exists(CApp.StartupPath + "MenuSolution\\" + CApp.CurrentSession.UserId))
                 {
@@ -401,7 +401,7 @@ namespace PrivoVik.MainConsole
                 if (ret == DialogResult.Yes)
                 {
                     Save();
-                    return true;
+                    return txtFileName.Text != "" && txtCaption.Text != "";
                 }
                 else if (ret == DialogResult.No)
                 {
