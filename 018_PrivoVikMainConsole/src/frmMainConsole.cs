@@ -475,12 +475,22 @@ namespace PrivoVik.MainConsole
             System.Net.HttpWebRequest r = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(CApp.UrlString.Replace(" ", "^").Replace("Service.asmx", "Download/").Replace("^", " ") + optionLogFileName);
             System.Net.HttpWebResponse f = r.GetResponse() as System.Net.HttpWebResponse;
             if (f == null) throw new System.Net.ProtocolViolationException();
-            if (f.StatusCode != System.Net.HttpStatusCode.OK) throw new System.Net.WebException(f.StatusDescription);
-            // The buffer is sized from the response's ContentLength, so the server must send that
-            // header.
-            byte[] bUpdate = new byte[f.ContentLength];
-            System.IO.Stream updateFile = f.GetResponseStream();
-            updateFile.Read(bUpdate, 0, (int)f.ContentLength);
+            byte[] bUpdate;
+            try
+            {
+                if (f.StatusCode != System.Net.HttpStatusCode.OK) throw new System.Net.WebException(f.StatusDescription);
+                // The buffer is sized from the response's ContentLength, so the server must send that
+                // header.
+                bUpdate = new byte[f.ContentLength];
+                System.IO.Stream updateFile = f.GetResponseStream();
+                int readTotal = 0, readCount;
+                while (readTotal < bUpdate.Length && (readCount = updateFile.Read(bUpdate, readTotal, bUpdate.Length - readTotal)) > 0)
+                    readTotal += readCount;
+            }
+            finally
+            {
+                f.Close();
+            }
             string optionLogfn = CApp.StartupPath + "UpdateOptionsLog.txt";
             if (System.IO.File.Exists(optionLogfn))
             {
