@@ -55,6 +55,12 @@ namespace PrivoVik.Network.TcpClient {
                 CTcpClient client;
                 if (NetworkClientPool.Count > 0) {
                     client = (CTcpClient)NetworkClientPool.Pop();
+                    // A pooled connection that the server closed while idle reads as readable
+                    // with no data; it is closed and replaced by a new client.
+                    if (client.Client.Poll(0, SelectMode.SelectRead) && client.Available == 0) {
+                        client.Close();
+                        client = new CTcpClient();
+                    }
                 } else client = new CTcpClient();
 
                 return client;

@@ -22,6 +22,7 @@ namespace PrivoVik.Tests.Core
         private readonly string m_oldPort;
         public readonly List<byte[]> Prefixes = new List<byte[]>();
         public int Connections;
+        public bool CloseAfterReply;   // the server drops each connection once it has answered
 
         public LoopbackServer(Func<byte[], byte[]> handler)
         {
@@ -80,6 +81,8 @@ namespace PrivoVik.Tests.Core
                         byte[] reply = length == 0 ? new byte[0] : m_handler(ReadFull(stream, length));
                         stream.Write(BitConverter.GetBytes(reply.Length), 0, 4);
                         stream.Write(reply, 0, reply.Length);
+                        if (CloseAfterReply)
+                            break;
                     }
                 }
                 catch (Exception)

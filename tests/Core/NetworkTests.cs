@@ -37,6 +37,19 @@ namespace PrivoVik.Tests.Core
             }
         }
 
+        // A pooled connection that the server closed while it sat idle is opened again for the next request.
+        [Fact]
+        public void TcpConnectionReconnectsAPooledConnectionTheServerClosed()
+        {
+            using (LoopbackServer server = new LoopbackServer(data => data) { CloseAfterReply = true })
+            {
+                Assert.Equal(new byte[] { 1 }, new CTcpConnection().XQuery(new byte[] { 1 }));
+                System.Threading.Thread.Sleep(200);
+                Assert.Equal(new byte[] { 2 }, new CTcpConnection().XQuery(new byte[] { 2 }));
+                Assert.Equal(2, server.Connections);
+            }
+        }
+
         private static byte[] Answer(byte[] request)
         {
             Dictionary<string, object> call = new Dictionary<string, object>();
