@@ -322,6 +322,7 @@ namespace PrivoVik.Permission.Client {
 					SaveData();
 				}else {
 					dsDataRight.RejectChanges();
+					dsRoleColumn.RejectChanges();
 				}
 			}
 			return true;
@@ -1001,7 +1002,7 @@ namespace PrivoVik.Permission.Client {
 				for(int i=0;i<frmColumnInfo.drwsColumn.Length;i++) {
 					// A previously deleted row for the same column is restored instead of adding a
 					// duplicate. New rows default to viewable and editable but not required.
-					DataRow[] rows = dsRoleColumn.InnerTable.Select(filter + frmColumnInfo.drwsColumn[i]["column_name"].ToString() + "'");
+					DataRow[] rows = dsRoleColumn.InnerTable.Select(filter + frmColumnInfo.drwsColumn[i]["column_name"].ToString() + "'", "", DataViewRowState.CurrentRows | DataViewRowState.Deleted);
 					if(rows.Length > 0) {
 						if(rows[0].RowState == DataRowState.Deleted) {
 							rows[0].RejectChanges();
@@ -1184,6 +1185,8 @@ namespace PrivoVik.Permission.Client {
 				case "can_update" : {
 					if(e.ProposedValue.ToString() == "T") {
 						e.Row["can_view"] = "T";
+					}else if(e.ProposedValue.ToString() == "F") {
+						e.Row["must_input"] = "F";
 					}
 					break;
 				}

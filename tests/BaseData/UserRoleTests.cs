@@ -206,5 +206,37 @@ namespace PrivoVik.Tests.BaseData
             // the condition would hide the other users from the administrator in the tests that follow
             ((PrivoVik.Permission.Common.IBizSbDataRight)CApp.CreateObject("PrivoVik.Permission.Server.CBizDataRightOperator")).DeleteDataRightByRole("role-admin");
         }
+
+        // Column rights imported for a role and refused at the question on leaving the role are not saved later.
+        [Fact]
+        public void ColumnRightsRefusedOnLeavingTheRoleAreNotSaved()
+        {
+            Ui.Login("user-admin");
+            Form roles = Ui.Open("sys.Role");
+            XTreeView offices = Ui.Get<XTreeView>(roles, "trvOffice");
+            offices.SelectedNode = Node(offices, n => "role-sales".Equals(Value(n)));
+            Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(roles, "tbcRole").SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(roles, "pgcPermission");
+            Application.DoEvents();
+            XTreeView functions = Ui.Get<XTreeView>(roles, "trvPermission");
+            functions.SelectedNode = Node(functions, n => "grp.bs".Equals(Value(n)) && n.Text == "数据权限设置");
+            CtlDataRightConfig rights = Ui.Get<CtlDataRightConfig>(roles, "ctlDataRight");
+            Ui.Dialogs(() => Ui.Click(rights, "btnAddTable"), f =>
+            {
+                Ui.Find<ListBox>(f, "lstTable").SelectedValue = "bs_user";
+                Ui.Later(f, () => Ui.Click(f, "btnOk"));
+            });
+            Ui.Dialogs(() => Ui.Click(rights, "btnImportColumn"), f =>
+            {
+                CheckedListBox columns = Ui.Find<CheckedListBox>(f, "lstColumn");
+                columns.SetItemChecked(columns.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "电话"), true);
+                Ui.Later(f, () => Ui.Click(f, "btnOk"));
+            });
+            Assert.Equal(new[] { "配置已修改，是否保存?" }, Ui.Dialogs(() => offices.SelectedNode = Node(offices, n => "role-admin".Equals(Value(n)) && n.Tag != null),
+                Ui.Answer(DialogResult.No)));
+            Ui.Dialogs(() => Ui.Click(roles, "btnSave"), Ui.Answer(DialogResult.OK));
+            Assert.DoesNotContain("tel", Ui.Rows("PrivoVik.Permission.Server.CBizBsDataRightRoleColumn", "role_id", "role-sales")
+                .Rows.Cast<DataRow>().Select(r => (string)r["column_name"]));
+            Ui.Close(roles);
+        }
     }
 }
