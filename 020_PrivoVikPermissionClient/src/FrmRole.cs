@@ -437,7 +437,11 @@ namespace PrivoVik.Permission.Client
         public override bool CanClose()
         {
             // Ticks in the permission tree reach RolePermissionSet only through
-            // GatherPermissionTree, which is not called here.
+            // GatherPermissionTree, which is called here for the selected role.
+            if (!string.IsNullOrEmpty(_curRoleId))
+            {
+                GatherPermissionTree(_curRoleId);
+            }
             if (RoleSet.HasChanges() || RoleUserSet.HasChanges() || RolePermissionSet.HasChanges() ||ctlDataRight.HasDataChanged())
             {
                 DialogResult dlg = CMsgUtil.ShowQuestion(
@@ -445,7 +449,7 @@ namespace PrivoVik.Permission.Client
                 if (dlg == DialogResult.Yes)
                 {
                     Save();
-                    return true;
+                    return !RoleSet.HasChanges() && !RoleUserSet.HasChanges() && !RolePermissionSet.HasChanges() && !ctlDataRight.HasDataChanged();
                 }
                 else if (dlg == DialogResult.No)
                 {
@@ -471,7 +475,7 @@ namespace PrivoVik.Permission.Client
 
         /// <summary>
         /// Sends roles, then role-users, then role-permissions, then data rights, each only if
-        /// changed. Tree nodes are adjusted from the pending role rows before the server calls.
+        /// changed. Tree nodes are adjusted from the pending role rows after the server calls.
         /// AcceptChanges runs only after every call returns. An exception skips it and leaves every
         /// change pending for the next save.
         /// </summary>
@@ -480,6 +484,26 @@ namespace PrivoVik.Permission.Client
             try
             {
                 //保存角色数据
+                if (RoleSet.HasChanges())
+                {
+                    BizBsRole.Update(RoleSet.GetChanges());
+                }
+                //保存角色用户数据
+                if (RoleUserSet.HasChanges())
+                {
+                    BizBsRoleUser.Update(RoleUserSet.GetChanges());
+                }
+                //保存功能数据
+                if (RolePermissionSet.HasChanges())
+                {
+                    BizBsRolePermission.Update(RolePermissionSet.GetChanges());
+                }
+                //保存数据权限配置
+                if (ctlDataRight.HasDataChanged())
+                {
+                    ctlDataRight.SaveData();
+                }
+
                 if (RoleSet.HasChanges())
                 {
                     // GetChanges returns a copy, so walking it leaves RoleSet's row states
@@ -502,22 +526,6 @@ namespace PrivoVik.Permission.Client
                             node.Text = row[CDsBsRole.CNbsRole.role_name].ToString();
                         }
                     }
-                    BizBsRole.Update(RoleSet.GetChanges());
-                }
-                //保存角色用户数据
-                if (RoleUserSet.HasChanges())
-                {
-                    BizBsRoleUser.Update(RoleUserSet.GetChanges());
-                }
-                //保存功能数据
-                if (RolePermissionSet.HasChanges())
-                {
-                    BizBsRolePermission.Update(RolePermissionSet.GetChanges());
-                }
-                //保存数据权限配置
-                if (ctlDataRight.HasDataChanged())
-                {
-                    ctlDataRight.SaveData();
                 }
 
                 RoleUserSet.AcceptChanges();
@@ -769,7 +777,11 @@ namespace PrivoVik.Permission.Client
                     return;
                 }
                 DeleteRole();
-                trvOffice.SelectedNode.Remove();
+                if (!RoleSet.HasChanges())
+                {
+                    _curRoleId = string.Empty;
+                    trvOffice.SelectedNode.Remove();
+                }
                 
             }
         }

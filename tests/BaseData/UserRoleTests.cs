@@ -130,6 +130,27 @@ namespace PrivoVik.Tests.BaseData
             Ui.Close(roles);
         }
 
+        // Functions ticked for a role and not saved are asked about on closing; Yes saves them.
+        [Fact]
+        public void RoleTicksAreSavedWhenTheClosingQuestionIsAnsweredYes()
+        {
+            Ui.Login("user-admin");
+            string roleId = "role-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            IBizBase proxy = Ui.Proxy("PrivoVik.Permission.Server.CBizBsRole");
+            DataSet role = proxy.SelectById("role-sales");
+            role.Tables[0].Rows[0]["role_id"] = role.Tables[0].Rows[0]["role_name"] = roleId;
+            role.AcceptChanges();
+            role.Tables[0].Rows[0].SetAdded();
+            proxy.Update(role);
+            Form roles = Ui.Open("sys.Role");
+            XTreeView offices = Ui.Get<XTreeView>(roles, "trvOffice");
+            offices.SelectedNode = Node(offices, n => roleId.Equals(Value(n)));
+            ((XTreeNode)Node(Ui.Get<XTreeView>(roles, "trvPermission"), n => "bs.Codedict".Equals(Value(n)))).CheckState = CheckState.Checked;
+            Assert.Contains("保存成功", Ui.Dialogs(() => roles.Close(), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
+            Assert.Equal(new[] { "bs.Codedict" }, Ui.Rows("PrivoVik.Permission.Server.CBizBsRolePermission", "role_id", roleId)
+                .Rows.Cast<DataRow>().Select(r => (string)r["permission_id"]));
+        }
+
         // A role picked shows its permissions ticked: a ticked function's box is drawn unlike an unticked one's.
         [Fact]
         public void RolePickedShowsItsPermissionsTicked()
