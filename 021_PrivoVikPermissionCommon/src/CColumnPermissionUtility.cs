@@ -27,8 +27,8 @@ namespace PrivoVik.Permission.Common
         }
 
         /// <summary>
-        /// This list of registered tables is loaded once. If loading throws, the list stays empty
-        /// and is not reloaded until Clear. Until then every column gets the default full access.
+        /// This list of registered tables is loaded once. If loading throws, the error is passed on
+        /// and the list is loaded again on next use.
         /// </summary>
         private static ArrayList m_alTable;
         private static ArrayList alTable
@@ -52,6 +52,8 @@ namespace PrivoVik.Permission.Common
                     }
                     catch
                     {
+                        m_alTable = null;
+                        throw;
                     }
                 }
 
@@ -61,7 +63,7 @@ namespace PrivoVik.Permission.Common
 
         /// <summary>
         /// Each entry has the form "table.column", for example "orders.amount". It is cached the
-        /// same way as alTable, and a failed load also stays empty until Clear.
+        /// same way as alTable, and a failed load is also passed on and loaded again on next use.
         /// </summary>
         private static ArrayList m_alTableColumn;
         private static ArrayList alTableColumn
@@ -90,6 +92,8 @@ namespace PrivoVik.Permission.Common
                     }
                     catch
                     {
+                        m_alTableColumn = null;
+                        throw;
                     }
                 }
 
