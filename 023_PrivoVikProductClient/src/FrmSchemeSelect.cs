@@ -53,6 +53,14 @@ namespace PrivoVik.Product.Client
         private void SearchData()
         {
             string condition = "";
+            if (this.txtschemeid.Text.Trim() != "")
+            {
+                condition += "scheme_no|" + this.txtschemeid.Text.Trim();
+            }
+            if (this.txtschemename.Text.Trim() != "")
+            {
+                condition += (condition == "" ? "" : ";") + "scheme_name|" + this.txtschemename.Text.Trim();
+            }
             // The condition is "key|value;" pairs, e.g. page 2 of 30 gives
             // "pageindex|2;pagesize|30;forbidden_flag|0", so only active schemes are listed.
             condition += (condition == "" ? "" : ";") + "pageindex|" + pgcScheme.PageIndex.ToString() + ";pagesize|" + pgcScheme.PageSize.ToString() + ";";

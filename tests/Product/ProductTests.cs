@@ -422,5 +422,24 @@ namespace PrivoVik.Tests.Product
             Assert.Single(Skus("sku_code", code + "2").Rows);
             import.Dispose();
         }
+
+        [Fact]
+        public void SchemePickerSearchesByNoAndName()
+        {
+            QtUi.Login();
+            int byName = -1, byNo = -1;
+            Ui.Dialogs(() => new FrmSchemeSelect().ShowForm(), f =>
+            {
+                Ui.Type(Ui.Find<Control>(f, "txtschemename"), "石材");
+                Ui.Click(f, "btnSearch");
+                byName = ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(f, "grdScheme").DataSource).Rows.Count;
+                Ui.Type(Ui.Find<Control>(f, "txtschemeid"), "S9");
+                Ui.Click(f, "btnSearch");
+                byNo = ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(f, "grdScheme").DataSource).Rows.Count;
+                f.DialogResult = DialogResult.Cancel;
+            });
+            Assert.Equal(1, byName);
+            Assert.Equal(0, byNo);
+        }
     }
 }
