@@ -276,6 +276,11 @@ namespace PrivoVik.Product.Client
                         // and returns, so the loop goes on to the next row.
                         Save(false);
                     }
+                    if (SkuSet.HasChanges())
+                    {
+                        SkuSet.RejectChanges();
+                        return;
+                    }
                     // The total is lowered locally, with no reload.
                     pclSku.RecordCount = pclSku.RecordCount - delrows;
                     PrivoVik.Common.CMsgUtil.ShowMessage("删除成功！");
@@ -501,6 +506,11 @@ namespace PrivoVik.Product.Client
 
         private void backwork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                PrivoVik.Common.CMsgUtil.ShowError(e.Error.Message, new object[0]);
+                return;
+            }
             BindGrid();
         }
         #endregion
