@@ -238,6 +238,11 @@ namespace PrivoVik.Product.Client
                     {
                         // Titles keep at most 8 characters of the name. A 10-character name shows
                         // its first 8 followed by "...".
+                        if (SkuRow == null)
+                        {
+                            CMsgUtil.ShowMessage("未能加载产品，可能您没有权限或产品已被删除。");
+                            return;
+                        }
                         if (SkuRow["sku_name"].ToString().Length <= 8)
                         {
                             String strText = "产品-" + SkuRow["sku_name"].ToString();
@@ -416,7 +421,7 @@ namespace PrivoVik.Product.Client
             {
                 string strWhere = string.Format("{0}='{1}'", "sku_id", SkuRow["sku_id"].ToString());
                 DataRowView drv = dtsSku.Current as DataRowView;
-                currLogId = (drv.DataView.Table.Rows[0]["sku_logo"] == null) ? string.Empty : drv.DataView.Table.Rows[0]["sku_logo"].ToString();
+                currLogId = (drv.Row["sku_logo"] == null) ? string.Empty : drv.Row["sku_logo"].ToString();
                 (dtsSku.Current as DataRowView).Delete();
                 cPictureControl1.ClearPic();
 
@@ -466,7 +471,7 @@ namespace PrivoVik.Product.Client
         private void btnSave_Click(object sender, EventArgs e)
         {
             // The logo key is read before Save, so the picture is stored under it.
-            currLogId = (SkuSet.Tables[0].Rows[0]["sku_logo"] == null) ? string.Empty : SkuSet.Tables[0].Rows[0]["sku_logo"].ToString();
+            currLogId = (SkuRow == null || SkuRow["sku_logo"] == null) ? string.Empty : SkuRow["sku_logo"].ToString();
             Save(true);
         }
 
@@ -518,16 +523,17 @@ namespace PrivoVik.Product.Client
             try
             {
                 // mPreSkuid set means a new or copied row replaced a loaded one. After
-                // RejectChanges drops that Added row, the earlier record is current again and its
-                // attributes are reloaded.
+                // RejectChanges drops that Added row, the earlier record is current again: its
+                // attributes are reloaded and new formulas take its id again.
                 if (!String.IsNullOrEmpty(mPreSkuid))
                 {
                     GetSkuAttributeData(SkuRow["sku_id"].ToString());
+                    _currSkuId = SkuRow["sku_id"].ToString();
                     mPreSkuid = String.Empty;
                 }
                 if (cPictureControl1.HasChanged)
                 {
-                    GetSkuPic(_currSkuId);
+                    GetSkuPic(SkuRow["sku_logo"].ToString());
                 }
             }
             catch
@@ -858,7 +864,7 @@ namespace PrivoVik.Product.Client
                 return;
             dtsSku.EndEdit();
             dtsSkuAttri.EndEdit();
-            if (SkuSet.HasChanges() || SkuAttriSet.HasChanges() || SkuAttachSet.HasChanges())
+            if (SkuSet.HasChanges() || SkuAttriSet.HasChanges() || SkuAttachSet.HasChanges() || SkuExpresSet.HasChanges())
             {
                 if (!Save(false))
                 {
@@ -895,6 +901,7 @@ namespace PrivoVik.Product.Client
                     AddNewAttri(dr);
                 }
             }
+            fm.Dispose();
         }
 
         private void AddNewAttri(DataRow dr)
@@ -1031,10 +1038,10 @@ namespace PrivoVik.Product.Client
         {
             string[] skips = new string[] { "sku_id", "sku_code", "cost_price", "fob", "foreign_fob", "foreign_fob_date", "offer_time" };
             List<string> skiplist = new List<string>(skips);
-            // The snapshot is taken before Clear, because Clear empties the tables the values are
-            // read from.
+            // The values are read from a snapshot of the loaded rows, at the position of the
+            // current record.
             DataSet ds = SkuSet.Copy();
-            SkuSet.Clear();
+            int srcIndex = SkuSet.Tables[0].Rows.IndexOf(SkuRow.Row);
             dtsSku.AddNew();
             DataRowView row = dtsSku.Current as DataRowView;
             row.BeginEdit();
@@ -1042,12 +1049,12 @@ namespace PrivoVik.Product.Client
             {
                 if (!skiplist.Contains(dc.ColumnName))
                 {
-                    row[dc.ColumnName] = ds.Tables[0].Rows[0][dc.ColumnName];
+                    row[dc.ColumnName] = ds.Tables[0].Rows[srcIndex][dc.ColumnName];
                 }
             }
             // The copy gets a new id and its own picture key, and the input stamps are redone for
             // the current user.
-            row["sku_id"] = CUtil.NewId();
+            row["sku_id"] = _currSkuId = CUtil.NewId();
             row["input_date"] = DateTime.Now;
             row["input_user_id"] = CApp.CurrentSession.UserId;
             row["input_user_code"] = CApp.CurrentSession.UserCode;

@@ -175,6 +175,32 @@ namespace PrivoVik.Tests.Product
             again.Dispose();
             QtUi.CloseAll();
         }
+
+        [Fact]
+        public void SkuEditCopyCancelledShowsTheSkuAgain()
+        {
+            QtUi.Login();
+            FrmSkuEdit edit = new FrmSkuEdit();
+            QtUi.Main.AddForm(edit, "optype=edit;skuid=sku-1", true);
+            Ui.Dialogs(() => Ui.Click(edit, "btnCopy"), Ui.Answer(DialogResult.No));
+            Assert.NotEqual("sku-1", Current(edit)["sku_id"]);
+            Ui.Dialogs(() => Ui.Click(edit, "btnCancel"), Ui.Answer(DialogResult.Yes));
+            Assert.Equal("sku-1", Current(edit)["sku_id"]);
+            Assert.Equal("Ceramic vase", Current(edit)["sku_name"]);
+            edit.Dispose();
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void SkuEditOfAMissingSkuSaysSo()
+        {
+            QtUi.Login();
+            FrmSkuEdit edit = new FrmSkuEdit();
+            Assert.Contains("未能加载产品", string.Join("|", Ui.Dialogs(() => QtUi.Main.AddForm(edit, "optype=edit;skuid=sku-none", true),
+                Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK))));
+            edit.Dispose();
+            QtUi.CloseAll();
+        }
             private static void Settle()
         {
             for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
