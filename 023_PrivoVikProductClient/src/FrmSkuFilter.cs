@@ -91,7 +91,7 @@ namespace PrivoVik.Product.Client
 
             if (!string.IsNullOrEmpty(this.txtskutypecd.KeyValue))
             {
-                groupFilter.Filters.Add(new CXmlFilter("sku_type_cd", this.txtskutypecd.Text));
+                groupFilter.Filters.Add(new CXmlFilter("sku_type_cd", this.txtskutypecd.KeyValue));
             }
             if (!string.IsNullOrEmpty(this.btnSkuKind.Text))
             {
@@ -176,6 +176,11 @@ namespace PrivoVik.Product.Client
                     this.lueSupplyid.KeyValue = ht["supply"].ToString();
                 }
 
+                if (ht.Contains("group"))
+                {
+                    this.luegroupid.KeyValue = ht["group"].ToString();
+                }
+
                 if (ht.Contains("code"))
                 {
                     this.txtskucode.Text = ht["code"].ToString();
@@ -235,11 +240,13 @@ namespace PrivoVik.Product.Client
 
         private void btnSkuKind_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            FrmSkuKindSelect frm = new FrmSkuKindSelect();
-            // The kind changes only when the picker returns OK; cancelling keeps the current text.
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (FrmSkuKindSelect frm = new FrmSkuKindSelect())
             {
-                this.btnSkuKind.EditValue = frm.SelectGroupName;
+                // The kind changes only when the picker returns OK; cancelling keeps the current text.
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    this.btnSkuKind.EditValue = frm.SelectGroupName;
+                }
             }
         }
 
@@ -250,8 +257,7 @@ namespace PrivoVik.Product.Client
         }
 
         /// <summary>
-        /// The two sort lookups are not reset here. Their previous choice stays unless the string
-        /// passed to InitFilter carries one.
+        /// The two sort lookups are reset too, so only a string passed to InitFilter sets them.
         /// </summary>
         private void ClearFilter()
         {
@@ -269,6 +275,8 @@ namespace PrivoVik.Product.Client
             this.textattri.Text = string.Empty;
             this.txtwidth.Text = string.Empty;
             this.txtheight.Text = string.Empty;
+            this.lueIndexField.KeyValue = string.Empty;
+            this.lueIndexType.KeyValue = string.Empty;
         }
     }
 }
