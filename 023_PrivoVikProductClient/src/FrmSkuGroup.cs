@@ -275,7 +275,7 @@ namespace PrivoVik.Product.Client
                 if (result == DialogResult.Yes)
                 {
                     SaveData();
-                    return true;
+                    return !this.dsGroup.HasChanges();
                 }
                 else if (result == DialogResult.No)
                 {
@@ -424,10 +424,13 @@ namespace PrivoVik.Product.Client
             // Every selected row moves, not only the one dragged. The tree is rebuilt from the
             // table because nodes are not moved directly.
             int[] indexes = grvGroup.GetSelectedRows();
-            DataRow drw;
-            foreach (int item in indexes)
+            DataRow[] drws = new DataRow[indexes.Length];
+            for (int i = 0; i < indexes.Length; i++)
             {
-                drw = grvGroup.GetDataRow(item);
+                drws[i] = grvGroup.GetDataRow(indexes[i]);
+            }
+            foreach (DataRow drw in drws)
+            {
                 drw["parent_group_id"] = node.Tag.ToString();
                 drw.EndEdit();
                 this.InitTree();
