@@ -185,7 +185,7 @@ namespace PrivoVik.Product.Client {
 			paramString += string.Format(format, "pagesize", pclSku.PageSize);
 			//如果不是从所有产品组别点击一级产品选择，则按组别进行过滤
 			if (!string.IsNullOrEmpty(skuGroupId)) {
-				paramString += mFilterString + string.Format(format, "group", skuGroupId);
+				paramString += string.Format(format, "group", skuGroupId);
 			}
 			mSkuSet = BizSku.GetSkuList(paramString, true);
 			DataTable dt = mSkuSet.Tables[0];
