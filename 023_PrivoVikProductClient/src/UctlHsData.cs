@@ -175,6 +175,11 @@ namespace PrivoVik.Product.Client
         /// </summary>
         private void GetKindGroup(string parentId)
         {
+            mGroupSet = SelectKindGroup(parentId);
+        }
+
+        private DataSet SelectKindGroup(string parentId)
+        {
             CXmlCriteria queryGroup = new CXmlCriteria("bs_hsdata_group");
             queryGroup.SortList.Add(new CXmlSort("group_id", 1, true));
             if (string.IsNullOrEmpty(parentId))
@@ -185,7 +190,7 @@ namespace PrivoVik.Product.Client
             {
                 queryGroup.Filters.Filters.Add("parent_group_id", parentId);
             }
-            mGroupSet = BizGroup.Select(queryGroup.GetXml());
+            return BizGroup.Select(queryGroup.GetXml());
         }
 
         /// <summary>
@@ -382,7 +387,11 @@ namespace PrivoVik.Product.Client
             {
                 e.Node.Nodes.Add("读取数据中......");
                 e.Node.Expand();
-                AsynCaller.Excute(new AsynCaller.InvokeMethodNonReturn(AsyInvoke), new AsynCaller.CallbackMethodNonReturn(AsyCallBack));
+                TreeNode loadNode = e.Node;
+                string loadId = e.Node.Name;
+                DataSet loadSet = null;
+                AsynCaller.Excute(new AsynCaller.InvokeMethodNonReturn(delegate { loadSet = SelectKindGroup(loadId); }),
+                    new AsynCaller.CallbackMethodNonReturn(delegate { trvGroup.BeginInvoke(new TreeViewDelegate(DataSetToTree), new object[] { loadSet, loadNode, true }); }));
             }
             mSelectGroupId = e.Node.Name;
             mSelectGroupName = e.Node.Text;
