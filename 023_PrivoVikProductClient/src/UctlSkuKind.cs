@@ -130,6 +130,12 @@ namespace PrivoVik.Product.Client
         //--依父代码获取分类信息--
         private void GetKindGroup(string parentId)
         {
+            // mGroupSet is overwritten on every call, so callers must read it before the next
+            // call.
+            mGroupSet = SelectKindGroup(parentId);
+        }
+        private DataSet SelectKindGroup(string parentId)
+        {
             CXmlCriteria criteria = new CXmlCriteria("bs_sku_kind_group");
             if (string.IsNullOrEmpty(parentId))
             {
@@ -141,9 +147,7 @@ namespace PrivoVik.Product.Client
             {
                 criteria.Filters.Filters.Add("parent_group_id", parentId);
             }
-            // mGroupSet is overwritten on every call, including from the background load, so
-            // callers must read it before the next call.
-            mGroupSet = BizGroup.Select(criteria.GetXml());
+            return BizGroup.Select(criteria.GetXml());
         }
         //--依底階code求取,KindInfo to DataSetKindInfo
         private void GetKindInfo(string groupId)
@@ -343,7 +347,11 @@ namespace PrivoVik.Product.Client
                 //---防止空节点触发事件
                 e.Node.Nodes.Add("读取数据中......");
                 e.Node.Expand();
-                AsynCaller.Excute(AsyInvoke, AsyCallBack);
+                TreeNode loadNode = e.Node;
+                string loadId = e.Node.Name;
+                DataSet loadSet = null;
+                AsynCaller.Excute(delegate { loadSet = this.SelectKindGroup(loadId); },
+                    delegate { this.trvGroup.BeginInvoke(new TreeViewDelegate(this.DataSetToTree), loadSet, loadNode, true); });
             }
             // In selection mode the grid is hidden, so only the chosen id and name are kept.
             if (!mIsSelect)
@@ -480,7 +488,7 @@ namespace PrivoVik.Product.Client
             if (grvKindInfo.GetDataRow(e.RowHandle)["kind_name"].ToString() == "")
             {
                 CMsgUtil.ShowMessage("属性名不能为空!");
-                e.Valid = true;                
+                e.Valid = false;                
             }
         }
         #endregion
