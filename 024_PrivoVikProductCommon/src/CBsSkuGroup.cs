@@ -75,21 +75,24 @@ namespace PrivoVik.Product.Common
             return table;
         }
         /// <summary>
-        /// Built once on first access and then shared, so every caller gets the same DataTable
-        /// instance and rows added by one caller are seen by all.
+        /// Built once on first access and kept as a template; every caller gets its own empty
+        /// copy of the layout.
         /// </summary>
         private static DataTable m_StandardTable;
+        private static readonly object m_StandardTableLock = new object();
         public static DataTable StandardTable
         {
             get
             {
-                // The check and the assignment are not locked, so two threads reaching this at
-                // once can each build a table and one result is discarded.
-                if (m_StandardTable == null)
+                // The check, the assignment and the copy are done under one lock.
+                lock (m_StandardTableLock)
                 {
-                    m_StandardTable = new CDsBsSkuGroup().GetStandardTable();
+                    if (m_StandardTable == null)
+                    {
+                        m_StandardTable = new CDsBsSkuGroup().GetStandardTable();
+                    }
+                    return m_StandardTable.Clone();
                 }
-                return m_StandardTable;
             }
         }
     }
