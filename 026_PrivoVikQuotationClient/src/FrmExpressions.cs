@@ -45,6 +45,14 @@ namespace PrivoVik.Quotation.Client
             {
                 this.components.Dispose();
             }
+            if (disposing && (this.frmFormulaSelect != null))
+            {
+                this.frmFormulaSelect.Dispose();
+            }
+            if (disposing && (this.frmSchemeSelect != null))
+            {
+                this.frmSchemeSelect.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -304,6 +312,7 @@ namespace PrivoVik.Quotation.Client
             else
             {
                 this.btnschemename.Enabled = false;
+                this.btnUDformula.Enabled = true;
             }
         }
     }
