@@ -55,8 +55,8 @@ namespace PrivoVik.Quotation.Client
                 case "CHARGE":
                 case "RMB_RATE":
                 case "BENCHMARK_PROFIT":              	          
-                    // A zero amount would divide by zero, so its margin is set to 0.
-                    if(Convert.ToDecimal(e.Row["amount"])!=0)
+                    // A zero amount or rate would divide by zero, so its margin is set to 0.
+                    if(Convert.ToDecimal(e.Row["amount"])!=0 && Convert.ToDecimal(e.Row["RMB_RATE"])!=0)
                     {
                         // Amount and ocean shipping are scaled by the rate; cost, port fee and
                         // other charges are not. Example: amount 100, rate 7, cost 500, port fee

@@ -62,6 +62,10 @@ namespace PrivoVik.Tests.Quotation
             Ui.Dialogs(() => Ui.Call(frm, "btnforecastAll_Click", frm, EventArgs.Empty), f => Ui.Later(f, () =>
             {
                 fc = Ui.Get<DataSet>(f, "dsforecast").Tables["qt_forecast"].Rows[0];
+                var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvforecast");
+                LineUnitAndPriceTests.TypeInCell(grv, "Rmb_rate", "0");   // no rate yet: no margin, no fault
+                grv.FocusedColumn = grv.Columns["amount"];
+                Assert.Equal(0m, Convert.ToDecimal(fc["profit_rate"]));
                 fc["Rmb_rate"] = 7m;
                 Ui.Click(f, "btnUpdateRate");
             }));
