@@ -168,7 +168,10 @@ namespace PrivoVik.Quotation.Client
             // Fills the function list, the field list and the function description for the current
             // selections once the form is visible.
             cboxtypename_SelectedIndexChanged(sender, e);
-            cboxtable_SelectedIndexChanged(sender, e);
+            if (cboxtable.SelectedValue != null)
+            {
+                cboxtable_SelectedIndexChanged(sender, e);
+            }
             listfunction_Click(sender, e);
         }
 
@@ -307,7 +310,7 @@ namespace PrivoVik.Quotation.Client
 
         private void btnmodel_Click(object sender, EventArgs e)
         {
-            SetString("%");
+            GetString("%");
         }
 
         /// <summary>
@@ -383,7 +386,8 @@ namespace PrivoVik.Quotation.Client
         }
         /// <summary>
         /// Builds remarken from the formula text by swapping each "table_name_cn.caption" display
-        /// pair for "table_name.column_name", one column row at a time. remark keeps the display
+        /// pair for "table_name.column_name", one column row at a time, longest names first so a
+        /// caption that begins another is not replaced inside it. remark keeps the display
         /// form. Example: "[Orders.Price]*2" becomes "[tb_orders.price]*2" when a row maps those
         /// names.
         /// </summary>
@@ -391,7 +395,8 @@ namespace PrivoVik.Quotation.Client
         {
             remarken = txtformula.Text.ToString();
             DataSet ds = bizColumn.SelectById("");
-            foreach (DataRow dr in ds.Tables[0].Rows)
+            ds.Tables[0].Columns.Add("name_length", typeof(int), "Len(table_name_cn) + Len(caption)");
+            foreach (DataRow dr in ds.Tables[0].Select("", "name_length desc"))
             {
                 string a = dr["table_name_cn"].ToString() + "." + dr["caption"].ToString();
                 string b = dr["table_name"].ToString() + "." + dr["column_name"].ToString();

@@ -37,6 +37,28 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
+        public void ACaptionThatBeginsAnotherIsNotReplacedInsideIt()
+        {
+            QtUi.Login();
+            if (Ui.Rows("PrivoVik.Quotation.Server.CBizTbColumn", "caption", "单价合计").Rows.Count == 0)
+            {
+                var columns = new PrivoVik.Quotation.Common.CDsTbColumn();
+                columns.Tables[0].Rows.Add(99, "qt_sku", "报价明细", "price_total", "单价合计");
+                Ui.Proxy("PrivoVik.Quotation.Server.CBizTbColumn").Update(columns);
+            }
+            Form frm = QtUi.Open("so.scheme", "action=new");
+            Ui.Click(frm, "btnAddInvoice");
+            Ui.Dialogs(() => Ui.Call(frm, "btnformula_ButtonClick", frm, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                Ui.Get<Control>(f, "txtformula").Text = "[报价明细.单价合计]-[报价明细.单价]";
+                Ui.Click(f, "btnOk");
+            }));
+            DataRow detail = Ui.Get<DataSet>(frm, "DsTbScheme").Tables["tb_scheme_detail"].Rows[0];
+            Assert.Equal("[qt_sku.price_total]-[qt_sku.price]", detail["formula_en"]);
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void EditorAppliesLineFormulasAndThePriceCalculator()
         {
             QtUi.Login();
