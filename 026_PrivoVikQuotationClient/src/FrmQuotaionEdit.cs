@@ -94,10 +94,12 @@ if (currentEntry.GetDataPresent(DataFormats.Text, true))
 
 String strRst = (String)currentEntry.GetData(DataFormats.Text, true);
 
-// Line breaks become ';' before the split, so a ';' typed inside a cell also starts a new row.
-String strRst1 = strRst.Replace("\r\n", ";");
+// Rows are split on line breaks only, so a ';' typed inside a cell stays in its row.
+String strRst1 = strRst;
 
-String[] strRow = strRst1.Split(';');
+String[] strRow = strRst1.Split(new String[] { "\r\n" }, StringSplitOptions.None);
+
+System.Collections.Generic.List<DataRow> newRows = new System.Collections.Generic.List<DataRow>();
 
 String str =
 
@@ -121,69 +123,68 @@ i
 
 {
 
-// Any row containing one of these names anywhere is taken as the header and never added. A data
-// cell holding such a word turns its row into the new header for the rows after it.
-if (strRow[i].Contains(
+// Any row with a cell equal to one of these names is taken as the header and never added.
+if (IsHeaderCell(strRow[i],
 
 "序号"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "厚度"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "计量单位"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "石种"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "图纸号"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "编号"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "客户石种"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "英文品名"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "中文品名"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "尺寸单位"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "长度"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "宽度"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "加工方式(英文)"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "加工方式(中文)"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "数量"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "备注"
 
@@ -910,8 +911,7 @@ else
 {
 
 // Without a header row the fixed template layout is assumed: cell 0 is ignored and cells 1 to 15
-// are read. A row with fewer cells throws into the catch below, and rows already added stay in the
-// table.
+// are read. A row with fewer cells throws into the catch below, and no row of the paste is added.
 String[] ItemValue = strRow[i].Split('\t');
 
 drwQtSkuTem[
@@ -1008,11 +1008,19 @@ drwQtSkuTem[
 
 drwQtSkuTem.EndEdit();
 
+newRows.Add(drwQtSkuTem);
+
+}
+
+foreach (DataRow drwNew in newRows)
+
+{
+
 dsQuotation.Tables[
 
 "qt_sku"
 
-].Rows.Add(drwQtSkuTem);
+].Rows.Add(drwNew);
 
 }
 
@@ -1036,6 +1044,14 @@ CMsgUtil.ShowError(
 
 }
 
+private static bool IsHeaderCell(String row, String name)
+
+{
+
+return Array.IndexOf(row.Split('\t'), name) >= 0;
+
+}
+
 //复制报价单信息
 
 private void CtrlPraForProject()
@@ -1054,9 +1070,11 @@ if (currentEntry.GetDataPresent(DataFormats.Text, true))
 
 String strRst = (String)currentEntry.GetData(DataFormats.Text, true);
 
-String strRst1 = strRst.Replace("\r\n", ";");
+String strRst1 = strRst;
 
-String[] strRow = strRst1.Split(';');
+String[] strRow = strRst1.Split(new String[] { "\r\n" }, StringSplitOptions.None);
+
+System.Collections.Generic.List<DataRow> newRows = new System.Collections.Generic.List<DataRow>();
 
 String str =
 
@@ -1078,121 +1096,121 @@ i
 
 {
 
-// "工程名称" is not in this list, so its case below is reached only when the header row also contains
-// one of these names.
-if (strRow[i].Contains(
+// "工程名称" is not in this list, so its case below is reached only when the header row also has a
+// cell equal to one of these names.
+if (IsHeaderCell(strRow[i],
 
 "序号"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "备注"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "图纸号"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "英文品名"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "中文品名"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "数量"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "计量单位"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "价格备注"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "FOB报价单价"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "FOB报价总金额"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "总才数"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "雕刻费用(元)"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "附加费用(元)"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "汇率"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "雕刻费佣金率(%)"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "雕刻费折扣率(%)"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "体积"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "密度"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "重量"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "重量单位"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "米数"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "平方数"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "片数"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "现场"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "箱号"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "客户订单号"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "目的地"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "客户石种"
 
-) || strRow[i].Contains(
+) || IsHeaderCell(strRow[i],
 
 "才数"
 
@@ -2103,11 +2121,19 @@ drwQtSkuTem[
 
 drwQtSkuTem.EndEdit();
 
+newRows.Add(drwQtSkuTem);
+
+}
+
+foreach (DataRow drwNew in newRows)
+
+{
+
 dsQuotation.Tables[
 
 "qt_sku"
 
-].Rows.Add(drwQtSkuTem);
+].Rows.Add(drwNew);
 
 }
 
@@ -2231,11 +2257,19 @@ if
 
 {
 
-grvSkuList.GetDataRow(grvSkuList.FocusedRowHandle)[
+DataRow drwFocusedSku = grvSkuList.GetDataRow(grvSkuList.FocusedRowHandle);
+
+if (drwFocusedSku != null)
+
+{
+
+drwFocusedSku[
 
 "supplier_name"
 
 ] = FrmSelectSuNo.suppliername;
+
+}
 
 }
 
@@ -2263,11 +2297,13 @@ if
 
 EndEdit();
 
-FrmSelectQuoteState frm =
+using (FrmSelectQuoteState frm =
 
 new
 
-FrmSelectQuoteState();
+FrmSelectQuoteState())
+
+{
 
 String state =
 
@@ -2319,6 +2355,8 @@ bizHistory.SaveHistory(dsQuotation.GetChanges(), CurrentQtId,
 );
 
 dsQuotation.AcceptChanges();
+
+}
 
 }
 

@@ -453,5 +453,17 @@ namespace PrivoVik.Tests.Quotation
             Assert.Equal("Ceramic vase", line["sku_name_en"]);
             QtUi.CloseAll();
         }
-    }
+
+        // A pasted line whose remark holds a ';' stays one line, its remark whole.
+        [Fact]
+        public void APastedRemarkWithASemicolonStaysOnItsLine()
+        {
+            QtUi.Login();
+            Form frm = Edit(Saved("cust-1", "G603", 10m));
+            Clipboard.SetDataObject("1\tD-8\t13\tG682\tRusty\tKerb\tKerb stone\tMM\t1000\t150\t100\tFlamed\tFlamed\t5\tPCS\t2 pallets; 1 crate\r\n", true);
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(frm, "mnupratoExcel")));
+            Assert.Equal("2 pallets; 1 crate", Data(frm).Tables["qt_sku"].Select("materials = 'G682'").Single()["remark"]);
+            frm.Dispose();
+            QtUi.CloseAll();
+        }    }
 }
