@@ -100,11 +100,10 @@ namespace PrivoVik.Quotation.Client
 
             // Each loss is spread over the line quantity as total × multiplier ÷ quantity. For
             // example, Attrition 50, Attritionmi 2 and quantity 100 add 1 per unit. An empty or
-            // zero quantity makes this decimal division throw DivideByZeroException, so the
-            // quantity must be set before quoting.
-            decAttrition = decAttrition * decAttritionMi / decQuantity;
-            decDrip = decDrip * decDripMi / decQuantity;
-            decSlip = decSlip * decSlipMi / decQuantity;
+            // zero quantity counts each loss share as 0.
+            decAttrition = decQuantity == 0 ? 0 : decAttrition * decAttritionMi / decQuantity;
+            decDrip = decQuantity == 0 ? 0 : decDrip * decDripMi / decQuantity;
+            decSlip = decQuantity == 0 ? 0 : decSlip * decSlipMi / decQuantity;
             // Every unit case makes the same Freight call, with the sizes turned from mm into m
             // and passed as height, length, width. A factory unit not listed leaves both freights
             // at 0, so the price below is only the loss shares. The switch compares the term
