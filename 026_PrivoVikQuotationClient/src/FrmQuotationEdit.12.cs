@@ -402,7 +402,7 @@ namespace PrivoVik.Quotation.Client
                 e["length_total"] = Convert.ToDecimal(e["netweight"]) / Convert.ToDecimal(e["densitys"]) / l2 /l3 * 1000000;
                 e["area"] = Convert.ToDecimal(e["netweight"]) / Convert.ToDecimal(e["densitys"]) / l3 * 1000;
                 e["volume"] = Convert.ToDecimal(e["netweight"]) / Convert.ToDecimal(e["densitys"]);
-                e["cai"] = Convert.ToDecimal(e["netweight"]) / Convert.ToDecimal(e["densitys"]) /36;
+                e["cai"] = Convert.ToDecimal(e["netweight"]) / Convert.ToDecimal(e["densitys"]) * 36;
                 ComputeWeight(e);
                 e.EndEdit();
             }
@@ -419,8 +419,8 @@ namespace PrivoVik.Quotation.Client
             {
                 return;
             }
-            // Each picked product becomes a new top-level line ("P") with its own line id and
-            // project id.
+            // Each picked product becomes a new top-level line ("P") with its own line id, which
+            // is also its project id.
             if (((PrivoVik.Product.Client.FrmSkuSelect)(PrivoVik.Product.Client.FrmSkuSelect.Instance)).ShowMultiSelectDialog() == DialogResult.OK)
             {
                 if (PrivoVik.Product.Client.FrmSkuSelect.Instance.SkuRows == null || PrivoVik.Product.Client.FrmSkuSelect.Instance.SkuRows.Count < 1) return;
@@ -437,7 +437,7 @@ namespace PrivoVik.Quotation.Client
                     drwSku["sku_spec"] = drwSku["sku_spec_cn"] = drw["sku_spec"];
                     drwSku["more_uom"] = drwSku["main_uom"] = drw["main_uom"];
                     drwSku["project_type"] = "P";
-                    drwSku["project_id"] = CUtil.NewId();
+                    drwSku["project_id"] = drwSku["qt_sku_id"];
                     // Price is copied only when prices may be shown and the quotation currency
                     // matches the product's foreign_fob_currcd. Otherwise it stays empty.
                     if (IsPriceCanViewInSku && drwCurrentQuotation["currency"].Equals(drw["foreign_fob_currcd"]))
@@ -643,8 +643,8 @@ namespace PrivoVik.Quotation.Client
                     drwSku["package_pcs_num"] = drw["pack_main_pro"];
                     drwSku["package_size"] = drw["volume"];
                     // Price is copied only when the quotation currency matches the product's
-                    // fob_currcd.
-                    if (drwCurrentQuotation["currency"].Equals(drw["fob_currcd"])) { drwSku["price"] = drw["foreign_fob"]; }
+                    // foreign_fob_currcd.
+                    if (drwCurrentQuotation["currency"].Equals(drw["foreign_fob_currcd"])) { drwSku["price"] = drw["foreign_fob"]; }
                     // Quantity, amount and package count are cleared so they are entered again for
                     // the new product.
                     drwSku["quantity"] = DBNull.Value;

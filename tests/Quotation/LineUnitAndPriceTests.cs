@@ -98,5 +98,26 @@ namespace PrivoVik.Tests.Quotation
                 QtUi.CloseAll();
             }
         }
+
+        // A line sold by the ton takes its sizes from the weight typed: 2 t at density 2.5 is 0.8 m3, 28.8 cai.
+        [Fact]
+        public void ALineSoldByTheTonTakesItsCaiFromTheWeight()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.Yes));
+            GridView lines = Ui.Get<GridView>(frm, "grvSkuList");
+            Ui.Click(frm, "btnAddSku");
+            Ui.Get<GridView>(frm, "SkuView2").FocusedRowHandle = 0;
+            Ui.Click(frm, "btnAddSkuList");
+            lines.FocusedRowHandle = 0;
+            string[] cells = { "quantity", "2", "length", "1000", "width", "500", "height", "20", "densitys", "2.5" };
+            for (int i = 0; i < cells.Length; i += 2)
+                TypeInCell(lines, cells[i], cells[i + 1]);
+            PickInCell(lines, "main_uom", "T");
+            lines.FocusedColumn = lines.Columns["materials"];
+            DataRow line = lines.GetDataRow(0);
+            Assert.Equal(new[] { 0.8m, 28.8m }, new[] { Convert.ToDecimal(line["volume"]), Convert.ToDecimal(line["cai"]) });
+            QtUi.CloseAll();
+        }
     }
 }
