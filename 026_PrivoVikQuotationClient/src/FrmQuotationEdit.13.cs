@@ -79,17 +79,19 @@ namespace PrivoVik.Quotation.Client
                 {
                     CCltUtil.waitForm = new DevExpress.Utils.WaitDialogForm("正在导入数据，请稍候...");
                     CCltUtil.waitForm.StartPosition = FormStartPosition.CenterScreen;
-                    // Stays false for the whole import and is set back to true only after
-                    // SumVolume at 354.
+                    // Stays false for the whole import and is set back to true after SumVolume,
+                    // or at once when a row throws.
                     QtSkuList_ColumnChangedEnable = false;
                     // The sheet to read is the one the import dialog reports in sheetName.
+                    try
+                    {
                     DataTable TempSku = FrmSkuImportForBiz.Instance.dsSku.Tables[FrmSkuImportForBiz.Instance.sheetName];
                     foreach (DataRow dr in TempSku.Rows)
                     {
                         // A row is skipped only when stone type, customer stone type, thickness,
                         // width and length are all blank. One filled cell among them is enough to
                         // import it.
-                        if ((dr["石种"].ToString().Length == 0 && dr["客户石种"].ToString().Length == 0 && dr["厚度"].ToString().Length == 0 && dr["宽度"].ToString().Length == 0) && dr["长度"].ToString().Length == 0)
+                        if (((!dr.Table.Columns.Contains("石种") || dr["石种"].ToString().Length == 0) && (!dr.Table.Columns.Contains("客户石种") || dr["客户石种"].ToString().Length == 0) && (!dr.Table.Columns.Contains("厚度") || dr["厚度"].ToString().Length == 0) && (!dr.Table.Columns.Contains("宽度") || dr["宽度"].ToString().Length == 0)) && (!dr.Table.Columns.Contains("长度") || dr["长度"].ToString().Length == 0))
                         {
                         }
                         else
@@ -398,6 +400,14 @@ namespace PrivoVik.Quotation.Client
                             // can also run in the middle of the import.
                             Application.DoEvents();
                         }
+                    }
+                    }
+                    catch
+                    {
+                        importflag = false;
+                        CCltUtil.waitForm.Close();
+                        QtSkuList_ColumnChangedEnable = true;
+                        throw;
                     }
                     importflag = false;
 

@@ -465,5 +465,18 @@ namespace PrivoVik.Tests.Quotation
             Assert.Equal("2 pallets; 1 crate", Data(frm).Tables["qt_sku"].Select("materials = 'G682'").Single()["remark"]);
             frm.Dispose();
             QtUi.CloseAll();
+        }
+
+        // A sheet without the stone column imports its lines by the customer's stone name.
+        [Fact]
+        public void ASheetWithoutTheStoneColumnIsImported()
+        {
+            QtUi.Login();
+            Form frm = Edit(Saved("cust-2", "G603", 10m));
+            string path = Sheet("产品", new[] { "客户石种", "厚度", "宽度", "长度", "数量", "计量单位" }, new[] { "Padang Dark", "20", "300", "600", "8", "PCS" });
+            Assert.Contains("导入完成！", Ui.Dialogs(() => Ui.Click(frm, "btnImportSkuList"), f => { Ui.Get<TextBox>(f, "txtFile").Text = path; Ui.Click(f, "btnOk"); }, Ui.Answer(DialogResult.OK)));
+            Assert.Equal(8m, Data(frm).Tables["qt_sku"].Select("materials_en = 'Padang Dark'").Single()["quantity"]);
+            frm.Dispose();
+            QtUi.CloseAll();
         }    }
 }
