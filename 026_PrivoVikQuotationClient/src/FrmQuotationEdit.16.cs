@@ -408,12 +408,14 @@ namespace PrivoVik.Quotation.Client
                 // All reminder rows are sent in one update.
                 bizSchedule.Update(dsSchedule);
             }
-            catch
+            catch (Exception ex)
             {
+                CMsgUtil.ShowMessage(ex.Message);
+                return;
             }
             // A confirmed quotation is reopened for review: it is marked changed, unconfirmed,
-            // re-dated to now and saved. This step and the success message run whether or not the
-            // schedule update threw.
+            // re-dated to now and saved. This step and the success message run only when the
+            // schedule update succeeded.
             if (drwCurrentQuotation["confirmed"].ToString() == "T")
             {
                 drwCurrentQuotation["is_change"] = "T";
@@ -454,7 +456,7 @@ namespace PrivoVik.Quotation.Client
             {
                 param = param + "materials=" + drw["materials"].ToString() + ";";
             }
-            if (drw["sku_name_en"].ToString() != "")
+            if (drw["sku_name_cn"].ToString() != "")
             {
                 param = param + "skuname=" + drw["sku_name_cn"].ToString() + ";";
             }
@@ -476,7 +478,7 @@ namespace PrivoVik.Quotation.Client
             {
                 param = param + "materials=" + drw["materials"].ToString() + ";";
             }
-            if (drw["sku_name_en"].ToString() != "")
+            if (drw["sku_name_cn"].ToString() != "")
             {
                 param = param + "skuname=" + drw["sku_name_cn"].ToString() + ";";
             }
@@ -505,7 +507,7 @@ namespace PrivoVik.Quotation.Client
             {
                 param = param + "materials=" + drw["materials"].ToString() + ";";
             }
-            if (drw["sku_name_en"].ToString() != "")
+            if (drw["sku_name_cn"].ToString() != "")
             {
                 param = param + "skuname=" + drw["sku_name_cn"].ToString() + ";";
             }
@@ -609,7 +611,7 @@ namespace PrivoVik.Quotation.Client
             {
                 param = param + "materials=" + drw["materials"].ToString() + ";";
             }
-            if (drw["sku_name_en"].ToString() != "")
+            if (drw["sku_name_cn"].ToString() != "")
             {
                 param = param + "skuname=" + drw["sku_name_cn"].ToString() + ";";
             }
