@@ -349,7 +349,8 @@ namespace PrivoVik.Quotation.Client
                 decimal rmb= new decimal();
                 // Only lines typed 'S' count towards amount. cost below adds up every live line
                 // that is not 'P', so the two totals can cover different lines.
-                amount = System.Convert.ToDecimal(dsQuotation.Tables["qt_sku"].Compute("Sum(amount)", "project_type = 'S'"));
+                object sumS = dsQuotation.Tables["qt_sku"].Compute("Sum(amount)", "project_type = 'S'");
+                amount = sumS is DBNull ? 0 : System.Convert.ToDecimal(sumS);
                 if (drwCurrentQuotation["rate_to_rmb"].ToString() != "")
                 {
                     rmb = System.Convert.ToDecimal(drwCurrentQuotation["rate_to_rmb"].ToString());

@@ -478,5 +478,19 @@ namespace PrivoVik.Tests.Quotation
             Assert.Equal(8m, Data(frm).Tables["qt_sku"].Select("materials_en = 'Padang Dark'").Single()["quantity"]);
             frm.Dispose();
             QtUi.CloseAll();
+        }
+
+        // The whole forecast of a quotation whose only line is a project (no sub-line yet) opens, at amount 0.
+        [Fact]
+        public void TheWholeForecastOpensBeforeAnySubLine()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QuotationNew", "", Ui.Answer(DialogResult.Yes));
+            Ui.Click(frm, "btnAddSku");
+            object amount = null;
+            Ui.Dialogs(() => Ui.Get<ToolStrip>(frm, "cToolStrip1").Items["btnforecastAll"].PerformClick(),
+                f => Ui.Later(f, () => { amount = Ui.Get<DataSet>(f, "dsforecast").Tables[0].Rows[0]["amount"]; f.Close(); }));
+            Assert.Equal(0m, amount);
+            QtUi.CloseAll();
         }    }
 }
