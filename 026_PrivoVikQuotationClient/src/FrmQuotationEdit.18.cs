@@ -74,9 +74,9 @@ namespace PrivoVik.Quotation.Client
                             drwSku[0]["cost"] = dToCost;
                             drwSku[0]["WorkCharge"] = dWorkCharge;
                             drwSku[0]["OceanShipping"] = dOceanShipping;
-                            // Guards the division when the amount is zero. The profit rate is then
+                            // Guards the division when the amount or the rate is zero. The profit rate is then
                             // stored as 0, but the profit below is still computed.
-                            if (dAmount != 0)
+                            if (dAmount != 0 && dRate != 0)
                             {
                                 // Amount and sea freight are converted with the exchange rate;
                                 // cost, labour and overhead are used as they stand. Example:
@@ -110,7 +110,7 @@ namespace PrivoVik.Quotation.Client
                             // and is stored as text.
                             drwforecast["Benchmark_Profit"] = CFunctionConfigUtil.CurrentConfig["so.BenchmarkProfit", CApp.CurrentSession.OfficeID].ToString();
                             drwforecast["Rmb_rate"] = dRate;
-                            if (dAmount != 0)
+                            if (dAmount != 0 && dRate != 0)
                             {
                                 drwforecast["profit_rate"] = Math.Round(((dAmount * dRate) - dToCost - dWorkCharge - (dOceanShipping * dRate) - dCharge) / (dAmount * dRate) * 100, 6);
                             }
