@@ -667,11 +667,17 @@ namespace PrivoVik.Quotation.Client
             else
             {
                 // gridColumn101 is placed just before the leftmost of gridColumn45/46/47. For
-                // example, indexes 5, 7 and 6 put it at 4. A hidden column has VisibleIndex -1, so
-                // one hidden column here makes the result negative.
-                int longIndex = gridColumn45.VisibleIndex < gridColumn46.VisibleIndex ? gridColumn45.VisibleIndex : gridColumn46.VisibleIndex;
-                longIndex = longIndex < gridColumn47.VisibleIndex ? longIndex : gridColumn47.VisibleIndex;
-                gridColumn101.VisibleIndex = longIndex - 1;
+                // example, indexes 5, 7 and 6 put it at 4. Hidden columns are skipped, and the
+                // result is never below 0.
+                int longIndex = int.MaxValue;
+                foreach (GridColumn col in new GridColumn[] { gridColumn45, gridColumn46, gridColumn47 })
+                {
+                    if (col.VisibleIndex >= 0 && col.VisibleIndex < longIndex) longIndex = col.VisibleIndex;
+                }
+                if (longIndex != int.MaxValue)
+                {
+                    gridColumn101.VisibleIndex = Math.Max(0, longIndex - 1);
+                }
             }
             gridColumn74.Visible = true;
             gridColumn74.OptionsColumn.ShowInCustomizationForm = true;
