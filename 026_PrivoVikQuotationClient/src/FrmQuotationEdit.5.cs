@@ -131,7 +131,7 @@ namespace PrivoVik.Quotation.Client
                             // number.
                             if (custNumber.Contains(CFunctionConfigUtil.CurrentConfig["qt.qtnoautoname", CApp.CurrentSession.OfficeID].ToString()))
                             {
-                                custNumber = custNumber.Substring(CFunctionConfigUtil.CurrentConfig["qt.qtnoautoname", CApp.CurrentSession.OfficeID].ToString().Length, custNumber.Length - (CFunctionConfigUtil.CurrentConfig["qt.qtnoauto", CApp.CurrentSession.OfficeID].ToString().Length) - 1);
+                                custNumber = custNumber.Substring(CFunctionConfigUtil.CurrentConfig["qt.qtnoautoname", CApp.CurrentSession.OfficeID].ToString().Length, custNumber.Length - (CFunctionConfigUtil.CurrentConfig["qt.qtnoautoname", CApp.CurrentSession.OfficeID].ToString().Length));
                             }
                             drwCurrentQuotation["qt_no"] = CFunctionConfigUtil.CurrentConfig["qt.qtnoautoname", CApp.CurrentSession.OfficeID].ToString() + DateTime.Now.ToString("yyMMdd") + "-" + custNumber + "-" + rd.Next(1, 999);
                         }
@@ -157,6 +157,8 @@ namespace PrivoVik.Quotation.Client
                 if (drwCurrentQuotation["qt_no"].ToString().Length <= 0)
                 {
                     CMsgUtil.ShowMessage("报价单号不能为空，请填入报价单号或者检查报价单号生成规则");
+                    this.BeingSave = false;
+                    CExceptionUtil.EndException(nExp);
                     return false;
                 }
 
