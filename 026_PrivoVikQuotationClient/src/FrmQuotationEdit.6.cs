@@ -126,14 +126,14 @@ namespace PrivoVik.Quotation.Client
 								}
 							}
 							//更改客户就清空联系条款记录
-							foreach(DataRow dritem in dsQuotation.Tables["qt_expres"].Rows)
+							foreach(DataRow dritem in dsQuotation.Tables["qt_expres"].Select())
 							{
 								if(dritem.RowState != DataRowState.Deleted)
 									dritem.Delete();
 							}
 							// Rebuild clauses for every line item against the new customer, using
 							// its Chinese name and materials.
-							foreach(DataRow dritem in dsQuotation.Tables["qt_sku"].Rows)
+							foreach(DataRow dritem in dsQuotation.Tables["qt_sku"].Select())
 							{
 								GetExpres(lueCust.KeyValue,dritem["sku_name_cn"].ToString(),dritem["materials"].ToString());
 

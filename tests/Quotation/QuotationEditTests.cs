@@ -492,5 +492,20 @@ namespace PrivoVik.Tests.Quotation
                 f => Ui.Later(f, () => { amount = Ui.Get<DataSet>(f, "dsforecast").Tables[0].Rows[0]["amount"]; f.Close(); }));
             Assert.Equal(0m, amount);
             QtUi.CloseAll();
-        }    }
+        }
+
+        // After a saved line is deleted, another customer is taken without an error.
+        [Fact]
+        public void AnotherCustomerIsTakenAfterASavedLineIsDeleted()
+        {
+            QtUi.Login();
+            Form frm = Edit(Saved("cust-1", "G603", 10m));
+            Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList").FocusedRowHandle = 0;
+            Ui.Dialogs(() => Ui.Click(frm, "btnDeleteSkuList"));
+            Assert.Empty(Ui.Dialogs(() => Pick(frm, "lueCust", "cust-2")));
+            Assert.Equal("Rhein Handel GmbH", Data(frm).Tables["qt_header"].Rows[0]["cust_name"]);
+            frm.Dispose();
+            QtUi.CloseAll();
+        }
+    }
 }
