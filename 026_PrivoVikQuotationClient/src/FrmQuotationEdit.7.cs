@@ -82,7 +82,7 @@ namespace PrivoVik.Quotation.Client
 					//cnf价格改变
 					case "foreign_cnf_price":
 						{
-							if (e.Row["sku_model_type"].ToString() != "P")
+							if (e.Row["project_type"].ToString() != "P")
 							{
 								this.ComputeRowAmount(e.Row);
 							}
@@ -452,6 +452,7 @@ namespace PrivoVik.Quotation.Client
 									e.Row["Attritionmi"] = DBNull.Value;
 									e.Row["Attritionsum"] = DBNull.Value;
 									e.Row.EndEdit();
+									this.ComputeRowAmount(e.Row);
 
 								}
 								else
