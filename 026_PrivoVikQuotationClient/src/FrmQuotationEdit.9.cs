@@ -170,16 +170,20 @@ namespace PrivoVik.Quotation.Client
                             High = Convert.ToDecimal(CutSize(this.grvSkuList.GetDataRow(i)["heights"].ToString()));
                         }
 
-                        // These columns are not checked for blanks. A DBNull value makes
+                        // Apart from OceanShipping, WorkCharge and freight, which stay 0 when
+                        // blank, these columns are not checked for blanks. A DBNull value makes
                         // Convert.ToDecimal throw InvalidCastException, and a zero rate_to_rmb
                         // throws DivideByZeroException wherever Assess divides.
                         Assess = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["rate_to_rmb"]);
-                        freight = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["OceanShipping"]);
+                        if (this.grvSkuList.GetDataRow(i)["OceanShipping"].ToString() != "")
+                            freight = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["OceanShipping"]);
                         FobPrice = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["FOBYT"]);
                         Consume = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["densitys"]);
-                        Work = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["WorkCharge"]);
+                        if (this.grvSkuList.GetDataRow(i)["WorkCharge"].ToString() != "")
+                            Work = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["WorkCharge"]);
                         Cost = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["factory_price"]);
-                        GProduce = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["freight"]);
+                        if (this.grvSkuList.GetDataRow(i)["freight"].ToString() != "")
+                            GProduce = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["freight"]);
                         FProduce = Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["Profit"]);
                         // The fee rates are optional, and a blank value leaves the rate at 0, so
                         // that fee is not charged.
@@ -631,12 +635,13 @@ namespace PrivoVik.Quotation.Client
                             }
                             // Turns the factory-unit base price into a per-piece price and adds
                             // the processing fees. For example, with factory uom M, BMPrice 10 per
-                            // metre and Length 2000 mm give 10 * 2000 / 1000 = 20, plus fees. Only
-                            // the bare codes match here, so a factory uom written with a leading
-                            // slash, or SET, keeps fob = BMPrice with no fees added.
+                            // metre and Length 2000 mm give 10 * 2000 / 1000 = 20, plus fees. Both
+                            // the bare codes and the forms with a leading slash match here, and
+                            // SET keeps fob = BMPrice with no fees added.
                             switch (fuom)
                             {
                                 case "PC":
+                                case "/PC":
                                     if (StrOne == "FOB" || StrOne == "CNF")
                                     {
                                         fob = BMPrice + GProduceOrFproduce + ATF + SlipFee;
@@ -648,6 +653,7 @@ namespace PrivoVik.Quotation.Client
                                     }
                                     break;
                                 case "M":
+                                case "/M":
                                     if (StrOne == "FOB" || StrOne == "CNF")
                                     {
                                         fob = (BMPrice * Length / 1000) + GProduceOrFproduce + ATF + SlipFee;
@@ -659,6 +665,7 @@ namespace PrivoVik.Quotation.Client
                                     }
                                     break;
                                 case "M2":
+                                case "/M2":
                                     if (StrOne == "FOB" || StrOne == "CNF")
                                     {
                                         fob = BMPrice * Length * Width / 1000000 + GProduceOrFproduce + ATF + SlipFee;
@@ -670,6 +677,7 @@ namespace PrivoVik.Quotation.Client
                                     }
                                     break;
                                 case "M3":
+                                case "/M3":
                                     if (StrOne == "FOB" || StrOne == "CNF")
                                     {
                                         fob = (BMPrice * Length * Width * High / 1000000000) + GProduceOrFproduce + ATF + SlipFee;
@@ -681,6 +689,7 @@ namespace PrivoVik.Quotation.Client
                                     }
                                     break;
                                 case "T":
+                                case "/T":
                                     if (StrOne == "FOB" || StrOne == "CNF")
                                     {
                                         fob = (BMPrice * Length * Width * High * Consume / 1000000000) + GProduceOrFproduce + ATF + SlipFee;
@@ -692,6 +701,7 @@ namespace PrivoVik.Quotation.Client
                                     }
                                     break;
                                 case "CAI":
+                                case "/CAI":
                                     if (StrOne == "FOB" || StrOne == "CNF")
                                     {
                                         fob = (BMPrice * Length * Width * High / 1000000000) + GProduceOrFproduce + ATF + SlipFee;
@@ -852,7 +862,7 @@ namespace PrivoVik.Quotation.Client
                                     }
                                     else
                                     {
-                                        this.grvSkuList.GetDataRow(i)["price"] = CutPrice2(fob + BigCavity + SmallCavity);
+                                        this.grvSkuList.GetDataRow(i)["price"] = CutPrice2(fob + BigCavity + SmallCavity + MeterCost + SubjoinCost);
                                         this.grvSkuList.GetDataRow(i)["foreign_cnf_price"] = CutPrice2(cnf + BigCavity + SmallCavity + MeterCost + SubjoinCost);
                                     }
                                 }
@@ -863,7 +873,7 @@ namespace PrivoVik.Quotation.Client
                                 }
                                 else
                                 {
-                                    this.grvSkuList.GetDataRow(i)["price"] = CutPrice(fob + BigCavity + SmallCavity);
+                                    this.grvSkuList.GetDataRow(i)["price"] = CutPrice(fob + BigCavity + SmallCavity + MeterCost + SubjoinCost);
                                     this.grvSkuList.GetDataRow(i)["foreign_cnf_price"] = CutPrice(cnf + BigCavity + SmallCavity + MeterCost + SubjoinCost);
                                 }
                             }
