@@ -59,7 +59,7 @@ namespace PrivoVik.Quotation.Client
 			gridColumn01.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
 			gridColumn01.OptionsFilter.AllowFilter = false;
 			gridColumn01.SummaryItem.DisplayFormat = "{0:#,##0.###}";
-			gridColumn01.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+			gridColumn01.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
 			gridColumn01.Visible = true;
 			gridColumn01.VisibleIndex = 28;
 			gridColumn01.Width = 80;

@@ -1114,7 +1114,7 @@ namespace PrivoVik.Quotation.Client
             this.gridColumn12.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
             this.gridColumn12.OptionsFilter.AllowFilter = false;
             this.gridColumn12.SummaryItem.DisplayFormat = "{0:#,##0.###}";
-            this.gridColumn12.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.gridColumn12.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.None;
             this.gridColumn12.Visible = true;
             this.gridColumn12.VisibleIndex = 26;
             // 
