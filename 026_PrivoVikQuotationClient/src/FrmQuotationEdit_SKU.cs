@@ -461,8 +461,11 @@ namespace PrivoVik.Quotation.Client {
 						CMsgUtil.ShowMessage("导入成功！");
 					}
 
-				} catch {
-				
+				} catch (Exception ex) {
+					if (CCltUtil.waitForm != null) {
+						CCltUtil.waitForm.Close();
+					}
+					CMsgUtil.ShowMessage(ex.Message);
 				}
 		
 				QtSkuList_ColumnChangedEnable = true;
