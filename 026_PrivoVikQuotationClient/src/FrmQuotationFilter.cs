@@ -142,6 +142,9 @@ namespace PrivoVik.Quotation.Client
 
             this.lueDocumentType.KeyValue = null;
             this.lueQpStatus.KeyValue = null;
+            this.lueOperation.KeyValue = null;
+            this.lueIndexField.KeyValue = null;
+            this.lueIndexType.KeyValue = null;
             this.cmbQtStatus.Text = "";
 
             this.quoter_office_id = "";
@@ -204,15 +207,15 @@ namespace PrivoVik.Quotation.Client
                 {
                     this.lueInputUser.KeyValue = filters["input_user"].ToString();
                 }
-                if (filters.Contains("input_field"))
+                if (filters.Contains("index_field"))
                 {
                     // Commas in the stored value become semicolons before it is given to the
                     // lookup. For example, "a,b" becomes "a;b".
-                    this.lueIndexField.KeyValue = filters["input_field"].ToString().Replace(',', ';');
+                    this.lueIndexField.KeyValue = filters["index_field"].ToString().Replace(',', ';');
                 }
-                if (filters.Contains("input_type"))
+                if (filters.Contains("index_type"))
                 {
-                    this.lueIndexType.KeyValue = filters["input_type"].ToString().Replace(',', ';');
+                    this.lueIndexType.KeyValue = filters["index_type"].ToString().Replace(',', ';');
                 }
                 if (filters.Contains("quoter_office_id"))
                 {
@@ -224,6 +227,34 @@ namespace PrivoVik.Quotation.Client
                 if (filters.Contains("qp_status"))
                 {
                     this.lueQpStatus.KeyValue = filters["qp_status"].ToString();
+                }
+                if (filters.Contains("qt_no"))
+                {
+                    this.txtQtNo.Text = filters["qt_no"].ToString();
+                }
+                if (filters.Contains("currency"))
+                {
+                    this.lueCurrency.KeyValue = filters["currency"].ToString();
+                }
+                if (filters.Contains("price_term"))
+                {
+                    this.luePriceTerm.KeyValue = filters["price_term"].ToString();
+                }
+                if (filters.Contains("pay_term"))
+                {
+                    this.luePayTerm.KeyValue = filters["pay_term"].ToString();
+                }
+                if (filters.Contains("quote_state"))
+                {
+                    this.cmbQtStatus.Text = filters["quote_state"].ToString();
+                }
+                if (filters.Contains("operation_id"))
+                {
+                    this.lueOperation.KeyValue = filters["operation_id"].ToString();
+                }
+                if (filters.Contains("document_type"))
+                {
+                    this.lueDocumentType.KeyValue = filters["document_type"].ToString();
                 }
             }
         }
