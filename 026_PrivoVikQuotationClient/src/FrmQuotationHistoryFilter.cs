@@ -502,6 +502,8 @@ namespace PrivoVik.Quotation.Client {
             this.txtSkuModel.Text = "";
             this.dteQuoteFrom.Value = null;
             this.dteQuoteTo.Value = null;
+            this.lueIndexField.KeyValue = "";
+            this.lueIndexType.KeyValue = "";
         }
         /// <summary>
         /// Clearing first means any field missing from the string ends up empty. A null or empty
@@ -516,7 +518,7 @@ namespace PrivoVik.Quotation.Client {
             // Each key is applied only if present, so a partial string sets just those fields.
             if (param.Count > 0) {
                 if (param.Contains("cust")) {
-                    this.lueCust.KeyValue = param["cust"].ToString();
+                    this.lueCust.KeyValue = param["cust"].ToString().Replace(",", ";");
                 }
 
                 if (param.Contains("materials")) {
@@ -527,6 +529,23 @@ namespace PrivoVik.Quotation.Client {
                 }
                 if (param.Contains("qtno")) {
                     this.txtQtNo.Text = param["qtno"].ToString();
+                }
+                if (param.Contains("quoter")) {
+                    this.lueQuoter.KeyValue = param["quoter"].ToString();
+                }
+                if (param.Contains("skuspec")) {
+                    this.txtSkuSpec.Text = param["skuspec"].ToString();
+                }
+                if (param.Contains("skumodel")) {
+                    this.txtSkuModel.Text = param["skumodel"].ToString();
+                }
+                if (param.Contains("quote_date_from") && param["quote_date_from"] != null && param["quote_date_from"].ToString() != "") {
+                    this.dteQuoteFrom.DateValue = Convert.ToDateTime(param["quote_date_from"].ToString());
+                    this.dteQuoteFrom.IsNull = false;
+                }
+                if (param.Contains("quote_date_to") && param["quote_date_to"] != null && param["quote_date_to"].ToString() != "") {
+                    this.dteQuoteTo.DateValue = Convert.ToDateTime(param["quote_date_to"].ToString());
+                    this.dteQuoteTo.IsNull = false;
                 }
 
                 if (param.Contains("index_field")) {
