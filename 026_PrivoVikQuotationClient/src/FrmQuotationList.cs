@@ -386,7 +386,6 @@ namespace PrivoVik.Quotation.Client
 						dr.Delete();
 					}
 				}
-				alConfirmIds.AddRange(alUnconfirmIds);
 				alUnconfirmIds.Clear();
 				CMsgUtil.ShowMessage("删除成功");
 				CExceptionUtil.EndException(iTask);
@@ -521,11 +520,15 @@ namespace PrivoVik.Quotation.Client
 		/// </summary>
 		private void pgcQuotation_PageClick(int pageIndex)
 		{
+			if (backgroundWorker1.IsBusy)
+				return;
 			backgroundWorker1.RunWorkerAsync();
 		}
 
 		private void pgcQuotation_SearchClick()
 		{
+			if (backgroundWorker1.IsBusy)
+				return;
 			backgroundWorker1.RunWorkerAsync();
 		}
 
@@ -617,10 +620,15 @@ namespace PrivoVik.Quotation.Client
 				CCltUtil.waitForm.Close();
 
 			CCltUtil.waitForm = new DevExpress.Utils.WaitDialogForm("系统读取中,请稍等...");
-			_SearchData(_filter);
-
-			if (CCltUtil.waitForm != null)
-				CCltUtil.waitForm.Close();
+			try
+			{
+				_SearchData(_filter);
+			}
+			finally
+			{
+				if (CCltUtil.waitForm != null)
+					CCltUtil.waitForm.Close();
+			}
 		}
 
 		private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -629,10 +637,18 @@ namespace PrivoVik.Quotation.Client
 			{
 				if (!backgroundWorker1.IsBusy)
 				{
+					btnRefresh.Enabled = true;
 					grdQuotation.DataSource = null;
+					if (e.Error != null)
+					{
+						int iTask = CExceptionUtil.BeginException();
+						CExceptionUtil.ShowError(iTask, e.Error);
+						return;
+					}
+					if (ds == null)
+						return;
 					grdQuotation.DataSource = ds.Tables[0];
 					grvHeader.BestFitColumns();
-					btnRefresh.Enabled = true;
 				}
 			}
 			catch { }

@@ -89,6 +89,8 @@ namespace PrivoVik.Tests.Quotation
 
             Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK));
             Assert.Empty(Ui.Proxy("PrivoVik.Quotation.Server.CBizQtHeader").SelectById(extra["qt_id"]).Tables[0].Rows);
+            // the deleted ones are not left ticked as confirmed ones
+            Assert.Contains("请先选择审核的数据", string.Join("|", Ui.Dialogs(() => Ui.Click(list, "btnLock"), Ui.Answer(DialogResult.OK))));
 
             // paging: two a page, the next page holds the next ones
             QtUi.CloseAll();
