@@ -316,6 +316,10 @@ namespace PrivoVik.Quotation.Client
 				if (ret == DialogResult.Yes)
 				{
 					SaveData();
+					if (DsTbScheme.HasChanges())
+					{
+						return false;
+					}
 				}
 				else if (ret == DialogResult.No)
 				{
@@ -473,7 +477,7 @@ namespace PrivoVik.Quotation.Client
 					drwCurrentscheme.Delete();
 					if(DsTbScheme.Tables["tb_scheme_detail"].Rows.Count > 0)
 					{
-						foreach(DataRow dr in DsTbScheme.Tables["tb_scheme_detail"].Rows)
+						foreach(DataRow dr in DsTbScheme.Tables["tb_scheme_detail"].Select())
 						{
 							dr.Delete();
 						}
@@ -488,6 +492,7 @@ namespace PrivoVik.Quotation.Client
 					}
 					catch(Exception e1)
 					{
+						DsTbScheme.RejectChanges();
 						CExceptionUtil.ShowError(excepid, e1);
 					}
 					Refresh();
@@ -534,7 +539,7 @@ namespace PrivoVik.Quotation.Client
 			CurrentInvoiceRow.Delete();
 			// Rebuilds the formula from the remaining lines the same way as the attribute handler.
 			// With none left, it becomes "".
-			if(DsTbScheme.Tables["tb_scheme_detail"] .Rows.Count > 0)
+			if(!IsEmpty)
 			{
 				string s ="";
 				foreach(DataRow dr in DsTbScheme.Tables["tb_scheme_detail"] .Rows)
@@ -729,6 +734,14 @@ namespace PrivoVik.Quotation.Client
 				if (components != null)
 				{
 					components.Dispose();
+				}
+				if (frmFormulaSelect != null)
+				{
+					frmFormulaSelect.Dispose();
+				}
+				if (frmSelectProject != null)
+				{
+					frmSelectProject.Dispose();
 				}
 			}
 			base.Dispose( disposing );

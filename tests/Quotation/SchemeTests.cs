@@ -66,6 +66,19 @@ namespace PrivoVik.Tests.Quotation
             QtUi.CloseAll();
         }
         [Fact]
+        public void ASchemeThatCannotBeSavedStaysOpenOnClose()
+        {
+            QtUi.Login();
+            var frm = QtUi.Open("so.scheme", "action=new");
+            Ui.Click(frm, "btnAddInvoice");
+            Ui.Dialogs(() => Ui.Call(frm, "btnproject_ButtonClick", frm, EventArgs.Empty), PickRow("grdProject", "project_id", "prj-polish"));
+            // Yes to "save?" without a number: refused, and the edits stay on screen
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnClose"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)), t => t.Contains("编号不能为空"));
+            Assert.False(frm.IsClosed);
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void SpecModelSavesItsComputedDetailAndThePickerFillsAQuoteLine()
         {
             QtUi.Login();
