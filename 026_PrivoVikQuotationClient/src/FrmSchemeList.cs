@@ -228,7 +228,8 @@ namespace PrivoVik.Quotation.Client
         /// <param name="pageIndex"></param>
         private void pgcQuotation_PageClick(int pageIndex)
         {
-            backgroundWorker1.RunWorkerAsync();
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
         }
 
         /// <summary>
@@ -236,7 +237,8 @@ namespace PrivoVik.Quotation.Client
         /// </summary>
         void pgcQuotation_SearchClick()
         {
-            backgroundWorker1.RunWorkerAsync();
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
         }
 
         /// <summary>
@@ -269,14 +271,25 @@ namespace PrivoVik.Quotation.Client
                 CCltUtil.waitForm.Close();
             CCltUtil.waitForm = new DevExpress.Utils.WaitDialogForm("系统读取中,请稍等...");
             #endregion
-            _SearchData(_filter);
-            if (CCltUtil.waitForm != null)
-                CCltUtil.waitForm.Close();
+            try
+            {
+                this.Invoke(new MethodInvoker(delegate { _SearchData(_filter); }));
+            }
+            finally
+            {
+                if (CCltUtil.waitForm != null)
+                    CCltUtil.waitForm.Close();
+            }
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, 
             RunWorkerCompletedEventArgs e)
         {      
+            if (e.Error != null)
+            {
+                CMsgUtil.ShowError(e.Error.GetBaseException().Message);
+                return;
+            }
             // Any failure while rebinding, such as ds being null after a failed load, is swallowed
             // and the grid keeps its old state.
             try
