@@ -1077,11 +1077,15 @@ namespace PrivoVik.Quotation.Client
             {
                 DialogResult result = CMsgUtil.ShowQuestion("数据已修改，是否保存?",
                     MessageBoxButtons.YesNoCancel);
-                // Yes saves and No discards the changes. Only Cancel keeps the form open.
+                // Yes saves and No discards the changes. Cancel, or a save that does not complete,
+                // keeps the form open.
                 if (result == DialogResult.Yes)
                 {
                     SaveData();
-
+                    if (DsBsSpecmodel.HasChanges())
+                    {
+                        return false;
+                    }
                 }
                 else if (result == DialogResult.No)
                 {
@@ -1230,6 +1234,13 @@ namespace PrivoVik.Quotation.Client
                     }
                     catch (Exception ex)
                     {
+                        foreach (DataTable dt in DsBsSpecmodel.Tables)
+                        {
+                            foreach (DataRow drw in dt.Select(null, null, DataViewRowState.Deleted))
+                            {
+                                drw.RejectChanges();
+                            }
+                        }
                         CExceptionUtil.ShowError(iExHandle, ex);
                     }
                     this.Refresh();
@@ -1266,17 +1277,18 @@ namespace PrivoVik.Quotation.Client
             drwNew.BeginEdit();
             drwNew["item_id"] = CUtil.NewId();
             drwNew["spec_id"] = currentschemeID;
-            // Both branches give RowCount + 1, for example 1 for an empty grid. RowCount counts
-            // only rows shown in the grid, so after deleting slab 2 of 1, 2, 3 the next row gets 3
-            // again.
-            if (grvInvoice.RowCount == 0)
+            // The next slab follows the highest numbered slab among the current detail rows, for
+            // example 1 for an empty table. slab is text, so a blank or other text is passed over.
+            int maxSlab = 0;
+            foreach (DataRow drw in this.DsBsSpecmodel.Tables["bs_specmodel_detail"].Select())
             {
-                drwNew["slab"] = 1;
+                int slab;
+                if (int.TryParse(drw["slab"].ToString(), out slab) && slab > maxSlab)
+                {
+                    maxSlab = slab;
+                }
             }
-            else
-            {
-                drwNew["slab"] = grvInvoice.RowCount + 1;
-            }
+            drwNew["slab"] = maxSlab + 1;
             drwNew.EndEdit();
             this.DsBsSpecmodel.Tables["bs_specmodel_detail"].Rows.Add(drwNew);
         }

@@ -79,6 +79,21 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
+        public void ANewSpecLineTakesASlabNoOtherLineHas()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("pr.SpecModel", "action=edit;spec_id=spec-1");   // its one line has no slab
+            for (int i = 0; i < 3; i++)
+                Ui.Click(frm, "btnAddInvoice");
+            Ui.Focus(Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvInvoice"), "slab", "2");
+            Ui.Click(frm, "btnDeleteInVoice");
+            Ui.Click(frm, "btnAddInvoice");
+            string[] slabs = Ui.Get<DataSet>(frm, "DsBsSpecmodel").Tables["bs_specmodel_detail"].Select().Select(r => r["slab"].ToString()).ToArray();
+            Assert.Equal(4, slabs.Distinct().Count());
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void SpecModelSavesItsComputedDetailAndThePickerFillsAQuoteLine()
         {
             QtUi.Login();
