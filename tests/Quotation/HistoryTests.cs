@@ -69,5 +69,17 @@ namespace PrivoVik.Tests.Quotation
             Assert.True((decimal)rows.Rows[0]["sumpiece"] >= (decimal)rows.Rows[rows.Rows.Count - 1]["sumpiece"]);
             QtUi.CloseAll();
         }
+
+        [Fact]
+        public void ReportChartSlicesByTheChosenHorizontalAxis()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QtReport");
+            Ui.Get<global::DevExpress.XtraEditors.ComboBoxEdit>(frm, "luehz").SelectedIndex = 1;   // 业务员
+            Ui.Get<global::DevExpress.XtraEditors.ComboBoxEdit>(frm, "luezz").SelectedIndex = 0;
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(frm, "btnOk")));
+            Assert.Equal("input_user_code", Ui.Get<string>(Ui.Get<object>(frm, "chartReport"), "xColumnName"));
+            QtUi.CloseAll();
+        }
     }
 }

@@ -81,6 +81,11 @@ namespace PrivoVik.Quotation.Client.report
                 {
                     components.Dispose();
                 }
+                if(m_dlgSave != null)
+                {
+                    m_dlgSave.Dispose();
+                    m_dlgSave = null;
+                }
             }
             base.Dispose( disposing );
         }
@@ -618,7 +623,7 @@ namespace PrivoVik.Quotation.Client.report
         {
             // A search runs only when both axis boxes have text; otherwise it stops with an error
             // message.
-            if (this.luehz.SelectedText.ToString() == "" || this.luezz.SelectedText.ToString() == "")
+            if (this.luehz.Text == "" || this.luezz.Text == "")
             {
                 CMsgUtil.ShowError("请选择横轴或纵轴！");
                 return false;
@@ -639,9 +644,10 @@ namespace PrivoVik.Quotation.Client.report
                 // them; for three rows the ids are 1, 2, 3.
                 dsTemp.Tables[0].Rows[i]["id"] = i + 1;
             }
-            // The chart takes customer names as slices and sumpiece as slice sizes, so every row
+            // The chart takes the horizontal axis field as slices and sumpiece as slice sizes, so every row
             // becomes one slice.
-            this.chartReport.ShowChart(dsTemp,"cust_name","sumpiece",DevExpress.XtraCharts.ViewType.Pie3D);
+            string argField = luehz.SelectedIndex == 1 ? "input_user_code" : (luehz.SelectedIndex == 2 ? "materials" : "cust_name");
+            this.chartReport.ShowChart(dsTemp,argField,"sumpiece",DevExpress.XtraCharts.ViewType.Pie3D);
             
 
             this.grdList.DataSource = dsTemp.Tables[0];
