@@ -487,10 +487,10 @@ namespace PrivoVik.Quotation.Common
         public const string BN_Destination = "qt_sku.destination";
 
         public const string Package = "package";
-        public const string BN_Package = "qt_stu.package";
+        public const string BN_Package = "qt_sku.package";
 
         public const string AddHeightEdge = "add_height_edge";
-        public const string BN_AddHeightEdge = "qt_stu.add_height_edge";
+        public const string BN_AddHeightEdge = "qt_sku.add_height_edge";
 
         /// <summary>
         /// The Last* columns keep earlier prices and their units on the line item itself. Reading
