@@ -186,7 +186,10 @@ namespace PrivoVik.Report.Client
 
                             // GetChanges returns a separate copy, so this column exists only in
                             // the set sent to the server and never in ReportSet.
-                            ds.Tables[0].Columns.Add(new DataColumn("content", typeof(byte[])));
+                            if (!ds.Tables[0].Columns.Contains("content"))
+                            {
+                                ds.Tables[0].Columns.Add(new DataColumn("content", typeof(byte[])));
+                            }
                             MemoryStream ms = new MemoryStream(bsContent);
                             ds.Tables[0].Rows[i]["content"] = ms.ToArray();
                         }
@@ -248,7 +251,10 @@ namespace PrivoVik.Report.Client
                 using (FileStream fs = File.Create(dlgSave.FileName))
                 {
                     byte[] content = dr[CDsRpReport.Field.content.ToString()] as byte[];
-                    fs.Write(content, 0, content.Length);
+                    if (content != null)
+                    {
+                        fs.Write(content, 0, content.Length);
+                    }
                 }
 
             }
@@ -312,6 +318,10 @@ namespace PrivoVik.Report.Client
             if (btnSave.Visible && ReportSet.HasChanges() && CMsgUtil.ShowQuestion("数据发生改变,是否保存!", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 Save();
+                if (ReportSet.HasChanges())
+                {
+                    return;
+                }
             }
             this.Close();
         }

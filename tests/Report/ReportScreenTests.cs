@@ -95,6 +95,45 @@ namespace PrivoVik.Tests.Report
         }
 
         [Fact]
+        public void TwoNewExcelTemplatesAreSavedTogether()
+        {
+            Login();
+            Form f = Ui.Open("rp.Report");
+            BindingSource list = Ui.Get<BindingSource>(f, "dtsReport");
+            string[] ids = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                Ui.Call(f, "Add");
+                Application.DoEvents();
+                ids[i] = (string)((DataRowView)list.Current)["report_id"];
+                Enter(f, "txtReportCode", "T-TWO" + i);
+                Enter(f, "txtReportName", "模板" + i);
+                Enter(f, "lueTypeCd", "excel");
+                Enter(f, "lueLocationCd", "SaleOrder");
+            }
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(f, "btnSave")));
+            Assert.All(ids, id => Assert.NotNull(Report(id)["content"] as byte[]));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void TemplatesAdminStaysOpenWhenTheSaveOnCloseIsRefused()
+        {
+            Login();
+            Form f = Ui.Open("rp.Report");
+            Ui.Call(f, "Add");
+            Application.DoEvents();
+            Enter(f, "txtReportCode", "T-CLOSE");
+            Enter(f, "txtReportName", "关闭");
+            Enter(f, "lueTypeCd", "excel");
+            Ui.Call(f, "Add");
+            List<string> texts = Ui.Dialogs(() => Ui.Click(f, "btnClose"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK));
+            Assert.Contains("模板代码必须填写", texts[1]);
+            Assert.True(f.Visible);
+            f.Dispose();
+        }
+
+        [Fact]
         public void ReportTypesAreAddedFromTheEditDialogAndADuplicateCodeIsRefused()
         {
             Login();
