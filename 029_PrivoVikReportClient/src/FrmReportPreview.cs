@@ -304,7 +304,7 @@ namespace PrivoVik.Report.Client
                 }
                 // The new viewer is removed before it is added so the panel never holds it twice.
                 // mPreDocType is updated only after both comparisons have run.
-                if (mPreDocType != docType)
+                if (mPreDocType != docType || !pnlReportView.Controls.Contains(Printer))
                 {
                     pnlReportView.Controls.Remove(Printer);
                     pnlReportView.Controls.Add(Printer);
@@ -336,8 +336,10 @@ namespace PrivoVik.Report.Client
 
         private void btnSchemaEX_Click(object sender, EventArgs e)
         {
+            if (mReportSet == null || cmbReportTemp.SelectedValue == null) return;
             FrmReportDesign frm = new FrmReportDesign();
             DataRow[] drs = mReportSet.Tables[0].Select("report_id='" + cmbReportTemp.SelectedValue.ToString() + "'");
+            if (drs.Length == 0) return;
             string reportId = drs[0]["report_id"].ToString();
             string reportType = drs[0]["type_cd"].ToString();
             if (drs.Length > 0)
@@ -423,9 +425,9 @@ namespace PrivoVik.Report.Client
         /// <param name="FilePath">文件名的完整的路径</param>
         private void AddAttachment(string FilePath)
         {
-            // An empty BizType means there is no business record to attach to, so nothing is
+            // A missing or empty BizType means there is no business record to attach to, so nothing is
             // uploaded and no message is shown.
-            if (this.BizType == "")
+            if (string.IsNullOrEmpty(this.BizType))
             {
                 return;
             }
@@ -560,11 +562,15 @@ namespace PrivoVik.Report.Client
                     filename = ExcelViewer.getthepath;
 
                     Microsoft.Office.Interop.Excel.Application excelApp = new ApplicationClass();//Excel对象  
+                    Microsoft.Office.Interop.Excel.Workbooks excelApps = null;
+                    Microsoft.Office.Interop.Excel._Workbook workBookSource = null;
+                    try
+                    {
                     // Turning alerts off keeps overwrite and format-loss prompts from blocking
                     // SaveAs.
                     excelApp.DisplayAlerts = false;
-                    Microsoft.Office.Interop.Excel.Workbooks excelApps = excelApp.Workbooks;
-                    Microsoft.Office.Interop.Excel._Workbook workBookSource = excelApps.Open(filename,
+                    excelApps = excelApp.Workbooks;
+                    workBookSource = excelApps.Open(filename,
                     Type.Missing, false, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
                     Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,
                     Type.Missing, Type.Missing);
@@ -589,14 +595,21 @@ namespace PrivoVik.Report.Client
                     // holds the file that is uploaded or mailed next.
                     workBookSource.Close(Type.Missing, Type.Missing, Type.Missing);
                     excelApps.Close();
+                    }
+                    finally
+                    {
                     excelApp.Quit();
 
                     //释放
+                    if (workBookSource != null && System.Runtime.InteropServices.Marshal.IsComObject(workBookSource)) System.Runtime.InteropServices.Marshal.ReleaseComObject(workBookSource);
+                    if (excelApps != null && System.Runtime.InteropServices.Marshal.IsComObject(excelApps)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApps);
                     workBookSource = null;
                     excelApps = null;
 
                     //释放COM对象
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
                     excelApp = null;
+                    }
                 }
                 catch (Exception ex)
                 {
