@@ -108,10 +108,13 @@ namespace PrivoVik.Report.Client
             }
             string reportName = DsReport.Tables[0].Rows[0]["report_name"].ToString();
             byte[] content = DsReport.Tables[0].Rows[0]["content"] as byte[];
-            // With no template content the method returns before BuildTree, so neither the editor
-            // nor the field tree is refreshed for this report.
+            // With no template content a blank document is created and the field tree is still
+            // rebuilt for this report.
             if (content == null || content.Length == 0)
             {
+                uctlOfficeEditor1.IsMatrix = Convert.ToBoolean(DsReport.Tables[0].Rows[0]["ismatrix"].ToString());
+                uctlOfficeEditor1.CreateNew(1);
+                BuildTree(DsSchema);
                 return;
             }
             MemoryStream ms = new MemoryStream(content);
@@ -119,8 +122,13 @@ namespace PrivoVik.Report.Client
             try
             {
                 report.Load(ms);
-                // The temp file is named after the report. If a read-only file already has that
-                // name, a new id is used instead so the write below does not fail.
+                // The temp file is named after the report. If the name holds characters a file name
+                // cannot, or a read-only file already has that name, a new id is used instead so the
+                // write below does not fail.
+                if (reportName.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
+                {
+                    reportName = CUtil.NewId();
+                }
                 string path = Path.GetTempPath() + reportName + "." + report.FileExtention;
                 FileInfo f = new FileInfo(path);
                 if (f.Exists && f.IsReadOnly)
@@ -347,8 +355,17 @@ namespace PrivoVik.Report.Client
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 // A fresh DataSet keeps tables from the previous schema out of the tree.
-                DsSchema = new DataSet();
-                DsSchema.ReadXmlSchema(openFileDialog.FileName);
+                DataSet schema = new DataSet();
+                try
+                {
+                    schema.ReadXmlSchema(openFileDialog.FileName);
+                }
+                catch (Exception Err)
+                {
+                    PrivoVik.Common.CMsgUtil.ShowError(Err.Message);
+                    return;
+                }
+                DsSchema = schema;
                 BuildTree(DsSchema);
             }
 
