@@ -63,7 +63,7 @@ namespace PrivoVik.Report.Excel
         {
             if (obj is DeleteEntireColumnScriptCommand)
             {
-                return this == (DeleteEntireColumnScriptCommand)obj;
+                return Equals((DeleteEntireColumnScriptCommand)obj);
             }
             return false;
         }
