@@ -2180,7 +2180,7 @@ namespace PrivoVik.SaleOrder.Client {
             // gridColumn13
             // 
             this.gridColumn13.Caption = "板面价单位";
-            this.gridColumn13.FieldName = "bm_uom ";
+            this.gridColumn13.FieldName = "bm_uom";
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.Visible = true;
             this.gridColumn13.VisibleIndex = 44;
