@@ -225,8 +225,10 @@ namespace PrivoVik.SaleOrder.Client
                 colmoreuom.Visible = false;
                 colmoreuom.OptionsColumn.ShowInCustomizationForm = false;
             }
-            // These handlers are added on every LoadData call. A second call on the same form
-            // would attach them again and run Table_Changed twice per change.
+            // These handlers are detached and attached again on every LoadData call, so a second
+            // call on the same form still runs Table_Changed once per change.
+            dsDoc.Tables["sm_doc_header"].ColumnChanged -=new DataColumnChangeEventHandler(Table_Changed);
+            dsDoc.Tables["sm_doc_sku"].ColumnChanged -=new DataColumnChangeEventHandler(Table_Changed);
             dsDoc.Tables["sm_doc_header"].ColumnChanged +=new DataColumnChangeEventHandler(Table_Changed);
             dsDoc.Tables["sm_doc_sku"].ColumnChanged +=new DataColumnChangeEventHandler(Table_Changed);
             spnDeclareRateChangeEnable = true;
@@ -366,8 +368,10 @@ namespace PrivoVik.SaleOrder.Client
                     "pay_term", "pay_term_describle", "remark"};
                     int total;
                     // Fetches up to 30 detail rows of the chosen shipment and copies fields only
-                    // from the first. If no row comes back, Rows[0] throws.
+                    // from the first. If no row comes back, these fields stay empty.
                     DataSet ds = bizDetail.Select(strComlum, xmlAttachType.GetXml(0, 30), out total);
+                    if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                    {
                     dr["gross_weight"] = ds.Tables[0].Rows[0]["gross_weight"];
                     dr["weight"] = ds.Tables[0].Rows[0]["weight"];
                     dr["weight_uom"] = ds.Tables[0].Rows[0]["weight_uom"];
@@ -388,6 +392,7 @@ namespace PrivoVik.SaleOrder.Client
                     dr["pay_term"] = ds.Tables[0].Rows[0]["pay_term"];
                     dr["remark"] = ds.Tables[0].Rows[0]["remark"];
                     dr["pay_term_describle"] = ds.Tables[0].Rows[0]["pay_term_describle"];
+                    }
 
 
                     CXmlCriteria xmlAttachType1 = new CXmlCriteria("sm_ship_header");

@@ -25,14 +25,14 @@ namespace PrivoVik.Tests.SaleOrder
             Ui.Proxy("PrivoVik.Shipping.Server." + proxy).Update(ds);
         }
 
-        /// <summary>An audited shipment of order SO26010002 with one line of its order line sos-2; returns its number.</summary>
-        private static string AddShipment(out string id)
+        /// <summary>An audited shipment of order SO26010002 with one line of its order line sos-2 (and a detail row unless told not to); returns its number.</summary>
+        private static string AddShipment(out string id, bool detail = true)
         {
             id = "ship-t-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string no = "SHT" + id.Substring(7);
             Store("CBizSmShipHeader", "sm_ship_header", "ship_header_id", id, "ship_header_no", no, "ship_state", "2", "audit_state", "T",
                 "so_no", "SO26010002", "invoice_no", "INV-" + no, "cust_id", "cust-2", "cust_name", "Rhein Handel GmbH", "input_date", DateTime.Now);
-            Store("CBizSmShipDetail", "sm_ship_detail", "ship_detail_id", id + "-d", "ship_header_id", id, "pol_id", "port-1", "pol_name", "Xiamen", "currency", "USD");
+            if (detail) Store("CBizSmShipDetail", "sm_ship_detail", "ship_detail_id", id + "-d", "ship_header_id", id, "pol_id", "port-1", "pol_name", "Xiamen", "currency", "USD");
             Store("CBizSmShipSku", "sm_ship_sku", "sm_ship_sku_id", id + "-s", "ship_header_id", id, "so_sku_id", "sos-2", "sku_id", "sku-1",
                 "materials", "G654", "quantity", 100m, "price", 20m, "amount", 2000m);
             return no;
@@ -65,6 +65,21 @@ namespace PrivoVik.Tests.SaleOrder
             Ui.Dialogs(() => Ui.Click(list, "btnEdit"));
             Form opened = (Form)Ui.Get<System.Collections.Hashtable>(QtUi.Main, "htForm")["sm.DocumentOther"];
             Assert.Equal(docId, Ui.Get<DataSet>(opened, "dsDoc").Tables["sm_doc_header"].Rows[0]["doc_id"]);
+            QtUi.CloseAll();
+        }
+        [Fact]
+        public void SettlementMenuMakesADocumentFromAShipmentWithoutDetailRows()
+        {
+            QtUi.Login();
+            string shipId, shipNo = AddShipment(out shipId, false);
+            Form ed = QtUi.Open("sm.DocumentOther", "", Ui.Answer(DialogResult.No), f =>
+            {
+                var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList");
+                Ui.Click(f, "btnSearch");
+                grv.FocusedRowHandle = Enumerable.Range(0, grv.RowCount).First(i => (string)grv.GetDataRow(i)["ship_header_id"] == shipId);
+                Ui.Click(f, "btnOk");
+            });
+            Assert.Equal(shipNo, Ui.Get<DataSet>(ed, "dsDoc").Tables["sm_doc_header"].Rows.Cast<DataRow>().Single()["ship_header_no"]);
             QtUi.CloseAll();
         }
         [Fact]
