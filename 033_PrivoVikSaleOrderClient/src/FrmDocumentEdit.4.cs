@@ -110,6 +110,10 @@ namespace PrivoVik.SaleOrder.Client {
                                                                                       "ship_date", "marks","traffic_type ","pol_id","pol_name",
                                                                                       "currency","rate_to_usd","rate_to_rmb","price_term","price_term_describle",
                                                                                       "pay_term","pay_term_describle","remark"}, xmlCriteria.GetXml(0, 30), out total);
+                    // The declare rate starts at 1, so declared amounts begin equal to the
+                    // contract currency amounts until the user changes it.
+                    drwNew["declare_rate"] = 1;
+                    if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0) {
                     drwNew["gross_weight"] = ds.Tables[0].Rows[0]["gross_weight"];
                     drwNew["weight"] = ds.Tables[0].Rows[0]["weight"];
                     drwNew["weight_uom"] = ds.Tables[0].Rows[0]["weight_uom"];
@@ -122,9 +126,6 @@ namespace PrivoVik.SaleOrder.Client {
                     drwNew["pol_name"] = ds.Tables[0].Rows[0]["pol_name"];
                     drwNew["currency"] = ds.Tables[0].Rows[0]["currency"];
                     drwNew["sm_currency"] = ds.Tables[0].Rows[0]["currency"];
-                    // The declare rate starts at 1, so declared amounts begin equal to the
-                    // contract currency amounts until the user changes it.
-                    drwNew["declare_rate"] = 1;
                     drwNew["rate_to_usd"] = ds.Tables[0].Rows[0]["rate_to_usd"];
                     drwNew["rate_to_rmb"] = ds.Tables[0].Rows[0]["rate_to_rmb"];
                     drwNew["price_term"] = ds.Tables[0].Rows[0]["price_term"];
@@ -132,6 +133,7 @@ namespace PrivoVik.SaleOrder.Client {
                     drwNew["pay_term"] = ds.Tables[0].Rows[0]["pay_term"];
                     drwNew["remark"] = ds.Tables[0].Rows[0]["remark"];
                     drwNew["pay_term_describle"] = ds.Tables[0].Rows[0]["pay_term_describle"];
+                    }
                     drwNew.EndEdit();
                     // The row is added only after all fields are set and EndEdit is called, so
                     // bound controls and events see it complete.
@@ -371,6 +373,10 @@ namespace PrivoVik.SaleOrder.Client {
                     drwCurrentDocHeader["last_modifier_code"] = CApp.CurrentSession.UserCode;
                     drwCurrentDocHeader.EndEdit();
                 }
+                // Only the changes are sent. AcceptChanges then clears the pending state, so the
+                // RefreshData call below passes CanClose and reloads server values.
+                bizSmOperator.SaveDocument(dsDoc.GetChanges());
+                dsDoc.AcceptChanges();
                 // Saving a document with items moves the matching shipment items to state "3" for
                 // a shipment document, or "5" for a manual one.
                 if (dsDoc.Tables["sm_doc_sku"].Rows.Count > 0) {
@@ -380,10 +386,6 @@ namespace PrivoVik.SaleOrder.Client {
                         ChangeState("5");
                     }
                 }
-                // Only the changes are sent. AcceptChanges then clears the pending state, so the
-                // RefreshData call below passes CanClose and reloads server values.
-                bizSmOperator.SaveDocument(dsDoc.GetChanges());
-                dsDoc.AcceptChanges();
                 RefreshData();
 
                 CExceptionUtil.EndException(iId);
@@ -504,12 +506,12 @@ namespace PrivoVik.SaleOrder.Client {
             decimal deamount = 0;
             // Only the focused row is recalculated as quantity × price. The other rows keep their
             // stored amounts, which are then summed into the header.
-            grvSku.GetDataRow(grvSku.FocusedRowHandle)["amount"] = Convert.ToDecimal(grvSku.GetDataRow(grvSku.FocusedRowHandle)["quantity"]) *
-                                                                                        Convert.ToDecimal(grvSku.GetDataRow(grvSku.FocusedRowHandle)["price"]);
+            grvSku.GetDataRow(grvSku.FocusedRowHandle)["amount"] = Convert.ToDecimal(grvSku.GetDataRow(grvSku.FocusedRowHandle)["quantity"] == DBNull.Value ? "0" : grvSku.GetDataRow(grvSku.FocusedRowHandle)["quantity"]) *
+                                                                                        Convert.ToDecimal(grvSku.GetDataRow(grvSku.FocusedRowHandle)["price"] == DBNull.Value ? "0" : grvSku.GetDataRow(grvSku.FocusedRowHandle)["price"]);
             if (grvSku.RowCount > 0) {
                 for (int i = 0; i < grvSku.RowCount; i++) {
                     DataRow drw = grvSku.GetDataRow(i);
-                    decimal deamounttemp = Convert.ToDecimal(drw["amount"]);
+                    decimal deamounttemp = Convert.ToDecimal(drw["amount"] == DBNull.Value ? "0" : drw["amount"]);
                     deamount = deamount + deamounttemp;
                 }
             }
@@ -537,7 +539,7 @@ namespace PrivoVik.SaleOrder.Client {
                     }
                 }
                 // Shipment item states are stored right away, separately from the document save
-                // that follows in _SaveData.
+                // that precedes this in _SaveData.
                 bizSku.Update(dsSku);
                 dsSku.AcceptChanges();
             }

@@ -67,6 +67,18 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal(docId, Ui.Get<DataSet>(opened, "dsDoc").Tables["sm_doc_header"].Rows[0]["doc_id"]);
             QtUi.CloseAll();
         }
+        /// <summary>An unapproved customs document of the shipment, stored through the entity proxy; returns its id.</summary>
+        private static string AddDocument(string shipId)
+        {
+            string docId = "doc-t-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataSet doc = new PrivoVik.SaleOrder.Common.CDsSmDocHeader();
+            DataRow h = doc.Tables[0].NewRow();
+            h["doc_id"] = docId; h["doc_no"] = "BGK" + docId.Substring(6); h["doc_type"] = "1"; h["confirmed"] = "F"; h["ship_header_id"] = shipId;
+            doc.Tables[0].Rows.Add(h);
+            Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSmDocHeader").Update(doc);
+            return docId;
+        }
+
         [Fact]
         public void SettlementMenuMakesADocumentFromAShipmentWithoutDetailRows()
         {
@@ -81,6 +93,22 @@ namespace PrivoVik.Tests.SaleOrder
             });
             Assert.Equal(shipNo, Ui.Get<DataSet>(ed, "dsDoc").Tables["sm_doc_header"].Rows.Cast<DataRow>().Single()["ship_header_no"]);
             QtUi.CloseAll();
+        }
+        [Fact]
+        public void ShipmentLinesKeepTheirStateWhenTheDocumentIsNeitherSavedNorApproved()
+        {
+            QtUi.Login();
+            string shipId;
+            AddShipment(out shipId);
+            Form ed = QtUi.Open("sm.AddDocument", "action=edit;doc_type=1;docid=" + AddDocument(shipId));
+            var refresh = (ToolStripDropDownButton)Ui.Get<ToolStrip>(ed, "tlpDocument").Items["btnRefreshFromBiz"];
+            Assert.Empty(Ui.Dialogs(() => refresh.DropDownItems["mnuRefreshFromBizSku"].PerformClick()));
+            // a save refused for a taken number, then an approval whose "save first?" is cancelled
+            Ui.Type(Ui.Get<Control>(ed, "txtSoNo"), "BG26010001");
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(ed, "btnSave"), Ui.Answer(DialogResult.OK)), t => t.Contains("单号 重复"));
+            Assert.Contains("数据已修改，是否保存?", Ui.Dialogs(() => Ui.Click(ed, "btnConfirm"), Ui.Answer(DialogResult.Cancel)));
+            QtUi.CloseAll();
+            Assert.Equal("", Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSku", "ship_header_id", shipId).Rows[0]["ship_state"].ToString());
         }
         [Fact]
         public void ProductLinesRefreshedFromTheShipmentStayShownAndAreSavedWithTheirOrderLinesType()
