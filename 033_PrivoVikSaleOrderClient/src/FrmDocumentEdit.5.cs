@@ -22,8 +22,11 @@ namespace PrivoVik.SaleOrder.Client {
     using PrivoVik.Client.Common.Client;
 
     public partial class FrmDocumentEdit : PrivoVik.Client.Common.Client.frmBase {
+        private bool documentConfirmSaved;
+
         private void ConfirmDocument(bool confirm)
         {
+            documentConfirmSaved = false;
             // Pending edits are saved or discarded first. Without this, a revoke would also save
             // the user's unsaved edits. If the user cancels, nothing is confirmed.
             if (!CanClose())
@@ -46,6 +49,7 @@ namespace PrivoVik.SaleOrder.Client {
             {
                 bizSmOperator.SaveDocument(dsDoc);
                 dsDoc.AcceptChanges();
+                documentConfirmSaved = true;
                 CExceptionUtil.EndException(handler);
                 if (confirm)
                     CMsgUtil.ShowMessage("审核成功！");
@@ -464,12 +468,12 @@ namespace PrivoVik.SaleOrder.Client {
                         DataRow drwAdd = dsDoc.Tables["so_doc_sku"].NewRow();
                         drwAdd["doc_sku_id"] = CUtil.NewId();
                         drwAdd["doc_id"] = drwCurrentDocHeader["doc_id"];
+                        drwAdd["sku_id"] = drw["sku_id"];
                         drwAdd["materials"] = drw["materials"];
                         drwAdd["sku_name_en"] = drw["sku_name_en"];
                         drwAdd["sku_spec"] = drw["sku_spec"];
                         drwAdd["main_uom"] = drw["main_uom"];
-                        // sku_id is never assigned to drwAdd above, so this lookup uses the row's
-                        // default sku_id.
+                        // The lookup uses the sku_id copied from the selected row.
                         DataSet ds = bizBsSku.SelectByField(colSkus, "sku_id", drwAdd["sku_id"].ToString());
                         if (ds != null && ds.Tables["bs_sku"].Rows.Count > 0)
                         {
@@ -552,9 +556,10 @@ namespace PrivoVik.SaleOrder.Client {
             {
                 if (((ColumnView)grvSku).FocusedRowHandle >= 0)
                 {
-                    // Child lines are matched here against the parent's po_sku_id, while
-                    // AddRemittanceSku sets their project_id from doc_sku_id.
-                    dvList.RowFilter = "project_type='S' and project_id='" + ((ColumnView)grvSku).GetDataRow(((ColumnView)grvSku).FocusedRowHandle)["po_sku_id"] + "'";
+                    // Child lines are matched here against the parent's po_sku_id or its
+                    // doc_sku_id, which AddRemittanceSku sets as their project_id.
+                    DataRow drwParent = ((ColumnView)grvSku).GetDataRow(((ColumnView)grvSku).FocusedRowHandle);
+                    dvList.RowFilter = "project_type='S' and (project_id='" + drwParent["po_sku_id"] + "' or project_id='" + drwParent["doc_sku_id"] + "')";
                 }
                 else
                 {
@@ -699,7 +704,9 @@ namespace PrivoVik.SaleOrder.Client {
 		{
 			ConfirmDocument(true);
             // The state code depends on bDocflag: "4" or "6" after confirm, "3" or "5" after
-            // revoke. The state changes even if ConfirmDocument returned early or the save failed.
+            // revoke. The state changes only when ConfirmDocument saved the document.
+            if (!documentConfirmSaved)
+                return;
             if (!bDocflag)
             { 
                 ChangeState("4");
@@ -713,6 +720,8 @@ namespace PrivoVik.SaleOrder.Client {
 		private void btnUnconfirm_Click(object sender, System.EventArgs e) 
 		{
 			ConfirmDocument(false);
+            if (!documentConfirmSaved)
+                return;
             if (!bDocflag)
             {
                 ChangeState("3");
@@ -758,9 +767,11 @@ namespace PrivoVik.SaleOrder.Client {
             if (!headerColumnChangedEnable)
                 return;
             // The flag stays false while this handler writes more header columns, so those writes
-            // do not re-enter the switch. An early return inside the switch skips the reset at the
-            // end and leaves the flag false.
+            // do not re-enter the switch. The reset at the end runs even after an early return or
+            // an exception inside the switch.
             headerColumnChangedEnable = false;
+            try
+            {
             switch (e.Column.ColumnName)
             {
                 case "cust_id":
@@ -841,7 +852,11 @@ namespace PrivoVik.SaleOrder.Client {
                     }
                     break;
             }
-            headerColumnChangedEnable = true;
+            }
+            finally
+            {
+                headerColumnChangedEnable = true;
+            }
         }
 
         private void lueLinkman_Enter(object sender, EventArgs e)

@@ -111,6 +111,19 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal("", Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSku", "ship_header_id", shipId).Rows[0]["ship_state"].ToString());
         }
         [Fact]
+        public void ALineAddedUnderAProductAddedByHandIsShownUnderIt()
+        {
+            QtUi.Login();
+            string shipId;
+            AddShipment(out shipId);
+            Store("CBizSmShipSku", "sm_ship_sku", "sm_ship_sku_id", shipId + "-p", "ship_header_id", shipId, "project_type", "P");
+            Form ed = QtUi.Open("sm.AddDocument", "action=edit;doc_type=1;docid=" + AddDocument(shipId));
+            Ui.Click(ed, "btnAddSku");
+            Ui.Click(ed, "btnAddSkuList");
+            Assert.Equal(1, Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(ed, "grvSkuList").RowCount);
+            QtUi.CloseAll();
+        }
+        [Fact]
         public void ProductLinesRefreshedFromTheShipmentStayShownAndAreSavedWithTheirOrderLinesType()
         {
             QtUi.Login();
