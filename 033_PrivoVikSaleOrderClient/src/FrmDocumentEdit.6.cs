@@ -385,7 +385,7 @@ namespace PrivoVik.SaleOrder.Client
                 if (this.frmSelectShipNo.ship_header_no !=
                         this.drwCurrentDocHeader["ship_header_no"].ToString())
                 {
-                    foreach (DataRow dr in this.dsDoc.Tables["sm_doc_sku"].Rows)
+                    foreach (DataRow dr in this.dsDoc.Tables["sm_doc_sku"].Select())
                     {
                         dr.Delete();
                     }
@@ -453,6 +453,8 @@ namespace PrivoVik.SaleOrder.Client
                                               , crtDetail.GetXml(0, 30), out iCount);
                 // Only the first detail row is used for the header's weight, size, port, currency
                 // and terms.
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                {
                 this.drwCurrentDocHeader["gross_weight"] = ds.Tables[0].Rows[0]["gross_weight"];
                 this.drwCurrentDocHeader["weight"] = ds.Tables[0].Rows[0]["weight"];
                 this.drwCurrentDocHeader["weight_uom"] = ds.Tables[0].Rows[0]["weight_uom"];
@@ -471,6 +473,7 @@ namespace PrivoVik.SaleOrder.Client
                 this.drwCurrentDocHeader["pay_term"] = ds.Tables[0].Rows[0]["pay_term"];
                 this.drwCurrentDocHeader["remark"] = ds.Tables[0].Rows[0]["remark"];
                 this.drwCurrentDocHeader["pay_term_describle"] = ds.Tables[0].Rows[0]["pay_term_describle"];
+                }
                 this.drwCurrentDocHeader.EndEdit();
 
                 // The project group box is shown only for project documents.
@@ -754,8 +757,12 @@ namespace PrivoVik.SaleOrder.Client
                 this.spnDeclareRate.Enabled = true;
                 this.EndEdit();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                this.spnDeclareRateChangeEnable = true;
+                this.spnDeclareRate.Enabled = true;
+                CMsgUtil.ShowError(ex.Message);
+            }
         }
 		#endregion
 
