@@ -595,6 +595,8 @@ namespace PrivoVik.SaleOrder.Client
             // user edit is handled exactly once. Derived columns set below therefore do not
             // cascade through their own cases.
             soSku_ColumnChangedEnable = false;
+            try
+            {
             // Each case keeps one group of derived columns in step with the column the user
             // edited. Because nested events are suppressed, a case must set every dependent value
             // itself.
@@ -962,9 +964,13 @@ namespace PrivoVik.SaleOrder.Client
             }
             grvSku.RefreshData();
             grvSkuList.RefreshData();
+            }
+            finally
+            {
             // The flag is restored only here, after both grids are refreshed, so the refreshes
             // cannot re-enter the recalculation.
             soSku_ColumnChangedEnable = true;
+            }
         }
         /// <summary>
         /// Accepts only the letters L and W, the digits, '+', '-' and '.' (upper-cased by the
