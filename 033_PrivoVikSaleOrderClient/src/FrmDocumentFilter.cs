@@ -69,6 +69,8 @@ namespace PrivoVik.SaleOrder.Client
             this.txtSoNo.Text = "";
             this.lueCust.KeyValue = "";
             this.textoperatorname.KeyValue = "";
+            this.lueIndexField.KeyValue = "";
+            this.lueIndexType.KeyValue = "";
             this.dteInvoiceFrom.Value = null;
             this.dteInvoiceTo.Value = null;
             this.dteSignFrom.Value = null;

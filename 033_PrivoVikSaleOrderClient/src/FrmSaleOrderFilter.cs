@@ -76,6 +76,8 @@ namespace PrivoVik.SaleOrder.Client {
             dteShipmentDeadlineFrom.Value = null;
             dteShipmentDeadlineTo.Value = null;
             lueDocumentType.KeyValue = null;
+            lueIndexField.KeyValue = null;
+            lueIndexType.KeyValue = null;
 
             chkIsProject.CheckState = CheckState.Indeterminate;
         }

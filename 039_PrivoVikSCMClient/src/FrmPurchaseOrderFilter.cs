@@ -124,6 +124,8 @@ namespace PrivoVik.SCM.Client
 			lueDocumentType.KeyValue  = null;
 			dteConfirmFrom.Value = null;
 			dteConfirmTo.Value = null;
+			lueIndexField.KeyValue = "";
+			lueIndexType.KeyValue = "";
 		}
 		/// <summary>
 		/// 初始化界面信息，可按照条件进行过滤

@@ -57,6 +57,8 @@ namespace PrivoVik.SCM.Client
             this.txtSkuModel.Text = "";
             this.dteQpFrom.Value = null;
             this.dteQpTo.Value = null;
+            this.lueIndexField.KeyValue = "";
+            this.lueIndexType.KeyValue = "";
         }
 
         public void InitFilter(string filter)
