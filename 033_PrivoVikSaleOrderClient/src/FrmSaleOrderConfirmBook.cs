@@ -107,6 +107,7 @@ namespace PrivoVik.SaleOrder.Client
             // over.
             this.csppre_pay_amount.Value = 0;
             this.cspremain_amount.Value = 0;
+            actor_id = null;
             this.cme_special_requair.Text = "";
             this.cme_need_document_and_description.Text = "";
             // Refills the freight forwarder template each time, replacing any earlier text.
