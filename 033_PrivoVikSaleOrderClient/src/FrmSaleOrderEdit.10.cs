@@ -228,7 +228,7 @@ namespace PrivoVik.SaleOrder.Client
 
                             // A non-empty 工程名称 cell marks a project row, and any other row is
                             // treated as a material row. A sheet without this column throws on the
-                            // first row, and the outer catch ends the import without a message.
+                            // first row, and the outer catch ends the import with an error message.
                             if(dr["工程名称"].ToString().Trim()!="")
                             {
    
@@ -711,10 +711,12 @@ namespace PrivoVik.SaleOrder.Client
                             }
                         }
                         // The wait dialog is closed and the completion message shown only when
-                        // every row imports. After an exception, the catch does neither.
+                        // every row imports. After an exception, the catch closes the dialog and shows the error instead.
                         CCltUtil.waitForm.Close();
                         CMsgUtil.ShowMessage("导入完成！");
-                    } catch {
+                    } catch (Exception ex) {
+                        CCltUtil.waitForm.Close();
+                        CMsgUtil.ShowMessage(ex.ToString());
                     } finally {
                         // gpbSku is re-enabled here even though this method never disables it.
                         this.soSku_ColumnChangedEnable = true;

@@ -300,8 +300,10 @@ namespace PrivoVik.SaleOrder.Client
                         CCltUtil.waitForm.Close();
                         CMsgUtil.ShowMessage("导入完成！");
                     }
-                    catch     //捕获sheet1为空异常以及其它异常
+                    catch (Exception ex)    //捕获sheet1为空异常以及其它异常
                     {
+                        CCltUtil.waitForm.Close();
+                        CMsgUtil.ShowMessage(ex.ToString());
                     }
                 }
             }
