@@ -790,6 +790,7 @@ namespace PrivoVik.Report.Client
                 {
                     this.bizType.Update(this.dsType.GetChanges());
                     this.dsType.AcceptChanges();
+                    this.trvType.Nodes.Remove(this.trvType.SelectedNode);
                     CExceptionUtil.EndException(iReturn);
                 }
                 catch (Exception err)

@@ -134,6 +134,26 @@ namespace PrivoVik.Tests.Report
         }
 
         [Fact]
+        public void ADeletedReportTypeLeavesTheTree()
+        {
+            Login();
+            PrivoVik.Common.IBizBase types = Ui.Proxy("PrivoVik.Report.Server.CBizRpReportType");
+            DataSet ds = types.SelectById("none");
+            DataRow type = ds.Tables[0].NewRow();
+            type["type_id"] = "rpt-del";
+            type["type_name"] = "待删";
+            ds.Tables[0].Rows.Add(type);
+            types.Update(ds);
+            Form f = Ui.Open("rp.ReportType");
+            TreeView tree = Ui.Get<TreeView>(f, "trvType");
+            tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "rpt-del");
+            Ui.Dialogs(() => Ui.Call(f, "DeleteType"), Ui.Answer(DialogResult.Yes));
+            Assert.Empty(Ui.Rows("PrivoVik.Report.Server.CBizRpReportType", "type_id", "rpt-del").Rows);
+            Assert.DoesNotContain(tree.Nodes.Cast<TreeNode>(), n => (string)n.Tag == "rpt-del");
+            f.Dispose();
+        }
+
+        [Fact]
         public void ReportTypesAreAddedFromTheEditDialogAndADuplicateCodeIsRefused()
         {
             Login();
