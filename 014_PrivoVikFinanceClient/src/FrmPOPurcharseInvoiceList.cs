@@ -214,6 +214,7 @@ namespace PrivoVik.Finance.Client
                 grdInvocie.DataMember = "fi_po_invoice";
                 // This handler keeps alConfirmIds and alUnconfirmIds in step with the "Selected"
                 // checkbox, sorted by the row's confirmed flag.
+                DsFiPoInvoice.Tables["fi_po_invoice"].ColumnChanged -= FrmPOPurcharseInvoiceList_ColumnChanged;
                 DsFiPoInvoice.Tables["fi_po_invoice"].ColumnChanged += FrmPOPurcharseInvoiceList_ColumnChanged;
             }
             // If the count cannot be read, the pager keeps its previous record count.
@@ -221,7 +222,10 @@ namespace PrivoVik.Finance.Client
             catch { }
             // The count table is dropped once read, so the bound DataSet holds only headers and
             // details.
-            DsFiPoInvoice.Tables.Remove(DsFiPoInvoice.Tables["table_count"]);
+            if (DsFiPoInvoice.Tables.Contains("table_count"))
+            {
+                DsFiPoInvoice.Tables.Remove(DsFiPoInvoice.Tables["table_count"]);
+            }
         }
         private void Confirm(bool confirm)
         {
@@ -230,7 +234,7 @@ namespace PrivoVik.Finance.Client
             String poInvoiceId = "";
             // This only checks whether any row is ticked. The ids acted on come from the lists
             // kept by the ColumnChanged handler.
-            for (int i = 0; i < DsFiPoInvoice.Tables[0].Rows.Count; i++)
+            for (int i = 0; i < grvInvoice.RowCount; i++)
             { 
                 if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
