@@ -47,7 +47,7 @@ namespace PrivoVik.Finance.Client
             this.gridColumn127.Name = "gridColumn127";
             this.gridColumn127.OptionsColumn.ReadOnly = true;
             this.gridColumn127.SummaryItem.DisplayFormat = "{0:#,##0.##}";
-            this.gridColumn127.SummaryItem.FieldName = "cur_receive_amount";
+            this.gridColumn127.SummaryItem.FieldName = "cash_amount_rmb";
             this.gridColumn127.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gridColumn127.Visible = true;
             this.gridColumn127.VisibleIndex = 6;
