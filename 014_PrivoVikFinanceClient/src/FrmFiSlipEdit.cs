@@ -793,8 +793,8 @@ namespace PrivoVik.Finance.Client
 
                 // The creator becomes the current user with server time, and the confirmation user
                 // and date and the slip number are cleared (saving draws a new number); other
-                // columns keep their copied values. Rows of other
-                // tables in ds are re-keyed to the new slip below.
+                // columns keep their copied values. Rows of other tables in ds are re-keyed to the
+                // new slip below.
                 foreach (DataColumn dc in ds.Tables[0].Columns)
                 {
                     if (dc.ColumnName == "slip_id")
