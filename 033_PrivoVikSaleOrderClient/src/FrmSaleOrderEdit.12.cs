@@ -169,6 +169,7 @@ namespace PrivoVik.SaleOrder.Client {
             string[] arrActorId = actor_id.Split(';');
             //设置推动消息
             #region setSchedule
+            object remindedBefore = drwCurrentSaleOrder["assessment_reminded"];
             try {
                 dsSchedule.Clear();
                 StringBuilder sb = new StringBuilder();
@@ -266,10 +267,11 @@ namespace PrivoVik.SaleOrder.Client {
 
                 bizSchedule.Update(dsSchedule);
             } catch (Exception error) {
-                // On failure the pending changes to the order row are rolled back as well as the
-                // schedule. The success message below is still shown after the error.
-                dsSaleOrder.RejectChanges();
+                // On failure only the reminder entry of the order row is restored, so the caller
+                // still saves the step. The success message below is not shown after the error.
+                drwCurrentSaleOrder["assessment_reminded"] = remindedBefore;
                 CMsgUtil.ShowMessage(error.ToString());
+                return;
             }
             #endregion
             CMsgUtil.ShowMessage("提醒成功");
@@ -516,9 +518,7 @@ namespace PrivoVik.SaleOrder.Client {
                 drwCurrentSaleOrder["special_requair"] = DBNull.Value;
                 drwCurrentSaleOrder["need_document_and_description"] = DBNull.Value;
                 drwCurrentSaleOrder["pre_pay_amount"] = DBNull.Value;
-                // amount is cleared along with the other confirmation-book fields that
-                // OrderConfirmed wrote.
-                drwCurrentSaleOrder["amount"] = DBNull.Value;
+                // amount is kept, since OrderConfirmed did not write it.
                 drwCurrentSaleOrder["remain_amount"] = DBNull.Value;
                 CancelAutoRemind("9.");
                 drwCurrentSaleOrder.EndEdit();

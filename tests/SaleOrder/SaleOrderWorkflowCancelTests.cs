@@ -67,5 +67,25 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal(DBNull.Value, h["apply_confirm_content"]);
             Assert.Equal("T", h["sent_to_cust"]);
         }
+
+        // Taking back the confirmation book's submission clears what the submission wrote, not the order's total.
+        [Fact]
+        public void TakingBackTheConfirmationBookKeepsTheOrderTotal()
+        {
+            QtUi.Login();
+            string id = SoUi.AddOrder("SOB" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1");
+            DataSet sent = Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSoHeader").SelectById(id);
+            sent.Tables[0].Rows[0]["sent_to_cust"] = "T";
+            Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSoHeader").Update(sent);
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            Ui.Dialogs(() => Ui.Click(frm, "mnuCustConfirm"), Step(null));
+            Ui.Dialogs(() => Ui.Click(frm, "mnuOrderConfirmed"), Step(null));
+            Assert.Equal("T", SoUi.Row("CBizSoHeader", id)["order_is_confirmed"]);
+            Ui.Dialogs(() => Ui.Click(frm, "mnuUnOrderConfirmed"), Yes);
+            QtUi.CloseAll();
+            DataRow h = SoUi.Row("CBizSoHeader", id);
+            Assert.Equal("F", h["order_is_confirmed"]);
+            Assert.Equal(100m, Convert.ToDecimal(h["amount"]));
+        }
     }
 }
