@@ -204,6 +204,8 @@ namespace PrivoVik.SaleOrder.Client {
                 catch (Exception ex) {
                     this.dsSaleOrder.RejectChanges();
                     CExceptionUtil.ShowError(_exID, ex);
+                    this.RefreshControlState();
+                    return;
                 }
 
                 //审核后，自动通知下单业务员和采购员
@@ -561,12 +563,12 @@ namespace PrivoVik.SaleOrder.Client {
             }
             if (_result == DialogResult.Yes) {
                 string type = "";
-                this.drwCurrentSaleOrder[type] = "T";
-                this.drwCurrentSaleOrder[type + "_op_id"] = CApp.CurrentSession.UserId;
-                this.drwCurrentSaleOrder[type + "_op_code"] = CApp.CurrentSession.UserCode;
-                this.drwCurrentSaleOrder[type + "_op_office_id"] = CApp.CurrentSession.OfficeID;
-                this.drwCurrentSaleOrder[type + "_op_office_code"] = CApp.CurrentSession.OfficeCode;
-                this.drwCurrentSaleOrder[type + "_date"] = DateTime.Now;
+                this.drwCurrentSaleOrder[type] = cancel ? "T" : "F";
+                this.drwCurrentSaleOrder[type + "_op_id"] = cancel ? (object)CApp.CurrentSession.UserId : DBNull.Value;
+                this.drwCurrentSaleOrder[type + "_op_code"] = cancel ? (object)CApp.CurrentSession.UserCode : DBNull.Value;
+                this.drwCurrentSaleOrder[type + "_op_office_id"] = cancel ? (object)CApp.CurrentSession.OfficeID : DBNull.Value;
+                this.drwCurrentSaleOrder[type + "_op_office_code"] = cancel ? (object)CApp.CurrentSession.OfficeCode : DBNull.Value;
+                this.drwCurrentSaleOrder[type + "_date"] = cancel ? (object)DateTime.Now : DBNull.Value;
                 this.drwCurrentSaleOrder[type + "_content"] = this.frmConfirm.Content;
                 this.drwCurrentSaleOrder.EndEdit();
 
