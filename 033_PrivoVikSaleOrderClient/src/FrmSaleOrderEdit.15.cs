@@ -182,6 +182,7 @@ namespace PrivoVik.SaleOrder.Client
             }
              
             
+            frm.Dispose();
         }
         /// <summary>
         /// Builds or refreshes one forecast row per line item, skipping deleted rows and 'P' rows,
@@ -333,6 +334,7 @@ namespace PrivoVik.SaleOrder.Client
                     bChanged = true;
                 }
             }
+            frm.Dispose();
         }
 
         /// <summary>
@@ -369,11 +371,10 @@ namespace PrivoVik.SaleOrder.Client
                 {
                     String iText = (String)iData.GetData(DataFormats.Text, true);
                     string strClipboardData;
-                    // Lines are joined with ';' and then split on it. A cell whose text contains
-                    // ';' is therefore split as well.
-                    strClipboardData = iText.Replace("\r\n", ";");
+                    // Lines are split on the line break, so a ';' inside a cell stays in that cell.
+                    strClipboardData = iText;
                     string[] strSplitData;
-                    strSplitData = strClipboardData.Split(';');
+                    strSplitData = strClipboardData.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                     string strFieldName = "";
                     // Stopping one short skips the last piece. Copied spreadsheet text ends in a
                     // line break, so that piece is normally empty.

@@ -45,11 +45,9 @@ namespace PrivoVik.SaleOrder.Client
                 {
 
                     string strData = (String)iData.GetData(DataFormats.Text, true);
-                    // Line breaks become ';' and the text is then split on ';'. A cell that
-                    // contains a ';' itself is split into two lines at that point. The columns of
-                    // both parts then no longer match.
-                    string str2 = strData.Replace("\r\n", ";");
-                    string[] str = str2.Split(';');
+                    // Lines are split on the line break, so a ';' inside a cell stays in that cell.
+                    string str2 = strData;
+                    string[] str = str2.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                     string str3 = "";
                     // The last segment is never processed. When the copied text ends with a line
                     // break, that segment is the empty tail after it, so nothing is lost. Without
