@@ -719,7 +719,7 @@ namespace PrivoVik.SaleOrder.Client
                 int minindex;
                 minindex = this.colLength.VisibleIndex < this.colWidth.VisibleIndex ? this.colLength.VisibleIndex : this.colWidth.VisibleIndex;
                 minindex = minindex < this.colHeight.VisibleIndex ? minindex : this.colHeight.VisibleIndex;
-                this.colLengthUom.VisibleIndex = minindex - 1;
+                this.colLengthUom.VisibleIndex = this.colLengthUom.VisibleIndex < minindex ? minindex - 1 : minindex;
             }
         }
 

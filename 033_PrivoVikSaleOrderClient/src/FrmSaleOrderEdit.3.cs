@@ -255,6 +255,9 @@ namespace PrivoVik.SaleOrder.Client
                 soid = htArgs["soid"].ToString();
             }
 
+            dsSaleOrder.Tables["so_header"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
+            dsSaleOrder.Tables["so_sku"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
+
             // ToUpper makes the action case-insensitive. ADD and any unknown action leave the
             // dataset as it is, which gives an empty order.
             switch (strAction.ToUpper())
@@ -340,11 +343,12 @@ namespace PrivoVik.SaleOrder.Client
 
                     // Finds the leftmost of the three dimension columns, so the shared unit column
                     // sits just before them. For example, with length, width and height at 4, 5
-                    // and 6, colLengthUom goes to 3.
+                    // and 6, colLengthUom goes to 4 and they move one place to the right; a unit
+                    // column already left of them goes to 3, as it leaves its own place first.
                     iIndex = (this.colLength.VisibleIndex < this.colWidth.VisibleIndex ? this.colLength.VisibleIndex : this.colWidth.VisibleIndex);
                     iIndex = (iIndex < this.colHeight.VisibleIndex ? iIndex : this.colHeight.VisibleIndex);
 
-                    this.colLengthUom.VisibleIndex = iIndex - 1;
+                    this.colLengthUom.VisibleIndex = this.colLengthUom.VisibleIndex < iIndex ? iIndex - 1 : iIndex;
                 }
             }
             #endregion

@@ -163,6 +163,26 @@ namespace PrivoVik.Tests.SaleOrder
             QtUi.CloseAll();
         }
 
+        // The one size unit column of a non-"A" order stands right before the sizes: as loaded, and after the type
+        // is changed from "A" back.
+        [Fact]
+        public void TheSizeUnitColumnStandsRightBeforeTheSizes()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + SoUi.AddOrder("SOU" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1"));
+            Func<string, int> at = c => Ui.Get<global::DevExpress.XtraGrid.Columns.GridColumn>(frm, c).VisibleIndex;
+            Assert.Equal(at("colLength") - 1, at("colLengthUom"));
+            Control type = Ui.Get<Control>(frm, "lueDocumentType");
+            foreach (string code in new[] { "A", "B" })
+            {
+                Ui.Enter(type, "KeyValue", code);
+                Ui.Type(Ui.Get<Control>(frm, "txtSoNo"), Ui.Get<Control>(frm, "txtSoNo").Text);
+            }
+            Assert.Equal("B", Data(frm).Tables["so_header"].Rows[0]["document_type"]);
+            Assert.Equal(at("colLength") - 1, at("colLengthUom"));
+            QtUi.CloseAll();
+        }
+
         [Fact]
         public void ScheduleAddedFromAnOrderIsListedForThatOrder()
         {
