@@ -354,7 +354,7 @@ namespace PrivoVik.SaleOrder.Client
                         // unit column can be placed just before it.
                         int i = this.colLength.VisibleIndex < this.colWidth.VisibleIndex ? this.colLength.VisibleIndex : this.colWidth.VisibleIndex;
                         i = i < this.colHeight.VisibleIndex ? i : this.colHeight.VisibleIndex;
-                        this.colLengthUom.VisibleIndex = i - 1;
+                        this.colLengthUom.VisibleIndex = this.colLengthUom.VisibleIndex < i ? i - 1 : i;
                         if (this.grvSku.FocusedRowHandle >= 0)
                         {
                             // Writes length_uom back to itself on the focused row, as the type "A"
