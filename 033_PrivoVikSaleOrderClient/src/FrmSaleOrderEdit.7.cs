@@ -291,12 +291,12 @@ namespace PrivoVik.SaleOrder.Client
                                         e.Row["weight"] = e.Row["cal_quantity"];
                                         break;
                                 }
-                                ComputeWeight(e.Row);
+                                if (cMain_uom != "T") ComputeWeight(e.Row);
                                 SumVolume(e.Row);
                                 // one_quantity is quantity per piece, for example 120 / 8 = 15. It
-                                // is cleared when either value is missing, which also avoids
-                                // dividing by an empty piece.
-                                if (e.Row["piece"] == DBNull.Value || e.Row["piece"].ToString().Length == 0 || e.Row["quantity"] == DBNull.Value || e.Row["quantity"].ToString().Length == 0)
+                                // is cleared when either value is missing or piece is zero, which
+                                // avoids dividing by an empty or zero piece.
+                                if (e.Row["piece"] == DBNull.Value || e.Row["piece"].ToString().Length == 0 || e.Row["quantity"] == DBNull.Value || e.Row["quantity"].ToString().Length == 0 || Convert.ToDecimal(e.Row["piece"]) == 0)
                                     e.Row["one_quantity"] = DBNull.Value;
                                 else
                                 {
@@ -308,7 +308,7 @@ namespace PrivoVik.SaleOrder.Client
                                     // the parent roll-up before recomputing the bm price.
                                     SumAttrition(e.Row);
                                     ComputeRowAmount(e.Row);
-                                    ComputeWeight(e.Row);
+                                    if (cMain_uom != "T") ComputeWeight(e.Row);
                                     SumVolume(e.Row);
                                     goto case "bmsum";
                                 }
@@ -614,7 +614,7 @@ namespace PrivoVik.SaleOrder.Client
                             ComputeRowAmount(e.Row);
                             break;
                         case "piece":
-                            if (e.Row["piece"] == DBNull.Value || e.Row["piece"].ToString().Length == 0 || e.Row["quantity"] == DBNull.Value || e.Row["quantity"].ToString().Length == 0)
+                            if (e.Row["piece"] == DBNull.Value || e.Row["piece"].ToString().Length == 0 || e.Row["quantity"] == DBNull.Value || e.Row["quantity"].ToString().Length == 0 || Convert.ToDecimal(e.Row["piece"]) == 0)
                                 e.Row["one_quantity"] = DBNull.Value;
                             else
                             {

@@ -163,6 +163,27 @@ namespace PrivoVik.Tests.SaleOrder
             QtUi.CloseAll();
         }
 
+        // A line priced by the ton keeps the tonnage typed as its weight, and a line of 0 pieces still gets its amount.
+        [Fact]
+        public void TonnageTypedOnALineOfNoPiecesIsItsWeightAndPricesIt()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + SoUi.AddOrder("SOT" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1"));
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSku");
+            grv.FocusedRowHandle = 0;
+            Assert.Empty(Ui.Dialogs(() =>
+            {
+                LineUnitAndPriceTests.TypeInCell(grv, "piece", "0");
+                LineUnitAndPriceTests.PickInCell(grv, "main_uom", "T");
+                LineUnitAndPriceTests.TypeInCell(grv, "cal_quantity", "25");
+                grv.FocusedColumn = grv.Columns["materials"];
+            }));
+            DataRow line = grv.GetDataRow(0);
+            Assert.Equal(25m, Convert.ToDecimal(line["weight"]));
+            Assert.Equal(250m, Convert.ToDecimal(line["amount"]));
+            QtUi.CloseAll();
+        }
+
         // The one size unit column of a non-"A" order stands right before the sizes: as loaded, and after the type
         // is changed from "A" back.
         [Fact]
