@@ -39,9 +39,8 @@ namespace PrivoVik.SaleOrder.Client
 
                 string str = e["length_uom"].ToString();
                 decimal I_1;
-                // Only length and width are required here. Height is read later and a blank height
-                // throws into the catch after length_total, area and Square_feet are already
-                // written.
+                // Only length and width are required here. A blank height counts as zero, so
+                // volume and cai come out as 0.
                 if (e["length"].ToString() == "" || e["width"].ToString() == "")
                 {
                     return;
@@ -81,6 +80,10 @@ namespace PrivoVik.SaleOrder.Client
                     if (e["height"].ToString().Contains("FL"))
                     {
                         decHeight = 1000;
+                    }
+                    else if (e["height"].ToString() == "")
+                    {
+                        decHeight = 0;
                     }
                     else
                     {
@@ -270,9 +273,11 @@ namespace PrivoVik.SaleOrder.Client
                     // volume is taken straight from cai here rather than recomputed from quantity,
                     // so the two stay exact inverses.
                     e["volume"] = Convert.ToDecimal(e["cai"]) / 36;
-                    // Unlike Compute, density is not checked. A blank density throws at this
-                    // point, after quantity and area have already been written.
-                    e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                    // As in Compute, weight is only set here when density is filled in.
+                    if (e["density"].ToString() != "")
+                    {
+                        e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                    }
                     ComputeWeight(e);
                     e.EndEdit();
 				}
@@ -333,7 +338,10 @@ namespace PrivoVik.SaleOrder.Client
                     e["area"] = (decLength * decWidth / 1000000) * Convert.ToDecimal(e["quantity"]);
                     e["Square_feet"] = Convert.ToDecimal(e["area"]) / 0.09290304M;
                     e["cai"] = Convert.ToDecimal(e["volume"]) * 36;
-                    e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                    if (e["density"].ToString() != "")
+                    {
+                        e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                    }
                     ComputeWeight(e);
                     e.EndEdit();
 				}
@@ -386,6 +394,10 @@ namespace PrivoVik.SaleOrder.Client
                     if (e["height"].ToString().Contains("FL"))
                     {
                         decHeight = 1000;
+                    }
+                    else if (e["height"].ToString() == "")
+                    {
+                        decHeight = 0;
                     }
                     else
                     {
@@ -453,13 +465,20 @@ namespace PrivoVik.SaleOrder.Client
                 {
                     decHeight = 1000;
                 }
+                else if (e["height"].ToString() == "")
+                {
+                    decHeight = 0;
+                }
                 else
                 {
                     decHeight = Convert.ToDecimal(CutSize(e["heights"].ToString()));
                 }
                 e["volume"] = (decLength * decWidth * decHeight / 1000000000) * Convert.ToDecimal(e["quantity"]);
                 e["cai"] = (decLength * decWidth * decHeight / 1000000000) * Convert.ToDecimal(e["quantity"]) * 36;
-                e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                if (e["density"].ToString() != "")
+                {
+                    e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                }
                 ComputeWeight(e);
                 SumVolume(e);
                 e.EndEdit();
@@ -515,13 +534,20 @@ namespace PrivoVik.SaleOrder.Client
                 {
                     decHeight = 1000;
                 }
+                else if (e["height"].ToString() == "")
+                {
+                    decHeight = 0;
+                }
                 else
                 {
                     decHeight = Convert.ToDecimal(CutSize(e["heights"].ToString()));
                 }
                 e["volume"] = (decLength * decWidth * decHeight / 1000000000) * Convert.ToDecimal(e["quantity"]);
                 e["cai"] = (decLength * decWidth * decHeight / 1000000000) * Convert.ToDecimal(e["quantity"]) * 36;
-                e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                if (e["density"].ToString() != "")
+                {
+                    e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                }
                 ComputeWeight(e);
                 e.EndEdit();
 				
@@ -577,13 +603,20 @@ namespace PrivoVik.SaleOrder.Client
                 {
                     decHeight = 1000;
                 }
+                else if (e["height"].ToString() == "")
+                {
+                    decHeight = 0;
+                }
                 else
                 {
                     decHeight = Convert.ToDecimal(CutSize(e["heights"].ToString()));
                 }
                 e["volume"] = (decLength * decWidth * decHeight / 1000000000) * Convert.ToDecimal(e["quantity"]);
                 e["cai"] = (decLength * decWidth * decHeight / 1000000000) * Convert.ToDecimal(e["quantity"]) * 36;
-                e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                if (e["density"].ToString() != "")
+                {
+                    e["weight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["density"]);
+                }
                 ComputeWeight(e);
                 e.EndEdit();
 				
@@ -742,9 +775,9 @@ namespace PrivoVik.SaleOrder.Client
 						}
 						else
 						{
-							// A non-range value in MM or an unknown unit is returned as typed,
-							// without the numeric normalisation the other units get.
-							return Size;
+							// A non-range value in MM or an unknown unit is parsed and normalised
+							// without unit conversion.
+							return Convert.ToString(Convert.ToDouble(Size));
 						}
 					}
 				}
@@ -821,6 +854,10 @@ namespace PrivoVik.SaleOrder.Client
                 if (height.Contains("FL"))
                 {
                     decHeight=1000;
+                }
+                else if (height == "")
+                {
+                    decHeight = 0;
                 }
                 else
                 {

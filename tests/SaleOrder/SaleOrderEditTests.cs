@@ -145,6 +145,24 @@ namespace PrivoVik.Tests.SaleOrder
             QtUi.CloseAll();
         }
 
+        // A size typed with its unit on a millimetre line is refused with the size message, as in every other unit.
+        [Fact]
+        public void ASizeTypedWithItsUnitOnAMillimetreLineIsRefused()
+        {
+            QtUi.Login();
+            string id = SoUi.AddOrder("SOZ" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1");
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + id);
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSku");
+            Ui.Click(frm, "btnAddSku");
+            grv.FocusedRowHandle = grv.RowCount - 1;
+            DataRow line = grv.GetDataRow(grv.FocusedRowHandle);
+            Assert.Equal("MM", line["length_uom"]);
+            LineUnitAndPriceTests.TypeInCell(grv, "length", "2000mm");
+            Assert.Contains(Ui.Dialogs(() => grv.FocusedColumn = grv.Columns["width"], Ui.Answer(DialogResult.OK)), t => t.Contains("尺寸格式有误"));
+            Assert.Equal("", line["lengths"].ToString());
+            QtUi.CloseAll();
+        }
+
         [Fact]
         public void AttachmentAddedToAnOrderIsListedWhenItIsReopened()
         {
