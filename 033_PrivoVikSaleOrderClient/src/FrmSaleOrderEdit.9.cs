@@ -211,8 +211,9 @@ namespace PrivoVik.SaleOrder.Client
 									}
 								}
 							}
-							catch
+							catch(Exception ex)
 							{
+								CMsgUtil.ShowError(ex.Message);
 							}
 						}
 					}
@@ -363,8 +364,9 @@ namespace PrivoVik.SaleOrder.Client
 
 				
 			}
-			catch
+			catch(Exception ex)
 			{
+				CMsgUtil.ShowError(ex.Message);
 			}
 			
 			soSku_ColumnChangedEnable = true;
@@ -669,12 +671,13 @@ namespace PrivoVik.SaleOrder.Client
 							}
 						}
 					}
-					catch
+					catch(Exception ex)
 					{
+						CMsgUtil.ShowError(ex.Message);
 					}
 				}
 				UpdateProjectFromSku();
-				if(CMsgUtil.ShowQuestion("是否带相应的相关文档？",MessageBoxButtons.YesNo) == DialogResult.Yes)
+				if(frmSelectQtSku.drwSkusList.Length > 0 && CMsgUtil.ShowQuestion("是否带相应的相关文档？",MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
 					Hashtable hashQt = new Hashtable();
 					FrmSelectAttachment.Qtid = "";
