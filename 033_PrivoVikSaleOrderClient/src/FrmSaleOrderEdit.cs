@@ -321,9 +321,10 @@ namespace PrivoVik . SaleOrder . Client
 		private void AfterVolumnChanged ( DataRow drw )
 		{
 			if ( drw == null || drw . Table . TableName != "so_sku" ) return ;
-			// CalWeight is called without following it with AfterWeightChanged, so a KG main unit
-			// does not reprice from this path.
-			this . CalWeight ( drw ) ;
+			// CalWeight is followed by AfterWeightChanged, so a KG main unit also reprices from
+			// this path.
+			if ( this . CalWeight ( drw ) )
+				this . AfterWeightChanged ( drw ) ;
 			if ( CUnitUtil . GetUnitType ( drw [ "main_uom" ] . ToString ( ) ) == "M3" )
 			{
 				drw [ "cal_quantity" ] = drw [ "volume" ] ;
