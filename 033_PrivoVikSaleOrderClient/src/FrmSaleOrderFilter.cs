@@ -76,8 +76,10 @@ namespace PrivoVik.SaleOrder.Client {
             dteShipmentDeadlineFrom.Value = null;
             dteShipmentDeadlineTo.Value = null;
             lueDocumentType.KeyValue = null;
+            txtitem.Text = "";
             lueIndexField.KeyValue = null;
             lueIndexType.KeyValue = null;
+            chkConfirm.EditValue = null;
 
             chkIsProject.CheckState = CheckState.Indeterminate;
         }

@@ -67,5 +67,25 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal(DBNull.Value, SoUi.Row("CBizSoHeader", c)["checker_id"]);
             QtUi.CloseAll();
         }
+
+        // The filter's reset also clears the approval box that the list was opened with.
+        [Fact]
+        public void ResetInTheFilterClearsTheApprovalTheListWasOpenedWith()
+        {
+            QtUi.Login();
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            SoUi.AddOrder("SOF" + tag + "A", "cust-5", approved: true);
+            SoUi.AddOrder("SOF" + tag + "B", "cust-5");
+            Form list = QtUi.Open("so.SaleOrderList", "cust=cust-5;confirm=T");
+            Assert.Empty(SoUi.Shown(list, "grdSaleOrder").Select("so_no = 'SOF" + tag + "B'"));
+            Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f =>
+            {
+                Ui.Click(f, "btnReset");
+                SoUi.Pick(f, "lueCust", "cust-5");
+                Ui.Click(f, "btnOK");
+            });
+            QtUi.Wait(() => SoUi.Shown(list, "grdSaleOrder").Select("so_no like 'SOF" + tag + "%'").Length == 2);
+            QtUi.CloseAll();
+        }
     }
 }
