@@ -540,10 +540,11 @@ namespace PrivoVik.SaleOrder.Client
                     return false;
                 }
 
+                QtId = "";
+                QtNO = "";
                 foreach (DataRow row in dr)
                 {
-                    // Ids are appended to whatever QtId already holds, including the value passed
-                    // to ShowForm; two rows "a" and "b" add "a;b;".
+                    // Ids are collected afresh on each call; two rows "a" and "b" give "a;b;".
                     QtId = QtId + row["qt_id"].ToString() + ";";
                     QtNO = QtNO + row["qt_no"].ToString() + ";";
 
