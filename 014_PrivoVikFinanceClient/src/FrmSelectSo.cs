@@ -81,7 +81,7 @@ namespace PrivoVik.Finance.Client
 				}
 				if (lueCust.KeyValue != null &&  lueCust.KeyValue != "")
 				{
-					criSoHeader.Filters.Filters.Add("cust_id","?%"+lueCust.KeyValue+"%");
+					criSoHeader.Filters.Filters.Add("cust_id",lueCust.KeyValue.ToString());
 				}
 			// The approval filter is always sent: checked asks for "T" rows, unchecked asks for
 			// "F" rows, never both.

@@ -84,8 +84,8 @@ namespace PrivoVik.SaleOrder.Client
             }
             if (this.lueCust.KeyValue != null && this.lueCust.KeyValue != "")
             {
-                // The customer key uses the same wrapped-pattern form as the order number.
-                this.criSoHeader.Filters.Filters.Add("cust_id", "?%" + this.lueCust.KeyValue + "%");
+                // The customer key is matched exactly.
+                this.criSoHeader.Filters.Filters.Add("cust_id", this.lueCust.KeyValue.ToString());
             }
             // A grayed (indeterminate) box means approval is not filtered. Otherwise EditValue is
             // "T" or "F", as set in the designer.

@@ -114,5 +114,28 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Contains(Grid(ctl, "grdList").Select(), r => (string)r["invoice_no"] == "INV26010001");
             QtUi.CloseAll();
         }
+
+        // The order picker (the sample editor's 订单号) lists the chosen customer's orders, not those of a customer whose id begins with its id.
+        [Fact]
+        public void OrderPickerListsOnlyTheChosenCustomersOrders()
+        {
+            QtUi.Login();
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            SoUi.AddOrder("SOO" + tag + "A", "cust-6");
+            SoUi.AddOrder("SOO" + tag + "B", "cust-60");
+            string[] shown = null;
+            using (Form picker = new PrivoVik.SaleOrder.Client.FrmSelectSo())
+                Ui.Dialogs(() => picker.ShowDialog(), f => Ui.Later(f, () =>
+                {
+                    SoUi.Pick(f, "lueCust", "cust-6");
+                    Ui.Get<Control>(f, "txtSoNo").Text = "SOO" + tag;
+                    Ui.Click(f, "btnSearch");
+                    var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList");
+                    shown = Enumerable.Range(0, grv.RowCount).Select(i => grv.GetDataRow(i)["so_no"].ToString()).ToArray();
+                    f.DialogResult = DialogResult.Cancel;
+                }));
+            Assert.Equal(new[] { "SOO" + tag + "A" }, shown);
+            QtUi.CloseAll();
+        }
     }
 }
