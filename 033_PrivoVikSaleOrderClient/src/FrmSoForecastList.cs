@@ -192,6 +192,7 @@ namespace PrivoVik.SaleOrder.Client
                 int BeginExceptionID = CExceptionUtil.BeginException();
                 try
                 {
+                    IBizSoForecast.ConfirmSoForecast(ids, confirm);
                     for (int rowindex = 0; rowindex < grvSoForecast.RowCount; rowindex++)
                     {
                         DataRow dr = grvSoForecast.GetDataRow(rowindex);
@@ -206,7 +207,6 @@ namespace PrivoVik.SaleOrder.Client
                     alConfirmIds.AddRange(alUnconfirmIds);
                     alUnconfirmIds.Clear();
 
-                    IBizSoForecast.ConfirmSoForecast(ids, confirm);
                     CMsgUtil.ShowMessage("审核成功");
 
                     CExceptionUtil.EndException(BeginExceptionID);
@@ -232,6 +232,7 @@ namespace PrivoVik.SaleOrder.Client
                 int BeginExceptionID = CExceptionUtil.BeginException();
                 try
                 {
+                    IBizSoForecast.ConfirmSoForecast(ids, confirm);
                     for (int rowindex = 0; rowindex < grvSoForecast.RowCount; rowindex++)
                     {
                         DataRow dr = grvSoForecast.GetDataRow(rowindex);
@@ -246,7 +247,6 @@ namespace PrivoVik.SaleOrder.Client
                     alUnconfirmIds.AddRange(alConfirmIds);
                     alConfirmIds.Clear();
 
-                    IBizSoForecast.ConfirmSoForecast(ids, confirm);
                     CMsgUtil.ShowMessage("撤销审核成功");
 
                     CExceptionUtil.EndException(BeginExceptionID);
@@ -285,6 +285,7 @@ namespace PrivoVik.SaleOrder.Client
             {
                 // Walks from the last row down, because deleting a row can remove it from the view
                 // and shift the indexes after it.
+                IBizSoForecast.DeleteSoForecast(ids);
                 for (int rowindex = this.grvSoForecast.RowCount-1; rowindex >=0; rowindex--)
                 {
                     DataRow dr = grvSoForecast.GetDataRow(rowindex);
@@ -295,7 +296,6 @@ namespace PrivoVik.SaleOrder.Client
                         }
                 }
                 alUnconfirmIds.Clear();
-                IBizSoForecast.DeleteSoForecast(ids);
                 CMsgUtil.ShowMessage("删除成功");
 
                 CExceptionUtil.EndException(BeginExceptionID);
