@@ -1082,9 +1082,9 @@ namespace PrivoVik.SaleOrder.Client
             // A non-empty filter gets a trailing ';' here, unlike SearchData, which stores
             // ParamString unchanged.
             _filter = (ParamString == "") ? "" : ParamString + ";";
-            // RunWorkerAsync throws if the worker is already running. This call, the pager
-            // handlers and the toolbar handlers all need the previous search to have finished.
-            backgroundWorker1.RunWorkerAsync();
+            // StartSearch defers the request while a previous search is still running. This call,
+            // the pager handlers and the toolbar handlers all go through it.
+            StartSearch();
             // This runs before the background search returns. The completion handler fits the
             // columns again once data is bound.
             grvList.BestFitColumns();
@@ -1108,18 +1108,23 @@ namespace PrivoVik.SaleOrder.Client
             }
             CCltUtil.waitForm = new DevExpress.Utils.WaitDialogForm("系统读取中,请稍等...");
 
-            if (!flag)
+            try
             {
-                _SearchData(_filter);
+                if (!flag)
+                {
+                    _SearchData(_filter);
+                }
+                else
+                {
+                    _SearchData2(_filter);
+                }
             }
-            else
+            finally
             {
-                _SearchData2(_filter);
-            }
-
-            if (CCltUtil.waitForm != null)
-            {
-                CCltUtil.waitForm.Close();
+                if (CCltUtil.waitForm != null)
+                {
+                    CCltUtil.waitForm.Close();
+                }
             }
             grdList.DataSource = null;
             grdList.DataSource = ds.Tables[0];
@@ -1349,9 +1354,9 @@ namespace PrivoVik.SaleOrder.Client
                             {
                                 // When the spreadsheet has a blank amount, it is computed as
                                 // quantity times price, with DBNull counting as 0. For example
-                                // 12.5 × 80 gives 1000. This branch reads the 数量 and 单价 columns
-                                // directly, so both must exist in the sheet.
-                                drNew["amount"] = Convert.ToDecimal(dr["数量"] == System.DBNull.Value ? "0" : dr["数量"]) * Convert.ToDecimal(dr["单价"] == System.DBNull.Value ? "0" : dr["单价"]);
+                                // 12.5 × 80 gives 1000. A missing or blank 数量 or 单价 column
+                                // also counts as 0.
+                                drNew["amount"] = CellDecimal(dr, "数量") * CellDecimal(dr, "单价");
                             }
                         }
 
@@ -1386,6 +1391,15 @@ namespace PrivoVik.SaleOrder.Client
                 }
             }
 
+        }
+
+        private static decimal CellDecimal(DataRow dr, string column)
+        {
+            if (!dr.Table.Columns.Contains(column) || dr[column].ToString() == "")
+            {
+                return 0;
+            }
+            return Convert.ToDecimal(dr[column]);
         }
 
         private void EndEdit()
@@ -1470,12 +1484,12 @@ namespace PrivoVik.SaleOrder.Client
 
         private void pgcSCM_PageClick(int pageIndex)
         {
-            backgroundWorker1.RunWorkerAsync();
+            StartSearch();
         }
 
         private void pgcSCM_SearchClick()
         {
-            backgroundWorker1.RunWorkerAsync();
+            StartSearch();
         }
 
         private void btnClose_Click(object sender, System.EventArgs e)
@@ -1536,7 +1550,7 @@ namespace PrivoVik.SaleOrder.Client
             flag = true;
             this.ClearFilter();
             _filter = this.ParamString;
-            this.backgroundWorker1.RunWorkerAsync();
+            this.StartSearch();
         }
 
         private void btnSearchNew_Click(object sender, EventArgs e)
@@ -1546,17 +1560,11 @@ namespace PrivoVik.SaleOrder.Client
             flag = false;
             this.ClearFilter();
             _filter = this.ParamString;
-            this.backgroundWorker1.RunWorkerAsync();
+            this.StartSearch();
         }
 
         private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            if (CCltUtil.waitForm != null)
-            {
-                CCltUtil.waitForm.Close();
-            }
-            CCltUtil.waitForm = new DevExpress.Utils.WaitDialogForm("系统读取中,请稍等...");
-
             if (!flag)
             {
                 _SearchData(_filter);
@@ -1565,20 +1573,23 @@ namespace PrivoVik.SaleOrder.Client
             {
                 _SearchData2(_filter);
             }
-
-            if (CCltUtil.waitForm != null)
-            {
-                CCltUtil.waitForm.Close();
-            }
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (CCltUtil.waitForm != null)
+            {
+                CCltUtil.waitForm.Close();
+            }
             try
             {
                 // Binding happens here on the UI thread after DoWork has filled ds. The empty
                 // catch covers a null ds, for example when the server returned nothing.
-                if (!backgroundWorker1.IsBusy)
+                if (e.Error != null)
+                {
+                    CMsgUtil.ShowError(e.Error.Message);
+                }
+                else if (!backgroundWorker1.IsBusy)
                 {
                     // Resetting DataSource to null first forces the grid to rebind the new table.
                     grdList.DataSource = null;
@@ -1589,6 +1600,28 @@ namespace PrivoVik.SaleOrder.Client
             catch
             {
             } 
+            if (searchPending)
+            {
+                searchPending = false;
+                StartSearch();
+            }
+        }
+
+        private bool searchPending = false;
+
+        private void StartSearch()
+        {
+            if (backgroundWorker1.IsBusy)
+            {
+                searchPending = true;
+                return;
+            }
+            if (CCltUtil.waitForm != null)
+            {
+                CCltUtil.waitForm.Close();
+            }
+            CCltUtil.waitForm = new DevExpress.Utils.WaitDialogForm("系统读取中,请稍等...");
+            backgroundWorker1.RunWorkerAsync();
         }
     }
 }

@@ -34,6 +34,29 @@ namespace PrivoVik.Tests.SaleOrder
             QtUi.CloseAll();
         }
 
+        // A history sheet with quantities and amounts but no unit price: a line whose amount is blank is imported with 0.
+        [Fact]
+        public void HistoryImportTakesALineWithABlankAmountAndNoPriceColumn()
+        {
+            QtUi.Login();
+            string tag = "SOI" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string path = QuotationEditTests.Sheet("产品", new[] { "销售单号", "石种", "数量", "金额" }, new[] { tag, "G682", "20", "300" }, new[] { tag, "G603", "10", "" });
+            try
+            {
+                Form frm = QtUi.Open("so.SaleOrderHistory");
+                SoUi.Shown(frm, "grdList");
+                Assert.Contains("导入完成！", Ui.Dialogs(() => Ui.Click(frm, "btnImport"), f =>
+                {
+                    Ui.Get<TextBox>(f, "txtFile").Text = path;
+                    Ui.Click(f, "btnOk");
+                }, Ui.Answer(DialogResult.OK)));
+                QtUi.CloseAll();
+            }
+            finally { System.IO.File.Delete(path); }
+            DataRow[] lines = Ui.Rows("PrivoVik.SaleOrder.Server.CBizSoSku", "so_on", tag).Select();
+            Assert.Equal(new[] { 0m, 300m }, lines.Select(r => Convert.ToDecimal(r["amount"])).OrderBy(x => x));
+        }
+
         [Fact]
         public void ForecastIsEnteredSavedListedApprovedAndThenRefusedForChanges()
         {
