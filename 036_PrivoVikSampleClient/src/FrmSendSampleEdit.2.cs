@@ -785,6 +785,7 @@ namespace PrivoVik.Sample.Client
             {
                 drwSku["amount"] = DBNull.Value;
                 drwSku.EndEdit();
+                CalculateTotalAmount();
                 return;
             }
 
@@ -792,6 +793,7 @@ namespace PrivoVik.Sample.Client
             {
                 drwSku["amount"] = 0;
                 drwSku.EndEdit();
+                CalculateTotalAmount();
                 return;
             }
 

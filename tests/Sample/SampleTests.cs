@@ -152,6 +152,22 @@ namespace PrivoVik.Tests.Sample
         }
 
         [Fact]
+        public void SettingALinesQuantityToZeroRecountsTheSampleTotal()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("ss.Sample", "action=edit;ssid=ss-2;ssno=SS26010002");
+            DataRow header = Data(frm).Tables["ss_header"].Rows[0];
+            Assert.Equal(40m, Convert.ToDecimal(header["amount"]));
+            var grv = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSku");
+            grv.FocusedRowHandle = 0;
+            LineUnitAndPriceTests.TypeInCell(grv, "quantity", "0");
+            grv.FocusedColumn = grv.Columns["price"];
+            Assert.Equal(0m, Convert.ToDecimal(Data(frm).Tables["ss_sku"].Rows[0]["amount"]));
+            Assert.Equal(0m, Convert.ToDecimal(header["amount"]));
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void ListFiltersApprovesAndRefusesToDeleteAnApprovedSample()
         {
             QtUi.Login();
