@@ -89,6 +89,12 @@ namespace PrivoVik.Sample.Client
 									if (drChief["fax"].ToString() != "")
 										e.Row["cust_fax"] = drChief["fax"];
 								}
+								else
+								{
+									e.Row["cust_linkman_id"] = DBNull.Value;
+									e.Row["cust_linkman_name"] = DBNull.Value;
+									e.Row["cust_email"] = DBNull.Value;
+								}
 							}
 						}
 						e.Row.EndEdit();
@@ -344,12 +350,14 @@ namespace PrivoVik.Sample.Client
 				drSchedule.EndEdit();
 				dsSchedule.InnerTable.Rows.Add(drSchedule);
 				bizSchedule.Update(dsSchedule);
+				dsSchedule.AcceptChanges();
 			}
-			catch
+			catch (Exception ex)
 			{
+				CMsgUtil.ShowMessage(ex.ToString());
+				return;
 			}
-			// The success message is shown even when creating or saving the reminder failed,
-			// because the catch above swallows every exception.
+			// The success message is shown only when the reminder was created and saved.
 			CMsgUtil.ShowMessage("提醒成功");
 		}
 

@@ -168,6 +168,33 @@ namespace PrivoVik.Tests.Sample
         }
 
         [Fact]
+        public void ACustomerWithNoChiefContactKeepsNoneOfThePreviousCustomersContact()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("ss.Sample", "action=new");
+            SoUi.Pick(frm, "lueCust", "cust-1");
+            DataRow header = Data(frm).Tables["ss_header"].Rows[0];
+            Assert.Equal("lm-1", header["cust_linkman_id"]);
+            SoUi.Pick(frm, "lueCust", "cust-3");
+            Assert.Equal("Thames Retail Ltd.", header["cust_name"]);
+            Assert.Equal(new object[] { DBNull.Value, DBNull.Value, DBNull.Value }, new[] { header["cust_linkman_id"], header["cust_linkman_name"], header["cust_email"] });
+            QtUi.CloseAll();
+        }
+
+        [Fact]
+        public void EveryReminderTheUserIsToldOfIsSaved()
+        {
+            QtUi.Login();
+            Func<int> reminders = () => Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "biz_id", "ss-2").Select("biz_type = 'ss.Sample'").Length;
+            int before = reminders();
+            Form frm = QtUi.Open("ss.Sample", "action=edit;ssid=ss-2;ssno=SS26010002");
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnAutoSchedule"), Ui.Answer(DialogResult.OK)), t => t.Contains("提醒成功"));
+            Assert.Contains(Ui.Dialogs(() => Ui.Click(frm, "btnAutoSchedule"), Ui.Answer(DialogResult.OK)), t => t.Contains("提醒成功"));
+            Assert.Equal(before + 2, reminders());
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void ListFiltersApprovesAndRefusesToDeleteAnApprovedSample()
         {
             QtUi.Login();
