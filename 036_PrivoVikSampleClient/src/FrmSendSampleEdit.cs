@@ -346,8 +346,9 @@ namespace PrivoVik.Sample.Client
                     break;
             }
             // These handlers are attached after the data has been loaded, so the load itself does
-            // not raise them. Each call to LoadData attaches them again, so repeated loads make
-            // them run more than once per change.
+            // not raise them. They are detached first, so repeated loads leave them attached once.
+            this.dsSample.Tables["ss_header"].ColumnChanged -= this.Table_Changed;
+            this.dsSample.Tables["ss_sku"].ColumnChanged -= this.Table_Changed;
             this.dsSample.Tables["ss_header"].ColumnChanged += this.Table_Changed;
             this.dsSample.Tables["ss_sku"].ColumnChanged += this.Table_Changed;
             this.RefreshControlState();
@@ -514,7 +515,8 @@ namespace PrivoVik.Sample.Client
             }
             // Delete marks the row as deleted and SaveData sends that deletion; Clear and
             // AcceptChanges then run only after a successful save.
-            this.drwCurrentSample.Delete();
+            DataRow deletedRow = this.drwCurrentSample;
+            deletedRow.Delete();
             int num = CExceptionUtil.BeginException();
             try
             {
@@ -526,7 +528,11 @@ namespace PrivoVik.Sample.Client
             }
             catch (Exception ex)
             {
-                // On failure the row stays marked as deleted in the local data set.
+                // On failure the deletion is undone in the local data set.
+                if (deletedRow.RowState == DataRowState.Deleted)
+                {
+                    deletedRow.RejectChanges();
+                }
                 CExceptionUtil.ShowError(num, ex);
             }
             this.RefreshControlState();
