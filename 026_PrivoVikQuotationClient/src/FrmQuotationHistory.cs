@@ -1557,7 +1557,7 @@ namespace PrivoVik.Quotation.Client
             this.InitFilter(args);
 
             // The criteria are stored so that later page changes rerun them.
-            this._filter = (this.ParamString == "") ? "" : (this.ParamString + ";");
+            this._filter = this.ParamString;
 
             this._SearchData2(this._filter);
             this.grvList.BestFitColumns();

@@ -1079,9 +1079,8 @@ namespace PrivoVik.SaleOrder.Client
             }
             
             InitFilter(args);
-            // A non-empty filter gets a trailing ';' here, unlike SearchData, which stores
-            // ParamString unchanged.
-            _filter = (ParamString == "") ? "" : ParamString + ";";
+            // Stored unchanged, as SearchData does; the search adds the separator before paging.
+            _filter = ParamString;
             // StartSearch defers the request while a previous search is still running. This call,
             // the pager handlers and the toolbar handlers all go through it.
             StartSearch();

@@ -371,8 +371,8 @@ namespace PrivoVik.SCM.Client {
 		public override void LoadData(string args) {
 			base.LoadData(args);
 			InitFilter(args);
-			// A non-empty filter gets a trailing ";" before the paging pairs are added.
-			_filter = ParamString == "" ? "" : ParamString + ";";
+			// The search puts the ";" between a non-empty filter and the paging pairs.
+			_filter = ParamString;
             _SearchNewData(_filter);
 			grvHeader.BestFitColumns();
 		}

@@ -1457,7 +1457,7 @@ namespace PrivoVik.SCM.Client
             // passed in args.
             InitFilter(args);
 
-            _filter = ParamString == "" ? "" : ParamString + ";";
+            _filter = ParamString;
             this.SetControlStatus(false);
             this.backgroundWorker1.RunWorkerAsync();
             this.grvHeader.BestFitColumns();
