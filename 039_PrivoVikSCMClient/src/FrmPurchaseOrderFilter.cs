@@ -151,7 +151,7 @@ namespace PrivoVik.SCM.Client
 				}
 				if (hs.Contains("signer"))
 				{
-					lueSigner.KeyValue		= hs["signer"].ToString();
+					lueSigner.KeyValue		= hs["signer"].ToString().Replace(',',';');
 				}
 				if (hs.Contains("sign_date_from"))
 				{

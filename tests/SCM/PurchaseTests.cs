@@ -202,6 +202,17 @@ namespace PrivoVik.Tests.SCM
 		}
 
 		// Each list opens the row the user double-clicks in its editor, inside the main window; the editor closes.
+		// The purchase order list opened for two signers has both chosen in its filter.
+		[Fact]
+		public void PurchaseOrderListOpenedForTwoSignersHasBothInItsFilter()
+		{
+			Ui.Login();
+			Form list = Ui.Open("scm.Po.PurchaseOrderList", "signer=user-admin,user-sales;");
+			var signer = Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(Ui.Get<FrmPurchaseOrderFilter>(list, "m_frmFilter"), "lueSigner");
+			Assert.Equal(new[] { "系统管理员", "业务员" }, signer.TextValue.Split(';'));
+			list.Close();
+		}
+
 		[Fact]
 		public void ListsOpenTheDoubleClickedRowInItsEditor()
 		{
