@@ -1327,8 +1327,6 @@ namespace PrivoVik.SCM.Client
             // rebuilds the same query. With an empty filter, page 1 and size 30 the server
             // receives "pageindex|1;pagesize|30;".
             filter = filter + (filter == "" ? "" : ";") + "pageindex|" + pgcSCM.PageIndex + ";pagesize|" + pgcSCM.PageSize + ";";
-            if (ds != null)
-                ds.Clear();
             ds = (bizQpOperator.SearchQpSku(filter));
         }
         private void _SearchData2(string filter)
@@ -1337,8 +1335,6 @@ namespace PrivoVik.SCM.Client
                 filter = "";
             _filter = filter;
             filter = filter + (filter == "" ? "" : ";") + "pageindex|" + pgcSCM.PageIndex + ";pagesize|" + pgcSCM.PageSize + ";";
-            if (ds != null)
-                ds.Clear();
             ds = bizQpOperator.SearchQpSku2(filter);
         }
         /// <summary>
@@ -1580,6 +1576,11 @@ namespace PrivoVik.SCM.Client
                     if (CCltUtil.waitForm != null)
                         CCltUtil.waitForm.Close();
                     grdSCM.DataSource = null;
+                    if (e.Error != null)
+                    {
+                        PrivoVik.Common.CMsgUtil.ShowError(e.Error.Message);
+                        return;
+                    }
                     // Tables[0] holds the rows for the current page. Tables[1], row 0 column 0,
                     // holds the total record count that sizes the pager.
                     grdSCM.DataSource = ds.Tables[0];
