@@ -243,7 +243,7 @@ namespace PrivoVik.SCM.Client
                         string strNew = "";
                         for (int i = 0; i < items.Length; i++)
                         {
-                            // In the range branch, a unit outside this list adds no part at all.
+                            // In the range branch, a unit outside this list is treated as MM.
                             // This differs from the single-value branch, which returns the text
                             // unchanged.
                             if (oum == "INCH")
@@ -256,7 +256,7 @@ namespace PrivoVik.SCM.Client
                                 strNew += Convert.ToString(Convert.ToDouble(items[i]) * 304.8) + "-";
                             else if (oum == "CHI")
                                 strNew += Convert.ToString(Convert.ToDouble(items[i]) * 333.33) + "-";
-                            else if (oum == "MM")
+                            else
                                 strNew += Convert.ToString(Convert.ToDouble(items[i])) + "-";
                         }
                         // This drops the '-' left after the last converted part.
@@ -398,10 +398,10 @@ namespace PrivoVik.SCM.Client
                 if (data.GetDataPresent(DataFormats.Text, true))
                 {
                     string rtfdata = (string)data.GetData(DataFormats.Text, true);
-                    // Lines are joined with ';' and then split on it. A ';' inside a cell
-                    // therefore also splits the line.
-                    string Text = rtfdata.Replace("\r\n", ";");
-                    string[] Texts = Text.Split(new char[] { ';' });
+                    // Lines are split on the line break, so a ';' inside a cell stays in its
+                    // line.
+                    string Text = rtfdata;
+                    string[] Texts = Text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                     string Model = "";
                     // The last element is skipped because a spreadsheet copy ends with a line
                     // break, which leaves an empty final element.
@@ -581,9 +581,8 @@ namespace PrivoVik.SCM.Client
                                 dr["width"] = Index[4].ToString();
                                 dr["height"] = Index[5].ToString();
                                 dr["size_uom"] = Index[6].ToString();
-                                // This overwrites the value set from Index[2], so column 7 wins
-                                // for sku_name_en.
-                                dr["sku_name_en"] = Index[7].ToString();
+                                // Column 7 holds the processing method.
+                                dr["sku_model"] = Index[7].ToString();
                                 dr["main_uom"] = Index[8].ToString();
                                 dr["min_quantity"] = Index[9].ToString();
                                 dr["price"] = Index[10].ToString();

@@ -396,6 +396,36 @@ namespace PrivoVik.Tests.SCM
 			Ui.Close(frm);
 		}
 
+		// A line pasted without its caption row keeps its name beside its processing method, and a ";" in its remark stays in the line.
+		[Fact]
+		public void PastedQueryPriceLineKeepsItsNameAndASemicolonInItsRemark()
+		{
+			Ui.Login();
+			FrmQueryPriceEdit frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=new;");
+			Supplier(Header(frm, "scm_qp_header"), "supp-1", "宁波明辉工艺品厂");
+			Clipboard.SetDataObject("1\tG682\tStep\t600\t300\t20\tMM\tFlamed\tM2\t12\t45\t540\tM2\t0\t0\t0\t0\t0\t0\t40\tedge a;b\r\n", true);
+			Quiet(() => Ui.Click(frm, "mnupratoExcel"));
+			DataRow line = Ui.Get<DataSet>(frm, "dsQp").Tables["scm_qp_sku"].Select("materials = 'G682'").Single();
+			Assert.Equal(new object[] { "Step", "Flamed", "edge a;b" }, new[] { line["sku_name_en"], line["sku_model"], line["remark"] });
+			Ui.Close(frm);
+		}
+
+		// A range typed as a line's length while its size unit is still empty is taken as millimetres.
+		[Fact]
+		public void RangeLengthOfALineWithoutSizeUnitIsTakenAsMillimetres()
+		{
+			Ui.Login();
+			FrmQueryPriceEdit frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=new;");
+			Supplier(Header(frm, "scm_qp_header"), "supp-1", "宁波明辉工艺品厂");
+			Quiet(() => Ui.Click(frm, "btnAddSkuList"));
+			var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList");
+			grv.FocusedRowHandle = 0;
+			PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(grv, "length", "600-800");
+			Quiet(() => grv.CloseEditor());
+			Assert.Equal(new object[] { "", "600-800" }, new[] { grv.GetDataRow(0)["size_uom"].ToString(), grv.GetDataRow(0)["Lengths"] });
+			Ui.Close(frm);
+		}
+
 		[Fact]
 		public void ConfirmedOrderAndLockedQueryPriceAreNotDeletedUntilReleased()
 		{
