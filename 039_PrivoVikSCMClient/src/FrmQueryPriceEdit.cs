@@ -299,6 +299,7 @@ namespace PrivoVik.SCM.Client
                             e.Row["supplier_tel"] = DBNull.Value;
                             e.Row["supplier_fax"] = DBNull.Value;
                             e.Row["supplier_email"] = DBNull.Value;
+                            e.Row["supplier_corporate"] = DBNull.Value;
                             e.Row["supplier_address"] = DBNull.Value;
                             e.Row["supplier_zip"] = DBNull.Value;
                         }
