@@ -215,7 +215,7 @@ namespace PrivoVik.SCM.Client
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            this.Refresh();
+            this.SearchData();
         }
 
         private void btnUnselectAll_Click(object sender, EventArgs e)

@@ -269,6 +269,37 @@ namespace PrivoVik.Tests.SCM
 			list.Close();
 		}
 
+		/// <summary>A document uploaded to quotation qt-1.</summary>
+		private static void Upload(string name)
+		{
+			PrivoVik.BaseData.Common.CDsBsAttachment ds = new PrivoVik.BaseData.Common.CDsBsAttachment();
+			DataRow r = ds.Tables[0].NewRow();
+			r["attachment_id"] = Guid.NewGuid().ToString(); r["biz_type"] = "qt"; r["biz_id"] = "qt-1"; r["f_name"] = name;
+			ds.Tables[0].Rows.Add(r);
+			((PrivoVik.BaseData.Common.IBizAttachmentOp)PrivoVik.Common.CApp.CreateObject("PrivoVik.BaseData.Server.CBizAttachmentOp")).UpLoadFile(ds, new byte[] { 1 });
+		}
+
+		// 刷新 in the document picker of lines taken from a quotation lists a document added to it meanwhile.
+		[Fact]
+		public void DocumentPickerRefreshListsADocumentAddedMeanwhile()
+		{
+			Ui.Login();
+			Upload("drawing-" + Guid.NewGuid().ToString("N") + ".txt");
+			FrmQueryPriceEdit frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=new;");
+			Supplier(Header(frm, "scm_qp_header"), "supp-1", "宁波明辉工艺品厂");
+			string later = "price-list-" + Guid.NewGuid().ToString("N") + ".txt";
+			DataTable listed = null;
+			Ui.Dialogs(() => Ui.Call(frm, "AddSkuFromQtList"), Pick("qt_no", "QT26010001"), Ui.Answer(DialogResult.Yes), f =>
+			{
+				Upload(later);
+				Ui.Click(f, "btnRefresh");
+				listed = Ui.Get<DataSet>(f, "dsAttach").Tables["bs_attachment"];
+				f.DialogResult = DialogResult.Cancel;
+			});
+			Assert.Contains(listed.Rows.Cast<DataRow>(), r => (string)r["f_name"] == later);
+			Ui.Close(frm);
+		}
+
 		/// <summary>The rows a screen's grid shows after its search (its search button enabled again).</summary>
 		private static DataTable Listed(Form frm, string grid, string button)
 		{
