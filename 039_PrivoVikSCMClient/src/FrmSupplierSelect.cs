@@ -852,10 +852,11 @@ namespace PrivoVik.SCM.Client
         {
             try
             {
-                // btnOk's DialogResult is OK, so the dialog still closes with OK when this returns
-                // early. The returned fields then keep their earlier values, which start as "".
+                // btnOk's DialogResult is OK, so it is reset to None when no row can be returned,
+                // which keeps the dialog open. The returned fields then keep their earlier values.
                 if (this.grvLinkman.RowCount < 1)
                 {
+                    this.DialogResult = DialogResult.None;
                     return;
                 }
                 this.supplierid = this.grvLinkman.GetDataRow(this.grvLinkman.FocusedRowHandle)["cust_id"].ToString();
@@ -865,7 +866,7 @@ namespace PrivoVik.SCM.Client
             }
             catch
             {
-
+                this.DialogResult = DialogResult.None;
             }
         }
         #region "----------查找记录----------"

@@ -55,6 +55,27 @@ namespace PrivoVik.Tests.SCM
 			Ui.Dialogs(() => po.Close(), Ui.Answer(DialogResult.Yes));
 		}
 
+		// OK in the supplier picker while it lists no supplier keeps it open, and the order gets no supplier.
+		[Fact]
+		public void SupplierPickerStaysOpenOnOkWithNoSupplierListed()
+		{
+			Ui.Login();
+			FrmPurchaseOrderEdit po = (FrmPurchaseOrderEdit)Ui.Open("scm.Po.PurchaseOrder", "action=new;");
+			var picker = Ui.Get<DevExpress.XtraEditors.ButtonEdit>(po, "btnSelectSuNo");
+			bool open = false;
+			Ui.Dialogs(() => picker.PerformClick(picker.Properties.Buttons[0]), f =>
+			{
+				Ui.Get<Control>(f, "txtCustName").Text = "no such supplier";
+				Ui.Click(f, "btnSearch");
+				Ui.Click(f, "btnOk");
+				open = f.Visible && f.DialogResult == DialogResult.None;
+				f.DialogResult = DialogResult.Cancel;
+			});
+			Assert.True(open);
+			Assert.Equal("", po.drwCurrentPo["supplier_id"].ToString());
+			Ui.Dialogs(() => po.Close(), Ui.Answer(DialogResult.Yes));
+		}
+
 		// In a project query price, a price typed on a line whose quantity is still empty gives the line no amount yet.
 		[Fact]
 		public void PriceOnAProjectLineWithoutQuantityIsTakenWithoutError()
