@@ -346,8 +346,8 @@ namespace PrivoVik.Shipping.Client
 
         /// <summary>
         /// Swaps this box's rows in the shared dtAllBoxSku and dtBoxList for the dialog's rows,
-        /// then recounts packed and remaining pieces for every product across all boxes. The swap
-        /// has already been made when the over-pack check returns false.
+        /// then recounts packed and remaining pieces for every product across all boxes. When the
+        /// over-pack check returns false, the shared tables are put back as they were.
         /// </summary>
         private bool UpdateSkuBoxInfo()
         {
@@ -359,6 +359,10 @@ namespace PrivoVik.Shipping.Client
             }
 
             string sPackType = "Avg";
+
+            DataTable dtAllBoxSkuBak = dtAllBoxSku.Copy();
+            DataTable dtBoxListBak = dtBoxList.Copy();
+            DataTable dtBak = dt.Copy();
 
             // Walk backwards: Delete on a row added since the last AcceptChanges removes it from
             // Rows at once, which would shift the indices of a forward loop.
@@ -443,6 +447,12 @@ namespace PrivoVik.Shipping.Client
                 if (decSurplusCount < 0)
                 {
                     CMsgUtil.ShowMessage("装箱产品'" + dr["sku_name_cn"] + "'的装箱数量超过产品实际出货的数量，请确认！");
+                    dtAllBoxSku.Clear();
+                    dtAllBoxSku.Merge(dtAllBoxSkuBak);
+                    dtBoxList.Clear();
+                    dtBoxList.Merge(dtBoxListBak);
+                    dt.Clear();
+                    dt.Merge(dtBak);
                     return false;
                 }
 
@@ -558,10 +568,10 @@ namespace PrivoVik.Shipping.Client
                 }
             }
 
-            FrmSelectSku f = new FrmSelectSku(txtboxno.Text, Convert.ToDecimal(spnlength.EditValue),
-                 Convert.ToDecimal(spnwidth.EditValue), Convert.ToDecimal(spnheight.EditValue),
-                 Convert.ToDecimal(spnNetWeight.EditValue), Convert.ToDecimal(spnarea.EditValue),
-                 Convert.ToDecimal(spnquantity.EditValue), dtSku);
+            FrmSelectSku f = new FrmSelectSku(txtboxno.Text, ToDecimalOrZero(spnlength.EditValue),
+                 ToDecimalOrZero(spnwidth.EditValue), ToDecimalOrZero(spnheight.EditValue),
+                 ToDecimalOrZero(spnNetWeight.EditValue), ToDecimalOrZero(spnarea.EditValue),
+                 ToDecimalOrZero(spnquantity.EditValue), dtSku);
 
             f.DocumentType = DocumentType;
             if (f.ShowDialog() == DialogResult.OK)
@@ -613,6 +623,11 @@ namespace PrivoVik.Shipping.Client
 
                 UpdateBoxSkuSizeInfo();
             }
+        }
+
+        private decimal ToDecimalOrZero(object value)
+        {
+            return value == null || value == DBNull.Value ? 0 : Convert.ToDecimal(value);
         }
 
         private string CutSize(string Size)

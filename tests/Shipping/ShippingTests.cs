@@ -267,6 +267,31 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Close(again);
 		}
 
+		// A box whose goods were all deleted takes goods again; a box refused for packing more pieces than are shipped
+		// (2 packages of all 50 pieces), then closed, leaves the shipment's boxes and counts as they were.
+		[Fact]
+		public void ABoxRefusedForOverPackingLeavesTheShipmentAsItWas()
+		{
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEditNEW", "action=edit;ship_header_id=shipn-1");
+			DataSet ds = Ui.Get<DataSet>(frm, "dsShip");
+			System.Collections.Generic.List<string> texts = Ui.Dialogs(() => Ui.Call(frm, "OpenBoxes"), box => Ui.Later(box, () =>
+			{
+				Ui.Type(Ui.Get<Control>(box, "txtboxno"), "BOX-X");
+				Ui.Click(box, "btnAddSku");
+				Ui.Click(box, "btnSelectAll");
+				Ui.Click(box, "btnDel");
+				Ui.Click(box, "btnAddSku");
+				Ui.Type(Ui.Get<Control>(box, "spnPackages"), "2");
+				Ui.Click(box, "btnSave");
+				Ui.Click(box, "btnClose");
+			}), PickAll, PickAll, Ui.Answer(DialogResult.OK));
+			Assert.Contains(texts, t => t.Contains("超过产品实际出货的数量"));
+			Assert.Empty(ds.Tables["sm_ship_list_new"].Rows);
+			Assert.Empty(ds.Tables["sm_ship_box_detail_new"].Rows);
+			Assert.Equal(0m, Convert.ToDecimal(ds.Tables["sm_ship_sku_new"].Rows[0]["finished_piece_count"]));
+			Ui.Close(frm);
+		}
+
 		// A goods line's 金额 follows 数量 × 单价 as either is typed; 出货金额 and the stored shipment amount are the lines' sum.
 		[Fact]
 		public void LineAmountFollowsQuantityAndPriceAndTheShipmentStoresTheSum()
