@@ -117,6 +117,7 @@ namespace PrivoVik.Shipping.Client
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            pgcSo.PageIndex = 0;
             SearchData();
         }
 

@@ -137,6 +137,7 @@ namespace PrivoVik.Shipping.Client
         #region 事件函数
         void btnSearch_Click(object sender, EventArgs e)
         {
+            this.pgcFreightRate.PageIndex = 0;
             SearchData();
         }
         /// <summary>

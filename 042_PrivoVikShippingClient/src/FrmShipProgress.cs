@@ -282,9 +282,8 @@ namespace PrivoVik.Shipping.Client
                 paramString.CreateSingleValueFilter("shipment_date_to", this.dteShipmentTo.Value);
 
                 // Page index and page size come from the pager, so the same filters with another
-                // index fetch another slice. The designer sets PageSize to 30. A new search sends
-                // the current PageIndex as it stands, and nothing here sets it back to the first
-                // page.
+                // index fetch another slice. The designer sets PageSize to 30. A new search
+                // (btnSearch_Click) sets the pager back to the first page before this is read.
                 paramString.CreateSingleValueFilter("pageindex", this.pgcPOProgress.PageIndex);
                 paramString.CreateSingleValueFilter("pagesize", this.pgcPOProgress.PageSize);
                 paramString.CreateSingleValueFilter("length", this.txtLenght.Text);
@@ -343,6 +342,7 @@ namespace PrivoVik.Shipping.Client
         /// </summary>
         private void btnSearch_Click(object sender, EventArgs e)
         {
+            this.pgcPOProgress.PageIndex = 0;
             SearchData();
         }
 

@@ -525,6 +525,12 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Close(partner);
 
 			frmBase providers = PrivoVik.Tests.CRM.CrmUi.Open("sm.Serviceproviders");
+			// every rate, one a page, on to the second page: the search below lists its first page
+			PrivoVik.Client.Controls.CPageController pager = Ui.Get<PrivoVik.Client.Controls.CPageController>(providers, "pgcFreightRate");
+			pager.PageSize = 1;
+			Ui.Dialogs(() => Ui.Click(providers, "btnSearch"));
+			Ui.Click(pager, "btnNext");
+			Assert.Equal(2, pager.PageIndex);
 			Ui.Enter(Ui.Find<Control>(providers, "lkpServers"), "KeyValue", "fwd-sm3");
 			Ui.Enter(Ui.Find<Control>(providers, "lkpStartPort"), "KeyValue", "city-1");
 			Ui.Dialogs(() => Ui.Click(providers, "btnSearch"));
