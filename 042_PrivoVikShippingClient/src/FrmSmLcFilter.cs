@@ -345,6 +345,10 @@ namespace PrivoVik.Shipping.Client
                         // check_status.
                         this.chkConfirm.EditValue = hashtable["check_status"].ToString();
                     }
+                    if (hashtable.Contains("so_no"))
+                    {
+                        this.txtSoNo.EditValue = hashtable["so_no"].ToString();
+                    }
                     if (hashtable.Contains("op_user_id"))
                     {
                         this.lueOperation.KeyValue = hashtable["op_user_id"].ToString();
