@@ -16,7 +16,7 @@ namespace PrivoVik.Finance.Client.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.1.2;Initial Catalog=PrivoVik;User ID=sa;Password=YOUR_PASSWORD")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.1.2;Initial Catalog=PrivoVik;Integrated Security=True")]
         public string PrivoVikConnectionString {
             get {
                 return ((string)(this["PrivoVikConnectionString"]));

@@ -16,7 +16,7 @@ namespace PrivoVik.Shipping.Client.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.1.2;Initial Catalog=PrivoVik;User ID=sa;Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.1.2;Initial Catalog=PrivoVik;Integrated Security=True")]
         public string PrivoVikConnectionString {
             get {
                 return ((string)(this["PrivoVikConnectionString"]));
