@@ -275,7 +275,7 @@ namespace PrivoVik.Shipping.Client
             this.lblharbor.TabIndex = 0;
             this.lblharbor.TabStop = true;
             this.lblharbor.Tag = "PrivoVik.Shipping.Client.ctlHarbor";
-            this.lblharbor.Text = "出口营业统计报表";
+            this.lblharbor.Text = "港口统计报表";
             // 
             // FrmReport
             // 
