@@ -157,6 +157,7 @@ namespace PrivoVik.Shipping.Client
                 if (dlgResult == DialogResult.Yes)
                 {
                     SaveData();
+                    if (DsSmClaimHeader.HasChanges()) return false;
                 }
                 else if (dlgResult == DialogResult.No)
                 {
@@ -187,7 +188,6 @@ namespace PrivoVik.Shipping.Client
         private void NewData()
         {
             #region
-            IsNew = true;
 
             int iRowHandle = CExceptionUtil.BeginException();
             try
@@ -196,6 +196,7 @@ namespace PrivoVik.Shipping.Client
                 // Cancel leaves the current claim in place.
                 if (!this.CanClose()) //保存相关业务数据
                     return;
+                IsNew = true;
 
                 // Clearing removes the previous header and its details before the blank header is
                 // added.
@@ -368,7 +369,7 @@ namespace PrivoVik.Shipping.Client
 
                 if (DsSmClaimHeader.Tables["sm_claim_detail"].Rows.Count > 0)
                 {
-                    foreach (DataRow row in DsSmClaimHeader.Tables["sm_claim_detail"].Rows)
+                    foreach (DataRow row in DsSmClaimHeader.Tables["sm_claim_detail"].Select())
                     {
                         row.Delete();
                     }
@@ -576,7 +577,7 @@ namespace PrivoVik.Shipping.Client
         /// </summary>
         private void AddSku()
         {
-            FrmSelectSmSku frm = new FrmSelectSmSku();
+            using (FrmSelectSmSku frm = new FrmSelectSmSku())
 
             try
             {
@@ -663,8 +664,9 @@ namespace PrivoVik.Shipping.Client
 
                 RefreshControlState();
             }
-            catch
+            catch (Exception e)
             {
+                CMsgUtil.ShowError(e.ToString());
                 
             }
         }
@@ -696,8 +698,9 @@ namespace PrivoVik.Shipping.Client
 
                 }
 
-                // A sum of zero leaves the project's existing value untouched, so zero cannot
-                // overwrite a value the user typed.
+                // A project's price is the sum of its lines' claim amounts (the price of one set,
+                // as the shipment editor prices a project). A sum of zero leaves the project's
+                // existing value untouched, so zero cannot overwrite a value the user typed.
                 if (claimAmount != 0) { drwProject["claim_price"] = claimAmount;}
                 if (totalAmount != 0) { drwProject["total_amount"] = totalAmount; }
                 // An empty quantity or price counts as 0. For example, quantity 3 and price 12.5
@@ -794,7 +797,7 @@ namespace PrivoVik.Shipping.Client
             {
                 
                 string shipHeaderID="";
-                FrmSelectSmInvoiceNo frm = new FrmSelectSmInvoiceNo();
+                using (FrmSelectSmInvoiceNo frm = new FrmSelectSmInvoiceNo())
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     shipHeaderID = frm.ShipHeaderID;
@@ -857,8 +860,9 @@ namespace PrivoVik.Shipping.Client
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                CMsgUtil.ShowError(ex.ToString());
             }
         }
 
@@ -892,7 +896,7 @@ namespace PrivoVik.Shipping.Client
             // record to attach to.
             if (e.Page.Text == "相关文档" && !IsNew)
             {
-                this.ctlAttachment.GetAttachmentInfo(ctlAttachment.BizType, drwCurrentSmClaim, IsCheck);
+                this.ctlAttachment.GetAttachmentInfo(this.currentSmClaimID, drwCurrentSmClaim, IsCheck);
             }
         }
         #endregion

@@ -408,6 +408,72 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Close(list);
 		}
 
+		/// <summary>Picks the shipment of the claim with the invoice number's button.</summary>
+		private static void ClaimShipment(Form frm, string shipId)
+		{
+			Ui.Dialogs(() => Ui.Call(frm, "txtInvoiceNo_ButtonClick", null, null), f =>
+			{
+				Ui.Call(f, "SearchData");
+				var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList");
+				for (int i = 0; i < grv.RowCount; i++) if ((string)grv.GetDataRow(i)["ship_header_id"] == shipId) grv.FocusedRowHandle = i;
+				Ui.Click(f, "btnOk");
+			});
+		}
+
+		[Fact]
+		public void FileAttachedOnTheClaimsDocumentsTabBelongsToTheClaim()
+		{
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimEdit", "action=new");
+			ClaimShipment(frm, "shipn-so-1");
+			Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK));
+			string id = (string)Ui.Get<DataSet>(frm, "DsSmClaimHeader").Tables["sm_claim_header"].Rows[0]["claim_header_id"];
+			string file = System.IO.Path.Combine(Files.Folder, "claim-" + id + ".txt");
+			System.IO.File.WriteAllText(file, "claim photos");
+			Ui.Get<global::DevExpress.XtraTab.XtraTabControl>(frm, "tbcDetail").SelectedTabPage = Ui.Get<global::DevExpress.XtraTab.XtraTabPage>(frm, "tpgDocument");
+			Ui.Dialogs(() => Ui.Call(Ui.Get<Control>(frm, "ctlAttachment"), "AddAttachment"), PrivoVik.Tests.CRM.CrmUi.File(file));
+			Assert.Contains(System.IO.Path.GetFileName(file), Ui.Rows("PrivoVik.BaseData.Server.CBizBsAttachment", "biz_id", id).Rows.Cast<DataRow>().Select(r => r["f_name"].ToString()));
+			Ui.Close(frm);
+		}
+
+		[Fact]
+		public void ClaimWhoseNumberIsRefusedOnSavingStaysOnScreen()
+		{
+			frmBase first = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimEdit", "action=new");
+			ClaimShipment(first, "shipn-so-1");
+			Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(first, "btnSave"), Ui.Answer(DialogResult.OK)));
+			string no = (string)Ui.Get<DataSet>(first, "DsSmClaimHeader").Tables["sm_claim_header"].Rows[0]["claim_header_no"];
+			Ui.Close(first);
+			// a second claim typed with the number of the first: 新增 offers to save it, the save refuses the number
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimEdit", "action=new");
+			ClaimShipment(frm, "shipn-so-1");
+			Ui.Type(Ui.Get<Control>(frm, "txtClaimNo"), no);
+			Ui.Key(Keys.Tab);
+			Assert.Contains("该索赔单号已经存在请重新输入!", Ui.Dialogs(() => Ui.Click(frm, "btnNew"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
+			// the claim and what was typed stay for the user to correct
+			DataTable head = Ui.Get<DataSet>(frm, "DsSmClaimHeader").Tables["sm_claim_header"];
+			Assert.Equal(no, head.Rows[0]["claim_header_no"]);
+			Assert.Equal("shipn-so-1", head.Rows[0]["ship_id"]);
+			Assert.Equal(DataRowState.Added, head.Rows[0].RowState);
+			Ui.Close(frm);
+		}
+
+		[Fact]
+		public void SavedClaimIsDeletedWithGoodsAddedSinceItsSave()
+		{
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimEdit", "action=new");
+			ClaimShipment(frm, "shipn-so-1");
+			Ui.Dialogs(() => Ui.Click(frm, "btnAddSku"), PickAll);
+			Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK));
+			string id = (string)Ui.Get<DataSet>(frm, "DsSmClaimHeader").Tables["sm_claim_header"].Rows[0]["claim_header_id"];
+			Assert.NotEmpty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmClaimDetail", "claim_header_id", id).Rows);
+			// goods added again and not saved, then the claim is deleted
+			Ui.Dialogs(() => Ui.Click(frm, "btnAddSku"), PickAll);
+			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(frm, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmClaimHeader", "claim_header_id", id).Rows);
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmClaimDetail", "claim_header_id", id).Rows);
+			Ui.Close(frm);
+		}
+
 		[Fact]
 		public void LetterOfCreditForASaleOrderIsSavedReopenedListedConfirmedAndDeleted()
 		{
