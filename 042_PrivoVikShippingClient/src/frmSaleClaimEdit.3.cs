@@ -268,6 +268,8 @@ namespace PrivoVik.Shipping.Client
             }
             // Writes to e.Row below would re-enter this handler; the flag suppresses that.
             ClaimColumnChangedEnable = false;
+            try
+            {
             switch (e.Column.ColumnName)
             {
                 case "claim_currency":
@@ -317,7 +319,11 @@ namespace PrivoVik.Shipping.Client
                     }
                     break;
             }
-            ClaimColumnChangedEnable = true;
+            }
+            finally
+            {
+                ClaimColumnChangedEnable = true;
+            }
         }
         #endregion
         #endregion 数据事件
