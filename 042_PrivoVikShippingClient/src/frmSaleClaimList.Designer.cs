@@ -651,7 +651,7 @@ namespace PrivoVik.Shipping.Client
             this.colamount.Name = "colamount";
             this.colamount.OptionsColumn.ReadOnly = true;
             this.colamount.SummaryItem.DisplayFormat = "{0:#,##0.##}";
-            this.colamount.SummaryItem.FieldName = "total_amount";
+            this.colamount.SummaryItem.FieldName = "claim_amount";
             this.colamount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colamount.Visible = true;
             this.colamount.VisibleIndex = 12;

@@ -475,6 +475,27 @@ namespace PrivoVik.Tests.Shipping
 		}
 
 		[Fact]
+		public void ClaimListFooterTotalsTheClaimAmounts()
+		{
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimEdit", "action=new");
+			ClaimShipment(frm, "shipn-so-1");
+			Ui.Dialogs(() => Ui.Click(frm, "btnAddSku"), PickAll);
+			var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSku");
+			grv.FocusedRowHandle = 0;
+			PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(grv, "claim_quantity", "2");
+			PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(grv, "claim_price", "15");
+			Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK));
+			string no = (string)Ui.Get<DataSet>(frm, "DsSmClaimHeader").Tables["sm_claim_header"].Rows[0]["claim_header_no"];
+			Ui.Close(frm);
+
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.SaleClaimList");
+			Ui.Call(list, "_SearchData", "claim_header_no|" + no);
+			// 索赔金额's footer sums the claim amounts (30), not the claims' total amounts
+			Assert.Equal(30m, Convert.ToDecimal(Ui.Get<global::DevExpress.XtraGrid.Columns.GridColumn>(list, "colamount").SummaryItem.SummaryValue));
+			Ui.Close(list);
+		}
+
+		[Fact]
 		public void LetterOfCreditForASaleOrderIsSavedReopenedListedConfirmedAndDeleted()
 		{
 			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.LcList");
