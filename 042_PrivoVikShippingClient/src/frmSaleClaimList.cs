@@ -483,7 +483,7 @@ namespace PrivoVik.Shipping.Client
             // initial list uses them.
             FrmFilter.InitFilter(args);
 
-            _filter = FrmFilter.ParamString == "" ? "" : FrmFilter.ParamString + ";";
+            _filter = FrmFilter.ParamString;
             _SearchData(_filter);
         }
 
@@ -674,7 +674,10 @@ namespace PrivoVik.Shipping.Client
     
          private void LinkShip_Click(object sender, EventArgs e)
         {
-            
+            if (grvHeader.FocusedRowHandle < 0)
+            {
+                return;
+            }
             // Looks up the ship header id by the focused row's shipment number, because the grid
             // holds only the number.
             DataSet ds = bizShipHeaderNew.SelectByField(new string[] { "ship_header_id" }, "ship_header_no", grvHeader.GetDataRow(grvHeader.FocusedRowHandle)["ship_header_no"]);

@@ -665,9 +665,9 @@ namespace PrivoVik.Shipping.Client
 		{
 			base.LoadData(args);
             FrmFilter.InitFilter(args);
-            // A non-empty filter keeps a trailing ";" before it is stored and reused for paging
-            // and refresh.
-            this._filter = FrmFilter.ParamString == "" ? "" : FrmFilter.ParamString + ";";
+            // The filter is stored as it is and reused for paging and refresh; _SearchData puts
+            // the ";" before the paging keys.
+            this._filter = FrmFilter.ParamString;
 			this._SearchData(this._filter);
 		}
 

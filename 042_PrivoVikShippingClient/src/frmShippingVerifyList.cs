@@ -1852,8 +1852,8 @@ namespace PrivoVik.Shipping.Client
         {
             base.LoadData(args);
             FrmFilter.InitFilter(args);
-            // A non-empty filter gets a trailing ';' before _SearchData appends the paging keys.
-            _filter = (FrmFilter.ParamString == "" ? "" : FrmFilter.ParamString + ";");
+            // The filter is stored as it is; _SearchData puts the ';' before the paging keys.
+            _filter = FrmFilter.ParamString;
             _SearchData(_filter);
         }
         private void SelectAll(bool selected)
