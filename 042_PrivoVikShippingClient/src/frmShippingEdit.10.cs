@@ -298,7 +298,7 @@ namespace PrivoVik.Shipping.Client
                     {
                         if (dr["so_sku_id"].ToString() == e.Row["so_sku_id"].ToString())
                         {
-                            m_OldQuantity += Convert.ToDecimal(dr["quantity"].ToString());
+                            m_OldQuantity += dr["quantity"].ToString() == "" ? 0m : Convert.ToDecimal(dr["quantity"].ToString());
                         }
                     }
                 }
@@ -308,7 +308,7 @@ namespace PrivoVik.Shipping.Client
                     {
                         if (dr["so_sku_id"].ToString() == e.Row["so_sku_id"].ToString())
                         {
-                            m_OldQuantity -= Convert.ToDecimal(dr["quantity"].ToString());
+                            m_OldQuantity -= dr["quantity"].ToString() == "" ? 0m : Convert.ToDecimal(dr["quantity"].ToString());
                         }
                     }
                 }
@@ -316,7 +316,7 @@ namespace PrivoVik.Shipping.Client
                 // rows of this form already ship for the same so_sku_id. For example, 100 from the
                 // search and 30 on another row leave 70, so entering 80 shows the warning and
                 // resets the quantity to 70.
-                if (Convert.ToDecimal(drw["quantity"].ToString()) > m_OldQuantity)
+                if ((drw["quantity"].ToString() == "" ? 0m : Convert.ToDecimal(drw["quantity"].ToString())) > m_OldQuantity)
                 {
                     CMsgUtil.ShowMessage("实际出货的数量大于未出货数量，请确认！");
                     this.SkuList_ColumnChangedEnable = true;
@@ -343,10 +343,10 @@ namespace PrivoVik.Shipping.Client
         {
 
             DataRow drw = grvBill.GetDataRow(grvBill.FocusedRowHandle);
-            if (e.Column.ColumnName == "quantity")
+            if (e.Column.ColumnName == "quantity" && drw != null)
             {
                 // This records the quantity before the change takes effect.
-                m_OldQuantity = Convert.ToDecimal(drw["quantity", DataRowVersion.Current].ToString());
+                m_OldQuantity = drw["quantity", DataRowVersion.Current].ToString() == "" ? 0m : Convert.ToDecimal(drw["quantity", DataRowVersion.Current].ToString());
 
             }
         }
@@ -391,14 +391,14 @@ namespace PrivoVik.Shipping.Client
             {
                 // DataRow never returns null and DBNull prints as "", so the string checks are
                 // what skip empty cells. amount = quantity × price, for example 12 × 3.50 = 42.00.
-                if (drw["quantity"] != null && drw["one_quantity"].ToString() != "" && drw["price"] != null && drw["price"].ToString() != "")
+                if (drw["quantity"] != null && drw["quantity"].ToString() != "" && drw["price"] != null && drw["price"].ToString() != "")
                 {
                     drw["amount"] = Convert.ToDecimal(drw["quantity"].ToString()) * Convert.ToDecimal(drw["price"].ToString());
                 }
             }
             if (e.Column.ColumnName == "price")
             {
-                if (drw["quantity"] != null && drw["one_quantity"].ToString() != "" && drw["price"] != null && drw["price"].ToString() != "")
+                if (drw["quantity"] != null && drw["quantity"].ToString() != "" && drw["price"] != null && drw["price"].ToString() != "")
                 {
                     drw["amount"] = Convert.ToDecimal(drw["quantity"].ToString()) * Convert.ToDecimal(drw["price"].ToString());
                 }
