@@ -448,12 +448,12 @@ namespace PrivoVik.Shipping.Client {
                 this.colheightuom.VisibleIndex = Max + 2;
             }
             else {
-                // Here a single unit column goes just before the leftmost of length, width and
-                // height. With indices 4, 5 and 6 it becomes 3. With Min at 0 it gets -1, which
-                // hides a column in XtraGrid.
-                int Min = this.colLenght.VisibleIndex < this.colWidth.VisibleIndex ? this.colLenght.VisibleIndex : this.colWidth.VisibleIndex;
-                Min = Min < this.colHeight.VisibleIndex ? Min : this.colHeight.VisibleIndex;
-                this.colLengthUom.VisibleIndex = Min - 1;
+                // Here a single unit column goes just before the leftmost visible one of length,
+                // width and height. With indices 4, 5 and 6 it becomes 3, or 4 when it is hidden or
+                // stands right of them. Hidden ones (-1) are skipped, and it never gets below 0.
+                int Min = (this.colWidth.VisibleIndex < 0 || (this.colLenght.VisibleIndex >= 0 && this.colLenght.VisibleIndex < this.colWidth.VisibleIndex)) ? this.colLenght.VisibleIndex : this.colWidth.VisibleIndex;
+                Min = (this.colHeight.VisibleIndex < 0 || (Min >= 0 && Min < this.colHeight.VisibleIndex)) ? Min : this.colHeight.VisibleIndex;
+                this.colLengthUom.VisibleIndex = this.colLengthUom.VisibleIndex >= 0 && this.colLengthUom.VisibleIndex < Min ? Min - 1 : Math.Max(Min, 0);
             }
 
 

@@ -597,10 +597,12 @@ namespace PrivoVik.Shipping.Client
                             int nCloumn;
 
                             // Otherwise the single unit column goes just left of the leftmost
-                            // dimension. With indexes 4, 5 and 6 it lands at 3.
-                            nCloumn = colLenght.VisibleIndex < colWidth.VisibleIndex ? colLenght.VisibleIndex : colWidth.VisibleIndex;
-                            nCloumn = nCloumn < colHeight.VisibleIndex ? nCloumn : colHeight.VisibleIndex;
-                            colLengthUom.VisibleIndex = nCloumn - 1;
+                            // visible dimension. With indexes 4, 5 and 6 it lands at 3, or at 4
+                            // from their right; hidden dimensions (-1) are skipped and it never
+                            // gets below 0.
+                            nCloumn = (colWidth.VisibleIndex < 0 || (colLenght.VisibleIndex >= 0 && colLenght.VisibleIndex < colWidth.VisibleIndex)) ? colLenght.VisibleIndex : colWidth.VisibleIndex;
+                            nCloumn = (colHeight.VisibleIndex < 0 || (nCloumn >= 0 && nCloumn < colHeight.VisibleIndex)) ? nCloumn : colHeight.VisibleIndex;
+                            colLengthUom.VisibleIndex = colLengthUom.VisibleIndex < nCloumn ? nCloumn - 1 : Math.Max(nCloumn, 0);
                             if (grvBill.FocusedRowHandle >= 0)
                             {
                                 grvBill.GetDataRow(grvBill.FocusedRowHandle)["length_uom"] = grvBill.GetDataRow(grvBill.FocusedRowHandle)["length_uom"];

@@ -365,14 +365,14 @@ namespace  PrivoVik.Shipping.Client
 
                     // Takes the smallest VisibleIndex of the three sea dimension columns, so
                     // colLengthUom is asked for the slot to the left of the leftmost one. A hidden
-                    // column has index -1, so any hidden one makes shorter -1.
-                    int shorter = this.colLenght.VisibleIndex < this.colWidth.VisibleIndex ? this.colLenght.VisibleIndex : this.colWidth.VisibleIndex;
-                    shorter = shorter < this.colHeight.VisibleIndex ? shorter : this.colHeight.VisibleIndex;
+                    // column has index -1 and is skipped; shorter is -1 only when all are hidden.
+                    int shorter = (this.colWidth.VisibleIndex < 0 || (this.colLenght.VisibleIndex >= 0 && this.colLenght.VisibleIndex < this.colWidth.VisibleIndex)) ? this.colLenght.VisibleIndex : this.colWidth.VisibleIndex;
+                    shorter = (this.colHeight.VisibleIndex < 0 || (shorter >= 0 && shorter < this.colHeight.VisibleIndex)) ? shorter : this.colHeight.VisibleIndex;
 
                     // Example: colLenght at 3, colWidth at 4 and colHeight at 5 give shorter = 3,
-                    // so colLengthUom gets 2. If any of the three is hidden, shorter is -1 and
-                    // colLengthUom gets -2.
-                    this.colLengthUom.VisibleIndex = shorter - 1;
+                    // so a colLengthUom left of them gets 2 and one right of them, as after "A", 3.
+                    // The index is never asked below 0, so colLengthUom stays visible.
+                    this.colLengthUom.VisibleIndex = this.colLengthUom.VisibleIndex < shorter ? shorter - 1 : Math.Max(shorter, 0);
                 }
             }
 

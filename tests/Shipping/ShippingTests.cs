@@ -667,5 +667,28 @@ namespace PrivoVik.Tests.Shipping
 			}
 			Ui.Close(frm);
 		}
+
+		// The one size unit column of a sea shipment stands right before the sizes, also after the type is changed from "A" back.
+		[Fact]
+		public void TheSizeUnitColumnStandsRightBeforeTheSizes()
+		{
+			Ui.Login();
+			OldShipment("ship-uom", "SO26010001", 5m);
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEdit", "action=edit;ship_header_id=ship-uom");
+			try
+			{
+				Func<string, int> at = c => Ui.Get<global::DevExpress.XtraGrid.Columns.GridColumn>(frm, c).VisibleIndex;
+				Control type = Ui.Get<Control>(frm, "lueDocumentType");
+				foreach (string code in new[] { "A", "B" })
+				{
+					Ui.Enter(type, "KeyValue", code);
+					Ui.Type(Ui.Get<Control>(frm, "txtShipNo"), Ui.Get<Control>(frm, "txtShipNo").Text);
+				}
+				Assert.Equal("B", OldShip(frm).Tables["sm_ship_header"].Rows[0]["document_type"]);
+				Assert.Equal(new[] { at("colLenght"), at("colWidth"), at("colHeight") }.Min() - 1, at("colLengthUom"));
+				Ui.Close(frm);
+			}
+			finally { Forget("ship-uom"); }
+		}
 	}
 }
