@@ -294,13 +294,15 @@ namespace PrivoVik.Shipping.Client
         {
             // Guard against re-entry. Every write to e.Row below raises ColumnChanged again, so
             // the flag is cleared before those writes and set back only at the end. The field
-            // starts false, so this handler does nothing until other code sets it true. An
-            // exception thrown before the end leaves it false, and later changes are then ignored.
+            // starts false, so this handler does nothing until other code sets it true. It is
+            // set back in a finally block, so an exception thrown on the way does not leave it false.
             if (!InnerTable_ColumnChangedEnable)
             {
                 return;
             }
             InnerTable_ColumnChangedEnable = false;
+            try
+            {
             String columnName = e.Column.ColumnName;
             switch (columnName)//判断是哪个字段改变
             {
@@ -534,9 +536,9 @@ namespace PrivoVik.Shipping.Client
                     }
                     break;   
                 case "ship_amount":             
-                     // drwCurrentShipDetail reads Rows[0] of sm_ship_detail, so this case throws
-                     // when the notice has no detail rows yet.
-                     if (drwCurrentShip["ship_amount"].ToString() != "" && drwCurrentShipDetail["rebate"].ToString() != "")
+                     // drwCurrentShipDetail reads Rows[0] of sm_ship_detail, so this case does
+                     // nothing when the notice has no detail rows yet.
+                     if (drwCurrentShip["ship_amount"].ToString() != "" && DsSmShipHeader.sm_ship_detail.Rows.Count > 0 && drwCurrentShipDetail["rebate"].ToString() != "")
                      {
                          // rebate is a percentage of the header ship_amount. For example, rebate 5
                          // and ship_amount 2000 give 5 / 100 * 2000 = 100. Only the first detail
@@ -550,7 +552,11 @@ namespace PrivoVik.Shipping.Client
             // Commits the row edit once all derived columns have been written, with the guard flag
             // still off.
             e.Row.EndEdit();
+            }
+            finally
+            {
             InnerTable_ColumnChangedEnable = true;
+            }
         }      
         private void lueAppointForwarderLinkman_Enter(object sender, EventArgs e)
         {
