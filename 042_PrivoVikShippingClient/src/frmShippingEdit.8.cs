@@ -126,10 +126,10 @@ namespace PrivoVik.Shipping.Client
                 drwCurrentShipDetail.EndEdit();
             }            
 
-            // If the chosen order number already occurs in the joined so_no text, the editor is
+            // If the chosen order number is already one of the joined so_no entries, the editor is
             // only refreshed and the edit is ended, so no customer, terms or amounts are added a
             // second time.
-            if (drwCurrentShip["so_no"].ToString().Contains(dsTmp["so_no"].ToString()))
+            if (Array.IndexOf(drwCurrentShip["so_no"].ToString().Split(';'), dsTmp["so_no"].ToString()) >= 0)
             {
                 btnSoNo.EditValue = drwCurrentShip["so_no"].ToString();
 
@@ -162,7 +162,7 @@ namespace PrivoVik.Shipping.Client
 
                     foreach (var item in idList)
                     {
-                        if (item.Contains(dsTmp["cust_id"].ToString()))
+                        if (item == dsTmp["cust_id"].ToString())
                         {
                             custExists = true;
                             break;
@@ -172,7 +172,7 @@ namespace PrivoVik.Shipping.Client
                 }
                 else
                 {
-                    if (strCustId.Contains(dsTmp["cust_id"].ToString()))
+                    if (strCustId == dsTmp["cust_id"].ToString())
                     {
                         custExists = true;
                     }
@@ -249,9 +249,9 @@ namespace PrivoVik.Shipping.Client
                 drwCurrentShipDetail["amount"] =
                     Convert.ToDecimal(dsTmp["amount"].ToString()) + Convert.ToDecimal(drwCurrentShipDetail["amount"].ToString());
                 drwCurrentShipDetail["amount_rmb"] =
-                    Convert.ToDecimal(dsTmp["amount_rmb"].ToString()) + Convert.ToDecimal(drwCurrentShipDetail["amount_rmb"].ToString());
+                    (dsTmp["amount_rmb"].ToString() == "" ? 0m : Convert.ToDecimal(dsTmp["amount_rmb"].ToString())) + Convert.ToDecimal(drwCurrentShipDetail["amount_rmb"].ToString());
                 drwCurrentShipDetail["amount_usd"] =
-                    Convert.ToDecimal(dsTmp["amount_usd"].ToString()) + Convert.ToDecimal(drwCurrentShipDetail["amount_usd"].ToString());
+                    (dsTmp["amount_usd"].ToString() == "" ? 0m : Convert.ToDecimal(dsTmp["amount_usd"].ToString())) + Convert.ToDecimal(drwCurrentShipDetail["amount_usd"].ToString());
 
             }
 
@@ -354,6 +354,7 @@ namespace PrivoVik.Shipping.Client
                         DataRow[] drProject = DvProject.Table.Select("project_type = 'P'");
                         foreach (DataRow dr in drProject)
                         {
+                            shipState = string.Empty;
                             // Quotes in project_id are doubled so that the value stays one literal
                             // inside the Select filter.
                             DataRow[] drs = DsSmShipHeader.Tables["sm_ship_sku"].Select("project_id ='"+dr["project_id"].ToString().Replace("'", "''")+"' and project_type = 'S'");
@@ -369,7 +370,7 @@ namespace PrivoVik.Shipping.Client
                                         // ends up with "2".
                                         if (drSku["ship_state"] != System.DBNull.Value && drSku["ship_state"].ToString() != "2")
                                         {
-                                            shipState = drSku["ship_state"] == System.DBNull.Value ? null : drSku["ship_state"].ToString();
+                                            if (string.IsNullOrEmpty(shipState)) shipState = drSku["ship_state"] == System.DBNull.Value ? null : drSku["ship_state"].ToString();
                                             if (string.IsNullOrEmpty(shipState))
                                             {
                                                 dr["ship_state"] = System.DBNull.Value;
@@ -596,15 +597,17 @@ namespace PrivoVik.Shipping.Client
                     catch (Exception ex)
                     {
                         CMsgUtil.ShowError(ex.ToString());
+                        return false;
                     }
                     #endregion
                 }
                 catch (Exception ex)
                 {
                     CMsgUtil.ShowError(ex.ToString());
+                    return false;
                 }
             }
-            // True is also returned when nothing changed and when an exception was shown above.
+            // True is also returned when nothing changed.
             return true;
         }
 
@@ -722,10 +725,11 @@ namespace PrivoVik.Shipping.Client
             DataSet dsShipmentSkuTmp = bizSku.SelectByField("ship_header_id", shipmentId) as DataSet;
             if (dsShipmentSkuTmp != null && dsShipmentSkuTmp.Tables.Count > 0 && dsShipmentSkuTmp.Tables[0].Rows.Count > 0)
             {
-                DataRow drTmp = dsShipmentSkuTmp.Tables[0].Rows[0];
+                foreach (DataRow drTmp in dsShipmentSkuTmp.Tables[0].Rows)
+                {
                 drTmp.SetAdded();
                 drTmp.BeginEdit();
-                // The first SKU row gets a fresh id and points to the new header id.
+                // Each SKU row gets a fresh id and points to the new header id.
                 drTmp["sm_ship_sku_id"] = CUtil.NewId();
                 drTmp["ship_header_id"] = strId;
 
@@ -738,6 +742,7 @@ namespace PrivoVik.Shipping.Client
                     }
                     drTmp[column.ColumnName] = drTmp[column.ColumnName];
                     drTmp.EndEdit();
+                }
                 }
                 DsSmShipHeader.Merge(dsShipmentSkuTmp);
             }
@@ -795,7 +800,7 @@ namespace PrivoVik.Shipping.Client
                     
                     // Collects the distinct po_no values, newest first, each followed by ";". Rows
                     // "P1", "P2", "P1" give "P2;P1;".
-                    if (!strtem.Contains(drsto["po_no"].ToString()))
+                    if (!(";" + strtem).Contains(";" + drsto["po_no"].ToString() + ";"))
                     {
                         strtem = drsto["po_no"].ToString() + ";" + strtem;
                     }
@@ -846,7 +851,7 @@ namespace PrivoVik.Shipping.Client
                 drwCurrentShip.Delete();
                 if (DsSmShipHeader.Tables["sm_ship_detail"].Rows.Count > 0)
                 {
-                    foreach (DataRow dr in DsSmShipHeader.Tables["sm_ship_detail"].Rows)
+                    foreach (DataRow dr in DsSmShipHeader.Tables["sm_ship_detail"].Select())
                     {
                         dr.Delete();
                     }

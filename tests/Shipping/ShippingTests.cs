@@ -42,12 +42,10 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Update(ds);
 		}
 
-		[Fact]
-		public void OldShipmentFromSaleOrderIsSavedWithNumberReopenedAndListed()
+		/// <summary>A new shipment (old model), its sale order SO26010001 picked in the dialog it opens with.</summary>
+		private static Form NewShipment()
 		{
-			Ui.Login();
 			Form frm = null;
-			// a new shipment starts with picking its sale order
 			Ui.Dialogs(() => frm = Ui.Open("sm.ShippingEdit", "action=new"), f =>
 			{
 				Ui.Call(f, "SearchData");
@@ -55,6 +53,15 @@ namespace PrivoVik.Tests.Shipping
 				for (int i = 0; i < grv.RowCount; i++) if ((string)grv.GetDataRow(i)["so_no"] == "SO26010001") grv.FocusedRowHandle = i;
 				Ui.Click(f, "btnOk");
 			});
+			return frm;
+		}
+
+		[Fact]
+		public void OldShipmentFromSaleOrderIsSavedWithNumberReopenedAndListed()
+		{
+			Ui.Login();
+			// a new shipment starts with picking its sale order
+			Form frm = NewShipment();
 			DataSet ds = OldShip(frm);
 			DataRow head = ds.Tables["sm_ship_header"].Rows[0];
 			Assert.Equal("SO26010001", head["so_no"]);
@@ -665,6 +672,79 @@ namespace PrivoVik.Tests.Shipping
 				Assert.Equal("出货单号 出货日期 销售单号 客户 出货金额 发票金额 已收金额 未收金额", string.Join(" ", sheet.GetRow(0).Cells.Select(c => c.ToString())));
 				Assert.Equal("SH-RP3-001", sheet.GetRow(1).GetCell(0).ToString());
 			}
+			Ui.Close(frm);
+		}
+
+		/// <summary>A stored shipment of the old model, of that sale order, with goods lines of those quantities priced 2 (kept out of the seed).</summary>
+		private static void OldShipment(string id, string soNo, params decimal[] quantities)
+		{
+			IBizBase header = Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipHeader"), detail = Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipDetail"), sku = Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipSku");
+			DataSet ds = header.SelectById(id);
+			DataRow r = ds.Tables[0].NewRow();
+			r["ship_header_id"] = id; r["ship_header_no"] = "NO-" + id; r["invoice_no"] = "INV-" + id; r["so_no"] = soNo;
+			r["cust_id"] = "cust-1"; r["cust_name"] = "Atlantic Home Goods Inc.";
+			ds.Tables[0].Rows.Add(r);
+			header.Update(ds);
+			ds = detail.SelectById(id + "-d");
+			r = ds.Tables[0].NewRow();
+			r["ship_detail_id"] = id + "-d"; r["ship_header_id"] = id; r["currency"] = "USD";
+			foreach (string k in new[] { "amount", "amount_rmb", "amount_usd", "ship_amount" }) r[k] = 0m;
+			ds.Tables[0].Rows.Add(r);
+			detail.Update(ds);
+			ds = sku.SelectById(id + "-0");
+			for (int i = 0; i < quantities.Length; i++)
+			{
+				r = ds.Tables[0].NewRow();
+				r["sm_ship_sku_id"] = id + "-" + i; r["ship_header_id"] = id; r["ship_header_no"] = "NO-" + id; r["sku_name_cn"] = "line " + i;
+				r["quantity"] = quantities[i]; r["quantity_uom"] = "PCS"; r["price"] = 2m; r["amount"] = 2 * quantities[i];
+				ds.Tables[0].Rows.Add(r);
+			}
+			sku.Update(ds);
+		}
+
+		/// <summary>Removes the stored shipments, their details and goods lines.</summary>
+		private static void Forget(params string[] ids)
+		{
+			foreach (string proxy in new[] { "CBizSmShipSku", "CBizSmShipDetail", "CBizSmShipHeader" })
+				foreach (string id in ids)
+				{
+					DataSet ds = Ui.Proxy("PrivoVik.Shipping.Server." + proxy).SelectByField("ship_header_id", id);
+					foreach (DataRow r in ds.Tables[0].Rows) r.Delete();
+					Ui.Proxy("PrivoVik.Shipping.Server." + proxy).Update(ds);
+				}
+		}
+
+		// A copy of a shipment is saved with every goods line of its source, and the source keeps its own.
+		[Fact]
+		public void ACopiedShipmentIsSavedWithEveryGoodsLine()
+		{
+			Ui.Login();
+			OldShipment("ship-cp", "SO26010001", 5m, 8m);
+			frmBase frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingEdit", "action=copy;ship_header_id=ship-cp");
+			string id = (string)OldShip(frm).Tables["sm_ship_header"].Rows[0]["ship_header_id"];
+			try
+			{
+				Assert.NotEqual("ship-cp", id);
+				Ui.Type(Ui.Get<Control>(frm, "txtShipNo"), "NO-ship-cp-2");
+				Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+				Func<string, string[]> lines = h => Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSku", "ship_header_id", h).Rows.Cast<DataRow>()
+					.Select(r => r["sku_name_cn"] + " " + Convert.ToDecimal(r["quantity"])).OrderBy(x => x).ToArray();
+				Assert.Equal(new[] { "line 0 5", "line 1 8" }, lines(id));
+				Assert.Equal(new[] { "line 0 5", "line 1 8" }, lines("ship-cp"));
+				Ui.Close(frm);
+			}
+			finally { Forget("ship-cp", id); }
+		}
+
+		// A new shipment, never saved, is thrown away with 删除.
+		[Fact]
+		public void ANewShipmentIsDeletedBeforeItsFirstSave()
+		{
+			Ui.Login();
+			Form frm = NewShipment();
+			Assert.Equal(DataRowState.Added, OldShip(frm).Tables["sm_ship_detail"].Rows[0].RowState);
+			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(frm, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(OldShip(frm).Tables["sm_ship_header"].Rows);
 			Ui.Close(frm);
 		}
 
