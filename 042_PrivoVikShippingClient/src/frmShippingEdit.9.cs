@@ -349,13 +349,16 @@ namespace PrivoVik.Shipping.Client
                 CanEdit = true;
 
                 Refresh();
-                DsSmShipHeader.Tables["sm_ship_sku"].ColumnChanging += new DataColumnChangeEventHandler(frmShippingEdit_ColumnChanging);
-                DsSmShipHeader.Tables["sm_ship_sku"].ColumnChanged += new DataColumnChangeEventHandler(frmShippingEdit_ColumnChanged);
                 CExceptionUtil.EndException(eid);
             }
             catch (Exception _ExceptionErr)
             {
                 CExceptionUtil.ShowError(eid, _ExceptionErr);
+            }
+            finally
+            {
+                DsSmShipHeader.Tables["sm_ship_sku"].ColumnChanging += new DataColumnChangeEventHandler(frmShippingEdit_ColumnChanging);
+                DsSmShipHeader.Tables["sm_ship_sku"].ColumnChanged += new DataColumnChangeEventHandler(frmShippingEdit_ColumnChanged);
             }
             // Control state is refreshed on every path that reaches here, including after an
             // error.
