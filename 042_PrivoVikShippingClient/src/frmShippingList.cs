@@ -283,9 +283,11 @@ namespace PrivoVik.Shipping.Client
         private void _SearchData(string filter)
         {
             // The grid is about to be rebound to a fresh table whose Selected column starts false,
-            // so the audit lists are emptied to keep them in step with it.
+            // so the audit and lock lists are emptied to keep them in step with it.
             this.alUnconfirmIds.Clear();
             this.alConfirmIds.Clear();
+            this.alLockIds.Clear();
+            this.alUnLockIds.Clear();
             if (filter == null)
                 filter = "";
             _filter = filter;
@@ -551,21 +553,23 @@ namespace PrivoVik.Shipping.Client
             string filterId = "";
             for (int i = 0; i < alUnconfirmIds.Count; i++)
             {
-                filterId = filterId +
-                    (filterId == "" ? "" : ";") +
-                    alUnconfirmIds[i].ToString();
                 // The shared dataset is cleared for each id, so Tables[0].Rows[0] and Tables[2]
                 // below refer only to the current shipment.
                 this.DsSmShipHeader.Clear();
                 DataSet smshipheader = bizHeader.SelectById(alUnconfirmIds[i].ToString());
                 if (smshipheader == null || smshipheader.Tables.Count <= 0 || smshipheader.Tables[0].Rows.Count <= 0)
                 {
-                    // A missing header stops the loop before DeleteShippingList. PO states and
-                    // allocation numbers already reset for earlier ids in this loop stay reset.
+                    // A missing header stops the loop. Shipments already reset earlier in this
+                    // loop are deleted first, so their reset state matches the delete.
+                    if (filterId != "")
+                        this.BizShipList.DeleteShippingList(filterId);
                     CMsgUtil.ShowMessage("出货单[" + alUnconfirmIds[i].ToString() + "]已经被删除!");
                     this._SearchData(this._filter);
                     return;
                 }
+                filterId = filterId +
+                    (filterId == "" ? "" : ";") +
+                    alUnconfirmIds[i].ToString();
                 if (smshipheader != null && smshipheader.Tables.Count > 0)
                 {
                     this.DsSmShipHeader.Merge(smshipheader);
@@ -589,7 +593,7 @@ namespace PrivoVik.Shipping.Client
                 {
                     // Distinct po_no values are put in front of the list. Rows P1, P2, P1 give
                     // "P2;P1;".
-                    if (!pos.Contains(dr["po_no"].ToString()))
+                    if (!(";" + pos).Contains(";" + dr["po_no"].ToString() + ";"))
                     {
                         pos = dr["po_no"].ToString() + ";" + pos;
                     }
@@ -796,7 +800,7 @@ namespace PrivoVik.Shipping.Client
                 }
             }
             #endregion
-            // The reload clears only the audit lists; the lock lists keep their ids.
+            // The reload clears the audit and lock lists.
             _SearchData(_filter);
 
 

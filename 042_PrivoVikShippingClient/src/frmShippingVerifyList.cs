@@ -1567,12 +1567,13 @@ namespace PrivoVik.Shipping.Client
         //查找
         private void _SearchData(string filter)
         {
-            // The grid rows are about to be replaced, so the audit lists are emptied to keep ids
-            // from the previous page out of later actions. The lock lists are emptied by the lock
-            // button handlers instead.
+            // The grid rows are about to be replaced, so the audit and lock lists are emptied to
+            // keep ids from the previous page out of later actions.
             alUnconfirmIds.Clear();
             alConfirmIds.Clear();
             alselectIds.Clear();
+            alLockIds.Clear();
+            alUnLockIds.Clear();
             if (filter == null)
             {
                 filter = "";
@@ -2404,8 +2405,8 @@ namespace PrivoVik.Shipping.Client
         private void btnUnlock_Click(object sender, EventArgs e)
         {
             LockData(false);
-            // The reload inside LockData leaves the lock lists untouched, so both are emptied
-            // here.
+            // The reload inside LockData has emptied both lock lists already; they are emptied
+            // here too.
             alUnLockIds.Clear();
             alLockIds.Clear();
 

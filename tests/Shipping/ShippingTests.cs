@@ -503,6 +503,21 @@ namespace PrivoVik.Tests.Shipping
 		}
 
 		[Fact]
+		public void ShipmentUntickedByARefreshIsNotLocked()
+		{
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingList");
+			Func<DataTable> found = () => (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdShipList").DataSource;
+			Ui.Dialogs(() => Ui.Click(list, "btnSearch"), f => { Ui.Click(f, "btnReset"); Ui.Type(Ui.Get<Control>(f, "txtShipmentNo"), "SH26010001"); Ui.Click(f, "btnOK"); });
+			found().Rows.Cast<DataRow>().Single()["Selected"] = true;
+			// the refresh shows the row unticked, so 锁单 has nothing to lock
+			Ui.Click(list, "btnRefresh");
+			Assert.False((bool)found().Rows.Cast<DataRow>().Single()["Selected"]);
+			Assert.Equal(new[] { "请先选择未锁单的数据" }, Ui.Dialogs(() => Ui.Click(list, "btnLock"), Ui.Answer(DialogResult.OK)));
+			Assert.NotEqual("T", Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipHeader", "ship_header_id", "ship-so-1").Rows[0]["lock_state"]);
+			Ui.Close(list);
+		}
+
+		[Fact]
 		public void LetterOfCreditForASaleOrderIsSavedReopenedListedConfirmedAndDeleted()
 		{
 			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.LcList");
