@@ -540,6 +540,9 @@ namespace PrivoVik.Shipping.Client
                 return;
             }
 
+            DsSmShipVerifyHeader.Tables["sm_ship_verify_detail"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
+            DsSmShipVerifyHeader.Tables["sm_ship_verify_header"].ColumnChanged -= new DataColumnChangeEventHandler(Table_Changed);
+
             base.LoadData(args);
             Hashtable ht = CUtil.ParseFormArgs(args);
 
