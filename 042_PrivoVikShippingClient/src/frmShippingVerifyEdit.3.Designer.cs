@@ -231,7 +231,7 @@ namespace PrivoVik.Shipping.Client
             // colPackageNum
             // 
             this.colPackageNum.Caption = "箱量";
-            this.colPackageNum.ColumnEdit = this.cSpinValue;
+            this.colPackageNum.ColumnEdit = this.repositoryItemSpinEdit2;
             this.colPackageNum.DisplayFormat.FormatString = "0";
             this.colPackageNum.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.colPackageNum.FieldName = "package_num";
