@@ -85,8 +85,8 @@ namespace PrivoVik.Shipping.Client
                     = btnDeleteProject.Enabled = btnAddBill.Enabled = btnDeleteBill.Enabled = btnUpdateState.Enabled =  btnCancle.Enabled = true;
 
                     // The bs.ConfimPrint setting is read per office. With "T", printing depends on
-                    // approval; otherwise any record that is not new can be printed. The
-                    // assignment at line 146 overrides both.
+                    // approval; otherwise any record that is not new can be printed. No later
+                    // assignment overrides this.
                     if (CFunctionConfigUtil.CurrentConfig["bs.ConfimPrint", CApp.CurrentSession.OfficeID].ToString() == "T")
                     {
                         btnPrint.Enabled = IsCheck;
@@ -158,7 +158,7 @@ namespace PrivoVik.Shipping.Client
                 btnSignerName.Enabled = btnSave.Enabled = btnCancle.Enabled = !IsCheck;
                 // Refresh and delete need a record that has been saved before and is not checked.
                 btnRefresh.Enabled = btnDelete.Enabled = !IsNew &&  !IsCheck;
-                btnNew.Enabled = btnPrint.Enabled = btnRelateSchedule.Enabled = !IsNew;
+                btnNew.Enabled = btnRelateSchedule.Enabled = !IsNew;
 
                 btnCheck.Enabled = !IsNew && !IsCheck;
                 btnUnCheck.Enabled = IsCheck;
@@ -213,6 +213,10 @@ namespace PrivoVik.Shipping.Client
                 if (result == DialogResult.Yes)
                 {
                     SaveData();
+                    if (DsSmShipVerifyHeader.HasChanges())
+                    {
+                        return false;
+                    }
                 }
                 else if (result == DialogResult.No)
                 {
@@ -384,6 +388,7 @@ namespace PrivoVik.Shipping.Client
                         DataRow[] drs = DvProject.Table.Select("project_type = 'P'");
                         foreach (DataRow dr in drs)
                         {
+                            strCompleteState = string.Empty;
                             DataRow[] drDetails = DsSmShipVerifyHeader.Tables["sm_ship_verify_detail"].
                                 Select("project_id ='" + dr["project_id"].ToString() + "' and project_type = 'S'");
                             if (drDetails.Length > 0)
@@ -394,7 +399,10 @@ namespace PrivoVik.Shipping.Client
                                         drDetail["complete_state"].ToString() != "4" && drDetail["complete_state"].ToString() != "2")
                                     {
                                         //判断状态
-                                        strCompleteState = drDetail["complete_state"] == DBNull.Value ? null : drDetail["complete_state"].ToString();
+                                        if (string.IsNullOrEmpty(strCompleteState))
+                                        {
+                                            strCompleteState = drDetail["complete_state"] == DBNull.Value ? null : drDetail["complete_state"].ToString();
+                                        }
                                         if (string.IsNullOrEmpty(strCompleteState))
                                         {
                                             dr["complete_state"] = DBNull.Value;
@@ -700,7 +708,7 @@ namespace PrivoVik.Shipping.Client
                 drwCurrentSmVerify.Delete();
 
 
-                if (DsSmShipVerifyHeader.Tables["sm_ship_verify_detail"].Rows.Count > 1)
+                if (DsSmShipVerifyHeader.Tables["sm_ship_verify_detail"].Rows.Count > 0)
                 {
                     foreach (DataRow dr in DsSmShipVerifyHeader.Tables["sm_ship_verify_detail"].Rows)
                     {

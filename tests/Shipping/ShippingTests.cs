@@ -380,6 +380,43 @@ namespace PrivoVik.Tests.Shipping
 		}
 
 		[Fact]
+		public void AVerifyLineKeepsARangeInNoUnitAndIsDeletedWithItsOnlyLine()
+		{
+			frmBase frm = null;
+			Ui.Dialogs(() => frm = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyEdit", "action=new"), f =>
+			{
+				Ui.Call(f, "SearchData");
+				var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList");
+				for (int i = 0; i < grv.RowCount; i++) if ((string)grv.GetDataRow(i)["so_no"] == "SO-FI-001") grv.FocusedRowHandle = i;
+				Ui.Click(f, "btnOk");
+			});
+			Ui.Dialogs(() => Ui.Call(frm, "NewBillItem", false), PickAll);
+			// the purchase line has no size unit: a length range keeps its numbers
+			var bill = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvBill");
+			bill.FocusedRowHandle = 0;
+			Assert.Empty(Ui.Dialogs(() =>
+			{
+				PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(bill, "length", "100-200");
+				bill.FocusedColumn = bill.Columns["width"];
+			}));
+			Assert.Equal("100-200", bill.GetDataRow(0)["lengths"]);
+			Assert.Equal(new[] { "保存成功" }, Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+			string id = (string)Ui.Get<DataSet>(frm, "DsSmShipVerifyHeader").Tables["sm_ship_verify_header"].Rows[0]["shipment_id"];
+			Assert.Single(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipVerifyDetail", "shipment_id", id).Rows.Cast<DataRow>());
+			// closed with its number cleared and the save answered Yes: the save is refused and the editor stays open
+			Ui.Type(Ui.Get<Control>(frm, "txtShipmentNo"), "");
+			Assert.Equal(new[] { "数据已修改，是否保存?", "跟单验货号不能为空" },
+				Ui.Dialogs(() => frm.Close(), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
+			Assert.False(frm.IsDisposed);
+			Ui.Dialogs(() => Ui.Click(frm, "btnCancle"), Ui.Answer(DialogResult.OK));
+			// deleted in the editor: its only line goes with it
+			Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(frm, "btnDelete"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK)));
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipVerifyHeader", "shipment_id", id).Rows);
+			Assert.Empty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipVerifyDetail", "shipment_id", id).Rows);
+			Ui.Close(frm);
+		}
+
+		[Fact]
 		public void ClaimOnAShipmentIsSavedAndListed()
 		{
 			string shipId = "shipn-so-1";   // SH26010001, of SO26010002 (whose open goods the amount test adds)
