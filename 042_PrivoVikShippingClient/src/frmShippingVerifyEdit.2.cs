@@ -432,7 +432,7 @@ namespace PrivoVik.Shipping.Client
                 // column goes to 2.
                 int iCurrentIndex = colLenght.VisibleIndex < colWidth.VisibleIndex ? colLenght.VisibleIndex : colWidth.VisibleIndex;
                 iCurrentIndex = iCurrentIndex < colHeight.VisibleIndex ? iCurrentIndex : colHeight.VisibleIndex;
-                colLengthUom.VisibleIndex = iCurrentIndex - 1;
+                colLengthUom.VisibleIndex = colLengthUom.VisibleIndex < iCurrentIndex ? iCurrentIndex - 1 : iCurrentIndex;
             }
         }
 
@@ -659,7 +659,7 @@ namespace PrivoVik.Shipping.Client
 
                     int iCurrentIndex = colLenght.VisibleIndex < colWidth.VisibleIndex ? colLenght.VisibleIndex : colWidth.VisibleIndex;
                     iCurrentIndex = iCurrentIndex < colHeight.VisibleIndex ? iCurrentIndex : colHeight.VisibleIndex;
-                    colLengthUom.VisibleIndex = iCurrentIndex - 1;
+                    colLengthUom.VisibleIndex = colLengthUom.VisibleIndex < iCurrentIndex ? iCurrentIndex - 1 : iCurrentIndex;
                 }
             }
         }

@@ -121,8 +121,9 @@ namespace PrivoVik.Shipping.Client
                             int index = colLenght.VisibleIndex < colWidth.VisibleIndex ? colLenght.VisibleIndex : colWidth.VisibleIndex;
                             index = index < colHeight.VisibleIndex ? index : colHeight.VisibleIndex;
 
-                            // When the leftmost size column is at index 0, this gives -1.
-                            this.colLengthUom.VisibleIndex = index - 1;
+                            // The unit column lands just before the leftmost size column; when it already stands
+                            // left of it, taking it out moves that column one place left.
+                            this.colLengthUom.VisibleIndex = this.colLengthUom.VisibleIndex < index ? index - 1 : index;
 
                         }
 
@@ -289,7 +290,7 @@ namespace PrivoVik.Shipping.Client
                     case "height":
                         if (this.drwCurrentSmVerify["document_type"].ToString() == "A")
                         {
-                            e.Row["heights"] = ChangeSize(e.Row["height"].ToString(), SizeUnit(e.Row, "L"));
+                            e.Row["heights"] = ChangeSize(e.Row["height"].ToString(), SizeUnit(e.Row, "H"));
                         }
                         else {
                             e.Row["heights"] = ChangeSize(e.Row["height"].ToString(), e.Row["length_uom"].ToString());
@@ -699,10 +700,10 @@ namespace PrivoVik.Shipping.Client
                     }
 
                     // This works backwards from cai to a piece count, then rebuilds length_total
-                    // and area from that count. With 2000 x 500 x 100 and cai 10.8, piece is 3.
-                    e["piece"] = Convert.ToDecimal(e["cai"]) / 36 / length / width / height * 1000000000;
-                    e["length_total"] = (length / 1000) * Convert.ToDecimal(e["piece"]);
-                    e["area"] = (length * width / 1000000) * Convert.ToDecimal(e["piece"]);
+                    // and area from that count. With 2000 x 500 x 100 and cai 10.8, pcs is 3.
+                    e["pcs"] = Convert.ToDecimal(e["cai"]) / 36 / length / width / height * 1000000000;
+                    e["length_total"] = (length / 1000) * Convert.ToDecimal(e["pcs"]);
+                    e["area"] = (length * width / 1000000) * Convert.ToDecimal(e["pcs"]);
                     e["volume"] = Convert.ToDecimal(e["cai"]) / 36;
                     // An empty densitys makes Convert throw here. The catch below then drops only
                     // this weight step, and the values written above are kept.
