@@ -400,6 +400,8 @@ namespace PrivoVik.Quotation.Client
                                 tmpsize = tmpsize + Convert.ToString(Convert.ToDouble(splitval[j])) + "-";
                             else if (oum == "CHI")
                                 tmpsize = tmpsize + Convert.ToString(Convert.ToDouble(splitval[j]) * 333.33) + "-";
+                            else
+                                tmpsize = tmpsize + Convert.ToString(Convert.ToDouble(splitval[j])) + "-";
                         }
                         // This drops the separator appended after the last part.
                         tmpsize = tmpsize.Substring(0, tmpsize.LastIndexOf("-"));

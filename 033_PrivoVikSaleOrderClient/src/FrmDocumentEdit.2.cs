@@ -800,8 +800,7 @@ namespace PrivoVik.SaleOrder.Client
 
                         for (int i = 0; i < s.Length; i++)
                         {
-                            // An unknown unit adds nothing for that part, so the range can
-                            // collapse to an empty string and fail later.
+                            // MM and any other unit keep the number of that part as it is.
                             if (oum == "INCH")
                             {
                                 re_s += Convert.ToString(Convert.ToDouble(s[i]) * 25.4) + "-";
@@ -818,7 +817,7 @@ namespace PrivoVik.SaleOrder.Client
                             {
                                 re_s += Convert.ToString(Convert.ToDouble(s[i]) * 304.8) + "-";
                             }
-                            else if (oum == "MM")
+                            else
                             {
                                 re_s += Convert.ToString(Convert.ToDouble(s[i])) + "-";
                             }

@@ -623,9 +623,8 @@ namespace PrivoVik.Shipping.Client
             try
             {
                 // Any '-' is read as a range separator, so "-5" splits into an empty first bound
-                // and ends in the format message. A range converts only for the five listed units.
-                // With any other unit nothing is appended, the Substring call throws, and the
-                // message is shown.
+                // and ends in the format message. A range in MM or any unit not listed keeps its
+                // numbers as they are.
                 if (Size.IndexOf("-") >= 0)
                 {
                     char[] separator = new char[] { '-' };
@@ -649,7 +648,7 @@ namespace PrivoVik.Shipping.Client
                         {
                             str2 = str2 + Convert.ToString(Convert.ToDouble(strArray[i]) * 304.8) + "-";
                         }
-                        else if (oum == "MM")
+                        else
                         {
                             str2 = str2 + Convert.ToString(Convert.ToDouble(strArray[i])) + "-";
                         }

@@ -167,6 +167,7 @@ namespace PrivoVik.Shipping.Client
                 // changed row; empty cells count as 0.
                 foreach (DataRow r in e.Table.Rows)
                 {
+                    if (r.RowState == DataRowState.Deleted) continue;
                     decQuantity += Convert.ToDecimal((r["quantity"].ToString() == "") ? "0" : r["quantity"].ToString());
                 }
 
@@ -514,11 +515,9 @@ namespace PrivoVik.Shipping.Client
                             {
                                 str = str + (Convert.ToString(Convert.ToDouble(ss[i]) * 333.33) + "-");
                             }
-                            else if (oum == "MM")
+                            else
                             {
-                                // An unknown unit adds nothing to a range, so a range in such a
-                                // unit comes back empty or as the trailing text cut off at its
-                                // last "-".
+                                // MM and any other unit keep each number of the range as it is.
                                 str = str + (Convert.ToString(Convert.ToDouble(ss[i])) + "-");
                             }
                         }
