@@ -1869,9 +1869,9 @@ namespace PrivoVik.Shipping.Client
             EndEdit();
             if (grvHeader.GroupCount > 0)
             {
-                for (int i = 0; i <= this.grvHeader.RowCount; i++)
+                for (int i = -1; this.grvHeader.IsValidRowHandle(i); i--)
                 {
-                    for (int j = 0; j <= grvHeader.GetChildRowCount(i); j++)
+                    for (int j = 0; j < grvHeader.GetChildRowCount(i); j++)
                     {
                         int intChildRow = grvHeader.GetChildRowHandle(i, j);
                         if (grvHeader.IsDataRow(intChildRow))
@@ -2049,7 +2049,7 @@ namespace PrivoVik.Shipping.Client
         private void btnUnconfirm_Click(object sender, EventArgs e)
         {
             Confirm(false);
-            alUnconfirmIds.AddRange(alUnconfirmIds);
+            alUnconfirmIds.AddRange(alConfirmIds);
             alConfirmIds.Clear();
             alselectIds.Clear();
         }

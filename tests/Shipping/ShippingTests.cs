@@ -555,6 +555,28 @@ namespace PrivoVik.Tests.Shipping
 		}
 
 		[Fact]
+		public void VerifyUntickedAfterUnauditingNothingIsNotDeleted()
+		{
+			Ui.Login();
+			IBizBase verify = Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipVerifyHeader");
+			DataSet add = verify.SelectById("verify-untick");
+			DataRow r = add.Tables[0].NewRow();
+			r["shipment_id"] = "verify-untick"; r["shipment_no"] = "YH-UNTICK"; r["so_no"] = "SO-UNTICK"; r["audit_state"] = "F";
+			add.Tables[0].Rows.Add(r);
+			verify.Update(add);
+			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.ShippingVerifyList");
+			Ui.Call(list, "_SearchData", "so_no|SO-UNTICK");
+			DataRow row = Ui.Get<DataSet>(list, "ds").Tables["sm_ship_verify_header"].Rows.Cast<DataRow>().Single();
+			row["Selected"] = true;
+			// 撤销审核 with only an unaudited verify ticked does nothing; unticked, the verify is out of 删除
+			Assert.Equal(new[] { "请先选择审核的数据" }, Ui.Dialogs(() => Ui.Click(list, "btnUnconfirm"), Ui.Answer(DialogResult.OK)));
+			row["Selected"] = false;
+			Assert.Equal(new[] { "请先选择未审核的数据" }, Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK)));
+			Assert.NotEmpty(Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipVerifyHeader", "shipment_id", "verify-untick").Rows);
+			Ui.Close(list);
+		}
+
+		[Fact]
 		public void LetterOfCreditForASaleOrderIsSavedReopenedListedConfirmedAndDeleted()
 		{
 			frmBase list = PrivoVik.Tests.CRM.CrmUi.Open("sm.LcList");
