@@ -831,7 +831,7 @@ namespace PrivoVik.Shipping.Client
             // 
             this.gridColumn5.Caption = "中文品名";
             this.gridColumn5.ColumnEdit = this.cRepositoryItemMemoryEdit2;
-            this.gridColumn5.FieldName = "sku_name_en";
+            this.gridColumn5.FieldName = "sku_name_cn";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.gridColumn5.OptionsFilter.AllowFilter = false;
