@@ -517,10 +517,10 @@ namespace PrivoVik.Shipping.Common{
 
 			public const string LockState = "lock_state";
 			/// <summary>
-			/// The BN_ value for LockState is qualified with sm_ship_verify_detail, not
-			/// sm_ship_header, unlike every other constant in this class.
+			/// The BN_ value for LockState is qualified with sm_ship_header, like every other
+			/// constant in this class.
 			/// </summary>
-			public const string BN_LockState = "sm_ship_verify_detail.lock_state";
+			public const string BN_LockState = "sm_ship_header.lock_state";
 
 			public const string LastModifierId = "last_modifier_id";
 			public const string BN_LastModifierId = "sm_ship_header.last_modifier_id";
