@@ -285,10 +285,9 @@ namespace PrivoVik.Shipping.Common
 
         public const string LockState = "lock_state";
         /// <summary>
-        /// The qualifier here differs from the other BN_ constants in this class. Keep it as
-        /// written unless the table it names is confirmed.
+        /// The qualifier here, sm_ship_header_new, matches the other BN_ constants in this class.
         /// </summary>
-        public const string BN_LockState = "sm_ship_verify_detail.lock_state";
+        public const string BN_LockState = "sm_ship_header_new.lock_state";
         /// <summary>
         /// 上次修改人Id
         /// </summary>
