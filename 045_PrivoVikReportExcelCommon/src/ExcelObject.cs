@@ -160,6 +160,10 @@ namespace PrivoVik.Report.ExcelCommon
 				{
 					File.Delete(fileName);
 				}
+				else
+				{
+					return;
+				}
 			}
 			((Excel._Workbook)mApplication.ActiveWorkbook).SaveCopyAs(fileName);
 		}

@@ -32,5 +32,19 @@ namespace PrivoVik.Tests.Report
                 rows[r] = ExcelReportTests.Text(s, r, 0) + "," + ExcelReportTests.Text(s, r, 1) + "," + ExcelReportTests.Text(s, r, 2);
             Assert.Equal(new[] { "a,c,", "1,3,", "1,3,", "1,3,", "合计,," }, rows);
         }
+
+        [Fact]
+        public void SavingWithoutOverwriteLeavesAnExistingFileAsItIs()
+        {
+            string template = Path.Combine(BaseData.Files.Folder, "xo-" + System.Guid.NewGuid().ToString("N") + ".xls");
+            string existing = Path.ChangeExtension(template, ".kept.xls");
+            File.WriteAllBytes(template, ExcelReportTests.Template(new[] { "a" }, new[] { "1" }));
+            File.WriteAllText(existing, "the user's own file");
+
+            global::PrivoVik.Report.ExcelCommon.ExcelObject xo = new global::PrivoVik.Report.ExcelCommon.ExcelObject(template);
+            xo.SaveAs(existing, false);
+            xo.Close();
+            Assert.Equal("the user's own file", File.ReadAllText(existing));
+        }
     }
 }
