@@ -88,8 +88,5 @@ namespace Zaldevan.Drawing
 
         [DllImport("gdi32.dll")]
         private static extern unsafe bool BitBlt(void* hdcDest, int x, int y, int width, int height, void* hdcSrc, int xSrc, int ySrc, int rop);
-
-        [DllImport("gdi32.dll")]
-        private static extern unsafe bool DeleteDC(void* hdc);
     }
 }

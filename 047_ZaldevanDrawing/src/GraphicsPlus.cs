@@ -21,6 +21,12 @@ namespace Zaldevan.Drawing
         [DllImport("gdi32.dll")]
         private static extern unsafe void* SelectObject(void* hdc, void* hgdiobj);
 
+        [DllImport("gdi32.dll")]
+        private static extern unsafe bool DeleteDC(void* hdc);
+
+        [DllImport("gdi32.dll")]
+        private static extern unsafe bool DeleteObject(void* hgdiobj);
+
         private void dt()
         {
         }
@@ -70,17 +76,22 @@ namespace Zaldevan.Drawing
             {
                 this.graphics.ReleaseHdc(hdc);
                 destination.ReleaseHdc(ptr2);
+                DeleteDC(ptr3);
+                DeleteObject(hgdiobj);
                 return null;
             }
             // The whole source bitmap, from 0,0 to its width and height, is mapped onto the
             // destination rectangle.
             void* ptr4 = ScaleBitmap(ptr2.ToInt32(), x, y, (uint)width, (uint)height, ptr3, 0, 0, (uint)bitmap.Width, (uint)bitmap.Height, (uint)this.interpolationMode);
+            DeleteDC(ptr3);
+            DeleteObject(hgdiobj);
             this.graphics.ReleaseHdc(hdc);
             destination.ReleaseHdc(ptr2);
             if (ptr4 != null)
             {
                 IntPtr zero = new IntPtr(ptr4);
                 bitmap2 = (Bitmap)Image.FromHbitmap(zero);
+                DeleteObject(ptr4);
             }
             else
             {
