@@ -138,7 +138,7 @@ namespace PrivoVik.SaleOrder.Client
             {
                 DataColumn col = new DataColumn("Selected", typeof(bool));
                 col.DefaultValue = false; 
-                ds.Tables[0].Columns.Add(col);
+                ds.Tables[1].Columns.Add(col);
                 // The current page's rows come in table 1. Table 0 holds the total record count in
                 // its first cell.
                 this.grdScoutOrder.DataSource = ds.Tables[1];
