@@ -134,6 +134,18 @@ namespace PrivoVik.Sample.Client
             if (args.Count > 0)
             {
 
+                if (args.Contains("ss_no"))
+                {
+                    txtSSNo.Text = args["ss_no"].ToString();
+                }
+                if (args.Contains("courier_no"))
+                {
+                    txtCourierNO.Text = args["courier_no"].ToString();
+                }
+                if (args.Contains("courier"))
+                {
+                    lueCourier.KeyValue = args["courier"].ToString();
+                }
                 if (args.Contains("confirm"))
                 {
                     chkConfirm.EditValue = args["confirm"].ToString();
@@ -173,6 +185,12 @@ namespace PrivoVik.Sample.Client
                 if (args.Contains("index_type"))
                 {
                     lueIndexType.KeyValue = args["index_type"].ToString().Replace(',',';');
+                }
+                // ParamString writes the office id as sender_office_id; navigation arguments name
+                // it officeid.
+                if (args.Contains("sender_office_id"))
+                {
+                    this.officeid = args["sender_office_id"].ToString().Replace(',', ';');
                 }
                 if (args.Contains("officeid"))
                 {

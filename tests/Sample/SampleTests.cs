@@ -241,6 +241,15 @@ namespace PrivoVik.Tests.Sample
         }
 
         [Fact]
+        public void AListFilterWithASampleNumberIsRestoredAndSearched()
+        {
+            QtUi.Login();
+            frmBase list = QtUi.Open("ss.SampleList", "ss_no=SS26010002");
+            Assert.Equal(new object[] { "ss-2" }, SoUi.Shown(list, "grdList").Rows.Cast<DataRow>().Select(r => r["ss_id"]).ToArray());
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void OfficePerformanceSumsSamplesBySenderOffice()
         {
             QtUi.Login();
