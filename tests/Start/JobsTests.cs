@@ -26,8 +26,15 @@ namespace PrivoVik.Tests.Start
             foreach (string f in new[] { "m_dsOwnPermission", "m_alOwnPermission" })
                 typeof(CPermissionUtil).GetField(f, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
             FrmConsole console = new FrmConsole();
+            Quiet(console);
             console.Show();
             return console;
+        }
+
+        /// <summary>A console disposed unclosed keeps its pop-up timer (closing stops it) and would pop up in later tests.</summary>
+        internal static void Quiet(FrmConsole console)
+        {
+            console.Disposed += delegate { Ui.Get<Timer>(console, "timerPop").Stop(); };
         }
 
         internal static DataRow Add(string proxy, params object[] fieldsAndValues)

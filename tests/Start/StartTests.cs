@@ -141,6 +141,7 @@ namespace PrivoVik.Tests.Start
 
             using (FrmConsole console = new FrmConsole())
             {
+                JobsTests.Quiet(console);
                 // the console asks to open maximised (with no window manager, as under Xvfb, X keeps its designed size)
                 Assert.Equal(FormWindowState.Maximized, console.WindowState);
                 console.Show();
