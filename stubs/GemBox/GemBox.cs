@@ -1,5 +1,5 @@
 // Stand-in for the third-party GemBox.Spreadsheet, written for this project: only the types and members that
-// 013_PrivoVikExcel (the template report engine) calls, handing on to NPOI for reading and writing .xls/.xlsx.
+// PrivoVik.Excel (the template report engine) calls, handing on to NPOI for reading and writing .xls/.xlsx.
 // Row/column indexes are 0-based as in GemBox; heights are in 1/20 point, widths in 1/256 character.
 using System;
 using System.Collections;
