@@ -27,7 +27,7 @@ namespace Zaldevan.Drawing
         [DllImport("gdi32.dll")]
         private static extern unsafe bool DeleteObject(void* hgdiobj);
 
-        private void dt()
+        private void DisposeManagedResources()
         {
         }
 
@@ -45,7 +45,7 @@ namespace Zaldevan.Drawing
 
         public unsafe Bitmap ScaleImage(Bitmap bitmap, Graphics destination, int x, int y, int width, int height)
         {
-            Bitmap bitmap2;
+            Bitmap scaled;
             if ((this.graphics == null) || (destination == null))
             {
                 return null;
@@ -68,43 +68,43 @@ namespace Zaldevan.Drawing
             }
             void* hgdiobj = (void*)bitmap.GetHbitmap().ToInt32();
             IntPtr hdc = this.graphics.GetHdc();
-            IntPtr ptr2 = destination.GetHdc();
-            void* ptr3 = CreateCompatibleDC(hdc.ToInt32());
+            IntPtr destinationHdc = destination.GetHdc();
+            void* memoryHdc = CreateCompatibleDC(hdc.ToInt32());
             // If the bitmap cannot be selected into the memory DC, both HDCs are still released so
             // neither Graphics stays locked.
-            if (SelectObject(ptr3, hgdiobj) == null)
+            if (SelectObject(memoryHdc, hgdiobj) == null)
             {
                 this.graphics.ReleaseHdc(hdc);
-                destination.ReleaseHdc(ptr2);
-                DeleteDC(ptr3);
+                destination.ReleaseHdc(destinationHdc);
+                DeleteDC(memoryHdc);
                 DeleteObject(hgdiobj);
                 return null;
             }
             // The whole source bitmap, from 0,0 to its width and height, is mapped onto the
             // destination rectangle.
-            void* ptr4 = ScaleBitmap(ptr2.ToInt32(), x, y, (uint)width, (uint)height, ptr3, 0, 0, (uint)bitmap.Width, (uint)bitmap.Height, (uint)this.interpolationMode);
-            DeleteDC(ptr3);
+            void* scaledHbitmap = ScaleBitmap(destinationHdc.ToInt32(), x, y, (uint)width, (uint)height, memoryHdc, 0, 0, (uint)bitmap.Width, (uint)bitmap.Height, (uint)this.interpolationMode);
+            DeleteDC(memoryHdc);
             DeleteObject(hgdiobj);
             this.graphics.ReleaseHdc(hdc);
-            destination.ReleaseHdc(ptr2);
-            if (ptr4 != null)
+            destination.ReleaseHdc(destinationHdc);
+            if (scaledHbitmap != null)
             {
-                IntPtr zero = new IntPtr(ptr4);
-                bitmap2 = (Bitmap)Image.FromHbitmap(zero);
-                DeleteObject(ptr4);
+                IntPtr handle = new IntPtr(scaledHbitmap);
+                scaled = (Bitmap)Image.FromHbitmap(handle);
+                DeleteObject(scaledHbitmap);
             }
             else
             {
-                bitmap2 = null;
+                scaled = null;
             }
-            return bitmap2;
+            return scaled;
         }
 
         protected virtual void Dispose(bool disposing)
         {
             if (disposing)
             {
-                this.dt();
+                this.DisposeManagedResources();
             }
         }
 
