@@ -286,19 +286,19 @@ namespace PrivoVik.EmailManage.Client
 
 
 
-                if ((object)mime.MainEntity.Subject != null)
+                if (mime.MainEntity.Subject != null)
                 {
                     txtSubject.Text = mime.MainEntity.Subject.Replace("\t", "");
                 }
-                if ((object)mime.MainEntity.From != null)
+                if (mime.MainEntity.From != null)
                 {
                     txtFrom.Text = mime.MainEntity.From.ToAddressListDecodeString();
                 }
-                if ((object)mime.MainEntity.To != null)
+                if (mime.MainEntity.To != null)
                 {
                     txtTo.Text = mime.MainEntity.To.ToAddressListDecodeString();
                 }
-                if ((object)mime.MainEntity.Cc != null)
+                if (mime.MainEntity.Cc != null)
                 {
                     txtCc.Text = mime.MainEntity.Cc.ToAddressListDecodeString();
                     ccVisible = true;
