@@ -524,7 +524,7 @@ namespace PrivoVik.Quotation.Client
         /// InitializeComponent must be the first call, because it creates every control and the
         /// components container. Code that reads a control or binds data has to come after it.
         /// </summary>
-#if false // repeated in FrmQuotationEdit.2.cs (that constructor is built)
+#if false // repeated in FrmQuotationEdit.PropertiesAndInit.cs (that constructor is built)
         public FrmQuotationEdit()
 		{
 			//
