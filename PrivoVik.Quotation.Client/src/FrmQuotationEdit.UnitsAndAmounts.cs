@@ -31,178 +31,178 @@ namespace PrivoVik.Quotation.Client
             // Any unit pair not matched below returns 0, including every SQFT factunit and SQFT
             // targets from M3, T or CAI.
             decimal result = new decimal(0);
-            string text = factunit.ToUpper();
-            string text2 = mainunit.ToUpper();
-            if (text.Equals("/PC") || text.Equals("PC"))
+            string fromUnit = factunit.ToUpper();
+            string toUnit = mainunit.ToUpper();
+            if (fromUnit.Equals("/PC") || fromUnit.Equals("PC"))
             {
-                if (text2.Equals("/PC") || text2.Equals("PC"))
+                if (toUnit.Equals("/PC") || toUnit.Equals("PC"))
                 {
                     result = factprice;
                 }
-                else if (text2.Equals("/M") || text2.Equals("M"))
+                else if (toUnit.Equals("/M") || toUnit.Equals("M"))
                 {
                     result = factprice / lenght * new decimal(1000);
                 }
-                else if (text2.Equals("/M2") || text2.Equals("M2"))
+                else if (toUnit.Equals("/M2") || toUnit.Equals("M2"))
                 {
                     result = factprice / lenght / widht * new decimal(1000000);
                 }
-                else if (text2.Equals("/M3") || text2.Equals("M3"))
+                else if (toUnit.Equals("/M3") || toUnit.Equals("M3"))
                 {
                     result = factprice / lenght / widht / hight * new decimal(1000000000);
                 }
-                else if (text2.Equals("/T") || text2.Equals("T"))
+                else if (toUnit.Equals("/T") || toUnit.Equals("T"))
                 {
                     result = factprice / lenght / widht / hight / densitys * new decimal(1000000000);
                 }
-                else if (text2.Equals("/CAI") || text2.Equals("CAI"))
+                else if (toUnit.Equals("/CAI") || toUnit.Equals("CAI"))
                 {
                     // CAI is counted as 36 per cubic metre, the same factor Compute uses to fill
                     // the cai column.
                     result = factprice / lenght / widht / hight / new decimal(36) * new decimal(1000000000);
                 }
-                else if (text2.Equals("/SQFT") || text2.Equals("SQFT"))
+                else if (toUnit.Equals("/SQFT") || toUnit.Equals("SQFT"))
                 {
                     // 0.09290304 is square metres per square foot, so the per-m2 price becomes a
                     // per-sqft price.
                     result = factprice / lenght / widht * new decimal(1000000) * Convert.ToDecimal(0.09290304);
                 }
             }
-            else if (text.Equals("/M") || text.Equals("M"))
+            else if (fromUnit.Equals("/M") || fromUnit.Equals("M"))
             {
-                if (text2.Equals("/PC") || text2.Equals("PC"))
+                if (toUnit.Equals("/PC") || toUnit.Equals("PC"))
                 {
                     result = factprice * lenght / new decimal(1000);
                 }
-                else if (text2.Equals("/M") || text2.Equals("M"))
+                else if (toUnit.Equals("/M") || toUnit.Equals("M"))
                 {
                     result = factprice;
                 }
-                else if (text2.Equals("/M2") || text2.Equals("M2"))
+                else if (toUnit.Equals("/M2") || toUnit.Equals("M2"))
                 {
                     result = factprice / widht * new decimal(1000);
                 }
-                else if (text2.Equals("/M3") || text2.Equals("M3"))
+                else if (toUnit.Equals("/M3") || toUnit.Equals("M3"))
                 {
                     result = factprice / hight / widht * new decimal(1000000);
                 }
-                else if (text2.Equals("/T") || text2.Equals("T"))
+                else if (toUnit.Equals("/T") || toUnit.Equals("T"))
                 {
                     result = factprice / hight / widht / densitys * new decimal(1000000);
                 }
-                else if (text2.Equals("/CAI") || text2.Equals("CAI"))
+                else if (toUnit.Equals("/CAI") || toUnit.Equals("CAI"))
                 {
                     result = factprice / hight / widht / new decimal(36) * new decimal(1000000);
                 }
             }
-            else if (text.Equals("/M2") || text.Equals("M2"))
+            else if (fromUnit.Equals("/M2") || fromUnit.Equals("M2"))
             {
-                if (text2.Equals("/PC") || text2.Equals("PC"))
+                if (toUnit.Equals("/PC") || toUnit.Equals("PC"))
                 {
                     result = factprice * lenght * widht / new decimal(1000000);
                 }
-                else if (text2.Equals("/M") || text2.Equals("M"))
+                else if (toUnit.Equals("/M") || toUnit.Equals("M"))
                 {
                     result = factprice * widht / new decimal(1000);
                 }
-                else if (text2.Equals("/M2") || text2.Equals("M2"))
+                else if (toUnit.Equals("/M2") || toUnit.Equals("M2"))
                 {
                     result = factprice;
                 }
-                else if (text2.Equals("/M3") || text2.Equals("M3"))
+                else if (toUnit.Equals("/M3") || toUnit.Equals("M3"))
                 {
                     result = factprice / hight * new decimal(1000);
                 }
-                else if (text2.Equals("/T") || text2.Equals("T"))
+                else if (toUnit.Equals("/T") || toUnit.Equals("T"))
                 {
                     result = factprice / hight / densitys * new decimal(1000);
                 }
-                else if (text2.Equals("/CAI") || text2.Equals("CAI"))
+                else if (toUnit.Equals("/CAI") || toUnit.Equals("CAI"))
                 {
                     result = factprice / hight / new decimal(36) * new decimal(1000);
                 }
-                else if (text2.Equals("/SQFT") || text2.Equals("SQFT"))
+                else if (toUnit.Equals("/SQFT") || toUnit.Equals("SQFT"))
                 {
                     result = factprice * Convert.ToDecimal(0.09290304);
                 }
             }
-            else if (text.Equals("/M3") || text.Equals("M3"))
+            else if (fromUnit.Equals("/M3") || fromUnit.Equals("M3"))
             {
-                if (text2.Equals("/PC") || text2.Equals("PC"))
+                if (toUnit.Equals("/PC") || toUnit.Equals("PC"))
                 {
                     result = factprice * hight * widht * lenght / new decimal(1000000000);
                 }
-                else if (text2.Equals("/M") || text2.Equals("M"))
+                else if (toUnit.Equals("/M") || toUnit.Equals("M"))
                 {
                     result = factprice * hight * widht / new decimal(1000000);
                 }
-                else if (text2.Equals("/M2") || text2.Equals("M2"))
+                else if (toUnit.Equals("/M2") || toUnit.Equals("M2"))
                 {
                     result = factprice * hight / new decimal(1000);
                 }
-                else if (text2.Equals("/M3") || text2.Equals("M3"))
+                else if (toUnit.Equals("/M3") || toUnit.Equals("M3"))
                 {
                     result = factprice;
                 }
-                else if (text2.Equals("/T") || text2.Equals("T"))
+                else if (toUnit.Equals("/T") || toUnit.Equals("T"))
                 {
                     result = factprice / densitys;
                 }
-                else if (text2.Equals("/CAI") || text2.Equals("CAI"))
+                else if (toUnit.Equals("/CAI") || toUnit.Equals("CAI"))
                 {
                     result = factprice / new decimal(36);
                 }
             }
-            else if (text.Equals("/T") || text.Equals("T"))
+            else if (fromUnit.Equals("/T") || fromUnit.Equals("T"))
             {
-                if (text2.Equals("/PC") || text2.Equals("PC"))
+                if (toUnit.Equals("/PC") || toUnit.Equals("PC"))
                 {
                     result = factprice * hight * widht * lenght * densitys / new decimal(1000000000);
                 }
-                else if (text2.Equals("/M") || text2.Equals("M"))
+                else if (toUnit.Equals("/M") || toUnit.Equals("M"))
                 {
                     result = factprice * hight * widht * densitys / new decimal(1000000);
                 }
-                else if (text2.Equals("/M2") || text2.Equals("M2"))
+                else if (toUnit.Equals("/M2") || toUnit.Equals("M2"))
                 {
                     result = factprice * hight * densitys / new decimal(1000);
                 }
-                else if (text2.Equals("/M3") || text2.Equals("M3"))
+                else if (toUnit.Equals("/M3") || toUnit.Equals("M3"))
                 {
                     result = factprice * densitys;
                 }
-                else if (text2.Equals("/T") || text2.Equals("T"))
+                else if (toUnit.Equals("/T") || toUnit.Equals("T"))
                 {
                     result = factprice;
                 }
-                else if (text2.Equals("/CAI") || text2.Equals("CAI"))
+                else if (toUnit.Equals("/CAI") || toUnit.Equals("CAI"))
                 {
                     result = factprice / new decimal(36) * densitys;
                 }
             }
-            else if (text.Equals("/CAI") || text.Equals("CAI"))
+            else if (fromUnit.Equals("/CAI") || fromUnit.Equals("CAI"))
             {
-                if (text2.Equals("/PC") || text2.Equals("PC"))
+                if (toUnit.Equals("/PC") || toUnit.Equals("PC"))
                 {
                     result = factprice * hight * widht * lenght * new decimal(36) / new decimal(1000000000);
                 }
-                else if (text2.Equals("/M") || text2.Equals("M"))
+                else if (toUnit.Equals("/M") || toUnit.Equals("M"))
                 {
                     result = factprice * hight * widht * new decimal(36) / new decimal(1000000);
                 }
-                else if (text2.Equals("/M2") || text2.Equals("M2"))
+                else if (toUnit.Equals("/M2") || toUnit.Equals("M2"))
                 {
                     result = factprice * hight * new decimal(36) / new decimal(1000);
                 }
-                else if (text2.Equals("/M3") || text2.Equals("M3"))
+                else if (toUnit.Equals("/M3") || toUnit.Equals("M3"))
                 {
                     result = factprice * new decimal(36);
                 }
-                else if (text2.Equals("/T") || text2.Equals("T"))
+                else if (toUnit.Equals("/T") || toUnit.Equals("T"))
                 {
                     result = factprice * new decimal(36) / densitys;
                 }
-                else if (text2.Equals("/CAI") || text2.Equals("CAI"))
+                else if (toUnit.Equals("/CAI") || toUnit.Equals("CAI"))
                 {
                     result = factprice;
                 }
@@ -216,17 +216,17 @@ namespace PrivoVik.Quotation.Client
         /// </summary>
         private void SumVolume()
         {
-            decimal d = new decimal(0);
-            decimal d2 = new decimal(0);
-            decimal d3 = new decimal(0);
-            decimal d4 = new decimal(0);
-            decimal d5 = new decimal(0);
-            decimal d6 = new decimal(0);
+            decimal totalVolume = new decimal(0);
+            decimal totalNetweight = new decimal(0);
+            decimal totalCai = new decimal(0);
+            decimal totalLength = new decimal(0);
+            decimal totalArea = new decimal(0);
+            decimal totalPcs = new decimal(0);
             for (int i = 0; i < this.grvSkuList.RowCount; i++)
             {
                 if (this.grvSkuList.GetDataRow(i)["volume"].ToString() != "")
                 {
-                    d += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["volume"]);
+                    totalVolume += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["volume"]);
                 }
                 if (this.grvSkuList.GetDataRow(i)["netweight"].ToString() != "")
                 {
@@ -234,58 +234,58 @@ namespace PrivoVik.Quotation.Client
                     // up in one unit.
                     if (this.grvSkuList.GetDataRow(i)["weight_uom"].ToString().ToUpper() == "T")
                     {
-                        d2 += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["netweight"]) * new decimal(1000);
+                        totalNetweight += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["netweight"]) * new decimal(1000);
                     }
                     else
                     {
-                        d2 += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["netweight"]);
+                        totalNetweight += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["netweight"]);
                     }
                 }
                 if (this.grvSkuList.GetDataRow(i)["cai"].ToString() != "")
                 {
-                    d3 += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["cai"]);
+                    totalCai += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["cai"]);
                 }
                 if (this.grvSkuList.GetDataRow(i)["area"].ToString() != "")
                 {
-                    d5 += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["area"]);
+                    totalArea += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["area"]);
                 }
                 if (this.grvSkuList.GetDataRow(i)["length_total"].ToString() != "")
                 {
-                    d4 += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["length_total"]);
+                    totalLength += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["length_total"]);
                 }
                 if (this.grvSkuList.GetDataRow(i)["pc_quantity"].ToString() != "")
                 {
-                    d6 += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["pc_quantity"]);
+                    totalPcs += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["pc_quantity"]);
                 }
             }
             if (this.SkuView2.FocusedRowHandle >= 0)
             {
-                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["volume"] = d;
+                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["volume"] = totalVolume;
                 if (this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["weight_uom"].ToString().ToUpper() == "T")
                 {
                     // Converts the combined total back for a parent in T. Example: child rows of 2
                     // T and 500 give 2500, written as 2.5.
-                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["netweight"] = d2 / new decimal(1000);
+                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["netweight"] = totalNetweight / new decimal(1000);
                 }
                 else
                 {
-                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["netweight"] = d2;
+                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["netweight"] = totalNetweight;
                 }
                 // The parent column is cainum, while the child column is cai.
-                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["cainum"] = d3;
-                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["length_total"] = d4;
-                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["area"] = d5;
-                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["pc_quantity"] = d6;
+                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["cainum"] = totalCai;
+                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["length_total"] = totalLength;
+                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["area"] = totalArea;
+                this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["pc_quantity"] = totalPcs;
                 // With a parent quantity, each total is per parent unit times quantity. Netweight
                 // is multiplied after the unit conversion above.
                 if (this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString() != "")
                 {
-                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["volume"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * d;
-                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["length_total"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * d4;
-                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["cainum"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * d3;
-                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["area"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * d5;
+                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["volume"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * totalVolume;
+                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["length_total"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * totalLength;
+                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["cainum"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * totalCai;
+                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["area"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * totalArea;
                     this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["netweight"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["netweight"]);
-                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["pc_quantity"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * d6;
+                    this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["pc_quantity"] = Convert.ToDecimal(this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle)["quantity"].ToString()) * totalPcs;
                 }
             }
         }
@@ -318,111 +318,111 @@ namespace PrivoVik.Quotation.Client
         {
             if (drw["project_type"].ToString() != "P")
             {
-                decimal num = new decimal(0);
+                decimal quantity = new decimal(0);
                 // With qt.moreuom on, the quantity comes from the column named by more_uom. An
                 // unknown unit or an empty column leaves it at 0.
                 if (CFunctionConfigUtil.CurrentConfig["qt.moreuom", CApp.CurrentSession.OfficeID].ToString() == "T")
                 {
-                    string text = drw["more_uom"].ToString().ToUpper();
-                    if (text == "PC")
+                    string unit = drw["more_uom"].ToString().ToUpper();
+                    if (unit == "PC")
                     {
                         if (drw["pc_quantity"].ToString() != "")
                         {
-                            num = Convert.ToDecimal(drw["pc_quantity"]);
+                            quantity = Convert.ToDecimal(drw["pc_quantity"]);
                         }
                     }
-                    else if (text == "M")
+                    else if (unit == "M")
                     {
                         if (drw["length_total"].ToString() != "")
                         {
-                            num = Convert.ToDecimal(drw["length_total"]);
+                            quantity = Convert.ToDecimal(drw["length_total"]);
                         }
                     }
-                    else if (text == "M2")
+                    else if (unit == "M2")
                     {
                         if (drw["area"].ToString() != "")
                         {
-                            num = Convert.ToDecimal(drw["area"]);
+                            quantity = Convert.ToDecimal(drw["area"]);
                         }
                     }
-                    else if (text == "M3")
+                    else if (unit == "M3")
                     {
                         if (drw["volume"].ToString() != "")
                         {
-                            num = Convert.ToDecimal(drw["volume"]);
+                            quantity = Convert.ToDecimal(drw["volume"]);
                         }
                     }
-                    else if (text == "CAI")
+                    else if (unit == "CAI")
                     {
                         if (drw["cai"].ToString() != "")
                         {
-                            num = Convert.ToDecimal(drw["cai"]);
+                            quantity = Convert.ToDecimal(drw["cai"]);
                         }
                     }
-                    else if (text == "平方英尺")
+                    else if (unit == "平方英尺")
                     {
                         if (drw["Square_feet"].ToString() != "")
                         {
-                            num = Convert.ToDecimal(drw["Square_feet"]);
+                            quantity = Convert.ToDecimal(drw["Square_feet"]);
                         }
                     }
-                    else if (text == "T")
+                    else if (unit == "T")
                     {
                         if (drw["netweight"].ToString() != "")
                         {
-                            num = Convert.ToDecimal(drw["netweight"]);
+                            quantity = Convert.ToDecimal(drw["netweight"]);
                         }
                     }
-                    else if (text == "SET")
+                    else if (unit == "SET")
                     {
-                        num = Convert.ToDecimal((drw["quantity"] == DBNull.Value) ? "0" : drw["quantity"]);
+                        quantity = Convert.ToDecimal((drw["quantity"] == DBNull.Value) ? "0" : drw["quantity"]);
                     }
-                    else if (text == "PAIR")
+                    else if (unit == "PAIR")
                     {
-                        num = Convert.ToDecimal((drw["quantity"] == DBNull.Value) ? "0" : drw["quantity"]);
+                        quantity = Convert.ToDecimal((drw["quantity"] == DBNull.Value) ? "0" : drw["quantity"]);
                     }
                     else
                     {
-                        num = new decimal(0);
+                        quantity = new decimal(0);
                     }
                 }
                 else if (drw["quantity"].ToString() != "" && drw["quantity"].ToString() != "0")
                 {
-                    num = Convert.ToDecimal(drw["quantity"]);
+                    quantity = Convert.ToDecimal(drw["quantity"]);
                 }
                 if (drw["project_type"].ToString() == "S")
                 {
                     // Only S rows recompute amount and cnfamount. subjoin_price is added once per
                     // line, not per unit.
-                    drw["amount"] = num * Convert.ToDecimal((drw["price"] == DBNull.Value) ? "0" : drw["price"]) + Convert.ToDecimal((drw["subjoin_price"] == DBNull.Value) ? "0" : drw["subjoin_price"]);
+                    drw["amount"] = quantity * Convert.ToDecimal((drw["price"] == DBNull.Value) ? "0" : drw["price"]) + Convert.ToDecimal((drw["subjoin_price"] == DBNull.Value) ? "0" : drw["subjoin_price"]);
                 }
                 if (drw["project_type"].ToString() == "S")
                 {
-                    drw["cnfamount"] = num * Convert.ToDecimal((drw["foreign_cnf_price"] == DBNull.Value) ? "0" : drw["foreign_cnf_price"]) + Convert.ToDecimal((drw["subjoin_price"] == DBNull.Value) ? "0" : drw["subjoin_price"]);
+                    drw["cnfamount"] = quantity * Convert.ToDecimal((drw["foreign_cnf_price"] == DBNull.Value) ? "0" : drw["foreign_cnf_price"]) + Convert.ToDecimal((drw["subjoin_price"] == DBNull.Value) ? "0" : drw["subjoin_price"]);
                 }
                 if (CFunctionConfigUtil.CurrentConfig["qt.changemachiningtitle", CApp.CurrentSession.OfficeID].ToString() == "T")
                 {
-                    decimal d = Convert.ToDecimal((drw["amount"] == DBNull.Value) ? "0" : drw["amount"]);
-                    decimal d2 = Convert.ToDecimal((drw["cnfamount"] == DBNull.Value) ? "0" : drw["cnfamount"]);
+                    decimal amount = Convert.ToDecimal((drw["amount"] == DBNull.Value) ? "0" : drw["amount"]);
+                    decimal cnfAmount = Convert.ToDecimal((drw["cnfamount"] == DBNull.Value) ? "0" : drw["cnfamount"]);
                     // Each charge is added only when rate_to_rmb also has a value. The rate itself
                     // is not used here, and the same charge goes into both FOB and CNF amounts.
                     if (drw["Attritionsum"].ToString() != "" && drw["rate_to_rmb"].ToString() != "")
                     {
-                        d += Convert.ToDecimal(drw["Attritionsum"].ToString());
-                        d2 += Convert.ToDecimal(drw["Attritionsum"].ToString());
+                        amount += Convert.ToDecimal(drw["Attritionsum"].ToString());
+                        cnfAmount += Convert.ToDecimal(drw["Attritionsum"].ToString());
                     }
                     if (drw["Dripsum"].ToString() != "" && drw["rate_to_rmb"].ToString() != "")
                     {
-                        d += Convert.ToDecimal(drw["Dripsum"].ToString());
-                        d2 += Convert.ToDecimal(drw["Dripsum"].ToString());
+                        amount += Convert.ToDecimal(drw["Dripsum"].ToString());
+                        cnfAmount += Convert.ToDecimal(drw["Dripsum"].ToString());
                     }
                     if (drw["Slipsum"].ToString() != "" && drw["rate_to_rmb"].ToString() != "")
                     {
-                        d += Convert.ToDecimal(drw["Slipsum"].ToString());
-                        d2 += Convert.ToDecimal(drw["Slipsum"].ToString());
+                        amount += Convert.ToDecimal(drw["Slipsum"].ToString());
+                        cnfAmount += Convert.ToDecimal(drw["Slipsum"].ToString());
                     }
-                    drw["amount"] = d;
-                    drw["cnfamount"] = d2;
+                    drw["amount"] = amount;
+                    drw["cnfamount"] = cnfAmount;
                 }
                 this.ComputeProfitRate(drw);
             }
@@ -443,84 +443,84 @@ namespace PrivoVik.Quotation.Client
                 return;
             }
             DataRow dataRow = this.SkuView2.GetDataRow(this.SkuView2.FocusedRowHandle);
-            decimal d = new decimal(0);
-            decimal d2 = new decimal(0);
-            decimal d3 = new decimal(0);
+            decimal amountTotal = new decimal(0);
+            decimal cnfAmountTotal = new decimal(0);
+            decimal subjoinTotal = new decimal(0);
 
             int i;
             for (i = 0; i < this.grvSkuList.RowCount; i++)
             {
                 if (this.grvSkuList.GetDataRow(i)["amount"].ToString() != "")
                 {
-                    d += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["amount"]);
+                    amountTotal += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["amount"]);
                 }
                 if (this.grvSkuList.GetDataRow(i)["cnfamount"].ToString() != "")
                 {
-                    d2 += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["cnfamount"]);
+                    cnfAmountTotal += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["cnfamount"]);
                 }
                 if (this.grvSkuList.GetDataRow(i)["subjoin_price"].ToString() != "")
                 {
-                    d3 += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["subjoin_price"]);
+                    subjoinTotal += Convert.ToDecimal(this.grvSkuList.GetDataRow(i)["subjoin_price"]);
                 }
             }
-            decimal num4 = new decimal(0);
-            decimal num5 = new decimal(0);
-            dataRow["subjoin_price"] = d3;
-            decimal num6 = new decimal(0);
+            decimal price = new decimal(0);
+            decimal cnfPrice = new decimal(0);
+            dataRow["subjoin_price"] = subjoinTotal;
+            decimal carveCharge = new decimal(0);
             // carvenum is converted with rate_to_rmb, grossed up for rake_off percent and reduced
             // by rebate percent. Example: 700 at rate 7 is 100, with rake_off 20 it becomes 125,
             // and with rebate 10 it becomes 112.5. A zero rate or a rake_off of 100 throws.
             if (dataRow["carvenum"].ToString() != "" && dataRow["rate_to_rmb"].ToString() != "")
             {
-                num6 = Convert.ToDecimal(dataRow["carvenum"]) / Convert.ToDecimal(dataRow["rate_to_rmb"]);
+                carveCharge = Convert.ToDecimal(dataRow["carvenum"]) / Convert.ToDecimal(dataRow["rate_to_rmb"]);
                 if (dataRow["rake_off"].ToString() != "")
                 {
-                    num6 /= new decimal(1) - Convert.ToDecimal(dataRow["rake_off"]) / new decimal(100);
+                    carveCharge /= new decimal(1) - Convert.ToDecimal(dataRow["rake_off"]) / new decimal(100);
                 }
                 if (dataRow["rebate"].ToString() != "")
                 {
-                    num6 *= new decimal(1) - Convert.ToDecimal(dataRow["rebate"]) / new decimal(100);
+                    carveCharge *= new decimal(1) - Convert.ToDecimal(dataRow["rebate"]) / new decimal(100);
                 }
             }
             // A zero child total keeps the price already on the parent, and carvenum is then not
             // added.
-            if (d != new decimal(0))
+            if (amountTotal != new decimal(0))
             {
-                dataRow["price"] = (num4 = d + num6);
+                dataRow["price"] = (price = amountTotal + carveCharge);
             }
             else
             {
-                num4 = Convert.ToDecimal(string.IsNullOrEmpty(dataRow["price"].ToString()) ? ((object)0) : dataRow["price"]);
+                price = Convert.ToDecimal(string.IsNullOrEmpty(dataRow["price"].ToString()) ? ((object)0) : dataRow["price"]);
             }
-            if (d2 != new decimal(0))
+            if (cnfAmountTotal != new decimal(0))
             {
-                dataRow["foreign_cnf_price"] = (num5 = d2 + num6);
+                dataRow["foreign_cnf_price"] = (cnfPrice = cnfAmountTotal + carveCharge);
             }
             else
             {
-                num5 = Convert.ToDecimal(string.IsNullOrEmpty(dataRow["foreign_cnf_price"].ToString()) ? ((object)0) : dataRow["foreign_cnf_price"]);
+                cnfPrice = Convert.ToDecimal(string.IsNullOrEmpty(dataRow["foreign_cnf_price"].ToString()) ? ((object)0) : dataRow["foreign_cnf_price"]);
             }
             // Parent amounts are the per-unit price times the parent quantity. An empty quantity
             // gives 0.
-            decimal num7 = Convert.ToDecimal(string.IsNullOrEmpty(dataRow["quantity"].ToString()) ? ((object)0) : dataRow["quantity"]);
+            decimal quantity = Convert.ToDecimal(string.IsNullOrEmpty(dataRow["quantity"].ToString()) ? ((object)0) : dataRow["quantity"]);
             // FOB AND CNF sets both amounts, CNF sets only cnfamount, and FOB or any other term
             // sets only amount.
             if (luePriceTerm.Text.ToString() == "FOB AND CNF")
             {
-                dataRow["amount"] = num4 * num7;
-                dataRow["cnfamount"] = num5 * num7;
+                dataRow["amount"] = price * quantity;
+                dataRow["cnfamount"] = cnfPrice * quantity;
             }
             else if (luePriceTerm.Text.ToString() == "FOB")
             {
-                dataRow["amount"] = num4 * num7;
+                dataRow["amount"] = price * quantity;
             }
             else if (luePriceTerm.Text.ToString() == "CNF")
             {
-                dataRow["cnfamount"] = num5 * num7;
+                dataRow["cnfamount"] = cnfPrice * quantity;
             }
             else
             {
-                dataRow["amount"] = num4 * num7;
+                dataRow["amount"] = price * quantity;
             }
             dataRow.EndEdit();
             this.SkuView2.RefreshData();
@@ -561,44 +561,44 @@ namespace PrivoVik.Quotation.Client
                 {
                     return;
                 }
-                decimal d;
+                decimal length;
                 // The FL test reads the length text, but the size itself is parsed from lengths. A
                 // size containing FL counts as 1000 mm.
                 if (dr_New["length"].ToString().Contains("FL"))
                 {
-                    d = new decimal(1000);
+                    length = new decimal(1000);
                 }
                 else
                 {
-                    d = Convert.ToDecimal(this.CutSize(dr_New["lengths"].ToString()));
+                    length = Convert.ToDecimal(this.CutSize(dr_New["lengths"].ToString()));
                 }
-                decimal d2;
+                decimal width;
                 if (dr_New["width"].ToString().Contains("FL"))
                 {
-                    d2 = new decimal(1000);
+                    width = new decimal(1000);
                 }
                 else
                 {
-                    d2 = Convert.ToDecimal(this.CutSize(dr_New["widths"].ToString()));
+                    width = Convert.ToDecimal(this.CutSize(dr_New["widths"].ToString()));
                 }
                 // Line totals scale by pc_quantity. Example: 2000 x 1000 x 50 with 3 pieces gives
                 // length_total 6, area 6, volume 0.3 and cai 10.8.
-                dr_New["length_total"] = d / new decimal(1000) * Convert.ToDecimal(dr_New["pc_quantity"]);
-                dr_New["area"] = d * d2 / new decimal(1000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
+                dr_New["length_total"] = length / new decimal(1000) * Convert.ToDecimal(dr_New["pc_quantity"]);
+                dr_New["area"] = length * width / new decimal(1000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
                 // Square_feet is derived from area just written, so it must stay after the area
                 // line. Example: 6 m2 / 0.09290304 is about 64.58.
                 dr_New["Square_feet"] = Convert.ToDecimal(dr_New["area"]) / Convert.ToDecimal(0.09290304);
-                decimal d3;
+                decimal height;
                 if (dr_New["height"].ToString().Contains("FL"))
                 {
-                    d3 = new decimal(1000);
+                    height = new decimal(1000);
                 }
                 else
                 {
-                    d3 = Convert.ToDecimal(this.CutSize(dr_New["heights"].ToString()));
+                    height = Convert.ToDecimal(this.CutSize(dr_New["heights"].ToString()));
                 }
-                dr_New["cai"] = d * d2 * d3 / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]) * new decimal(36);
-                dr_New["volume"] = d * d2 * d3 / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
+                dr_New["cai"] = length * width * height / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]) * new decimal(36);
+                dr_New["volume"] = length * width * height / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
                 if (dr_New["densitys"].ToString() != "")
                 {
                     dr_New["netweight"] = Convert.ToDecimal(dr_New["volume"]) * Convert.ToDecimal(dr_New["densitys"]);
@@ -660,43 +660,43 @@ namespace PrivoVik.Quotation.Client
                 {
                     return;
                 }
-                decimal num;
+                decimal length;
                 if (dr_New["length"].ToString().Contains("FL"))
                 {
-                    num = new decimal(1000);
+                    length = new decimal(1000);
                 }
                 else
                 {
-                    num = Convert.ToDecimal(this.CutSize(dr_New["lengths"].ToString()));
+                    length = Convert.ToDecimal(this.CutSize(dr_New["lengths"].ToString()));
                 }
-                decimal d;
+                decimal width;
                 if (dr_New["width"].ToString().Contains("FL"))
                 {
-                    d = new decimal(1000);
+                    width = new decimal(1000);
                 }
                 else
                 {
-                    d = Convert.ToDecimal(this.CutSize(dr_New["widths"].ToString()));
+                    width = Convert.ToDecimal(this.CutSize(dr_New["widths"].ToString()));
                 }
                 // Inverse of Compute when length_total is edited: pieces are derived from it.
                 // Example: 6 m total at 1500 mm gives 4 pieces. Amounts and parent totals are not
                 // refreshed here.
-                dr_New["pc_quantity"] = Convert.ToDecimal(dr_New["length_total"]) / num * new decimal(1000);
-                dr_New["area"] = num * d / new decimal(1000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
+                dr_New["pc_quantity"] = Convert.ToDecimal(dr_New["length_total"]) / length * new decimal(1000);
+                dr_New["area"] = length * width / new decimal(1000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
                 dr_New["Square_feet"] = Convert.ToDecimal(dr_New["area"]) / Convert.ToDecimal(0.09290304);
 
-                decimal num2;
+                decimal height;
                 if (dr_New["height"].ToString().Contains("FL"))
                 {
-                    num2 = new decimal(1000);
+                    height = new decimal(1000);
                 }
                 else
                 {
-                    num2 = Convert.ToDecimal(this.CutSize(dr_New["heights"].ToString()));
+                    height = Convert.ToDecimal(this.CutSize(dr_New["heights"].ToString()));
                 }
 
-                dr_New["volume"] = num * d * num2 / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
-                dr_New["cai"] = num * d * num2 / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]) * new decimal(36);
+                dr_New["volume"] = length * width * height / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
+                dr_New["cai"] = length * width * height / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]) * new decimal(36);
                 // An empty densitys throws here after volume and cai are already set. The catch
                 // keeps those values.
                 dr_New["netweight"] = Convert.ToDecimal(dr_New["volume"]) * Convert.ToDecimal(dr_New["densitys"]);
@@ -715,40 +715,40 @@ namespace PrivoVik.Quotation.Client
                 {
                     return;
                 }
-                decimal num;
+                decimal length;
                 if (dr_New["length"].ToString().Contains("FL"))
                 {
-                    num = new decimal(1000);
+                    length = new decimal(1000);
                 }
                 else
                 {
-                    num = Convert.ToDecimal(this.CutSize(dr_New["lengths"].ToString()));
+                    length = Convert.ToDecimal(this.CutSize(dr_New["lengths"].ToString()));
                 }
-                decimal d;
+                decimal width;
                 if (dr_New["width"].ToString().Contains("FL"))
                 {
-                    d = new decimal(1000);
+                    width = new decimal(1000);
                 }
                 else
                 {
-                    d = Convert.ToDecimal(this.CutSize(dr_New["widths"].ToString()));
+                    width = Convert.ToDecimal(this.CutSize(dr_New["widths"].ToString()));
                 }
                 // Inverse of Compute when area is edited. Example: 3 m2 at 1000 x 1500 mm gives 2
                 // pieces. Amounts and parent totals are not refreshed here.
-                dr_New["pc_quantity"] = Convert.ToDecimal(dr_New["area"]) / num / d * new decimal(1000000);
-                dr_New["length_total"] = num / new decimal(1000) * Convert.ToDecimal(dr_New["pc_quantity"]);
+                dr_New["pc_quantity"] = Convert.ToDecimal(dr_New["area"]) / length / width * new decimal(1000000);
+                dr_New["length_total"] = length / new decimal(1000) * Convert.ToDecimal(dr_New["pc_quantity"]);
                 dr_New["Square_feet"] = Convert.ToDecimal(dr_New["area"]) / Convert.ToDecimal(0.09290304);
-                decimal num2;
+                decimal height;
                 if (dr_New["height"].ToString().Contains("FL"))
                 {
-                    num2 = new decimal(1000);
+                    height = new decimal(1000);
                 }
                 else
                 {
-                    num2 = Convert.ToDecimal(this.CutSize(dr_New["heights"].ToString()));
+                    height = Convert.ToDecimal(this.CutSize(dr_New["heights"].ToString()));
                 }
-                dr_New["volume"] = num * d * num2 / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
-                dr_New["cai"] = num * d * num2 / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]) * new decimal(36);
+                dr_New["volume"] = length * width * height / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]);
+                dr_New["cai"] = length * width * height / new decimal(1000000000) * Convert.ToDecimal(dr_New["pc_quantity"]) * new decimal(36);
                 dr_New["netweight"] = Convert.ToDecimal(dr_New["volume"]) * Convert.ToDecimal(dr_New["densitys"]);
                 this.ComputeWeight(dr_New);
                 dr_New.EndEdit();
