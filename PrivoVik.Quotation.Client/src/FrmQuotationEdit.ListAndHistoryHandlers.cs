@@ -561,7 +561,7 @@ namespace PrivoVik.Quotation.Client
 
         private void btnaddtosku_Click(object sender, EventArgs e)
         {
-            bool ss = false;
+            bool missingName = false;
             this.EndEdit();
             if (grvSkuList.FocusedRowHandle < 0) return;
             int[] temps = grvSkuList.GetSelectedRows();
@@ -578,16 +578,16 @@ namespace PrivoVik.Quotation.Client
                     {
                         if (materials.Trim() == "" || skuname.Trim() == "")
                         {
-                            ss = true;
+                            missingName = true;
                             break;
                         }
                     }
 
                 }
-                if (ss == false)
+                if (missingName == false)
                 {
-                    string str = "";
-                    bool flag = false;
+                    string existingSkus = "";
+                    bool skuAdded = false;
                     for (int i = temps.Length - 1; i >= 0; i--)
                     {
                         DataRow drw = grvSkuList.GetDataRow(temps[i]);
@@ -607,11 +607,11 @@ namespace PrivoVik.Quotation.Client
                             // product.
                             if (ds != null && ds.Tables["bs_sku"].Rows.Count > 0)
                             {
-                                str = str + "产品:" + materials + "-" + skuname + "\r\n";
+                                existingSkus = existingSkus + "产品:" + materials + "-" + skuname + "\r\n";
                             }
                             else
                             {
-                                flag = true;
+                                skuAdded = true;
                                 DataRow drbsku = SkuSet.Tables["bs_sku"].NewRow();
                                 drbsku.BeginEdit();
                                 // sku_logo and sku_id share one new id, and the picture row below
@@ -666,15 +666,15 @@ namespace PrivoVik.Quotation.Client
                             }
                         }
                     }
-                    if (str.ToString() != "")
+                    if (existingSkus != "")
                     {
-                        str = str + "已存在.\r\n";
+                        existingSkus = existingSkus + "已存在.\r\n";
                     }
                     // The list of already-existing products is shown only when at least one new
                     // product was saved. Otherwise only the nothing-to-write-back message appears.
-                    if (flag)
+                    if (skuAdded)
                     {
-                        CMsgUtil.ShowMessage(str + "回填完毕!");
+                        CMsgUtil.ShowMessage(existingSkus + "回填完毕!");
                     }
                     else
                     {

@@ -729,14 +729,14 @@ namespace PrivoVik.Quotation.Client
                 // Trailing zeros count, so 12.3400 becomes 12.4 while 12.34 is returned unchanged.
                 if (CutNum.ToString().Substring(CutNum.ToString().IndexOf(".") + 1).Length > 2)
                 {
-                    string num = CutNum.ToString().Substring(0, CutNum.ToString().IndexOf(".") + 3);
-                    if (Convert.ToInt32(num.Substring(num.Length - 1, 1)) > 0)
+                    string truncated = CutNum.ToString().Substring(0, CutNum.ToString().IndexOf(".") + 3);
+                    if (Convert.ToInt32(truncated.Substring(truncated.Length - 1, 1)) > 0)
                     {
-                        return Convert.ToDecimal(num.Substring(0, num.IndexOf(".") + 2)) + Convert.ToDecimal(0.1);
+                        return Convert.ToDecimal(truncated.Substring(0, truncated.IndexOf(".") + 2)) + Convert.ToDecimal(0.1);
                     }
                     else
                     {
-                        return Convert.ToDecimal(num.Substring(0, num.IndexOf(".") + 2));
+                        return Convert.ToDecimal(truncated.Substring(0, truncated.IndexOf(".") + 2));
                     }
                 }
                 else { return CutNum; }

@@ -298,7 +298,7 @@ namespace PrivoVik.Quotation.Client
                 }
                 string strFilter = "";
                 DataRow _drwSkuHistory;
-                object obj;
+                object lastPrice;
                 //循环报价输入行
                 foreach (DataRow drw in dsQuotation.Tables["qt_sku"].Rows)
                 {
@@ -343,16 +343,16 @@ namespace PrivoVik.Quotation.Client
                         DataSet _dsSkuHistoryInfo = bizQpOperator.SearchSkuAll(strFilter);
                         if (_dsSkuHistoryInfo != null && _dsSkuHistoryInfo.Tables.Count > 0)
                         {
-                            obj = 0;
+                            lastPrice = 0;
                             //上次询价
                             if (_dsSkuHistoryInfo.Tables[0].Rows.Count > 0)
                             {
                                 _drwSkuHistory = _dsSkuHistoryInfo.Tables[0].Rows[0];
-                                obj = _drwSkuHistory["qpprice"];
+                                lastPrice = _drwSkuHistory["qpprice"];
                                 // DBNull and a blank value both give "" from ToString. A found row
                                 // with no price therefore stores 0, while no row at all stores
                                 // DBNull.
-                                drw["last_qp_price"] = Convert.ToDecimal(string.IsNullOrEmpty(obj.ToString()) ? 0 : obj);
+                                drw["last_qp_price"] = Convert.ToDecimal(string.IsNullOrEmpty(lastPrice.ToString()) ? 0 : lastPrice);
                                 drw["last_qp_uom"] = _drwSkuHistory["fac_uom"];
                             }
                             else
@@ -364,8 +364,8 @@ namespace PrivoVik.Quotation.Client
                             if (_dsSkuHistoryInfo.Tables[1].Rows.Count > 0)
                             {
                                 _drwSkuHistory = _dsSkuHistoryInfo.Tables[1].Rows[0];
-                                obj = _drwSkuHistory["poprice"];
-                                drw["last_po_price"] = Convert.ToDecimal(string.IsNullOrEmpty(obj.ToString()) ? 0 : obj);
+                                lastPrice = _drwSkuHistory["poprice"];
+                                drw["last_po_price"] = Convert.ToDecimal(string.IsNullOrEmpty(lastPrice.ToString()) ? 0 : lastPrice);
                                 drw["last_po_uom"] = _drwSkuHistory["fac_uom"];
                             }
                             else
@@ -377,8 +377,8 @@ namespace PrivoVik.Quotation.Client
                             if (_dsSkuHistoryInfo.Tables[2].Rows.Count > 0)
                             {
                                 _drwSkuHistory = _dsSkuHistoryInfo.Tables[2].Rows[0];
-                                obj = _drwSkuHistory["qtprice"];
-                                drw["last_qt_price"] = Convert.ToDecimal(string.IsNullOrEmpty(obj.ToString()) ? 0 : obj);
+                                lastPrice = _drwSkuHistory["qtprice"];
+                                drw["last_qt_price"] = Convert.ToDecimal(string.IsNullOrEmpty(lastPrice.ToString()) ? 0 : lastPrice);
                             }
                             else
                             {
@@ -388,8 +388,8 @@ namespace PrivoVik.Quotation.Client
                             if (_dsSkuHistoryInfo.Tables[3].Rows.Count > 0)
                             {
                                 _drwSkuHistory = _dsSkuHistoryInfo.Tables[3].Rows[0];
-                                obj = _drwSkuHistory["soprice"];
-                                drw["last_so_price"] = Convert.ToDecimal(string.IsNullOrEmpty(obj.ToString()) ? 0 : obj);
+                                lastPrice = _drwSkuHistory["soprice"];
+                                drw["last_so_price"] = Convert.ToDecimal(string.IsNullOrEmpty(lastPrice.ToString()) ? 0 : lastPrice);
                             }
                             else
                             {
@@ -399,8 +399,8 @@ namespace PrivoVik.Quotation.Client
                             if (_dsSkuHistoryInfo.Tables[4].Rows.Count > 0)
                             {
                                 _drwSkuHistory = _dsSkuHistoryInfo.Tables[4].Rows[0];
-                                obj = _drwSkuHistory["qtprice"];
-                                drw["last_market_qt_price"] = Convert.ToDecimal(string.IsNullOrEmpty(obj.ToString()) ? 0 : obj);
+                                lastPrice = _drwSkuHistory["qtprice"];
+                                drw["last_market_qt_price"] = Convert.ToDecimal(string.IsNullOrEmpty(lastPrice.ToString()) ? 0 : lastPrice);
                             }
                             else
                             {
@@ -410,8 +410,8 @@ namespace PrivoVik.Quotation.Client
                             if (_dsSkuHistoryInfo.Tables[5].Rows.Count > 0)
                             {
                                 _drwSkuHistory = _dsSkuHistoryInfo.Tables[5].Rows[0];
-                                obj = _drwSkuHistory["soprice"];
-                                drw["last_market_so_price"] = Convert.ToDecimal(string.IsNullOrEmpty(obj.ToString()) ? 0 : obj);
+                                lastPrice = _drwSkuHistory["soprice"];
+                                drw["last_market_so_price"] = Convert.ToDecimal(string.IsNullOrEmpty(lastPrice.ToString()) ? 0 : lastPrice);
                             }
                             else
                             {
