@@ -121,11 +121,11 @@ namespace PrivoVik.Quotation.Client
         private IBizBase m_bizQtOperator;
         private FrmQuotationHistoryFilter m_frmFilter;
         private CDsQtSku m_dsQuotation;
-        private bool flag1;
+        private bool workerDone;
         private CGridDBClick grdDBC;
         private string _filter;
         private DataSet ds;
-        private bool flag = true;
+        private bool searchAll = true;
 
         public FrmQuotationHistory()
         {
@@ -1567,16 +1567,16 @@ namespace PrivoVik.Quotation.Client
         {
             // A new search always starts from the first page, whatever page was showing.
             this.pgcSCM.PageIndex = 1;
-            // flag picks the server query: false uses SearchQuotationHistory and true uses
+            // searchAll picks the server query: false uses SearchQuotationHistory and true uses
             // SearchQuotationHistory2. It starts as true.
-            if (!this.flag)
+            if (!this.searchAll)
             {
-                this.flag = false;
+                this.searchAll = false;
                 this._SearchData(this.ParamString);
             }
             else
             {
-                this.flag = true;
+                this.searchAll = true;
                 this._SearchData2(this.ParamString);
             }
         }
@@ -1618,7 +1618,7 @@ namespace PrivoVik.Quotation.Client
             {
                 this.ds.Clear();
             }
-            if (!this.flag)
+            if (!this.searchAll)
             {
                 this.ds = this.bizSsOperator.SearchQuotationHistory(filter);
             }
@@ -1631,7 +1631,7 @@ namespace PrivoVik.Quotation.Client
                 this.ds.Tables[0].TableName = "qt_sku";
                 // The grid is rebound here unless the background worker (never started by this form)
                 // is running; its completion handler binds then.
-                if (this.flag1 || !this.backgroundWorker1.IsBusy)
+                if (this.workerDone || !this.backgroundWorker1.IsBusy)
                 {
                     this.grdList.DataSource = this.ds.Tables[0];
                 }
@@ -1678,7 +1678,7 @@ namespace PrivoVik.Quotation.Client
             if (this.ds != null)
             {
                 this.ds.Tables[0].TableName = "qt_sku";
-                if (this.flag1)
+                if (this.workerDone)
                 {
                     this.grdList.DataSource = this.ds.Tables[0];
                 }
@@ -1912,7 +1912,7 @@ namespace PrivoVik.Quotation.Client
 
         private void pgcSCM_SearchClick()
         {
-            if (!this.flag)
+            if (!this.searchAll)
             {
                 this._SearchData(this._filter);
             }
@@ -1939,7 +1939,7 @@ namespace PrivoVik.Quotation.Client
 
         private void btnSearchAll_Click(object sender, EventArgs e)
         {
-            this.flag = true;
+            this.searchAll = true;
             // After ClearFilter, the only criterion that can still hold a value is the entry user
             // that ParamString forces.
             this.ClearFilter();
@@ -1948,7 +1948,7 @@ namespace PrivoVik.Quotation.Client
 
         private void btnSearchNew_Click(object sender, EventArgs e)
         {
-            this.flag = false;
+            this.searchAll = false;
             this.ClearFilter();
             // This works like btnSearchAll_Click but switches SearchData and the pager's search to
             // SearchQuotationHistory.
@@ -1963,7 +1963,7 @@ namespace PrivoVik.Quotation.Client
             }
             // Any earlier wait dialog is closed first so that only one is open at a time.
             CCltUtil.waitForm = new WaitDialogForm("系统读取中,请稍等...");
-            if (!this.flag)
+            if (!this.searchAll)
             {
                 this._SearchData(this._filter);
             }
@@ -1981,14 +1981,14 @@ namespace PrivoVik.Quotation.Client
         {
             try
             {
-                // The grid is rebound only once the worker has finished. Setting flag1 lets later
+                // The grid is rebound only once the worker has finished. Setting workerDone lets later
                 // _SearchData calls bind their result directly. Errors here are swallowed.
                 if (!this.backgroundWorker1.IsBusy)
                 {
                     this.grdList.DataSource = null;
                     this.grdList.DataSource = this.ds.Tables[0];
                     this.grvList.BestFitColumns();
-                    this.flag1 = true;
+                    this.workerDone = true;
                 }
             }
             catch
