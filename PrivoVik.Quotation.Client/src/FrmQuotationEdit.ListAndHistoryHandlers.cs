@@ -356,7 +356,7 @@ namespace PrivoVik.Quotation.Client
                     rmb = System.Convert.ToDecimal(drwCurrentQuotation["rate_to_rmb"].ToString());
                 }
                 bool f = false;
-                foreach (DataRow dr in (((DataSet)dsQuotation).Tables["qt_sku"].Rows))
+                foreach (DataRow dr in dsQuotation.Tables["qt_sku"].Rows)
                 {
                     if (dr.RowState != DataRowState.Deleted)
                     {
@@ -379,7 +379,7 @@ namespace PrivoVik.Quotation.Client
                 }
                 // The whole-quotation forecast is the row whose qt_sku_id equals the quotation's
                 // qt_id. Only the first match is updated.
-                DataRow[] dc = ((DataSet)dsQuotation).Tables["qt_forecast"].Select("qt_sku_id = '" + drwCurrentQuotation["qt_id"].ToString() + "'");
+                DataRow[] dc = dsQuotation.Tables["qt_forecast"].Select("qt_sku_id = '" + drwCurrentQuotation["qt_id"].ToString() + "'");
                 if (dc.Length > 0)
                 {
                     if (dc[0]["charge"].ToString() != "")
@@ -407,7 +407,7 @@ namespace PrivoVik.Quotation.Client
                 }
                 else
                 {
-                    DataRow dr = ((DataSet)dsQuotation).Tables["qt_forecast"].NewRow();
+                    DataRow dr = dsQuotation.Tables["qt_forecast"].NewRow();
                     // Rmb_rate and Benchmark_Profit are only written when the row is created.
                     // Recalculating later leaves them as they were.
                     dr["qt_id"] = dr["qt_sku_id"] = drwCurrentQuotation["qt_id"];
@@ -432,7 +432,7 @@ namespace PrivoVik.Quotation.Client
                     dr["sku_index"] = 0;
                     dr["mark"] = "整单预测";
                     dr.EndEdit();
-                    ((DataSet)dsQuotation).Tables["qt_forecast"].Rows.Add(dr);
+                    dsQuotation.Tables["qt_forecast"].Rows.Add(dr);
                 }
             }
             FrmForecast frm = new FrmForecast();

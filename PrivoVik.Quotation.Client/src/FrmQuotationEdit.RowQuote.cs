@@ -41,7 +41,7 @@ namespace PrivoVik.Quotation.Client
             decCnfFreight = decFobFreight = 0;
             decSize1 = decSize2 = decSize3 = decDensity = decExchangeRate = decOceanShipping = decWorkCharge = decFactoryPrice = decFreight = decProfit = decAttrition = decDrip = decSlip = 0;
             string oum, strSizeOum;
-            oum = dr["main_uom"].ToString().ToString();
+            oum = dr["main_uom"].ToString();
             strSizeOum = dr["size_uom"].ToString();
             // A size marked FL is priced as 1000 mm, which the /1000 below turns into 1 m. CutSize
             // cannot parse "FL", so whenever this test fails the value column must hold a number,
