@@ -25,7 +25,7 @@ namespace PrivoVik.Shipping.Client
     public partial class frmShippingEdit : frmBase
     {
         #region 属性
-#if SHIP_EDIT_TWIN // repeats FrmshippingEdit.4.cs; that copy is built
+#if SHIP_EDIT_TWIN // repeats frmShippingEdit.PropertiesAndInit.cs; that copy is built
         
         /// <summary>
         /// 数据集-出货头表区域
