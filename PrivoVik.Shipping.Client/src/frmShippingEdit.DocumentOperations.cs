@@ -403,19 +403,19 @@ namespace PrivoVik.Shipping.Client
                     string shipRowState = string.Empty;
 
 
-                    DataRow dr1 = DsSmShipHeader.Tables["sm_ship_detail"].Rows[0];
+                    DataRow detailRow = DsSmShipHeader.Tables["sm_ship_detail"].Rows[0];
 
 
                     string tempWeight = "";
                     bool weightFlag = true;
                     //重量&体积
-                    dr1["weight"] = 0;
+                    detailRow["weight"] = 0;
 
-                    dr1["gross_weight"] = 0;
+                    detailRow["gross_weight"] = 0;
 
                     lkpweightuom.EditValue = null;
-                    dr1["size"] = 0;
-                    dr1["total_blgs"] = 0;
+                    detailRow["size"] = 0;
+                    detailRow["total_blgs"] = 0;
                     foreach (DataRow dr in DvList.Table.Rows)
                     {
                         if (dr.RowState != DataRowState.Deleted)
@@ -426,28 +426,28 @@ namespace PrivoVik.Shipping.Client
                             }
                             if (!string.IsNullOrEmpty(dr["number_ark"].ToString()))
                             {
-                                if (string.IsNullOrEmpty(dr1["total_blgs"].ToString()))
+                                if (string.IsNullOrEmpty(detailRow["total_blgs"].ToString()))
                                 {
-                                    dr1["total_blgs"] = Convert.ToDecimal(dr["number_ark"].ToString());
+                                    detailRow["total_blgs"] = Convert.ToDecimal(dr["number_ark"].ToString());
                                 }
                                 else
                                 {
-                                    dr1["total_blgs"] = Convert.ToDecimal(dr1["total_blgs"]) + Convert.ToDecimal(dr["number_ark"].ToString());
+                                    detailRow["total_blgs"] = Convert.ToDecimal(detailRow["total_blgs"]) + Convert.ToDecimal(dr["number_ark"].ToString());
                                 }
                             }
                             if (!string.IsNullOrEmpty(dr["volume"].ToString()))
                             {
-                                if (string.IsNullOrEmpty(dr1["size"].ToString()))
+                                if (string.IsNullOrEmpty(detailRow["size"].ToString()))
                                 {
-                                    dr1["size"] = Convert.ToDecimal(dr["volume"].ToString());
+                                    detailRow["size"] = Convert.ToDecimal(dr["volume"].ToString());
                                 }
                                 else
                                 {
-                                    dr1["size"] = Convert.ToDecimal(dr1["size"]) + Convert.ToDecimal(dr["volume"].ToString());
+                                    detailRow["size"] = Convert.ToDecimal(detailRow["size"]) + Convert.ToDecimal(dr["volume"].ToString());
                                 }
                                 // Any row with a volume sets the volume unit to "stere". Volumes
                                 // are added with no check of units.
-                                dr1["size_uom"] = "stere";
+                                detailRow["size_uom"] = "stere";
                             }
                             if (!string.IsNullOrEmpty(dr["weight"].ToString()))
                             {
@@ -461,16 +461,16 @@ namespace PrivoVik.Shipping.Client
                                 }
                                 if (weightFlag)
                                 {
-                                    dr1["weight"] = Convert.ToDecimal(dr1["weight"]) + Convert.ToDecimal(dr["weight"].ToString());
-                                    dr1["weight_uom"] = dr["weight_uom"].ToString();
+                                    detailRow["weight"] = Convert.ToDecimal(detailRow["weight"]) + Convert.ToDecimal(dr["weight"].ToString());
+                                    detailRow["weight_uom"] = dr["weight_uom"].ToString();
                                     tempWeight = dr["weight_uom"].ToString();
-                                    dr1["gross_weight"] = Convert.ToDecimal(dr1["gross_weight"]) + Convert.ToDecimal(dr["gross_weight"]==DBNull.Value?0:dr["gross_weight"]);
+                                    detailRow["gross_weight"] = Convert.ToDecimal(detailRow["gross_weight"]) + Convert.ToDecimal(dr["gross_weight"]==DBNull.Value?0:dr["gross_weight"]);
                                 }
                                 else
                                 {
                                     tempWeight = "重量单位不一样，不能合计！";
-                                    dr1["weight"] = 0;
-                                    dr1["weight_uom"] = "";
+                                    detailRow["weight"] = 0;
+                                    detailRow["weight_uom"] = "";
                                 }
                             }
                             // The header takes the lowest ship_state of the counted rows, e.g.

@@ -517,10 +517,10 @@ namespace PrivoVik.Shipping.Client
                 case "cust_id":
                     // The customer id is read back from drwCurrentShip. A null result or a result
                     // with no tables or rows changes nothing.
-                    DataSet ds2 = this.bizCust.SelectById(drwCurrentShip["cust_id"]);
-                    if (ds2 != null && ds2.Tables.Count > 0 && ds2.Tables[0].Rows.Count>0)
+                    DataSet dsCust = this.bizCust.SelectById(drwCurrentShip["cust_id"]);
+                    if (dsCust != null && dsCust.Tables.Count > 0 && dsCust.Tables[0].Rows.Count>0)
                     {
-                        DataRow row = ds2.Tables[0].Rows[0];
+                        DataRow row = dsCust.Tables[0].Rows[0];
                         // Consignee and notify party get the same customer name, address, fax and
                         // tel. Each chained assignment writes both columns.
                         drwCurrentShip["notice_name"] =drwCurrentShip["consignee_name"] = row["cust_name"];

@@ -23,30 +23,30 @@ namespace PrivoVik.Shipping.Client
                     // only sets weight and derives nothing else.
                     case "quantity":
                     {
-                        string str = e.Row["quantity_uom"].ToString();
-                        if (!(str == "PC"))
+                        string quantityUom = e.Row["quantity_uom"].ToString();
+                        if (!(quantityUom == "PC"))
                         {
-                            if (str == "M")
+                            if (quantityUom == "M")
                             {
                                 e.Row["length_total"] = e.Row["quantity"];
                                 this.LengthTotal(e.Row);
                             }
-                            else if (str == "M2")
+                            else if (quantityUom == "M2")
                             {
                                 e.Row["area"] = e.Row["quantity"];
                                 this.Area(e.Row);
                             }
-                            else if (str == "M3")
+                            else if (quantityUom == "M3")
                             {
                                 e.Row["volume"] = e.Row["quantity"];
                                 this.Volume(e.Row);
                             }
-                            else if (str == "CAI")
+                            else if (quantityUom == "CAI")
                             {
                                 e.Row["cai"] = e.Row["quantity"];
                                 this.Cai(e.Row);
                             }
-                            else if (str == "T")
+                            else if (quantityUom == "T")
                             {
                                 e.Row["weight"] = e.Row["quantity"];
                             }
@@ -151,10 +151,10 @@ namespace PrivoVik.Shipping.Client
                     // seed it and the measures derived from it.
                     case "quantity_uom":
                     {
-                        string str3 = e.Row["quantity_uom"].ToString();
-                        if (!(str3 == "PC"))
+                        string quantityUom = e.Row["quantity_uom"].ToString();
+                        if (!(quantityUom == "PC"))
                         {
-                            if (str3 == "M")
+                            if (quantityUom == "M")
                             {
                                 if (e.Row["length_total"].ToString() != "")
                                 {
@@ -166,7 +166,7 @@ namespace PrivoVik.Shipping.Client
                                     this.LengthTotal(e.Row);
                                 }
                             }
-                            else if (str3 == "M2")
+                            else if (quantityUom == "M2")
                             {
                                 if (e.Row["area"].ToString() != "")
                                 {
@@ -178,7 +178,7 @@ namespace PrivoVik.Shipping.Client
                                     this.Area(e.Row);
                                 }
                             }
-                            else if (str3 == "M3")
+                            else if (quantityUom == "M3")
                             {
                                 if (e.Row["volume"].ToString() != "")
                                 {
@@ -190,7 +190,7 @@ namespace PrivoVik.Shipping.Client
                                     this.Volume(e.Row);
                                 }
                             }
-                            else if ((str3 == "CAI") || (str3 == "才"))
+                            else if ((quantityUom == "CAI") || (quantityUom == "才"))
                             {
                                 if (e.Row["cai"].ToString() != "")
                                 {
@@ -202,7 +202,7 @@ namespace PrivoVik.Shipping.Client
                                     this.Cai(e.Row);
                                 }
                             }
-                            else if (str3 == "T")
+                            else if (quantityUom == "T")
                             {
                                 if (e.Row["weight"].ToString() != "")
                                 {
@@ -409,24 +409,24 @@ namespace PrivoVik.Shipping.Client
                     case "bmsum":
                     case "bm_uom":
                     {
-                        string str4 = e.Row["bm_uom"].ToString();
+                        string bmUom = e.Row["bm_uom"].ToString();
                         if ((e.Row["bmsum"].ToString() != "") && (e.Row["bm_uom"].ToString() != ""))
                         {
-                            if (!(str4 == "PC"))
+                            if (!(bmUom == "PC"))
                             {
-                                if (str4 == "M")
+                                if (bmUom == "M")
                                 {
                                     e.Row["bmprice"] = Convert.ToDecimal(e.Row["bmsum"]) * Convert.ToDecimal(e.Row["length_total"]);
                                 }
-                                else if (str4 == "M2")
+                                else if (bmUom == "M2")
                                 {
                                     e.Row["bmprice"] = Convert.ToDecimal(e.Row["bmsum"]) * Convert.ToDecimal(e.Row["area"]);
                                 }
-                                else if (str4 == "M3")
+                                else if (bmUom == "M3")
                                 {
                                     e.Row["bmprice"] = Convert.ToDecimal(e.Row["bmsum"]) * Convert.ToDecimal(e.Row["volume"]);
                                 }
-                                else if (str4 == "CAI")
+                                else if (bmUom == "CAI")
                                 {
                                     e.Row["bmprice"] = Convert.ToDecimal(e.Row["bmsum"]) * Convert.ToDecimal(e.Row["cai"]);
                                 }
@@ -576,7 +576,7 @@ namespace PrivoVik.Shipping.Client
         /// </summary>
         private string ChangeSize(string Size, string oum)
         {
-            string str3;
+            string result;
             if (Size == "")
             {
                 return "";
@@ -628,32 +628,32 @@ namespace PrivoVik.Shipping.Client
                 if (Size.IndexOf("-") >= 0)
                 {
                     char[] separator = new char[] { '-' };
-                    string[] strArray = Size.Split(separator);
-                    string str2 = "";
-                    for (int i = 0; i < strArray.Length; i++)
+                    string[] bounds = Size.Split(separator);
+                    string converted = "";
+                    for (int i = 0; i < bounds.Length; i++)
                     {
                         if (oum == "INCH")
                         {
-                            str2 = str2 + Convert.ToString(Convert.ToDouble(strArray[i]) * 25.4) + "-";
+                            converted = converted + Convert.ToString(Convert.ToDouble(bounds[i]) * 25.4) + "-";
                         }
                         else if (oum == "M")
                         {
-                            str2 = str2 + Convert.ToString(Convert.ToDouble(strArray[i]) * 1000.0) + "-";
+                            converted = converted + Convert.ToString(Convert.ToDouble(bounds[i]) * 1000.0) + "-";
                         }
                         else if (oum == "CM")
                         {
-                            str2 = str2 + Convert.ToString(Convert.ToDouble(strArray[i]) * 10.0) + "-";
+                            converted = converted + Convert.ToString(Convert.ToDouble(bounds[i]) * 10.0) + "-";
                         }
                         else if (oum == "FOOT")
                         {
-                            str2 = str2 + Convert.ToString(Convert.ToDouble(strArray[i]) * 304.8) + "-";
+                            converted = converted + Convert.ToString(Convert.ToDouble(bounds[i]) * 304.8) + "-";
                         }
                         else
                         {
-                            str2 = str2 + Convert.ToString(Convert.ToDouble(strArray[i])) + "-";
+                            converted = converted + Convert.ToString(Convert.ToDouble(bounds[i])) + "-";
                         }
                     }
-                    return str2.Substring(0, str2.LastIndexOf("-"));
+                    return converted.Substring(0, converted.LastIndexOf("-"));
                 }
                 if (oum == "INCH")
                 {
@@ -674,76 +674,76 @@ namespace PrivoVik.Shipping.Client
                 }
                 // A plain size in MM or an unknown unit is returned exactly as typed, without
                 // being parsed.
-                str3 = Size;
+                result = Size;
             }
             catch
             {
                 CMsgUtil.ShowError("您输入的尺寸格式有误，请关闭输入法后重新输入！例如(普通100或100up，范围请输入100-200，自由长请输入FL)", new object[0]);
                 return "";
             }
-            return str3;
+            return result;
         }
 
         private void ComputeRowAmount(DataRow drCurrent)
         {
-            decimal num = 0M;
+            decimal basis = 0M;
             // With qt.moreuom set to "T" for this office, the basis is the measure named by
             // more_uom. Any other setting uses quantity. An unknown more_uom or an empty measure
             // leaves the basis at 0, so amount becomes subjoin_amount alone.
             if (CFunctionConfigUtil.CurrentConfig["qt.moreuom", CApp.CurrentSession.OfficeID].ToString() == "T")
             {
-                string str = drCurrent["more_uom"].ToString();
-                if (str == "PC")
+                string moreUom = drCurrent["more_uom"].ToString();
+                if (moreUom == "PC")
                 {
                     if (drCurrent["pcs"].ToString() != "")
                     {
-                        num = Convert.ToDecimal(drCurrent["pcs"]);
+                        basis = Convert.ToDecimal(drCurrent["pcs"]);
                     }
                 }
-                else if (str == "M")
+                else if (moreUom == "M")
                 {
                     if (drCurrent["length_total"].ToString() != "")
                     {
-                        num = Convert.ToDecimal(drCurrent["length_total"]);
+                        basis = Convert.ToDecimal(drCurrent["length_total"]);
                     }
                 }
-                else if (str == "M2")
+                else if (moreUom == "M2")
                 {
                     if (drCurrent["area"].ToString() != "")
                     {
-                        num = Convert.ToDecimal(drCurrent["area"]);
+                        basis = Convert.ToDecimal(drCurrent["area"]);
                     }
                 }
-                else if (str == "M3")
+                else if (moreUom == "M3")
                 {
                     if (drCurrent["volume"].ToString() != "")
                     {
-                        num = Convert.ToDecimal(drCurrent["volume"]);
+                        basis = Convert.ToDecimal(drCurrent["volume"]);
                     }
                 }
-                else if ((str == "CAI") || (str == "才"))
+                else if ((moreUom == "CAI") || (moreUom == "才"))
                 {
                     if (drCurrent["cai"].ToString() != "")
                     {
-                        num = Convert.ToDecimal(drCurrent["cai"]);
+                        basis = Convert.ToDecimal(drCurrent["cai"]);
                     }
                 }
-                else if ((str == "T") && (drCurrent["weight"].ToString() != ""))
+                else if ((moreUom == "T") && (drCurrent["weight"].ToString() != ""))
                 {
-                    num = Convert.ToDecimal(drCurrent["weight"]);
+                    basis = Convert.ToDecimal(drCurrent["weight"]);
                 }
             }
             else if (drCurrent["quantity"].ToString() != "")
             {
-                num = Convert.ToDecimal(drCurrent["quantity"]);
+                basis = Convert.ToDecimal(drCurrent["quantity"]);
             }
             // amount is price times the basis, plus subjoin_amount, where an empty subjoin_amount
             // counts as 0. Example: price 10, basis 3, subjoin 5 gives 35. With price empty and
             // fewer than two parts filled, amount keeps its old value.
             if (drCurrent["price"].ToString() != "")
             {
-                decimal num2 = drCurrent["subjoin_amount"] == DBNull.Value ? 0M : Convert.ToDecimal(drCurrent["subjoin_amount"]);
-                drCurrent["amount"] = (Convert.ToDecimal(drCurrent["price"]) * num) + num2;
+                decimal subjoinAmount = drCurrent["subjoin_amount"] == DBNull.Value ? 0M : Convert.ToDecimal(drCurrent["subjoin_amount"]);
+                drCurrent["amount"] = (Convert.ToDecimal(drCurrent["price"]) * basis) + subjoinAmount;
             }
             // The sum of the parts replaces the price-based amount only when at least two of
             // Attritionsum, bmprice and pc_price_sum are filled. Dripsum and Slipsum are added
@@ -751,29 +751,29 @@ namespace PrivoVik.Shipping.Client
             // Dripsum 2 and subjoin_amount 5 give 17, whatever price times quantity was.
             if (((drCurrent["Attritionsum"].ToString() != "") && (drCurrent["bmprice"].ToString() != "")) || (((drCurrent["Attritionsum"].ToString() != "") && (drCurrent["pc_price_sum"].ToString() != "")) || ((drCurrent["bmprice"].ToString() != "") && (drCurrent["pc_price_sum"].ToString() != ""))))
             {
-                decimal num3 = 0M;
+                decimal partsSum = 0M;
                 if (drCurrent["Attritionsum"].ToString() != "")
                 {
-                    num3 += Convert.ToDecimal(drCurrent["Attritionsum"].ToString());
+                    partsSum += Convert.ToDecimal(drCurrent["Attritionsum"].ToString());
                 }
                 if (drCurrent["Dripsum"].ToString() != "")
                 {
-                    num3 += Convert.ToDecimal(drCurrent["Dripsum"].ToString());
+                    partsSum += Convert.ToDecimal(drCurrent["Dripsum"].ToString());
                 }
                 if (drCurrent["Slipsum"].ToString() != "")
                 {
-                    num3 += Convert.ToDecimal(drCurrent["Slipsum"].ToString());
+                    partsSum += Convert.ToDecimal(drCurrent["Slipsum"].ToString());
                 }
                 if (drCurrent["bmprice"].ToString() != "")
                 {
-                    num3 += Convert.ToDecimal(drCurrent["bmprice"].ToString());
+                    partsSum += Convert.ToDecimal(drCurrent["bmprice"].ToString());
                 }
                 if (drCurrent["pc_price_sum"].ToString() != "")
                 {
-                    num3 += Convert.ToDecimal(drCurrent["pc_price_sum"].ToString());
+                    partsSum += Convert.ToDecimal(drCurrent["pc_price_sum"].ToString());
                 }
-                decimal num4 = drCurrent["subjoin_amount"] == DBNull.Value ? 0M : Convert.ToDecimal(drCurrent["subjoin_amount"]);
-                drCurrent["amount"] = num3 + num4;
+                decimal subjoinAmount = drCurrent["subjoin_amount"] == DBNull.Value ? 0M : Convert.ToDecimal(drCurrent["subjoin_amount"]);
+                drCurrent["amount"] = partsSum + subjoinAmount;
             }
             drCurrent.EndEdit();
         }
@@ -784,33 +784,33 @@ namespace PrivoVik.Shipping.Client
         /// </summary>
         private void ComputeRow(DataRow e)
         {
-            string str = e["quantity_uom"].ToString();
-            if (str == "PC")
+            string quantityUom = e["quantity_uom"].ToString();
+            if (quantityUom == "PC")
             {
                 e["pcs"] = e["quantity"];
                 this.Quantity(e);
             }
-            else if (str == "M")
+            else if (quantityUom == "M")
             {
                 e["length_total"] = e["quantity"];
                 this.LengthTotal(e);
             }
-            else if (str == "M2")
+            else if (quantityUom == "M2")
             {
                 e["area"] = e["quantity"];
                 this.Area(e);
             }
-            else if (str == "M3")
+            else if (quantityUom == "M3")
             {
                 e["volume"] = e["quantity"];
                 this.Volume(e);
             }
-            else if (str == "CAI")
+            else if (quantityUom == "CAI")
             {
                 e["cai"] = e["quantity"];
                 this.Cai(e);
             }
-            else if (str == "T")
+            else if (quantityUom == "T")
             {
                 e["weight"] = e["quantity"];
             }
@@ -821,9 +821,9 @@ namespace PrivoVik.Shipping.Client
         {
             try
             {
-                decimal num2;
-                decimal num3;
-                string str = drCurrent["length_uom"].ToString();
+                decimal lengthMm;
+                decimal widthMm;
+                string lengthUom = drCurrent["length_uom"].ToString();
                 // Without both length and width nothing is derived, and the row keeps its old
                 // totals.
                 if ((drCurrent["length"].ToString() == "") || (drCurrent["width"].ToString() == ""))
@@ -833,59 +833,59 @@ namespace PrivoVik.Shipping.Client
                 // A free-length (FL) size is priced as 1000 mm.
                 if (drCurrent["length"].ToString().Contains("FL"))
                 {
-                    num2 = 1000M;
+                    lengthMm = 1000M;
                 }
                 else
                 {
-                    num2 = Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["length"].ToString(), str)));
+                    lengthMm = Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["length"].ToString(), lengthUom)));
                 }
                 if (drCurrent["width"].ToString().Contains("FL"))
                 {
-                    num3 = 1000M;
+                    widthMm = 1000M;
                 }
                 else
                 {
-                    num3 = Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["width"].ToString(), str)));
+                    widthMm = Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["width"].ToString(), lengthUom)));
                 }
                 // Sizes are in millimetres, so dividing by 1000, 1e6 and 1e9 gives metres, square
                 // metres and cubic metres. Example: 2000 x 100 x 50 mm and 10 pcs give
                 // length_total 20, area 2, volume 0.1 and cai 3.6. An empty pcs throws here, so
                 // nothing is written.
-                drCurrent["length_total"] = (num2 / 1000M) * Convert.ToDecimal(drCurrent["pcs"]);
-                drCurrent["area"] = ((num2 * num3) / 1000000M) * Convert.ToDecimal(drCurrent["pcs"]);
-                decimal num = !drCurrent["height"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["height"].ToString(), str))) : 1000M;
+                drCurrent["length_total"] = (lengthMm / 1000M) * Convert.ToDecimal(drCurrent["pcs"]);
+                drCurrent["area"] = ((lengthMm * widthMm) / 1000000M) * Convert.ToDecimal(drCurrent["pcs"]);
+                decimal heightMm = !drCurrent["height"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["height"].ToString(), lengthUom))) : 1000M;
                 // cai is always 36 times volume. The cai and volume edit cases use the same
                 // factor.
-                drCurrent["cai"] = (((num2 * num3) * num) / 1000000000M) * Convert.ToDecimal(drCurrent["pcs"]) * 36M;
-                drCurrent["volume"] = (((num2 * num3) * num) / 1000000000M) * Convert.ToDecimal(drCurrent["pcs"]);
+                drCurrent["cai"] = (((lengthMm * widthMm) * heightMm) / 1000000000M) * Convert.ToDecimal(drCurrent["pcs"]) * 36M;
+                drCurrent["volume"] = (((lengthMm * widthMm) * heightMm) / 1000000000M) * Convert.ToDecimal(drCurrent["pcs"]);
                 if (drCurrent["density"].ToString() != "")
                 {
                     drCurrent["weight"] = Convert.ToDecimal(drCurrent["volume"]) * Convert.ToDecimal(drCurrent["density"]);
                 }
                 // quantity is refreshed from the measure named by quantity_uom before the
                 // surcharge formulas run, because CheckGd takes quantity as an input.
-                string str2 = drCurrent["quantity_uom"].ToString();
-                if (str2 == "PC")
+                string quantityUom = drCurrent["quantity_uom"].ToString();
+                if (quantityUom == "PC")
                 {
                     drCurrent["quantity"] = drCurrent["pcs"];
                 }
-                else if (str2 == "M")
+                else if (quantityUom == "M")
                 {
                     drCurrent["quantity"] = drCurrent["length_total"];
                 }
-                else if (str2 == "M2")
+                else if (quantityUom == "M2")
                 {
                     drCurrent["quantity"] = drCurrent["area"];
                 }
-                else if (str2 == "M3")
+                else if (quantityUom == "M3")
                 {
                     drCurrent["quantity"] = drCurrent["volume"];
                 }
-                else if ((str2 == "CAI") || (str2 == "才"))
+                else if ((quantityUom == "CAI") || (quantityUom == "才"))
                 {
                     drCurrent["quantity"] = drCurrent["cai"];
                 }
-                else if (str2 == "T")
+                else if (quantityUom == "T")
                 {
                     drCurrent["quantity"] = drCurrent["weight"];
                 }
@@ -944,15 +944,15 @@ namespace PrivoVik.Shipping.Client
                 // This reads the stored millimetre columns lengths, widths and heights, not the
                 // raw sizes. Those must already have been filled by the length, width and height
                 // edits. An FL size counts as 1000 mm.
-                decimal num2 = !drCurrent["length"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(drCurrent["lengths"].ToString())) : 1000M;
-                decimal num3 = !drCurrent["width"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(drCurrent["widths"].ToString())) : 1000M;
-                decimal num = !drCurrent["height"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(drCurrent["heights"].ToString())) : 1000M;
+                decimal lengthMm = !drCurrent["length"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(drCurrent["lengths"].ToString())) : 1000M;
+                decimal widthMm = !drCurrent["width"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(drCurrent["widths"].ToString())) : 1000M;
+                decimal heightMm = !drCurrent["height"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(drCurrent["heights"].ToString())) : 1000M;
                 // This derives pieces back from cai, using millimetre sizes. Example: cai 3.6 at
                 // 2000 x 100 x 50 mm: 3.6 / 36 / 10,000,000 x 1e9 = 10 pieces. A zero dimension
                 // throws and is swallowed before anything is written.
-                drCurrent["pcs"] = (Convert.ToDecimal(drCurrent["cai"]) / 36M / num2 / num3 / num) * 1000000000M;
-                drCurrent["length_total"] = (num2 / 1000M) * Convert.ToDecimal(drCurrent["pcs"]);
-                drCurrent["area"] = ((num2 * num3) / 1000000M) * Convert.ToDecimal(drCurrent["pcs"]);
+                drCurrent["pcs"] = (Convert.ToDecimal(drCurrent["cai"]) / 36M / lengthMm / widthMm / heightMm) * 1000000000M;
+                drCurrent["length_total"] = (lengthMm / 1000M) * Convert.ToDecimal(drCurrent["pcs"]);
+                drCurrent["area"] = ((lengthMm * widthMm) / 1000000M) * Convert.ToDecimal(drCurrent["pcs"]);
                 drCurrent["volume"] = (Convert.ToDecimal(drCurrent["cai"]) / 36M);
                 // An empty density throws here. pcs, length_total, area and volume are already
                 // written by then, but weight is not and EndEdit is skipped.

@@ -592,10 +592,10 @@ namespace PrivoVik.Shipping.Client
                         // The receivable request is a list of key|value pairs, each ending in ';',
                         // so semicolons inside so_no become commas. For example, so_no "A;B" and
                         // ship no "S1" give "so_no|A,B;ship_header_no|S1;operate_type|addship;".
-                        string str = "so_no|" + drwCurrentShip["so_no"].ToString().Replace(";", ",") + ";ship_header_no|" + drwCurrentShip["ship_header_no"] +
+                        string request = "so_no|" + drwCurrentShip["so_no"].ToString().Replace(";", ",") + ";ship_header_no|" + drwCurrentShip["ship_header_no"] +
                         ";operate_type|addship;";
 
-                        bizHeader.GenerateAccountRec(str);
+                        bizHeader.GenerateAccountRec(request);
                     }
                     
                     CMsgUtil.ShowMessage("审核成功");
@@ -639,10 +639,10 @@ namespace PrivoVik.Shipping.Client
                     {
                         // Same request format as for audit, with operate_type delship instead of
                         // addship.
-                        string str = "so_no|" + drwCurrentShip["so_no"].ToString().Replace(";", ",") + ";ship_header_no|" + drwCurrentShip["ship_header_no"] +
+                        string request = "so_no|" + drwCurrentShip["so_no"].ToString().Replace(";", ",") + ";ship_header_no|" + drwCurrentShip["ship_header_no"] +
                         ";operate_type|delship;";
 
-                        bizHeader.GenerateAccountRec(str);
+                        bizHeader.GenerateAccountRec(request);
                     }
 
                     CMsgUtil.ShowMessage("撤销审核成功");
