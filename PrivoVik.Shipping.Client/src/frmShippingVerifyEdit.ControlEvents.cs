@@ -38,11 +38,11 @@ namespace PrivoVik.Shipping.Client
         /// </summary>
         private void GenSkuIndex()
         {
-            int num = 0;
+            int index = 0;
             foreach (DataRow row in this.DsSmShipVerifyHeader.Tables["sm_ship_verify_detail"].Select("project_type='S'"))
             {
-                num++;
-                row["sku_index"] = num;
+                index++;
+                row["sku_index"] = index;
             }
         }
 
@@ -271,10 +271,10 @@ namespace PrivoVik.Shipping.Client
                 }
                 // Rows are only marked deleted here. Their cost rows go with them, and the server
                 // sees the deletes on the next save.
-                foreach (DataRow row2 in rowArray)
+                foreach (DataRow detailRow in rowArray)
                 {
-                    this.DeleteSkuCost(row2);
-                    row2.Delete();
+                    this.DeleteSkuCost(detailRow);
+                    detailRow.Delete();
                 }
             }
         }
@@ -318,14 +318,14 @@ namespace PrivoVik.Shipping.Client
             this.FrmVerifyUserSelect.name = "跟单验货员";
             this.FrmVerifyUserSelect.frmname = "跟单验货员列表";
             this.FrmVerifyUserSelect.usertype = "A";
-            string str2 = "";
+            string userNames = "";
             if ((this.FrmVerifyUserSelect.ShowDialog() == DialogResult.OK) && (this.drwCurrentSmVerify != null))
             {
                 foreach (DataRow row in this.FrmVerifyUserSelect.drwsSo)
                 {
-                    str2 = str2 + row["username"].ToString() + ";";
+                    userNames = userNames + row["username"].ToString() + ";";
                 }
-                this.btnSignerName.Text = str2;
+                this.btnSignerName.Text = userNames;
             }
         }
 
@@ -334,14 +334,14 @@ namespace PrivoVik.Shipping.Client
             this.FrmVerifyUserSelect.name = "单证员";
             this.FrmVerifyUserSelect.frmname = "单证员列表";
             this.FrmVerifyUserSelect.usertype = "B";
-            string str2 = "";
+            string userNames = "";
             if ((this.FrmVerifyUserSelect.ShowDialog() == DialogResult.OK) && (this.drwCurrentSmVerify != null))
             {
                 foreach (DataRow row in this.FrmVerifyUserSelect.drwsSo)
                 {
-                    str2 = str2 + row["username"].ToString() + ";";
+                    userNames = userNames + row["username"].ToString() + ";";
                 }
-                this.btndocmen1.Text = str2;
+                this.btndocmen1.Text = userNames;
             }
         }
 
@@ -589,14 +589,14 @@ namespace PrivoVik.Shipping.Client
             this.FrmVerifyUserSelect.name = "质检小组";
             this.FrmVerifyUserSelect.frmname = "质检小组列表";
             this.FrmVerifyUserSelect.usertype = "verify Group";
-            string str2 = "";
+            string userNames = "";
             if ((this.FrmVerifyUserSelect.ShowDialog() == DialogResult.OK) && (this.drwCurrentSmVerify != null))
             {
                 foreach (DataRow row in this.FrmVerifyUserSelect.drwsSo)
                 {
-                    str2 = str2 + row["username"].ToString() + ";";
+                    userNames = userNames + row["username"].ToString() + ";";
                 }
-                this.txtgroupname.Text = str2;
+                this.txtgroupname.Text = userNames;
             }
         }
 

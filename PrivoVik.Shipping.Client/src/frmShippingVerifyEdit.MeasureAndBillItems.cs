@@ -489,40 +489,40 @@ namespace PrivoVik.Shipping.Client
                     // in INCH gives 101.6-203.2.
                     if (Size.IndexOf("-") >= 0)
                     {
-                        char[] s = { '-' };
-                        string[] ss = Size.Split(s);
-                        string str = "";
-                        for (int i = 0; i < ss.Length; i++)
+                        char[] separator = { '-' };
+                        string[] bounds = Size.Split(separator);
+                        string converted = "";
+                        for (int i = 0; i < bounds.Length; i++)
                         {
                             if (oum == "INCH")
                             {
-                                str = str + (Convert.ToString(Convert.ToDouble(ss[i]) * 25.4) + "-");
+                                converted = converted + (Convert.ToString(Convert.ToDouble(bounds[i]) * 25.4) + "-");
                             }
                             else if (oum == "M")
                             {
-                                str = str + (Convert.ToString(Convert.ToDouble(ss[i]) * 1000.0) + "-");
+                                converted = converted + (Convert.ToString(Convert.ToDouble(bounds[i]) * 1000.0) + "-");
                             }
                             else if (oum == "CM")
                             {
-                                str = str + (Convert.ToString(Convert.ToDouble(ss[i]) * 10.0) + "-");
+                                converted = converted + (Convert.ToString(Convert.ToDouble(bounds[i]) * 10.0) + "-");
                             }
                             else if (oum == "FOOT")
                             {
-                                str = str + (Convert.ToString(Convert.ToDouble(ss[i]) * 304.8) + "-");
+                                converted = converted + (Convert.ToString(Convert.ToDouble(bounds[i]) * 304.8) + "-");
 
                             }
                             else if (oum == "CHI")
                             {
-                                str = str + (Convert.ToString(Convert.ToDouble(ss[i]) * 333.33) + "-");
+                                converted = converted + (Convert.ToString(Convert.ToDouble(bounds[i]) * 333.33) + "-");
                             }
                             else
                             {
                                 // MM and any other unit keep each number of the range as it is.
-                                str = str + (Convert.ToString(Convert.ToDouble(ss[i])) + "-");
+                                converted = converted + (Convert.ToString(Convert.ToDouble(bounds[i])) + "-");
                             }
                         }
                         // This removes the "-" added after the last part.
-                        return str.Substring(0, str.LastIndexOf("-"));
+                        return converted.Substring(0, converted.LastIndexOf("-"));
                     }
                     else
                     {
@@ -790,29 +790,28 @@ namespace PrivoVik.Shipping.Client
         /// <returns></returns>
         private string SizeUnit(DataRow dr, string falg)
         {
-            string str1 = "";
+            string unit = "";
             // For document type "A" the unit comes from lengths_unit for L and W and from
             // heights_unit for H; other flags give an empty string. Other document types always
             // use length_uom.
             if (drwCurrentSmVerify["document_type"].ToString() == "A")
             {
-                string str2;
-                switch ((str2 = falg.ToUpper()))
+                switch (falg.ToUpper())
                 {
                     case "L":
                     case "W":
-                        str1 = dr["lengths_unit"].ToString();
+                        unit = dr["lengths_unit"].ToString();
                         break;
                     case "H":
-                        str1 = dr["heights_unit"].ToString();
+                        unit = dr["heights_unit"].ToString();
                         break;
                 }
             }
             else
             {
-                str1 = dr["length_uom"].ToString();
+                unit = dr["length_uom"].ToString();
             }
-            return str1;
+            return unit;
         }
 
 
