@@ -548,21 +548,21 @@ namespace PrivoVik.Shipping.Client
             {
                 sTitle = dr["project_title"].ToString();
                 sProid = dr["project_id"].ToString();
-                foreach (DataRow dr1 in dtSku.Rows)
+                foreach (DataRow skuRow in dtSku.Rows)
                 {
-                    sProJectid = dr1["project_id"].ToString();
+                    sProJectid = skuRow["project_id"].ToString();
                     if (sProJectid == sProid)
                     {
-                        if (!dr1.Table.Columns.Contains("project_title"))
+                        if (!skuRow.Table.Columns.Contains("project_title"))
                         {
                             DataColumn dc = new DataColumn("project_title");
                             dc.DataType = typeof(string);
                             dc.DefaultValue = sTitle;
-                            dr1.Table.Columns.Add(dc);
+                            skuRow.Table.Columns.Add(dc);
                         }
                         else
                         {
-                            dr1["project_title"] = sTitle;
+                            skuRow["project_title"] = sTitle;
                         }
                     }
                 }

@@ -1793,10 +1793,10 @@ namespace PrivoVik.Shipping.Client
                 {
                     DsSmShipVerifyHeader.Merge(ds);
                 }
-                DataSet ds2 = ObjShipVerifyDetail.SelectByField("shipment_id", alUnconfirmIds[i].ToString());
-                if (ds2 != null && ds2.Tables.Count > 0)
+                DataSet dsDetail = ObjShipVerifyDetail.SelectByField("shipment_id", alUnconfirmIds[i].ToString());
+                if (dsDetail != null && dsDetail.Tables.Count > 0)
                 {
-                    DsSmShipVerifyHeader.Merge(ds2);
+                    DsSmShipVerifyHeader.Merge(dsDetail);
                 }
                 // 跟单订单+SKU
                 DataTable dt = DsSmShipVerifyHeader.Tables["sm_ship_verify_detail"].Clone();
@@ -2195,10 +2195,10 @@ namespace PrivoVik.Shipping.Client
                 {
                     DsSmShipVerifyHeader.Merge(ds);
                 }
-                DataSet ds2 = ObjShipVerifyDetail.SelectByField("shipment_id", alselectIds[i].ToString());
-                if (ds2 != null && ds2.Tables.Count > 0)
+                DataSet dsDetail = ObjShipVerifyDetail.SelectByField("shipment_id", alselectIds[i].ToString());
+                if (dsDetail != null && dsDetail.Tables.Count > 0)
                 {
-                    DsSmShipVerifyHeader.Merge(ds2);
+                    DsSmShipVerifyHeader.Merge(dsDetail);
                 }
                 if (DsSmShipVerifyHeader.Tables[0].Rows.Count > 0)
                 {
@@ -2253,10 +2253,10 @@ namespace PrivoVik.Shipping.Client
                 {
                     DsSmShipVerifyHeader.Merge(ds);
                 }
-                DataSet ds2 = ObjShipVerifyDetail.SelectByField("shipment_id", alselectIds[i].ToString());
-                if (ds2 != null && ds2.Tables.Count > 0)
+                DataSet dsDetail = ObjShipVerifyDetail.SelectByField("shipment_id", alselectIds[i].ToString());
+                if (dsDetail != null && dsDetail.Tables.Count > 0)
                 {
-                    DsSmShipVerifyHeader.Merge(ds2);
+                    DsSmShipVerifyHeader.Merge(dsDetail);
                 }
                 if (DsSmShipVerifyHeader.Tables[0].Rows.Count > 0)
                 {
@@ -2305,10 +2305,10 @@ namespace PrivoVik.Shipping.Client
                 {
                     DsSmShipVerifyHeader.Merge(ds);
                 }
-                DataSet ds2 = ObjShipVerifyDetail.SelectByField("shipment_id", alselectIds[i].ToString());
-                if (ds2 != null && ds2.Tables.Count > 0)
+                DataSet dsDetail = ObjShipVerifyDetail.SelectByField("shipment_id", alselectIds[i].ToString());
+                if (dsDetail != null && dsDetail.Tables.Count > 0)
                 {
-                    DsSmShipVerifyHeader.Merge(ds2);
+                    DsSmShipVerifyHeader.Merge(dsDetail);
                 }
                 if (DsSmShipVerifyHeader.Tables[0].Rows.Count > 0)
                 {
@@ -2361,10 +2361,10 @@ namespace PrivoVik.Shipping.Client
                 {
                     DsSmShipVerifyHeader.Merge(ds);
                 }
-                DataSet ds2 = ObjShipVerifyDetail.SelectByField("shipment_id", alselectIds[i].ToString());
-                if (ds2 != null && ds2.Tables.Count > 0)
+                DataSet dsDetail = ObjShipVerifyDetail.SelectByField("shipment_id", alselectIds[i].ToString());
+                if (dsDetail != null && dsDetail.Tables.Count > 0)
                 {
-                    DsSmShipVerifyHeader.Merge(ds2);
+                    DsSmShipVerifyHeader.Merge(dsDetail);
                 }
                 if (DsSmShipVerifyHeader.Tables[0].Rows.Count > 0)
                 {
@@ -2420,12 +2420,12 @@ namespace PrivoVik.Shipping.Client
             DataTable dt = ds.Tables[0].Copy();
             DataView dv = dt.DefaultView;
             dv.RowFilter = "Selected=True";
-            DataTable dt1 = dv.ToTable();
+            DataTable dtSelected = dv.ToTable();
             if (dlgSave.ShowDialog() == DialogResult.OK)
             {
                 // The export writes whatever the grid shows, so the grid is pointed at the ticked
                 // rows for the export and bound back to the header table afterwards.
-                grdShipList.DataSource = dt1;
+                grdShipList.DataSource = dtSelected;
                 grdShipList.ExportToExcelOld(dlgSave.FileName);
                 grdShipList.DataSource = ds.Tables["sm_ship_verify_header"];
             }
@@ -2479,9 +2479,9 @@ namespace PrivoVik.Shipping.Client
             DataRow[] rows = ds.Tables["sm_ship_verify_header"].Select("shipment_id='" + ship_id + "'");
             if (rows.Length > 0)
             {
-                string str = "action=new;sono=" + rows[0]["so_no"].ToString();
+                string args = "action=new;sono=" + rows[0]["so_no"].ToString();
                 // The new shipment form receives the sales order number of the ticked row.
-                MainFrom.AddForm(new frmShippingEditNew(), str, true);
+                MainFrom.AddForm(new frmShippingEditNew(), args, true);
             }
         }
         #endregion
