@@ -189,7 +189,7 @@ namespace PrivoVik.Shipping.Client
         {
             #region
 
-            int iRowHandle = CExceptionUtil.BeginException();
+            int exceptionId = CExceptionUtil.BeginException();
             try
             {
                 // Any pending edits of the current claim are offered for saving first. Choosing
@@ -213,12 +213,12 @@ namespace PrivoVik.Shipping.Client
 
                 CanEdit = true;
                 RefreshControlState();
-                CExceptionUtil.EndException(iRowHandle);
+                CExceptionUtil.EndException(exceptionId);
 
             }
             catch (Exception e)
             {
-                CExceptionUtil.ShowError(iRowHandle, e);
+                CExceptionUtil.ShowError(exceptionId, e);
             }
 
             #endregion
@@ -375,7 +375,7 @@ namespace PrivoVik.Shipping.Client
                     }
                 }
 
-                int iRowHandle = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     ObjSmClaim.Update(this.DsSmClaimHeader.GetChanges());
@@ -383,14 +383,14 @@ namespace PrivoVik.Shipping.Client
                     // After the server delete the form is left empty, and AcceptChanges discards
                     // the deleted-row markers.
                     DsSmClaimHeader.AcceptChanges();
-                    CExceptionUtil.EndException(iRowHandle);
+                    CExceptionUtil.EndException(exceptionId);
                     CMsgUtil.ShowMessage("删除成功");
                     CanEdit = false;
                     RefreshControlState();
                 }
                 catch (Exception e)
                 {
-                    CExceptionUtil.ShowError(iRowHandle, e);
+                    CExceptionUtil.ShowError(exceptionId, e);
                 }
             }
 

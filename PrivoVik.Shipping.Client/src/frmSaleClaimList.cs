@@ -332,7 +332,7 @@ namespace PrivoVik.Shipping.Client
                     // Ids are joined with ';', e.g. 5 and 9 give "5;9".
                     strConfirmIds += (strConfirmIds == "" ? "" : ";") + alUnconfirmIds[i].ToString();
                 }
-                int dh = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     // Rows are re-read from the server, and only those whose id is in the list are
@@ -362,14 +362,14 @@ namespace PrivoVik.Shipping.Client
                         alUnconfirmIds.Clear();
                         // EndException runs only on the success path; a failure is reported
                         // through ShowError with the same handle.
-                        CExceptionUtil.EndException(dh);
+                        CExceptionUtil.EndException(exceptionId);
                         CMsgUtil.ShowMessage("审核成功");
                         
                     }
                 }
                 catch (Exception ex)
                 {
-                    CExceptionUtil.ShowError(dh, ex);
+                    CExceptionUtil.ShowError(exceptionId, ex);
                 }
             }
             else
@@ -386,7 +386,7 @@ namespace PrivoVik.Shipping.Client
                 {
                     strConfirmIds += (strConfirmIds == "" ? "" : ";") + alConfirmIds[i].ToString();
                 }
-                int dh = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     DataSet ds = BizClaimList.SelectById(strConfirmIds);
@@ -408,14 +408,14 @@ namespace PrivoVik.Shipping.Client
                         ds.AcceptChanges();
                         alUnconfirmIds.AddRange(alConfirmIds);
                         alConfirmIds.Clear();
-                        CExceptionUtil.EndException(dh);
+                        CExceptionUtil.EndException(exceptionId);
                         CMsgUtil.ShowMessage("撤销审核成功");
                         
                     }
                 }
                 catch (Exception ex)
                 {
-                   CExceptionUtil.ShowError (dh,ex);
+                   CExceptionUtil.ShowError (exceptionId,ex);
                 }
             }
             // Always reloads the current page, even after a failure, which also clears both id

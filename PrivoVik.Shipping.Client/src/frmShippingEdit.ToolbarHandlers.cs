@@ -175,7 +175,7 @@ namespace PrivoVik.Shipping.Client
 
             this.grvBill.PostEditor();
 
-            int eid = CExceptionUtil.BeginException();
+            int exceptionId = CExceptionUtil.BeginException();
 
             try
             {
@@ -349,11 +349,11 @@ namespace PrivoVik.Shipping.Client
                 CanEdit = true;
 
                 Refresh();
-                CExceptionUtil.EndException(eid);
+                CExceptionUtil.EndException(exceptionId);
             }
             catch (Exception _ExceptionErr)
             {
-                CExceptionUtil.ShowError(eid, _ExceptionErr);
+                CExceptionUtil.ShowError(exceptionId, _ExceptionErr);
             }
             finally
             {

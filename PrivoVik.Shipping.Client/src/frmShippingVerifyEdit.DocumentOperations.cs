@@ -241,7 +241,7 @@ namespace PrivoVik.Shipping.Client
         /// </summary>
         private void NewData()
         {
-            int id = CExceptionUtil.BeginException();
+            int exceptionId = CExceptionUtil.BeginException();
             try
             {
                 if (!CanClose())
@@ -269,11 +269,11 @@ namespace PrivoVik.Shipping.Client
                 // fills a row that already exists.
                 SelectSoNo();
                 Refresh();
-                CExceptionUtil.EndException(id);
+                CExceptionUtil.EndException(exceptionId);
             }
             catch (Exception exception)
             {
-                CExceptionUtil.ShowError(id, exception);
+                CExceptionUtil.ShowError(exceptionId, exception);
             }
         }
 
@@ -716,20 +716,20 @@ namespace PrivoVik.Shipping.Client
                     }
                 }
 
-                int id = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     ObjShipVerify.Update(DsSmShipVerifyHeader.GetChanges());
                     DsSmShipVerifyHeader.Clear();
                     DsSmShipVerifyHeader.AcceptChanges();
-                    CExceptionUtil.EndException(id);
+                    CExceptionUtil.EndException(exceptionId);
                     CMsgUtil.ShowMessage("删除成功");
                     CanEdit = false;
                     Refresh();
                 }
                 catch (Exception exception)
                 {
-                    CExceptionUtil.ShowError(id, exception);
+                    CExceptionUtil.ShowError(exceptionId, exception);
                 }
             }
             Refresh();

@@ -1670,7 +1670,7 @@ namespace PrivoVik.Shipping.Client
                 }
                 // The token from BeginException is passed to EndException on success or to
                 // ShowError on failure.
-                int t = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
+                int exceptionId = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
                 try
                 {
                     DataSet ds = BizShipList.SelectById(ids);
@@ -1707,13 +1707,13 @@ namespace PrivoVik.Shipping.Client
                         // method clears both lists again.
                         alConfirmIds.AddRange(alUnconfirmIds);
                         alUnconfirmIds.Clear();
-                        PrivoVik.Client.Common.Client.CExceptionUtil.EndException(t);
+                        PrivoVik.Client.Common.Client.CExceptionUtil.EndException(exceptionId);
                         CMsgUtil.ShowMessage("审核成功");
                     }
                 }
                 catch (Exception ex)
                 {
-                    PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(t, ex);
+                    PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(exceptionId, ex);
                 }
             }
             else
@@ -1728,7 +1728,7 @@ namespace PrivoVik.Shipping.Client
                 {
                     ids = ids + (ids == "" ? "" : ";") + alConfirmIds[i].ToString();
                 }
-                int t = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
+                int exceptionId = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
                 try
                 {
                     DataSet ds = BizShipList.SelectById(ids);
@@ -1756,13 +1756,13 @@ namespace PrivoVik.Shipping.Client
                         ds.AcceptChanges();
                         alUnconfirmIds.AddRange(alConfirmIds);
                         alConfirmIds.Clear();
-                        PrivoVik.Client.Common.Client.CExceptionUtil.EndException(t);
+                        PrivoVik.Client.Common.Client.CExceptionUtil.EndException(exceptionId);
                         CMsgUtil.ShowMessage("撤销审核成功");
                     }
                 }
                 catch (Exception ex)
                 {
-                    PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(t, ex);
+                    PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(exceptionId, ex);
                 }
             }
             // Reloads the page after success and after failure alike; only the empty-selection
@@ -1924,7 +1924,7 @@ namespace PrivoVik.Shipping.Client
                 {
                     ids = ids + (ids == "" ? "" : ";") + alUnLockIds[i].ToString();
                 }
-                int t = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
+                int exceptionId = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
                 try
                 {
                     DataSet ds = BizShipList.SelectById(ids);
@@ -1946,13 +1946,13 @@ namespace PrivoVik.Shipping.Client
                         ds.AcceptChanges();
                         alLockIds.AddRange(alUnLockIds);
                         alUnLockIds.Clear();
-                        PrivoVik.Client.Common.Client.CExceptionUtil.EndException(t);
+                        PrivoVik.Client.Common.Client.CExceptionUtil.EndException(exceptionId);
                         CMsgUtil.ShowMessage("锁单成功");
                     }
                 }
                 catch (Exception ex)
                 {
-                    PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(t, ex);
+                    PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(exceptionId, ex);
                 }
             }
             else
@@ -1967,7 +1967,7 @@ namespace PrivoVik.Shipping.Client
                 {
                     ids = ids + (ids == "" ? "" : ";") + alLockIds[i].ToString();
                 }
-                int t = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
+                int exceptionId = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
                 try
                 {
                     DataSet ds = BizShipList.SelectById(ids);
@@ -1991,13 +1991,13 @@ namespace PrivoVik.Shipping.Client
                         ds.AcceptChanges();
                         alUnLockIds.AddRange(alLockIds);
                         alLockIds.Clear();
-                        PrivoVik.Client.Common.Client.CExceptionUtil.EndException(t);
+                        PrivoVik.Client.Common.Client.CExceptionUtil.EndException(exceptionId);
                         CMsgUtil.ShowMessage("撤销锁单成功");
                     }
                 }
                 catch (Exception ex)
                 {
-                    PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(t, ex);
+                    PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(exceptionId, ex);
                 }
             }
             this._SearchData(_filter);
