@@ -1,4 +1,4 @@
-// Written for this project: the refresh-from-business menu of FrmDocumentEdit, whose three handlers (.5, .6) no
+// Written for this project: the refresh-from-business menu of FrmDocumentEdit, whose three handlers (ConfirmPrintAndSku, EventHandlers) no
 // item of the first commit reached: a drop-down after the refresh button, enabled while the document can be saved.
 using System;
 using System.Windows.Forms;
