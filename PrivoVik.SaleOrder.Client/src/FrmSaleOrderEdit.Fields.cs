@@ -56,7 +56,7 @@ namespace PrivoVik.SaleOrder.Client
         private System.Windows.Forms.ToolStripMenuItem mnuPurchaserMgrConfirm, mnuCancelPurchaserMgrConfirm;
 
         /// <summary>
-        /// The purchasing manager's step, whose handlers (.14) no menu item reached: its two items after the
+        /// The purchasing manager's step, whose handlers (UiEvents) no menu item reached: its two items after the
         /// purchaser's in the assessment menu, and its group on the status page.
         /// </summary>
         private void AddPurchaserMgrMenu()

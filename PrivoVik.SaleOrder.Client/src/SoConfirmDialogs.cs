@@ -1,4 +1,4 @@
-// Written for this project: the approval-step dialogs of the sale-order workflow (FrmSaleOrderEdit.11-.13),
+// Written for this project: the approval-step dialogs of the sale-order workflow (FrmSaleOrderEdit.SkuImportAndBizConfirm, .RemindersAndConfirmations, .BizStepsAndToolbar),
 // which the first commit calls but does not contain. Each asks for the step's opinion and the columns
 // the editor writes, and for the users to remind next (ActorId, user ids joined with ";").
 using System;
