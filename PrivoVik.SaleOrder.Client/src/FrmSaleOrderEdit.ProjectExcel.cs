@@ -46,9 +46,8 @@ namespace PrivoVik.SaleOrder.Client
 
                     string strData = (String)iData.GetData(DataFormats.Text, true);
                     // Lines are split on the line break, so a ';' inside a cell stays in that cell.
-                    string str2 = strData;
-                    string[] str = str2.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-                    string str3 = "";
+                    string[] str = strData.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                    string headerLine = "";
                     // The last segment is never processed. When the copied text ends with a line
                     // break, that segment is the empty tail after it, so nothing is lost. Without
                     // a trailing break, the final pasted line is skipped.
@@ -83,236 +82,236 @@ namespace PrivoVik.SaleOrder.Client
                             rowNew["volume_uom"] = "M3";
                             rowNew["weight_uom"] = "KG";
 
-                            // str3 holds the most recent header line. While it is empty, the
+                            // headerLine holds the most recent header line. While it is empty, the
                             // positional layout below is used.
-                            if (str3 != "")
+                            if (headerLine != "")
                             {
 
                                 // Cells are matched to headers by index. If a data line has fewer
-                                // cells than the header, s1[j] throws. The catch then shows the
+                                // cells than the header, cells[j] throws. The catch then shows the
                                 // layout error.
-                                string[] s1 = str[i].Split('\t');
-                                string[] s2 = str3.Split('\t');
+                                string[] cells = str[i].Split('\t');
+                                string[] headerCells = headerLine.Split('\t');
                                 // Header text must match a case label exactly, so extra spaces
                                 // make the column be skipped. Headers with no case label are
                                 // ignored. When a header name appears twice, the later column
                                 // wins, because it is written last.
-                                for (int j = 0; j < s2.Length; j++)
+                                for (int j = 0; j < headerCells.Length; j++)
                                 {
-                                    switch (s2[j])
+                                    switch (headerCells[j])
                                     {
                                         case "序号":
                                             // In header mode an empty cell leaves the column at
                                             // its default or at the value set above. Only
                                             // non-empty cells are written.
-                                            if (s1[j].ToString() != "")
-                                                rowNew["sku_idx"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["sku_idx"] = cells[j];
                                             continue;
                                         case "工程名称":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["project_title"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["project_title"] = cells[j];
                                             continue;
 
                                         case "唛头":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["marks"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["marks"] = cells[j];
                                             continue;
                                         case "图纸号":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["pic_num"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["pic_num"] = cells[j];
                                             continue;
                                         case "编号":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["item"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["item"] = cells[j];
                                             continue;
                                         case "石种":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["materials"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["materials"] = cells[j];
                                             continue;
                                         case "客户石种":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["materials_en"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["materials_en"] = cells[j];
                                             continue;
                                         case "英文品名":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["sku_name_en"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["sku_name_en"] = cells[j];
                                             continue;
                                         case "中文品名":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["sku_name_cn"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["sku_name_cn"] = cells[j];
                                             continue;
                                         case "尺寸单位":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["length_uom"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["length_uom"] = cells[j];
                                             continue;
                                         case "长度":
                                             // Values are assigned as strings. If a DataColumn is
                                             // numeric, ADO.NET converts the string. Text that does
                                             // not parse throws, and that is reported through the
                                             // catch as a layout error.
-                                            if (s1[j].ToString() != "")
-                                                rowNew["length"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["length"] = cells[j];
                                             continue;
                                         case "宽度":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["width"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["width"] = cells[j];
                                             continue;
                                         case "厚度":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["height"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["height"] = cells[j];
                                             continue;
                                         case "加工方式(英文)":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["sku_model"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["sku_model"] = cells[j];
                                             continue;
                                         case "加工方式(中文)":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["sku_model_cn"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["sku_model_cn"] = cells[j];
                                             continue;
                                         case "销售数量":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["cal_quantity"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["cal_quantity"] = cells[j];
                                             continue;
                                         case "销售单位":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["main_uom"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["main_uom"] = cells[j];
                                             continue;
                                         case "单价":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["price"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["price"] = cells[j];
                                             continue;
                                         case "金额":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["amount"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["amount"] = cells[j];
                                             continue;
                                         case "附加金额":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["subjoin_amount"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["subjoin_amount"] = cells[j];
                                             continue;
                                         case "片数":
                                             // 片数 fills quantity. Without a 片数单位 column,
                                             // quantity_uom stays "PC".
-                                            if (s1[j].ToString() != "")
-                                                rowNew["quantity"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["quantity"] = cells[j];
                                             continue;
                                         case "片数单位":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["quantity_uom"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["quantity_uom"] = cells[j];
                                             continue;
                                         case "米数":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["length_total"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["length_total"] = cells[j];
                                             continue;
                                         case "平方米数":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["area"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["area"] = cells[j];
                                             continue;
                                         case "立方数":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["volume"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["volume"] = cells[j];
                                             continue;
                                         case "才数":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["cai"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["cai"] = cells[j];
                                             continue;                                        
                                         case "套数单位":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["set_uom"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["set_uom"] = cells[j];
                                             continue;
                                         case "密度":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["density"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["density"] = cells[j];
                                             continue;
                                         case "板面价":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["bmsum"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["bmsum"] = cells[j];
                                             continue;
                                         case "板面价单位":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["bm_uom"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["bm_uom"] = cells[j];
                                             continue;
                                         case "重量":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["weight"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["weight"] = cells[j];
                                             continue;
                                         case "重量单位":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["weight_uom"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["weight_uom"] = cells[j];
                                             continue;
                                         case "每件装量":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["piece"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["piece"] = cells[j];
                                             continue;
                                         case "件数":
                                             // 件数 is stored in one_quantity, not in piece. piece
                                             // comes from 每件装量.
-                                            if (s1[j].ToString() != "")
-                                                rowNew["one_quantity"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["one_quantity"] = cells[j];
                                             continue;
                                         case "备注":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["remark"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["remark"] = cells[j];
                                             continue;
                                         case "包装":
-                                            if (s1[j].ToString() != "")
+                                            if (cells[j] != "")
                                             {
-                                                rowNew["casing"] = ((object)s1[j].ToString());
+                                                rowNew["casing"] = cells[j];
                                             }
                                             continue;
                                         case "施工部位":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["construction_spot"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["construction_spot"] = cells[j];
                                             continue;
                                         case "现场":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["scene"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["scene"] = cells[j];
                                             continue;
                                         case "客户名称":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["customer"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["customer"] = cells[j];
                                             continue;
                                         case "包装要求":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["packing_instru"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["packing_instru"] = cells[j];
                                             continue;
                                         // The three 边加工 groups map to the Attrition, Drip and Slip
                                         // column sets. Each group has a command, metres and a unit
                                         // price.
                                         case "边加工1命令":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["Attritioncmd"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["Attritioncmd"] = cells[j];
                                             continue;
                                         case "边加工1米数":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["Attritionmi"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["Attritionmi"] = cells[j];
                                             continue;
                                         case "边加工1单价":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["Attrition"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["Attrition"] = cells[j];
                                             continue;
                                         case "边加工2命令":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["Dripcmd"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["Dripcmd"] = cells[j];
                                             continue;
                                         case "边加工2米数":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["Dripmi"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["Dripmi"] = cells[j];
                                             continue;
                                         case "边加工2单价":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["Drip"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["Drip"] = cells[j];
                                             continue;
                                         case "边加工3命令":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["Slipcmd"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["Slipcmd"] = cells[j];
                                             continue;
                                         case "边加工3米数":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["Slipmi"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["Slipmi"] = cells[j];
                                             continue;
                                         case "边加工3单价":
-                                            if (s1[j].ToString() != "")
-                                                rowNew["Slip"] = ((object)s1[j].ToString());
+                                            if (cells[j] != "")
+                                                rowNew["Slip"] = cells[j];
                                             continue;
                                     }
                                 }
@@ -373,7 +372,7 @@ namespace PrivoVik.SaleOrder.Client
                             ((DataSet)this.dsSaleOrder).Tables["so_sku"].Rows.Add(rowNew);
                         }
 
-                        else str3 = str[i];
+                        else headerLine = str[i];
                     }
                 }
             }
