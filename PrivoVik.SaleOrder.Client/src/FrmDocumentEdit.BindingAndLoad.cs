@@ -358,8 +358,8 @@ namespace PrivoVik.SaleOrder.Client
                     dr["signer_company_name"] = CCompanyInfoUtil.CompanyInfo.CompanyNameEn;
                     dr["signer_fax"] = CCompanyInfoUtil.CompanyInfo.Fax;
                     dr["signer_zip"] = CCompanyInfoUtil.CompanyInfo.Zip;
-                    CXmlCriteria xmlAttachType = new CXmlCriteria("sm_ship_detail");
-                    xmlAttachType.Filters.Filters.Add(new CXmlFilter("ship_header_id", "?%" + frmSelectShipNo.ship_header_id + "%"));
+                    CXmlCriteria xmlShipDetail = new CXmlCriteria("sm_ship_detail");
+                    xmlShipDetail.Filters.Filters.Add(new CXmlFilter("ship_header_id", "?%" + frmSelectShipNo.ship_header_id + "%"));
                     // The entry "traffic_type " ends with a space, while the field is read below
                     // as "traffic_type".
                     string[] strComlum ={"gross_weight","weight", "weight_uom", "size_uom", "size", "ship_date", "marks",
@@ -369,7 +369,7 @@ namespace PrivoVik.SaleOrder.Client
                     int total;
                     // Fetches up to 30 detail rows of the chosen shipment and copies fields only
                     // from the first. If no row comes back, these fields stay empty.
-                    DataSet ds = bizDetail.Select(strComlum, xmlAttachType.GetXml(0, 30), out total);
+                    DataSet ds = bizDetail.Select(strComlum, xmlShipDetail.GetXml(0, 30), out total);
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
                     dr["gross_weight"] = ds.Tables[0].Rows[0]["gross_weight"];
@@ -395,13 +395,13 @@ namespace PrivoVik.SaleOrder.Client
                     }
 
 
-                    CXmlCriteria xmlAttachType1 = new CXmlCriteria("sm_ship_header");
-                    xmlAttachType1.Filters.Filters.Add(new CXmlFilter("ship_header_id", "?%" + frmSelectShipNo.ship_header_id + "%"));
+                    CXmlCriteria xmlShipHeader = new CXmlCriteria("sm_ship_header");
+                    xmlShipHeader.Filters.Filters.Add(new CXmlFilter("ship_header_id", "?%" + frmSelectShipNo.ship_header_id + "%"));
                     string[] strComlum1 ={"arrival_date"};
                     // arrival_date comes from the shipment header rather than the detail, using
                     // the same filter and row limit.
-                    DataSet ds1 = bizHeader.Select(strComlum1, xmlAttachType1.GetXml(0, 30), out total);
-                    dr["arrival_date"] = ds1.Tables[0].Rows[0]["arrival_date"];
+                    DataSet dsShipHeader = bizHeader.Select(strComlum1, xmlShipHeader.GetXml(0, 30), out total);
+                    dr["arrival_date"] = dsShipHeader.Tables[0].Rows[0]["arrival_date"];
                     dr.EndEdit();
                     dsDoc.InnerTable.Rows.Add(dr);
                 }

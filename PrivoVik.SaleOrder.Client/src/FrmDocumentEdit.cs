@@ -579,8 +579,8 @@ namespace PrivoVik.SaleOrder.Client
 
         private void FrmDocumentEdit_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
-            DataRow drwAddSku2 = e.Row;
-            if (drwAddSku2 == null)
+            DataRow drwSku = e.Row;
+            if (drwSku == null)
             {
                 return;
             }
@@ -757,10 +757,10 @@ namespace PrivoVik.SaleOrder.Client
                 case "density":
                     // Net weight is refreshed only when both volume and density are non-empty, and
                     // the weight totals are always recalculated afterwards.
-                    if (drwAddSku2["volume"] != null && drwAddSku2["density"] != null
-                        && drwAddSku2["volume"].ToString() != "" && drwAddSku2["density"].ToString() != "")
+                    if (drwSku["volume"] != null && drwSku["density"] != null
+                        && drwSku["volume"].ToString() != "" && drwSku["density"].ToString() != "")
                     {
-                        drwAddSku2["net_weight"] = Convert.ToDecimal(drwAddSku2["volume"].ToString()) * Convert.ToDecimal(drwAddSku2["density"].ToString());
+                        drwSku["net_weight"] = Convert.ToDecimal(drwSku["volume"].ToString()) * Convert.ToDecimal(drwSku["density"].ToString());
                     }
                     CalWeightAndVolume();
                     ;
@@ -956,7 +956,7 @@ namespace PrivoVik.SaleOrder.Client
                     else { e.Row["one_quantity"] = "0"; }
                     break;
                 case "subjoin_amount":
-                    drwAddSku2["amount"] = Convert.ToDecimal(e.Row["subjoin_amount"] == DBNull.Value ? "0" : e.Row["subjoin_amount"]) + Convert.ToDecimal(e.Row["subjoin_amount"] == DBNull.Value ? "0" : e.Row["subjoin_amount"]);
+                    drwSku["amount"] = Convert.ToDecimal(e.Row["subjoin_amount"] == DBNull.Value ? "0" : e.Row["subjoin_amount"]) + Convert.ToDecimal(e.Row["subjoin_amount"] == DBNull.Value ? "0" : e.Row["subjoin_amount"]);
                     ComputeRowAmount(e.Row);//计算一行的金额，等于价格*数量
                     CalAmount();//计算表头的金额，等于所有的SKU金额加起来
                     CalAmountsku();

@@ -441,7 +441,7 @@ namespace PrivoVik.SaleOrder.Client
                 crtF.Filters.Filters.Add(new CXmlFilter("biz_id", CurrentSoId));
                 crtF.Filters.Filters.Add(new CXmlFilter("old_attachment_id", dr["attachment_id"].ToString()));
 
-                DataSet ds2 = bizAttachFile.Select(crtF.GetXml());
+                DataSet dsCopiedAttachment = bizAttachFile.Select(crtF.GetXml());
 
                 htBizId[dr["biz_id"].ToString()] =CurrentSoId.ToString();
                 
@@ -453,7 +453,7 @@ namespace PrivoVik.SaleOrder.Client
                 if (ds != null && (ds.Tables[0].Rows.Count > 0 || string.IsNullOrEmpty(dr["folder_id"].ToString())))
                 {
                     // This attachment was already copied to this order.
-                    if (ds2 != null && ds2.Tables[0].Rows.Count > 0)
+                    if (dsCopiedAttachment != null && dsCopiedAttachment.Tables[0].Rows.Count > 0)
                     {
                         continue;
                     }
