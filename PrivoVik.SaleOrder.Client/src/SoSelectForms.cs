@@ -25,7 +25,7 @@ namespace PrivoVik.SaleOrder.Client
         }
     }
 
-    /// <summary>The quotation picker of the mail screens (010): the order editor's FrmSelectQt.</summary>
+    /// <summary>The quotation picker of the mail screens (PrivoVik.EmailManage.Client): the order editor's FrmSelectQt.</summary>
     public class FrmEmSelectQt : FrmSelectQt
     {
     }

@@ -11,7 +11,7 @@ using PrivoVik.Common;
 
 namespace PrivoVik.SaleOrder.Client
 {
-    /// <summary>allocation_status codes; 042 writes "B" for blank and "U" for use.</summary>
+    /// <summary>allocation_status codes; PrivoVik.Shipping.Client writes "B" for blank and "U" for use.</summary>
     public static class WONoStatus
     {
         public const string Blank = "B";
