@@ -84,17 +84,17 @@ namespace PrivoVik.SaleOrder.Client {
                 string[] oldStr = oldOtherSoId.Split(',');
                 string newStr = frmSelectSo.OtherSoId;
                 string[] newStrarr = newStr.Split(',');
-                ArrayList arrayList1 = new ArrayList();
+                ArrayList oldIdList = new ArrayList();
                 foreach (string soid in oldStr)
                 {
-                    arrayList1.Add(soid);
+                    oldIdList.Add(soid);
                 }
 
-                ArrayList arrayList2 = new ArrayList();
+                ArrayList newIdList = new ArrayList();
                 foreach (string soid in newStrarr)
                 {
-                    arrayList2.Add(soid);
-                    if (!arrayList1.Contains(soid))
+                    newIdList.Add(soid);
+                    if (!oldIdList.Contains(soid))
                     {
                         strAdd += (strAdd == "" ? "" : ",") + soid;
                     }
@@ -103,7 +103,7 @@ namespace PrivoVik.SaleOrder.Client {
                 // example, old "a,b" and new "b,c" give strRemove "a" and strAdd "c".
                 foreach (string soid in oldStr)
                 {
-                    if (!arrayList2.Contains(soid))
+                    if (!newIdList.Contains(soid))
                     {
                         strRemove += (strRemove == "" ? "" : ",") + soid;
                     }

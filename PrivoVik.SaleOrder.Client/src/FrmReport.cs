@@ -278,13 +278,13 @@ namespace PrivoVik.SaleOrder.Client
                 {
                     // Nothing is cached when creation yields no Control, so the next click tries
                     // again.
-                    Control control2 = CApp.CreateObject(type) as Control;
-                    if (control2 != null)
+                    Control control = CApp.CreateObject(type) as Control;
+                    if (control != null)
                     {
-                        this.gpbReport.Controls.Add(control2);
-                        control2.Dock = DockStyle.Fill;
-                        control2.BringToFront();
-                        this.htControl[type] = control2;
+                        this.gpbReport.Controls.Add(control);
+                        control.Dock = DockStyle.Fill;
+                        control.BringToFront();
+                        this.htControl[type] = control;
                     }
                 }
             }

@@ -525,7 +525,7 @@ namespace PrivoVik.SaleOrder.Client
             {
                 //复制一个且为工程单
                 DataTable dt;
-                foreach (DataRow drw1 in ds.Tables["so_sku"].Rows)
+                foreach (DataRow drwSku in ds.Tables["so_sku"].Rows)
                 {
                     // An exception while re-keying one row is shown to the user and the loop moves
                     // on to the next row. The copy is still merged and marked as changed
@@ -535,33 +535,33 @@ namespace PrivoVik.SaleOrder.Client
                         // Only "P" rows are re-keyed here. An "S" row gets a new id and so_id only
                         // when it is reached as a child of a "P" row through the select on line
                         // 501.
-                        if (drw1["project_type"].ToString() == "P")
+                        if (drwSku["project_type"].ToString() == "P")
                         {
-                            drw1.SetAdded();
+                            drwSku.SetAdded();
                             //流水号(重新生成)
-                            drw1["so_id"] = sNewSoId;
-                            drw1["sku_id"] = CUtil.NewId();
+                            drwSku["so_id"] = sNewSoId;
+                            drwSku["sku_id"] = CUtil.NewId();
                             dt = ds.Tables["so_sku"];
                             // The child rows are looked up with the old so_sku_id before line 502
                             // overwrites it. If the two lines were swapped, the select would find
                             // no children and they would keep pointing at the source order's
                             // parent.
-                            DataRow[] drwChilds = dt.Select("project_id='" + drw1["so_sku_id"].ToString() + "' and project_type='S'");
+                            DataRow[] drwChilds = dt.Select("project_id='" + drwSku["so_sku_id"].ToString() + "' and project_type='S'");
                             // The parent's so_sku_id and project_id get the same new id. The
                             // children copy project_id from the parent on line 513, so they stay
                             // linked to the new parent row.
-                            drw1["so_sku_id"] = drw1["project_id"] = CUtil.NewId();
+                            drwSku["so_sku_id"] = drwSku["project_id"] = CUtil.NewId();
 
-                            foreach (DataRow drw2 in drwChilds)
+                            foreach (DataRow drwChild in drwChilds)
                             {
                                 //项目的子sku
-                                drw2.SetAdded();
+                                drwChild.SetAdded();
                                 //属于那个sku
-                                drw2["sku_id"] = drw1["sku_id"];
-                                drw2["so_id"] = sNewSoId;
+                                drwChild["sku_id"] = drwSku["sku_id"];
+                                drwChild["so_id"] = sNewSoId;
                                 //sku项目销售单子表ID(重新生成)
-                                drw2["so_sku_id"] = CUtil.NewId();
-                                drw2["project_id"] = drw1["project_id"];
+                                drwChild["so_sku_id"] = CUtil.NewId();
+                                drwChild["project_id"] = drwSku["project_id"];
                             }
                         }
                     }
@@ -569,22 +569,22 @@ namespace PrivoVik.SaleOrder.Client
                     {
                         CMsgUtil.ShowMessage(ex.ToString());
                     }
-                    drw1.EndEdit();
+                    drwSku.EndEdit();
                 }
             }
             else
             {
                 // For a non-project copy, every SKU row gets a new id and the new so_id. Its
                 // sku_id is kept.
-                foreach (DataRow drw1 in ds.Tables["so_sku"].Rows)
+                foreach (DataRow drwSku in ds.Tables["so_sku"].Rows)
                 {
                     //复制一个但不是工程单
-                    drw1.SetAdded();
+                    drwSku.SetAdded();
                     //流水号(重新生成)
-                    drw1["so_sku_id"] = CUtil.NewId();
+                    drwSku["so_sku_id"] = CUtil.NewId();
                     //销售单ID(重新生成)
-                    drw1["so_id"] = sNewSoId;
-                    drw1.EndEdit();
+                    drwSku["so_id"] = sNewSoId;
+                    drwSku.EndEdit();
                 }
             }
             // Marking the form as changed makes the copied order count as unsaved work.
