@@ -533,8 +533,8 @@ namespace PrivoVik.SaleOrder.Client
                     try
                     {
                         // Only "P" rows are re-keyed here. An "S" row gets a new id and so_id only
-                        // when it is reached as a child of a "P" row through the select on line
-                        // 501.
+                        // when it is reached as a child of a "P" row through the select
+                        // below.
                         if (drwSku["project_type"].ToString() == "P")
                         {
                             drwSku.SetAdded();
@@ -542,13 +542,13 @@ namespace PrivoVik.SaleOrder.Client
                             drwSku["so_id"] = sNewSoId;
                             drwSku["sku_id"] = CUtil.NewId();
                             dt = ds.Tables["so_sku"];
-                            // The child rows are looked up with the old so_sku_id before line 502
+                            // The child rows are looked up with the old so_sku_id before the assignment
                             // overwrites it. If the two lines were swapped, the select would find
                             // no children and they would keep pointing at the source order's
                             // parent.
                             DataRow[] drwChilds = dt.Select("project_id='" + drwSku["so_sku_id"].ToString() + "' and project_type='S'");
                             // The parent's so_sku_id and project_id get the same new id. The
-                            // children copy project_id from the parent on line 513, so they stay
+                            // children copy project_id from the parent in the loop below, so they stay
                             // linked to the new parent row.
                             drwSku["so_sku_id"] = drwSku["project_id"] = CUtil.NewId();
 
@@ -610,7 +610,7 @@ namespace PrivoVik.SaleOrder.Client
             if (CMsgUtil.ShowQuestion("您是否确认要删除吗？", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 // The row is only marked as deleted here. The database delete happens in SaveData
-                // on line 559.
+                // below.
                 this.drwCurrentSaleOrder.Delete();
                 // The exception scope opened here is closed on success and passed to ShowError on
                 // failure.
