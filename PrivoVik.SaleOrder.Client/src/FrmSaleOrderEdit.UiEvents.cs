@@ -691,20 +691,20 @@ namespace PrivoVik.SaleOrder.Client
                     // becomes empty.
                     if (row["field_name"].ToString() == "国家")
                     {
-                        string orstr1 = "";
-                        string curstr1 = "";
+                        string originalCountry = "";
+                        string currentCountry = "";
                         DataSet tempds = bizCon.SelectById(row["field_orignal_value"].ToString());
                         DataSet tempds1 = bizCon.SelectById(row["field_current_value"].ToString());
                         if (tempds != null && tempds.Tables.Count > 0 && tempds.Tables[0].Rows.Count > 0)
                         {
-                            orstr1 = tempds.Tables[0].Rows[0]["country_name"].ToString();
+                            originalCountry = tempds.Tables[0].Rows[0]["country_name"].ToString();
                         }
                         if (tempds1 != null && tempds1.Tables.Count > 0 && tempds1.Tables[0].Rows.Count > 0)
                         {
-                            curstr1 = tempds1.Tables[0].Rows[0]["country_name"].ToString();
+                            currentCountry = tempds1.Tables[0].Rows[0]["country_name"].ToString();
                         }
-                        row["field_orignal_value"] = orstr1;
-                        row["field_current_value"] = curstr1;
+                        row["field_orignal_value"] = originalCountry;
+                        row["field_current_value"] = currentCountry;
                         row.EndEdit();
                     }
                     // "T" is shown as 是 and anything else, including empty, as 否.
