@@ -38,7 +38,6 @@ namespace PrivoVik.SaleOrder.Client
 			{
 
                 string str = e["length_uom"].ToString();
-                decimal I_1;
                 // Only length and width are required here. A blank height counts as zero, so
                 // volume and cai come out as 0.
                 if (e["length"].ToString() == "" || e["width"].ToString() == "")
