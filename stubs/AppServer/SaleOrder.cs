@@ -641,7 +641,7 @@ namespace PrivoVik.AppServer
 			DataSet ds = new DataSet();
 			foreach (string table in DocTables)
 				ds.Merge(Crud.Result(store[table], ByIds(store[table], "doc_id", new[] { docId }), null).Tables[0]);
-			// the other-order lines the editor still reads (FrmDocumentEdit.5, from the so_doc model)
+			// the other-order lines the editor still reads (FrmDocumentEdit.ConfirmPrintAndSku, from the so_doc model)
 			foreach (string table in new[] { "so_doc_sku", "so_doc_sku_remittance" })
 			{
 				DataTable t = store.Table(table);
