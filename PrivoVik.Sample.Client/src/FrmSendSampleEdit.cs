@@ -145,31 +145,31 @@ namespace PrivoVik.Sample.Client
             this.SetDataBinding();
             base.SetGridStyle(this.grdSku, true);
             Hashtable hashtable = CUtil.ParseFormArgs(args);
-            string text = "edit";
+            string action = "edit";
             if (hashtable.Contains("action"))
             {
-                text = hashtable["action"].ToString();
+                action = hashtable["action"].ToString();
             }
-            string text2 = "";
-            string text3 = "";
+            string ssId = "";
+            string ssNo = "";
             if (hashtable.Contains("ssid"))
             {
-                text2 = hashtable["ssid"].ToString();
+                ssId = hashtable["ssid"].ToString();
             }
             if (hashtable.Contains("ssno"))
             {
-                text3 = hashtable["ssno"].ToString();
+                ssNo = hashtable["ssno"].ToString();
             }
             // Unknown actions return without loading anything, leaving the form empty; a missing
             // action means "edit".
-            string a;
-            if ((a = text.ToUpper()) != null)
+            string upperAction;
+            if ((upperAction = action.ToUpper()) != null)
             {
-                if (!(a == "NEW"))
+                if (!(upperAction == "NEW"))
                 {
-                    if (!(a == "EDIT"))
+                    if (!(upperAction == "EDIT"))
                     {
-                        if (!(a == "COPY"))
+                        if (!(upperAction == "COPY"))
                         {
                             return;
                         }
@@ -178,15 +178,15 @@ namespace PrivoVik.Sample.Client
                     {
                         // The title shows at most eight characters of the number, e.g. a
                         // twelve-character number is shown as its first eight plus "...".
-                        if (text3.Length <= 8)
+                        if (ssNo.Length <= 8)
                         {
-                            this.Text = "寄样单号-" + text3;
+                            this.Text = "寄样单号-" + ssNo;
                         }
                         else
                         {
-                            this.Text = "寄样单号-" + text3.Substring(0, 8) + "...";
+                            this.Text = "寄样单号-" + ssNo.Substring(0, 8) + "...";
                         }
-                        this.SearchData(text2);
+                        this.SearchData(ssId);
                         return;
                     }
                 }
@@ -196,7 +196,7 @@ namespace PrivoVik.Sample.Client
                     return;
                 }
                 // Reached only for "COPY", because the NEW and EDIT branches both return first.
-                this.CopySample(text2);
+                this.CopySample(ssId);
             }
         }
 
@@ -318,31 +318,31 @@ namespace PrivoVik.Sample.Client
             }
             base.LoadData(args);
             Hashtable hashtable = CUtil.ParseFormArgs(args);
-            string text = "edit";
+            string action = "edit";
             if (hashtable.Contains("action"))
             {
-                text = hashtable["action"].ToString();
+                action = hashtable["action"].ToString();
             }
-            string text2 = "";
+            string ssId = "";
             if (hashtable.Contains("ssid"))
             {
-                text2 = hashtable["ssid"].ToString();
+                ssId = hashtable["ssid"].ToString();
             }
-            string text3 = "";
+            string ssNo = "";
             if (hashtable.Contains("ssno"))
             {
-                text3 = hashtable["ssno"].ToString();
+                ssNo = hashtable["ssno"].ToString();
             }
-            switch (text.ToUpper())
+            switch (action.ToUpper())
             {
                 case "NEW":
                     this.NewSample();
                     break;
                 case "EDIT":
-                    this.SearchData(text2);
+                    this.SearchData(ssId);
                     break;
                 case "COPY":
-                    this.CopySample(text2);
+                    this.CopySample(ssId);
                     break;
             }
             // These handlers are attached after the data has been loaded, so the load itself does
@@ -429,8 +429,8 @@ namespace PrivoVik.Sample.Client
             // SetAdded marks the loaded header row as new, so the following save inserts it under
             // the fresh ss_id instead of updating the source record.
             dataRow.SetAdded();
-            string text = CUtil.NewId();
-            dataRow["ss_id"] = text;
+            string newSsId = CUtil.NewId();
+            dataRow["ss_id"] = newSsId;
             dataRow["send_date"] = DateTime.Now;
             // Confirmation and modification audit fields are reset, so a copy of a confirmed
             // record always starts unconfirmed and unmodified.
@@ -471,24 +471,24 @@ namespace PrivoVik.Sample.Client
             // Column names are wrapped in brackets before the lookup so that one name cannot match
             // inside a longer one; the courier number, feedback, deal info and remark are never
             // carried into the copy.
-            string text2 = "[courier_no][feedback_info][deal_info][remark]";
+            string clearedColumns = "[courier_no][feedback_info][deal_info][remark]";
             foreach (DataColumn dataColumn in sampleById.Tables["ss_header"].Columns)
             {
-                if (text2.Contains(String.Concat("[", dataColumn.ColumnName, "]")))
+                if (clearedColumns.Contains(String.Concat("[", dataColumn.ColumnName, "]")))
                 {
                     dataRow[dataColumn] = DBNull.Value;
                 }
             }
             dataRow.EndEdit();
             DataTable dataTable = sampleById.Tables["ss_sku"];
-            foreach (DataRow dataRow2 in dataTable.Rows)
+            foreach (DataRow skuRow in dataTable.Rows)
             {
                 // Each detail row is also re-marked as added and given a new key and the new
                 // ss_id, so the copy owns its own lines and the source lines are left untouched.
-                dataRow2.SetAdded();
-                dataRow2["ss_sku_id"] = CUtil.NewId();
-                dataRow2["ss_id"] = text;
-                dataRow2.EndEdit();
+                skuRow.SetAdded();
+                skuRow["ss_sku_id"] = CUtil.NewId();
+                skuRow["ss_id"] = newSsId;
+                skuRow.EndEdit();
             }
             // Merge happens only after every row has been re-keyed; merging first would load rows
             // whose ss_id still points at the source record.
@@ -517,13 +517,13 @@ namespace PrivoVik.Sample.Client
             // AcceptChanges then run only after a successful save.
             DataRow deletedRow = this.drwCurrentSample;
             deletedRow.Delete();
-            int num = CExceptionUtil.BeginException();
+            int exceptionId = CExceptionUtil.BeginException();
             try
             {
                 this.bizSsOperator.SaveData(this.dsSample);
                 this.dsSample.Clear();
                 this.dsSample.AcceptChanges();
-                CExceptionUtil.EndException(num);
+                CExceptionUtil.EndException(exceptionId);
                 CMsgUtil.ShowMessage("删除成功");
             }
             catch (Exception ex)
@@ -533,7 +533,7 @@ namespace PrivoVik.Sample.Client
                 {
                     deletedRow.RejectChanges();
                 }
-                CExceptionUtil.ShowError(num, ex);
+                CExceptionUtil.ShowError(exceptionId, ex);
             }
             this.RefreshControlState();
         }
