@@ -49,16 +49,16 @@ namespace PrivoVik.CRM.Client
                 {
                     if (this.grvLinkman.GetDataRow(i)["email"].ToString() != "")
                     {
-                        string[] s = this.grvLinkman.GetDataRow(i)["email"].ToString().Split(',');
-                        for (int j = 0; j < s.Length; j++)
+                        string[] emails = this.grvLinkman.GetDataRow(i)["email"].ToString().Split(',');
+                        for (int j = 0; j < emails.Length; j++)
                         {
-                            if (!checkemail(s[j]))
+                            if (!checkemail(emails[j]))
                                 iEmail++;
-                            if (depCodesList.Contains(s[j]))
+                            if (depCodesList.Contains(emails[j]))
                                 iFaile++;
                             // Each address is added even when it is already in the list, so an
                             // address appearing three times counts as two duplicates.
-                            depCodesList.Add(s[j]);
+                            depCodesList.Add(emails[j]);
                         }
 
                         PrivoVik.Common.CXmlCriteria crit = new PrivoVik.Common.CXmlCriteria("bs_user");
@@ -422,9 +422,9 @@ namespace PrivoVik.CRM.Client
                 DataSet ds = this.bizCustOp.SearchCust(String.Format("email|{0}", email));
                 if (ds != null && ds.Tables[0].Rows.Count > 0)
                 {
-                    DataSet ds1 = this.bizCustOp.GetCustById(ds.Tables[0].Rows[0]["cust_id"].ToString());
-                    this.dsCust.Merge(ds1);
-                    CurrentCustId = ds1.Tables[0].Rows[0]["cust_id"].ToString();
+                    DataSet dsFound = this.bizCustOp.GetCustById(ds.Tables[0].Rows[0]["cust_id"].ToString());
+                    this.dsCust.Merge(dsFound);
+                    CurrentCustId = dsFound.Tables[0].Rows[0]["cust_id"].ToString();
                 }
             }
             else

@@ -52,27 +52,27 @@ namespace PrivoVik.CRM.Client
 
         private void Init()
         {
-            IBizBase obj = (IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsCountry");
+            IBizBase biz = (IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsCountry");
             DataSet  dsCountry;
-            dsCountry = obj.Select("");
+            dsCountry = biz.Select("");
             // Country codes in the grid are matched against country_id, and country_name is
             // displayed.
             this.lueCountry.DataSource = dsCountry.Tables["bs_country"];
 
-            obj = (IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsCodedict");
+            biz = (IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsCodedict");
             DataSet ds;
-            ds = obj.SelectByField("type_id", "Cust Type");
+            ds = biz.SelectByField("type_id", "Cust Type");
             this.lueCustType.DataSource = ds.Tables["bs_codedict"];
 
-            ds = obj.SelectByField("type_id", "Cust Grand");
+            ds = biz.SelectByField("type_id", "Cust Grand");
             this.lueCustGrand.DataSource = ds.Tables["bs_codedict"];
-            ds = obj.SelectByField("type_id", "Cust Trades");
+            ds = biz.SelectByField("type_id", "Cust Trades");
             this.lueCustTrade.DataSource = ds.Tables["bs_codedict"];
 
-            IBizBase obj1 = (IBizBase)CApp.CreateObject("PrivoVik.CRM.Server.CBizCrmGroup");
-            DataSet ds1;
-            ds1 = obj1.Select("");
-            this.lueCustGroup.DataSource = ds1.Tables["crm_group"];
+            IBizBase bizGroup = (IBizBase)CApp.CreateObject("PrivoVik.CRM.Server.CBizCrmGroup");
+            DataSet dsGroup;
+            dsGroup = bizGroup.Select("");
+            this.lueCustGroup.DataSource = dsGroup.Tables["crm_group"];
             CGridLayoutManager.SetGridStyle(this.grdCust);
             // Wired here rather than in the designer, so wiring them a second time would run each
             // handler twice per click.
