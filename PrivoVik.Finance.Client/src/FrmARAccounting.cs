@@ -808,8 +808,8 @@ namespace PrivoVik.Finance.Client
 			DevExpress.XtraGrid.Views.Grid.GridView gridView = null;
 			try
 			{
-			int flag = this.arDataViews.SelectedTabPageIndex;
-				switch (flag)
+			int tabIndex = this.arDataViews.SelectedTabPageIndex;
+				switch (tabIndex)
 				{
 					case 0:
                         gridView = this.customerArGrid;

@@ -290,8 +290,8 @@ namespace PrivoVik.Finance.Client
                                 // next selected order.
                                 if (this.FrmAccountCancel.ShowDialog() == DialogResult.OK)
                                 {
-                                    string s1 = this.FrmAccountCancel.marks + " 强制结款原因:" + this.FrmAccountCancel.reson;
-                                    dr["force_finish_note"] = s1;
+                                    string finishNote = this.FrmAccountCancel.marks + " 强制结款原因:" + this.FrmAccountCancel.reson;
+                                    dr["force_finish_note"] = finishNote;
                                     dr["receive_finish_flag"] = "T";
                                     dr.EndEdit();
                                     // Only the changed row is sent. AcceptChanges then clears its
@@ -353,8 +353,8 @@ namespace PrivoVik.Finance.Client
                                 {
                                     // The reopen reason is appended to the carried-over note, and
                                     // the flag goes back to "F".
-                                    string s1 = this.FrmAccountCancel.marks + " 撤销结款原因:" + this.FrmAccountCancel.reson;
-                                    dr["force_finish_note"] = s1;
+                                    string finishNote = this.FrmAccountCancel.marks + " 撤销结款原因:" + this.FrmAccountCancel.reson;
+                                    dr["force_finish_note"] = finishNote;
                                     dr["receive_finish_flag"] = "F";
                                     dr.EndEdit();
                                     bizSoHeader.Update(ds.GetChanges());

@@ -216,8 +216,8 @@ namespace PrivoVik.Finance.Client
                 // unclaimed. With none of these, the index stays at 0 from ClearFilter.
                 if (!statusSet && ht.Contains("confirm_user_id"))
                 {
-                    string b = Convert.ToString(ht["confirm_user_id"]);
-                    if (b != "U")//已确认
+                    string confirmUserId = Convert.ToString(ht["confirm_user_id"]);
+                    if (confirmUserId != "U")//已确认
                     {
                         this.rbnClaimStatus.SelectedIndex = 2;
                         statusSet = true;
@@ -510,16 +510,16 @@ namespace PrivoVik.Finance.Client
             this.grvHeader.PostEditor();
 
             this.EndEdit();
-            bool flag = false;
+            bool anySelected = false;
             // Unlike Claim and Affirm, an empty selection gets a message here.
             for (int i = 0; i < this.grvHeader.RowCount; i++)
             {
                 if (grvHeader.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
-                    flag = true;
+                    anySelected = true;
                 }
             }
-            if (!flag)
+            if (!anySelected)
             {
                 CMsgUtil.ShowMessage("请选择记录");
                 return;
@@ -580,15 +580,15 @@ namespace PrivoVik.Finance.Client
                 return;
             }
             this.grvHeader.PostEditor();
-            bool flag = false;
+            bool anySelected = false;
             for (int i = 0; i < this.grvHeader.RowCount; i++)
             {
                 if (grvHeader.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
-                    flag = true;
+                    anySelected = true;
                 }
             }
-            if (!flag)
+            if (!anySelected)
             {
                 CMsgUtil.ShowMessage("请选择记录");
                 return;

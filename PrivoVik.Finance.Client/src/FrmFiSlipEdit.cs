@@ -1161,14 +1161,14 @@ namespace PrivoVik.Finance.Client
                         }
                         else
                         {
-                            DataSet ds0 = this.bizUser.SelectById(e.ProposedValue.ToString());
-                            if (ds0 != null && ds0.Tables.Contains("bs_user") && ds0.Tables["bs_user"].Rows.Count > 0)
+                            DataSet dsUser = this.bizUser.SelectById(e.ProposedValue.ToString());
+                            if (dsUser != null && dsUser.Tables.Contains("bs_user") && dsUser.Tables["bs_user"].Rows.Count > 0)
                             {
                                 // The office name column is filled from office_code. pick_date
                                 // uses local machine time. If the user is not found, the office
                                 // fields keep their old values.
-                                e.Row["op_office_name"] = ds0.Tables["bs_user"].Rows[0]["office_code"];
-                                e.Row["op_office_id"] = ds0.Tables["bs_user"].Rows[0]["office_id"];
+                                e.Row["op_office_name"] = dsUser.Tables["bs_user"].Rows[0]["office_code"];
+                                e.Row["op_office_id"] = dsUser.Tables["bs_user"].Rows[0]["office_id"];
                                 e.Row["pick_date"] = System.DateTime.Now;
                                 e.Row.EndEdit();
                             }

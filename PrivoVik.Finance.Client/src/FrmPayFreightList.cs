@@ -308,17 +308,17 @@ namespace PrivoVik.Finance.Client
         private void Confirm(bool confirm)
         {
             this.EndEdit();
-            bool flag = false;
+            bool anySelected = false;
             string pay_freight_id = "";
 
             for (int i = 0; i < grvInvoice.RowCount; i++)
             {
                 if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
-                    flag = true;
+                    anySelected = true;
                 }
             }
-            if (!flag)
+            if (!anySelected)
             {
                 CMsgUtil.ShowMessage("请选择记录");
                 return;
@@ -479,16 +479,16 @@ namespace PrivoVik.Finance.Client
         private void Pay(bool confirm)
         {
             this.EndEdit();
-            bool flag = false;
+            bool anySelected = false;
 
             for (int i = 0; i < grvInvoice.RowCount; i++)
             {
                 if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
-                    flag = true;
+                    anySelected = true;
                 }
             }
-            if (!flag)
+            if (!anySelected)
             {
                 CMsgUtil.ShowMessage("请选择记录");
                 return;

@@ -117,10 +117,10 @@ namespace PrivoVik.Finance.Client
                 return;
             }
 
-            string flag = grvInvoice.GetDataRow(grvInvoice.FocusedRowHandle)["check_state"].ToString();
+            string checkState = grvInvoice.GetDataRow(grvInvoice.FocusedRowHandle)["check_state"].ToString();
             string export_rebate_id = grvInvoice.GetDataRow(grvInvoice.FocusedRowHandle)["export_rebate_id"].ToString();
             // Approved rebates ('T') open in read-only mode; all others open editable.
-            if (flag.ToString().ToUpper() == "T")
+            if (checkState.ToUpper() == "T")
             {
                 NavigateForm("fi.PayRebateEdit", "action=edit;export_rebate_id=" + export_rebate_id + ";IsReadOnly=T");
             }
@@ -244,18 +244,18 @@ namespace PrivoVik.Finance.Client
         {
             EndEdit();
 
-            bool flag = false;
+            bool anySelected = false;
             // Checks that some row is ticked at all, so the user gets a different message from the
             // one shown when only the other approval state is ticked.
             for (int i = 0; i < grvInvoice.RowCount; i++)
             {
                 if (grvInvoice.GetDataRow(i)["Selected"].ToString().ToUpper() == "TRUE")
                 {
-                    flag = true;
+                    anySelected = true;
                     break;
                 }
             }
-            if (!flag)
+            if (!anySelected)
             {
                 CMsgUtil.ShowMessage("请选择记录");
                 return;
