@@ -55,14 +55,14 @@ namespace PrivoVik.Report.ExcelCommon
 		{
 			try
 			{
-				object value = Missing.Value;
-				mWorkbook = mApplication.Workbooks.Add(value);
+				object template = Missing.Value;
+				mWorkbook = mApplication.Workbooks.Add(template);
 			}
 			catch (Exception projectError)
 			{
 				ProjectData.SetProjectError(projectError);
-				Exception ex2 = projectError;
-				throw new Exception("打开Excel时错误，详细信息：" + ex2.Message);
+				Exception ex = projectError;
+				throw new Exception("打开Excel时错误，详细信息：" + ex.Message);
 			}
 		}
 
@@ -84,8 +84,8 @@ namespace PrivoVik.Report.ExcelCommon
 				catch (Exception projectError)
 				{
 					ProjectData.SetProjectError(projectError);
-					Exception ex2 = projectError;
-					throw new Exception("打开Excel时错误，详细信息：" + ex2.Message);
+					Exception ex = projectError;
+					throw new Exception("打开Excel时错误，详细信息：" + ex.Message);
 				}
 			}
 			else
@@ -116,15 +116,15 @@ namespace PrivoVik.Report.ExcelCommon
 			mApplication.Visible = true;
 			try
 			{
-				object value = Missing.Value;
-				((Excel._Workbook)mApplication.ActiveWorkbook).PrintPreview(value);
+				object enableChanges = Missing.Value;
+				((Excel._Workbook)mApplication.ActiveWorkbook).PrintPreview(enableChanges);
 				mApplication.Visible = mIsVisibledExcel;
 			}
 			catch (Exception projectError)
 			{
 				ProjectData.SetProjectError(projectError);
-				Exception ex2 = projectError;
-				throw new Exception("预览Excel出错：" + ex2.Message);
+				Exception ex = projectError;
+				throw new Exception("预览Excel出错：" + ex.Message);
 			}
 		}
 
@@ -133,22 +133,22 @@ namespace PrivoVik.Report.ExcelCommon
 			mApplication.Visible = mIsVisibledExcel;
 			try
 			{
-				object value = Missing.Value;
-				object value2 = Missing.Value;
-				object value3 = Missing.Value;
-				object value4 = Missing.Value;
-				object value5 = Missing.Value;
-				object value6 = Missing.Value;
-				object value7 = Missing.Value;
-				object value8 = Missing.Value;
-				((Excel._Workbook)mApplication.ActiveWorkbook).PrintOut(value, value2, value3, value4, value5, value6, value7, value8);
+				object from = Missing.Value;
+				object to = Missing.Value;
+				object copies = Missing.Value;
+				object preview = Missing.Value;
+				object activePrinter = Missing.Value;
+				object printToFile = Missing.Value;
+				object collate = Missing.Value;
+				object prToFileName = Missing.Value;
+				((Excel._Workbook)mApplication.ActiveWorkbook).PrintOut(from, to, copies, preview, activePrinter, printToFile, collate, prToFileName);
 				mApplication.Visible = mIsVisibledExcel;
 			}
 			catch (Exception projectError)
 			{
 				ProjectData.SetProjectError(projectError);
-				Exception ex2 = projectError;
-				throw new Exception("打印Excel出错：" + ex2.Message);
+				Exception ex = projectError;
+				throw new Exception("打印Excel出错：" + ex.Message);
 			}
 		}
 
@@ -215,14 +215,14 @@ namespace PrivoVik.Report.ExcelCommon
 				// Reading FormulaR1C1 from a multi-cell range returns a 1-based two-dimensional
 				// array, hence the loops start at 1. The single-cell case is handled above because
 				// one cell returns a scalar, not an array.
-				object[,] array = (object[,])range.Cells.FormulaR1C1;
-				int rowCount = array.GetLength(0);
-				int colCount = array.GetLength(1);
+				object[,] formulas = (object[,])range.Cells.FormulaR1C1;
+				int rowCount = formulas.GetLength(0);
+				int colCount = formulas.GetLength(1);
 				for (int i = 1; i <= rowCount; i++)
 				{
 					for (int j = 1; j <= colCount; j++)
 					{
-						if (!string.IsNullOrEmpty(array[i, j].ToString()))
+						if (!string.IsNullOrEmpty(formulas[i, j].ToString()))
 						{
 							return false;
 						}
@@ -298,14 +298,14 @@ namespace PrivoVik.Report.ExcelCommon
 
 		public string CombineRowIndexs(int startIndex, int count)
 		{
-			object obj = startIndex.ToString();
+			object combined = startIndex.ToString();
 			if (count > 0)
 			{
 				// For startIndex 5 and count 3 this gives "5:7"; a count of 0 or less gives just
 				// "5".
-				obj = Operators.AddObject(obj, ":" + checked(startIndex + count - 1).ToString());
+				combined = Operators.AddObject(combined, ":" + checked(startIndex + count - 1).ToString());
 			}
-			return Conversions.ToString(obj);
+			return Conversions.ToString(combined);
 		}
 
 		public string CombineRowIndexs(params int[] indexs)
@@ -313,8 +313,8 @@ namespace PrivoVik.Report.ExcelCommon
 			object left = string.Empty;
 			checked
 			{
-				int num = indexs.Length - 1;
-				for (int i = 0; i <= num; i++)
+				int lastIndex = indexs.Length - 1;
+				for (int i = 0; i <= lastIndex; i++)
 				{
 					// Each index becomes a whole-row reference, e.g. (2, 5) -> "2:2,5:5". An empty
 					// array gives an empty string.
@@ -330,13 +330,13 @@ namespace PrivoVik.Report.ExcelCommon
 
 		public string CombineColumnIndexs(int startIndex, int count)
 		{
-			object obj = Int2ExcleColmunIndex(startIndex);
+			object combined = Int2ExcleColmunIndex(startIndex);
 			if (count > 0)
 			{
 				// For startIndex 2 and count 3 this gives "b:d".
-				obj = Operators.AddObject(obj, ":" + Int2ExcleColmunIndex(checked(startIndex + count - 1)));
+				combined = Operators.AddObject(combined, ":" + Int2ExcleColmunIndex(checked(startIndex + count - 1)));
 			}
-			return Conversions.ToString(obj);
+			return Conversions.ToString(combined);
 		}
 
 		public string CombineColumnIndexs(params int[] indexs)
@@ -344,12 +344,12 @@ namespace PrivoVik.Report.ExcelCommon
 			object left = string.Empty;
 			checked
 			{
-				int num = indexs.Length - 1;
-				for (int i = 0; i <= num; i++)
+				int lastIndex = indexs.Length - 1;
+				for (int i = 0; i <= lastIndex; i++)
 				{
-					string text = Int2ExcleColmunIndex(indexs[i]);
+					string column = Int2ExcleColmunIndex(indexs[i]);
 					// Each index becomes a whole-column reference, e.g. (1, 3) -> "a:a,c:c".
-					left = Operators.AddObject(left, $"{text}:{text}");
+					left = Operators.AddObject(left, $"{column}:{column}");
 					if (i != indexs.Length - 1)
 					{
 						left = Operators.AddObject(left, ",");
@@ -435,9 +435,9 @@ namespace PrivoVik.Report.ExcelCommon
 				Selection.Copy();
 				// The inserted width is the template width times the copy count, e.g. columns 2..3
 				// copied 4 times insert 8 columns.
-				int num = endTemplateIndex - startTemplateIndex + 1;
-				int num2 = copyColCount * num;
-				((Excel.Range)Columns[CombineColumnIndexs(insertColIndex, num2), Missing.Value]).Select();
+				int templateColCount = endTemplateIndex - startTemplateIndex + 1;
+				int insertColCount = copyColCount * templateColCount;
+				((Excel.Range)Columns[CombineColumnIndexs(insertColIndex, insertColCount), Missing.Value]).Select();
 				Selection.Insert(Excel.XlInsertShiftDirection.xlShiftToRight);
 			}
 		}
@@ -509,7 +509,7 @@ namespace PrivoVik.Report.ExcelCommon
 
 		public string Int2ExcleColmunIndex(int Ints)
 		{
-			string text = null;
+			string letters = null;
 			checked
 			{
 				// Converts a 1-based column number to lowercase bijective base-26 letters, e.g. 1
@@ -523,15 +523,15 @@ namespace PrivoVik.Report.ExcelCommon
 						// For 52: 52 % 26 == 0, so emit "z" and continue with 52 / 26 - 1 = 1,
 						// which then yields "a", giving "az".
 						Ints = (int)Math.Round((double)Ints / 26.0 - 1.0);
-						text = "z" + text;
+						letters = "z" + letters;
 					}
 					else
 					{
-						text = Conversions.ToString(Strings.Chr(96 + Ints % 26)) + text;
+						letters = Conversions.ToString(Strings.Chr(96 + Ints % 26)) + letters;
 						Ints = (int)Math.Round(Conversion.Int((double)Ints / 26.0));
 					}
 				}
-				return text;
+				return letters;
 			}
 		}
 	}
