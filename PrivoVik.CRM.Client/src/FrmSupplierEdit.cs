@@ -310,8 +310,8 @@ namespace PrivoVik.CRM.Client
             this.btnDeleteContactRecord.Click += new EventHandler(this.btnDeleteContactRecord_Click);
             this.tbcSupplier.SelectedPageChanged += new TabPageChangedEventHandler(this.tbcSupplier_SelectedPageChanged);
             ((CDataSetBase)this.dsSupplier).InnerTable.ColumnChanged += new DataColumnChangeEventHandler(this.Table_Changed);
-            ((DataSet)this.dsSupplier).Tables["crm_linkman"].ColumnChanged += new DataColumnChangeEventHandler(this.Table_Changed);
-            ((DataSet)this.dsSupplier).Tables["crm_contact_record"].ColumnChanged += new DataColumnChangeEventHandler(this.Table_Changed);
+            this.dsSupplier.Tables["crm_linkman"].ColumnChanged += new DataColumnChangeEventHandler(this.Table_Changed);
+            this.dsSupplier.Tables["crm_contact_record"].ColumnChanged += new DataColumnChangeEventHandler(this.Table_Changed);
             this.btnSearch.Click += new EventHandler(this.btnSearch_Click);
             this.pgcHistory.PageClick += new PageClickDelegate(this.pgcHistory_PageClick);
             this.btnAddBringLog.Click += new EventHandler(this.btnAddBringLog_Click);
@@ -508,7 +508,7 @@ namespace PrivoVik.CRM.Client
         {
             get
             {
-                return ((DataSet)this.dsSupplier).Tables["crm_linkman"].DefaultView;
+                return this.dsSupplier.Tables["crm_linkman"].DefaultView;
             }
         }
 
@@ -562,7 +562,7 @@ namespace PrivoVik.CRM.Client
                     this.m_frmRecord = new FrmContactRecord();
                     // The contact-record form is given the live crm_linkman table, not a copy, so
                     // linkmen added on this form show up in its list without being reassigned.
-                    this.m_frmRecord.linkmanDataSource = ((DataSet)this.dsSupplier).Tables["crm_linkman"];
+                    this.m_frmRecord.linkmanDataSource = this.dsSupplier.Tables["crm_linkman"];
                 }
                 return this.m_frmRecord;
             }
@@ -606,7 +606,7 @@ namespace PrivoVik.CRM.Client
         {
             get
             {
-                if (((DataSet)this.dsSupplier).Tables["crm_linkman"].Select("is_chief = 'T' ").Length > 0)
+                if (this.dsSupplier.Tables["crm_linkman"].Select("is_chief = 'T' ").Length > 0)
                 {
                     // Only refreshed when at least one linkman row has is_chief = 'T'; otherwise
                     // the previous snapshot is returned unchanged, so a supplier that loses its
@@ -614,7 +614,7 @@ namespace PrivoVik.CRM.Client
                     this.dsMainLinkman.Clear();
                     // Merge copies only the matching rows, so edits to this set never reach the
                     // crm_linkman table in dsSupplier; treat it as read-only display data.
-                    this.dsMainLinkman.Merge(((DataSet)this.dsSupplier).Tables["crm_linkman"].Select("is_chief = 'T' "));
+                    this.dsMainLinkman.Merge(this.dsSupplier.Tables["crm_linkman"].Select("is_chief = 'T' "));
                     return this.dsMainLinkman;
                 }
                 return this.dsMainLinkman;

@@ -108,7 +108,7 @@ namespace PrivoVik.EmailManage.Client
             // the grid shows. setText reads only its first row.
             filterset = BizEmailFilter.SelectByField("current_userid", CApp.CurrentSession.UserId);
             mEmailFilterSet = new CDsEmEmailFilter();
-            ((DataSet)mEmailFilterSet).Merge(filterset);
+            mEmailFilterSet.Merge(filterset);
 
             //传入收件人为参数时只能创建一个新的过滤器。
             Hashtable ht = CUtil.ParseFormArgs(args);

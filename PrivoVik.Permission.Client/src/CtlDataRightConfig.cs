@@ -187,7 +187,7 @@ namespace PrivoVik.Permission.Client {
 					IBizBase biz = CApp.CreateObject("PrivoVik.Permission.Server.CBizBsDataRightTable") as IBizBase;
 					m_dsTable = biz.Select("") as DataSet;
 					foreach(DataRow row in m_dsTable.Tables["bs_data_right_table"].Rows) {
-						htTableDecription[row["table_name"].ToString()] = row["table_descript"].ToString().ToString();
+						htTableDecription[row["table_name"].ToString()] = row["table_descript"].ToString();
 					}
 				}
 				return m_dsTable;

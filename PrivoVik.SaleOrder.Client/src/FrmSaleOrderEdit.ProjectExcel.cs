@@ -62,7 +62,7 @@ namespace PrivoVik.SaleOrder.Client
                         {
                             // The cast to DataSet is needed to reach the so_sku table. Each pasted
                             // line gets its own new row.
-                            DataRow rowNew = ((DataSet)this.dsSaleOrder).Tables["so_sku"].NewRow();
+                            DataRow rowNew = this.dsSaleOrder.Tables["so_sku"].NewRow();
                             rowNew.BeginEdit();
                             // so_sku_id, sku_id and project_id are all fresh ids for every line.
                             // Pasting the same line twice therefore gives two separate items, not
@@ -369,7 +369,7 @@ namespace PrivoVik.SaleOrder.Client
                             // EndEdit is called before Rows.Add, so the row joins the table with
                             // all its fields already set.
                             rowNew.EndEdit();
-                            ((DataSet)this.dsSaleOrder).Tables["so_sku"].Rows.Add(rowNew);
+                            this.dsSaleOrder.Tables["so_sku"].Rows.Add(rowNew);
                         }
 
                         else headerLine = str[i];

@@ -39,14 +39,14 @@ namespace PrivoVik.SaleOrder.Client
 				// Child lines of a project are the 'S' rows whose project_id is the project's
 				// so_sku_id. They are read before any rows are added, so the copies made below are
 				// never picked up as children.
-				DataRow[] drwSkus = ((DataSet)dsSaleOrder).Tables["so_sku"].Select("project_type='S' and project_id='"+drwProject["so_sku_id"].ToString()+"'");
-				DataRow drw = ((DataSet)dsSaleOrder).Tables["so_sku"].NewRow();
+				DataRow[] drwSkus = dsSaleOrder.Tables["so_sku"].Select("project_type='S' and project_id='"+drwProject["so_sku_id"].ToString()+"'");
+				DataRow drw = dsSaleOrder.Tables["so_sku"].NewRow();
 				drw["so_sku_id"] = CUtil.NewId();
 				drw["sku_id"]=CUtil.NewId();
 				// A project row points at itself: its project_id equals its own so_sku_id. Its
 				// child lines use that id as their project_id.
 				drw["project_id"] = drw["so_sku_id"];
-				foreach(DataColumn column in ((DataSet)dsSaleOrder).Tables["so_sku"].Columns)
+				foreach(DataColumn column in dsSaleOrder.Tables["so_sku"].Columns)
 				{
 					if(nullField.IndexOf("["+column.ColumnName+"]")<0&&column.ColumnName!="sku_id")
 					{
@@ -54,16 +54,16 @@ namespace PrivoVik.SaleOrder.Client
 					}
 				}
 				drw.EndEdit();
-				((DataSet)dsSaleOrder).Tables["so_sku"].Rows.Add(drw);
+				dsSaleOrder.Tables["so_sku"].Rows.Add(drw);
 				foreach(DataRow drwSku in drwSkus)
 				{
-					DataRow drw1 = ((DataSet)dsSaleOrder).Tables["so_sku"].NewRow();
+					DataRow drw1 = dsSaleOrder.Tables["so_sku"].NewRow();
 					drw1["so_sku_id"] = CUtil.NewId();
 					// The copied lines go under the new project and share its new sku_id. This
 					// keeps the same parent/child link as the source project.
 					drw1["project_id"] = drw["so_sku_id"];
 					drw1["sku_id"] = drw["sku_id"];
-					foreach(DataColumn column in ((DataSet)dsSaleOrder).Tables["so_sku"].Columns)
+					foreach(DataColumn column in dsSaleOrder.Tables["so_sku"].Columns)
 					{
 						if(nullField.IndexOf("["+column.ColumnName+"]")<0&&column.ColumnName!="sku_id")
 						{
@@ -71,20 +71,20 @@ namespace PrivoVik.SaleOrder.Client
 						}
 					}
 					drw1.EndEdit();
-					((DataSet)dsSaleOrder).Tables["so_sku"].Rows.Add(drw1);
+					dsSaleOrder.Tables["so_sku"].Rows.Add(drw1);
 					try
 					{
 						// Extra costs hang off a line through biz_sku_id. Each copy is pointed at
 						// the new line and the new project, and all other cost columns are copied
 						// as they are.
-						DataRow[] drwSkuCosts = ((DataSet)dsSaleOrder).Tables["bs_sku_biz_cost"].Select("biz_sku_id='"+drwSku["so_sku_id"].ToString()+"'");
+						DataRow[] drwSkuCosts = dsSaleOrder.Tables["bs_sku_biz_cost"].Select("biz_sku_id='"+drwSku["so_sku_id"].ToString()+"'");
 						foreach(DataRow drwSkuCost in drwSkuCosts)
 						{
-							DataRow drwNewSkuCost = ((DataSet)dsSaleOrder).Tables["bs_sku_biz_cost"].NewRow();
+							DataRow drwNewSkuCost = dsSaleOrder.Tables["bs_sku_biz_cost"].NewRow();
 							drwNewSkuCost["sku_cost_id"]=CUtil.NewId();
 							drwNewSkuCost["biz_project_id"] = drw1["project_id"];
 							drwNewSkuCost["biz_sku_id"] = drw1["so_sku_id"];
-							foreach(DataColumn column in ((DataSet)dsSaleOrder).Tables["bs_sku_biz_cost"].Columns)
+							foreach(DataColumn column in dsSaleOrder.Tables["bs_sku_biz_cost"].Columns)
 							{
 								if(column.ColumnName!="biz_sku_id"&&column.ColumnName!="sku_cost_id"&&column.ColumnName!="biz_project_id")
 								{
@@ -92,7 +92,7 @@ namespace PrivoVik.SaleOrder.Client
 								}
 							}
 							drwNewSkuCost.EndEdit();
-							((DataSet)dsSaleOrder).Tables["bs_sku_biz_cost"].Rows.Add(drwNewSkuCost);
+							dsSaleOrder.Tables["bs_sku_biz_cost"].Rows.Add(drwNewSkuCost);
 						}
 					}
 					catch
@@ -480,10 +480,10 @@ namespace PrivoVik.SaleOrder.Client
 			for(int i=0;i<aRows.Length;i++)
 			{
 				DataRow drwSkuDrop = grvSku.GetDataRow(aRows[i]);
-				DataRow drw = ((DataSet)dsSaleOrder).Tables["so_sku"].NewRow();
+				DataRow drw = dsSaleOrder.Tables["so_sku"].NewRow();
 				drw["so_sku_id"] = CUtil.NewId();
 				
-				foreach(DataColumn column in ((DataSet)dsSaleOrder).Tables["so_sku"].Columns)
+				foreach(DataColumn column in dsSaleOrder.Tables["so_sku"].Columns)
 				{
 					// Columns listed in noCopyField are left at their defaults in the copy.
 					if(noCopyField.IndexOf("["+column.ColumnName+"]")<0)
@@ -497,15 +497,15 @@ namespace PrivoVik.SaleOrder.Client
 				drw["sku_idx"] = maxindex;
 				try
 				{
-					DataRow[] drwSkuCosts = ((DataSet)dsSaleOrder).Tables["bs_sku_biz_cost"].Select("biz_sku_id='"+drwSkuDrop["so_sku_id"].ToString()+"'");
+					DataRow[] drwSkuCosts = dsSaleOrder.Tables["bs_sku_biz_cost"].Select("biz_sku_id='"+drwSkuDrop["so_sku_id"].ToString()+"'");
 					foreach(DataRow drwSkuCost in drwSkuCosts)
 					{
-						DataRow drwNewSkuCost = ((DataSet)dsSaleOrder).Tables["bs_sku_biz_cost"].NewRow();
+						DataRow drwNewSkuCost = dsSaleOrder.Tables["bs_sku_biz_cost"].NewRow();
 						drwNewSkuCost["sku_cost_id"]=CUtil.NewId();
 						// Cost copies keep the source biz_project_id and move only to the new
 						// line.
 						drwNewSkuCost["biz_sku_id"]=drw["so_sku_id"];
-						foreach(DataColumn column in ((DataSet)dsSaleOrder).Tables["bs_sku_biz_cost"].Columns)
+						foreach(DataColumn column in dsSaleOrder.Tables["bs_sku_biz_cost"].Columns)
 						{
 							if(column.ColumnName!="biz_sku_id"&&column.ColumnName!="sku_cost_id")
 							{
@@ -513,7 +513,7 @@ namespace PrivoVik.SaleOrder.Client
 							}
 						}
 						drwNewSkuCost.EndEdit();
-						((DataSet)dsSaleOrder).Tables["bs_sku_biz_cost"].Rows.Add(drwNewSkuCost);
+						dsSaleOrder.Tables["bs_sku_biz_cost"].Rows.Add(drwNewSkuCost);
 					}
 				}
 				catch
@@ -522,7 +522,7 @@ namespace PrivoVik.SaleOrder.Client
 			}
 			foreach(DataRow drw in alRows)
 			{
-				((DataSet)dsSaleOrder).Tables["so_sku"].Rows.Add(drw);
+				dsSaleOrder.Tables["so_sku"].Rows.Add(drw);
 			}
 						
 			soSku_ColumnChangedEnable = true;

@@ -427,7 +427,7 @@ namespace PrivoVik.Sample.Client
             }
             catch (Exception e)
             {
-                ((DataSet)this.dsSample).RejectChanges();
+                this.dsSample.RejectChanges();
                 CExceptionUtil.ShowError(iActID, e);
             }
 
@@ -476,7 +476,7 @@ namespace PrivoVik.Sample.Client
             }
             catch (Exception e)
             {
-                ((DataSet)this.dsSample).RejectChanges();
+                this.dsSample.RejectChanges();
                 CExceptionUtil.ShowError(iActID, e);
             }
 
