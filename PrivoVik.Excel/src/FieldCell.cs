@@ -61,9 +61,9 @@ namespace PrivoVik.Excel
             {
                 if (reTableField.IsMatch(mc[i].Value))
                 {
-                    string s2 = reTableField.Match(mc[i].Value).Value;
-                    String[] strs2 = s2.Split('.');
-                    mFields.Add(new BindingField() { Table = strs2[0], Field = strs2[1] });
+                    string tableField = reTableField.Match(mc[i].Value).Value;
+                    String[] tableAndField = tableField.Split('.');
+                    mFields.Add(new BindingField() { Table = tableAndField[0], Field = tableAndField[1] });
                 }
             }
             // ONLY placeholders are parsed in a second pass and added after the plain ones, so the
@@ -74,9 +74,9 @@ namespace PrivoVik.Excel
             {
                 if (reTableField.IsMatch(mc1[i].Value))
                 {
-                    string s3 = reTableField.Match(mc1[i].Value).Value;
-                    String[] strs3 = s3.Split('.');
-                    mFields.Add(new BindingField() { Table = strs3[0], Field = strs3[1] });
+                    string onlyTableField = reTableField.Match(mc1[i].Value).Value;
+                    String[] onlyTableAndField = onlyTableField.Split('.');
+                    mFields.Add(new BindingField() { Table = onlyTableAndField[0], Field = onlyTableAndField[1] });
                 }
             }
         }
