@@ -136,14 +136,14 @@ namespace PrivoVik.EmailManage.Client
                 DataSet ds = bizEmail.SelectById(emailid);
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
-                    bool flags = userforid != string.Empty;
-                    if (flags)
+                    bool isKnownCustomer = userforid != string.Empty;
+                    if (isKnownCustomer)
                     {
                         string strXml = ";deleted|F;custid|" + userforid + ";";
                         DataSet ds1 = bizCustOp.SearchCust(strXml);
-                        flags = ds1 != null && ds1.Tables.Count > 0 && ds1.Tables[0].Rows.Count > 0;
+                        isKnownCustomer = ds1 != null && ds1.Tables.Count > 0 && ds1.Tables[0].Rows.Count > 0;
                     }
-                    if (!flags)
+                    if (!isKnownCustomer)
                     {
                         if ((txtFrom.Font.Style & FontStyle.Underline) == FontStyle.Underline)
                         {
@@ -327,13 +327,12 @@ namespace PrivoVik.EmailManage.Client
                         {
                             AddFileToAttach(attachFileName, entity.OriginalDataLength);
                             browse.IsDocumentChanged = true;
-                            string[] ss = attachFileName.ToString().Split('(');
-                            string[] aa = attachFileName.Split('.');
-                            if (aa.Length > 1)
+                            string[] nameParts = attachFileName.Split('.');
+                            if (nameParts.Length > 1)
                             {
-                                if (aa[aa.Length - 1] != null || aa[aa.Length - 1].ToString() != "")
+                                if (nameParts[nameParts.Length - 1] != null || nameParts[nameParts.Length - 1] != "")
                                 {
-                                    fileType = aa[aa.Length - 1].ToString().ToLower();
+                                    fileType = nameParts[nameParts.Length - 1].ToLower();
                                 }
                                 if (fileType != "")
                                 {
@@ -587,9 +586,9 @@ namespace PrivoVik.EmailManage.Client
             {
                 foreach (var item in mImageTemp)
                 {
-                    string[] ss = item.Split('|');
-                    string attachFileName = ss[0].ToString();
-                    string atts = ss[1].ToString();
+                    string[] imageParts = item.Split('|');
+                    string attachFileName = imageParts[0];
+                    string atts = imageParts[1];
                     imgFileStr = imgFileStr + "<P><HR></P><P><CENTER><IMG SRC='" + HtmlAttr(GetImagePatch(attachFileName, int.Parse(atts))) + "'></CENTER><P><CENTER>(" + HtmlAttr(attachFileName) + ")</CERTER></P>";
                 }
             }
