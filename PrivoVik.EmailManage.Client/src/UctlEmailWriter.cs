@@ -1243,7 +1243,7 @@ namespace PrivoVik.EmailManage.Client
 
             int textCount = text.Length;
 
-            bool enterCount = false;
+            bool pendingReturn = false;
 
             System.Text.StringBuilder thesb = new System.Text.StringBuilder();
             for (int i = 0; i < textCount; i++)
@@ -1252,51 +1252,51 @@ namespace PrivoVik.EmailManage.Client
                 switch (chr)
                 {
                     case '\r'://回车
-                        if (enterCount)
+                        if (pendingReturn)
                             thesb.Append("<br>");
-                        enterCount = true;
+                        pendingReturn = true;
                         break;
                     case '\n'://换行
-                        enterCount = false;
+                        pendingReturn = false;
                         thesb.Append("<br>");
                         break;
                     case '"':
-                        if (enterCount)
+                        if (pendingReturn)
                         {
                             thesb.Append("<br>");
-                            enterCount = false;
+                            pendingReturn = false;
                         }
                         thesb.Append("&quot;");
                         break;
                     case '<':
-                        if (enterCount)
+                        if (pendingReturn)
                         {
                             thesb.Append("<br>");
-                            enterCount = false;
+                            pendingReturn = false;
                         }
                         thesb.Append("&lt;");
                         break;
                     case '>':
-                        if (enterCount)
+                        if (pendingReturn)
                         {
                             thesb.Append("<br>");
-                            enterCount = false;
+                            pendingReturn = false;
                         }
                         thesb.Append("&gt;");
                         break;
                     case '&':
-                        if (enterCount)
+                        if (pendingReturn)
                         {
                             thesb.Append("<br>");
-                            enterCount = false;
+                            pendingReturn = false;
                         }
                         thesb.Append("&amp;");
                         break;
                     default:
-                        if (enterCount)
+                        if (pendingReturn)
                         {
                             thesb.Append("<br>");
-                            enterCount = false;
+                            pendingReturn = false;
                         }
                         thesb.Append(chr);
                         break;
