@@ -3050,20 +3050,20 @@ namespace PrivoVik.EmailManage.Client
                 //保存本次的邮箱地址
                 string emailAddress = "";
                 string addressTolist = txtTo.Text;
-                string[] spivalues = addressTolist.Split(';');
-                for (int i = 0; i < spivalues.Length; i++)
+                string[] recipients = addressTolist.Split(';');
+                for (int i = 0; i < recipients.Length; i++)
                 {
-                    if (!string.IsNullOrEmpty(spivalues[i].ToString()))
+                    if (!string.IsNullOrEmpty(recipients[i]))
                     {
                         //如果是自己填写的邮箱地址 直接赋值
-                        if (!spivalues[i].Contains("<") || !spivalues[i].Contains(">"))
+                        if (!recipients[i].Contains("<") || !recipients[i].Contains(">"))
                         {
-                            emailAddress = spivalues[i];
+                            emailAddress = recipients[i];
                         }
                         //如果备注名称 截取尖括号一下的字符串
                         else
                         {
-                            emailAddress = spivalues[i].Substring(spivalues[i].IndexOf('<') + 1, spivalues[i].IndexOf('>') - spivalues[i].IndexOf('<') - 1);
+                            emailAddress = recipients[i].Substring(recipients[i].IndexOf('<') + 1, recipients[i].IndexOf('>') - recipients[i].IndexOf('<') - 1);
                         }
                         //用于标记在查询数据的时候是否存在
                         bool isExist = false;
@@ -3083,7 +3083,7 @@ namespace PrivoVik.EmailManage.Client
                             XmlNode newEmailNode = xmlDoc.CreateNode(XmlNodeType.Element, "emailAddress", "");
 
                             XmlAttribute newEmailAttribute = xmlDoc.CreateAttribute("email");
-                            newEmailAttribute.Value = spivalues[i].ToString();
+                            newEmailAttribute.Value = recipients[i];
                             newEmailNode.Attributes.Append(newEmailAttribute);
 
                             XmlAttribute newEmailfrequency = xmlDoc.CreateAttribute("frequency");
