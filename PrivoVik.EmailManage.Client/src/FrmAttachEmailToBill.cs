@@ -267,7 +267,7 @@ namespace PrivoVik.EmailManage.Client
                     return AddAttachmentResult.Error;
                 }
 
-                IBizBase obj = (IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsAttachment");
+                IBizBase bizAttachment = (IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsAttachment");
                 CXmlCriteria xml = new CXmlCriteria("bs_attachment");
                 xml.Filters.Filters.Add("f_name", finalFileName);
                 xml.Filters.Filters.Add("biz_type", bizType);
@@ -276,7 +276,7 @@ namespace PrivoVik.EmailManage.Client
 
                 int totalRecords = 0;
 
-                DataSet ds = obj.Select(new string[] { "attachment_id" }, xml.GetXml(), out totalRecords);
+                DataSet ds = bizAttachment.Select(new string[] { "attachment_id" }, xml.GetXml(), out totalRecords);
                 CDsBsAttachment attachments = new CDsBsAttachment();
                 attachments.Merge(ds);
 

@@ -357,13 +357,13 @@ namespace PrivoVik.EmailManage.Client
             EndEdit();
             if (this.dsGroup.HasChanges())
             {
-                DialogResult objD = CMsgUtil.ShowQuestion(Resources.saveit.ToString(), MessageBoxButtons.YesNo);
-                if (objD == DialogResult.Yes)
+                DialogResult answer = CMsgUtil.ShowQuestion(Resources.saveit.ToString(), MessageBoxButtons.YesNo);
+                if (answer == DialogResult.Yes)
                 {
                     SaveData();
                     return !this.dsGroup.HasChanges();
                 }
-                else if (objD == DialogResult.No)
+                else if (answer == DialogResult.No)
                 {
                     // Discarding reverts the table only. Nodes were added, removed and renamed
                     // directly, so the tree is rebuilt from the reverted rows.
@@ -410,8 +410,8 @@ namespace PrivoVik.EmailManage.Client
                 DataSet dsCust = bizCust.Select(strXmlCust);
                 if (dsCust != null&&dsCust.Tables.Contains("crm_linkman") && dsCust.Tables["crm_linkman"].Rows.Count > 0)
                 {
-                    int arryNum = Convert.ToInt32(dsCust.Tables["crm_linkman"].Rows.Count.ToString());
-                    if (arryNum > 0)
+                    int linkmanCount = dsCust.Tables["crm_linkman"].Rows.Count;
+                    if (linkmanCount > 0)
                     {
                         CMsgUtil.ShowMessage(Resources.cannotbedeleted.ToString());
                         return;
