@@ -215,12 +215,12 @@ namespace PrivoVik.EmailManage.Client
                 
 
                 //本人联系人
-                CXmlCriteria aCritta = new CXmlCriteria("crm_linkman");
+                CXmlCriteria linkmanCriteria = new CXmlCriteria("crm_linkman");
                 // Only contacts the current user created, with type "em".
-                aCritta.Filters.Filters.Add("create_userid", CApp.CurrentSession.UserId);
-                aCritta.Filters.Filters.Add("linkman_type", "em");
-                string aCrtaXml = aCritta.GetXml();
-                mMySet = BizLinkman.Select(aCrtaXml);
+                linkmanCriteria.Filters.Filters.Add("create_userid", CApp.CurrentSession.UserId);
+                linkmanCriteria.Filters.Filters.Add("linkman_type", "em");
+                string linkmanXml = linkmanCriteria.GetXml();
+                mMySet = BizLinkman.Select(linkmanXml);
 
                 //客户邮件联系人
                 mCusSet = BizCuslinkman.GetCusLinkman(";isall|T");
@@ -228,18 +228,18 @@ namespace PrivoVik.EmailManage.Client
 
 
                 //销售员
-                CXmlCriteria bCritta = new CXmlCriteria("bs_user");
-                bCritta.Filters.Filters.Add("deleted", "F");
-                bCritta.Filters.Filters.Add("active", "T");
-                bCritta.Filters.Filters.Add("email", "<>[null];<>");
-                string bCrtaXml = bCritta.GetXml();
-                dsUser = BizUsers.Select(bCrtaXml);
+                CXmlCriteria userCriteria = new CXmlCriteria("bs_user");
+                userCriteria.Filters.Filters.Add("deleted", "F");
+                userCriteria.Filters.Filters.Add("active", "T");
+                userCriteria.Filters.Filters.Add("email", "<>[null];<>");
+                string userXml = userCriteria.GetXml();
+                dsUser = BizUsers.Select(userXml);
                 // The "selected" column is added only when at least one user row came back. Code
                 // reading it must not assume it exists on an empty result.
                 if (dsUser.Tables[0].Rows.Count != 0)
                 {
-                    DataColumn dt = new DataColumn("selected", typeof(string));
-                    dsUser.Tables[0].Columns.Add(dt);
+                    DataColumn selectedColumn = new DataColumn("selected", typeof(string));
+                    dsUser.Tables[0].Columns.Add(selectedColumn);
                 }
 
                 //本地保存的邮箱地址
@@ -250,8 +250,8 @@ namespace PrivoVik.EmailManage.Client
                     System.IO.StreamReader sr = new System.IO.StreamReader(localPath, Encoding.Default);
                     while (!sr.EndOfStream)
                     {
-                        string s1 = sr.ReadLine();
-                        localAddrs.Add(s1.Trim());
+                        string line = sr.ReadLine();
+                        localAddrs.Add(line.Trim());
                     }
                     sr.Close();
 
