@@ -275,24 +275,24 @@ namespace PrivoVik.EmailManage.Common
                 EncoderParameter eParam = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, qy);
                 ep.Param[0] = eParam;
 
-                ImageCodecInfo[] arrayICI = ImageCodecInfo.GetImageEncoders();
-                ImageCodecInfo jpegICIinfo = null;
+                ImageCodecInfo[] encoders = ImageCodecInfo.GetImageEncoders();
+                ImageCodecInfo encoder = null;
                 string fileExtName = Path.GetExtension(fileName);
-                for (int x = 0; x < arrayICI.Length; x++)
+                for (int x = 0; x < encoders.Length; x++)
                 {
                     // Encoders are matched by their file name extensions against the extension of
                     // fileName, ignoring case; if none matches, the image is saved in the source
                     // image's own format.
-                    if (Array.IndexOf(arrayICI[x].FilenameExtension.ToUpperInvariant().Split(';'), "*" + fileExtName.ToUpperInvariant()) >= 0)
+                    if (Array.IndexOf(encoders[x].FilenameExtension.ToUpperInvariant().Split(';'), "*" + fileExtName.ToUpperInvariant()) >= 0)
                     {
-                        jpegICIinfo = arrayICI[x];
+                        encoder = encoders[x];
                         break;
                     }
                 }
 
-                if (jpegICIinfo != null)
+                if (encoder != null)
                 {
-                    outBmp.Save(fileName, jpegICIinfo, ep);
+                    outBmp.Save(fileName, encoder, ep);
                 }
                 else
                 {
@@ -357,12 +357,12 @@ namespace PrivoVik.EmailManage.Common
 
             // The size comes from the first two numbers in a comment such as <!--[img 120 80]-->,
             // read as width then height. Without that tag both stay 0.
-            Regex objIMG = new Regex("<!--\\[img.*\\]-->", RegexOptions.IgnoreCase);
+            Regex imgCommentPattern = new Regex("<!--\\[img.*\\]-->", RegexOptions.IgnoreCase);
             int width = 0;
             int height = 0;
             Regex tag = new Regex(@"\d+");
 
-            Match imgTag = objIMG.Match(template);
+            Match imgTag = imgCommentPattern.Match(template);
 
             if (!string.IsNullOrEmpty(imgTag.Value))
             {
@@ -380,11 +380,11 @@ namespace PrivoVik.EmailManage.Common
                 {
                     if (!string.IsNullOrEmpty(logoField) && dataSoruce.Tables[logoTable].Columns[logoField] != null && dr[logoField] is byte[])
                     {
-                        byte[] imgleft = dr[logoField] as byte[];
-                        if (imgleft != null)
+                        byte[] logoBytes = dr[logoField] as byte[];
+                        if (logoBytes != null)
                         {
                             MemoryStream mStream = new MemoryStream();
-                            mStream.Write(imgleft, 0, imgleft.Length);
+                            mStream.Write(logoBytes, 0, logoBytes.Length);
                             Image img = Image.FromStream(mStream);
 
                             // Each thumbnail is named after the row's sku_id, so rows sharing a
