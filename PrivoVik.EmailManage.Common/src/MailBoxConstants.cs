@@ -33,7 +33,7 @@ namespace PrivoVik.EmailManage.Common
         Customer = 17,
         TimeSend = 18,
         Email =19,
-        // Folder and state names the mail screens (010) use. They travel to the server by name
+        // Folder and state names the mail screens use. They travel to the server by name
         // (ToString / Enum.Parse), so each has a value of its own.
         Allbox = 20,
         Outbox = 22,
@@ -71,7 +71,7 @@ namespace PrivoVik.EmailManage.Common
     public enum MailSaveOperation
     {
         SaveAsDraft, SaveToSendbox,
-        // The names the mail writer (010 UctlEmailWriter) uses.
+        // The names the mail writer (UctlEmailWriter) uses.
         ToDraft = SaveAsDraft, ToSendBox = SaveToSendbox
     }
 }

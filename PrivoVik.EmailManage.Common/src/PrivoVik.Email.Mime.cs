@@ -4,8 +4,8 @@ using System.IO;
 using System.Text;
 using MimeKit;
 
-// The MIME classes of the mail library, written from their callers (004 ctlAttachment, 010, 011,
-// 012). A message is a tree of MimeEntity objects; reading and writing RFC 822 bytes is done by
+// The MIME classes of the mail library, written from their callers (ctlAttachment and the mail
+// parts). A message is a tree of MimeEntity objects; reading and writing RFC 822 bytes is done by
 // MimeKit. Text parts are held as UTF-8 bytes.
 namespace PrivoVik.Email.Mime
 {

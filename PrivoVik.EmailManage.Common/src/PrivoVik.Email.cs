@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-// The mail library's enums and interfaces that the mail parts (010, 011, 012) use. Written from
+// The mail library's enums and interfaces that the mail parts use. Written from
 // their callers; the MIME classes are in PrivoVik.Email.Mime.cs.
 namespace PrivoVik.Email
 {
