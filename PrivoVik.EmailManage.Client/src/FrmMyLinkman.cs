@@ -97,11 +97,11 @@ namespace PrivoVik.EmailManage.Client
             criteria.Filters.FilterGroups.Add(pclPage.FilterGroup);            
             SetPclData(pclPage, BizLinkman, criteria, ref mLinkmanSet);
             //增加一列用于多选删除的操作
-            DataColumn col1 = new DataColumn("Selected", typeof(System.Boolean));
+            DataColumn selectedColumn = new DataColumn("Selected", typeof(System.Boolean));
             // Each Select returns a new DataSet, so the client-only Selected column must be added
             // after every fetch. Its cells start as DBNull, which the check editor shows as
             // unchecked.
-            mLinkmanSet.Tables[0].Columns.Add(col1);           
+            mLinkmanSet.Tables[0].Columns.Add(selectedColumn);           
         }
         private void SetPclData(CPageController  pcl, IBizBase biz, CXmlCriteria criteria, ref DataSet ds)
         {
@@ -406,17 +406,17 @@ namespace PrivoVik.EmailManage.Client
         }
         private string[] GetDragData(GridView view)
         {
-            int[] vs = view.GetSelectedRows();
+            int[] selectedRows = view.GetSelectedRows();
 
-            if (vs == null) return null;
-            int cnt = vs.Length;
+            if (selectedRows == null) return null;
+            int cnt = selectedRows.Length;
             string[] data = new string[cnt];
             for (int i = 0; i < cnt; i++)
             {
                 // Columns[1] is linkman_id by the designer's column order, after colSelected.
                 // Reordering the columns changes what gets dragged. The display text is used as
                 // the id.
-                data[i] = view.GetRowCellDisplayText(vs[i], view.Columns[1]);
+                data[i] = view.GetRowCellDisplayText(selectedRows[i], view.Columns[1]);
             }
             return data;
         }
