@@ -389,7 +389,7 @@ namespace PrivoVik.EmailManage.Client
             try
             {
             //实例化为MIME的标准来构建发送的电子邮件收件人类型
-            MailAddress sender = new MailAddress(txtemailaddress.Text, txtDisplayName.Text.ToString());
+            MailAddress sender = new MailAddress(txtemailaddress.Text, txtDisplayName.Text);
             //作为MIME电子邮件包含在电子邮件处理正在发送的类
             message = new MailMessage();
 

@@ -164,7 +164,7 @@ namespace PrivoVik.EmailManage.Client
                     CurrentRow["group_id"] = trvGroup.SelectedNode.Tag.ToString();
                     // group_name is copied from the node text so the grid can show it before a
                     // reload.
-                    CurrentRow["group_name"] = trvGroup.SelectedNode.Text.ToString();
+                    CurrentRow["group_name"] = trvGroup.SelectedNode.Text;
                 }
                 
             }
