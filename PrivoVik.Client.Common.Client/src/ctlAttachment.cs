@@ -2389,16 +2389,16 @@ namespace PrivoVik.Client.Common.Client
         /// <summary>
         /// 邮件调用时点击发送附件菜单触发的事件，附件路径由GetAttachments返回
         /// </summary>
-        private EventHandler d;
+        private EventHandler oneMailCloseButtonClick;
         public event EventHandler OneMailCloseButtonClick
         {
             add
             {
-                d += value;
+                oneMailCloseButtonClick += value;
             }
             remove
             {
-                d -= value;
+                oneMailCloseButtonClick -= value;
             }
         }
         private string[] m_GetAttachments;
@@ -2816,7 +2816,7 @@ namespace PrivoVik.Client.Common.Client
             {
                 string[] list = getlist(false).ToArray();
                 m_GetAttachments = list;
-                d(sender, e);
+                oneMailCloseButtonClick(sender, e);
             }
             else
                 sendAttachToSendEmail(false);
@@ -2830,7 +2830,7 @@ namespace PrivoVik.Client.Common.Client
             {
                 string[] list = getlist(true).ToArray();
                 m_GetAttachments = list;
-                d(sender, e);
+                oneMailCloseButtonClick(sender, e);
             }
             else
                 sendAttachToSendEmail(true);

@@ -15,7 +15,7 @@ namespace PrivoVik.Client.Controls
     {
         DevExpress.XtraGrid.GridControl Grid;
         DevExpress.XtraGrid.Views.Grid.GridView View;
-        private DGridDblClick ap;
+        private DGridDblClick gridDblClick;
         private int clickTick;
         private DevExpress.XtraEditors.BaseEdit activeEditor;
         public CGridDBClick(DevExpress.XtraGrid.GridControl grid, DevExpress.XtraGrid.Views.Grid.GridView view)
@@ -96,11 +96,11 @@ namespace PrivoVik.Client.Controls
         {
             add
             {
-                ap += value;
+                gridDblClick += value;
             }
             remove
             {
-                ap -= value;
+                gridDblClick -= value;
             }
         }
         private int getClickedRow(DevExpress.XtraGrid.Views.Grid.GridView view, Point pt)
@@ -174,10 +174,10 @@ namespace PrivoVik.Client.Controls
         /// <param name="rowHandle"></param>
         private void DoDoubleClickRow(DevExpress.XtraGrid.Views.Grid.GridView view, int rowHandle)
         {
-            if (ap != null)
+            if (gridDblClick != null)
             {
                 // Subscribers get the GridControl as sender and null EventArgs.
-                ap(Grid, null);
+                gridDblClick(Grid, null);
             }
         }
 
