@@ -35,8 +35,8 @@ namespace PrivoVik.Common
         {
             // The logger kind is chosen once, because Instance is a static readonly singleton
             // built when the class is first used. Every caller shares that one logger.
-            string cyviZo_DataLogger = "TextLogger";
-            if (cyviZo_DataLogger == "TextLogger")
+            string dataLogger = "TextLogger";
+            if (dataLogger == "TextLogger")
             {
                 mLogger = new PrivoVik.Common.Logger.TextLogger();
             }
