@@ -91,10 +91,10 @@ namespace PrivoVik.Client.Common.Client
         /// <param name="grid">网格控件</param>
         public bool RestoreGridLayout(GridControl grid)
         {
-            // grd and get are instance fields, so one manager serves one grid at a time. The
+            // grd and loadItem are instance fields, so one manager serves one grid at a time. The
             // scheme menu handlers act on the last grid passed in here or to GetGrid.
             grd = grid;
-            ContextMenuStrip smile = new ContextMenuStrip();
+            ContextMenuStrip schemeMenu = new ContextMenuStrip();
             ToolStripMenuItem[] smuItem = new ToolStripMenuItem[2];
             smuItem[0] = new ToolStripMenuItem();
             smuItem[0].Text = "保存方案";
@@ -104,14 +104,14 @@ namespace PrivoVik.Client.Common.Client
             smuItem[1].Text = "加载方案";
             smuItem[1].Name = "Get";
             // The load item is kept so GetMenun can refill its submenu after every save.
-            get = smuItem[1];
+            loadItem = smuItem[1];
             GetMenun();
-            smile.Items.AddRange(smuItem);
+            schemeMenu.Items.AddRange(smuItem);
             if (grid.ContextMenuStrip == null)
             {
-                grid.ContextMenuStrip = smile;
+                grid.ContextMenuStrip = schemeMenu;
             }
-            else if (grid.ContextMenuStrip.Name != smile.Name)
+            else if (grid.ContextMenuStrip.Name != schemeMenu.Name)
             {
                 grid.ContextMenuStrip.Items.AddRange(smuItem);
             }
@@ -316,12 +316,12 @@ namespace PrivoVik.Client.Common.Client
                 string fname = GetGridFile(grd);
                 // The suggested name counts the existing schemes: with 2 listed it is "方案3". An
                 // empty name, as from Cancel, saves nothing.
-                string m = Microsoft.VisualBasic.Interaction.InputBox("请输入文件名", "请输入文件名", "方案" + (get.DropDownItems.Count + 1).ToString(), grd.Location.X+400, grd.Location.Y+300);
-                if (m == string.Empty)
+                string schemeName = Microsoft.VisualBasic.Interaction.InputBox("请输入文件名", "请输入文件名", "方案" + (loadItem.DropDownItems.Count + 1).ToString(), grd.Location.X+400, grd.Location.Y+300);
+                if (schemeName == string.Empty)
                 {
                     return;
                 }
-                string filename = fname + "\\" + m + ".xml";
+                string filename = fname + "\\" + schemeName + ".xml";
                 grd.MainView.SaveLayoutToXml(filename);
                 GetMenun();
             }
@@ -345,8 +345,7 @@ namespace PrivoVik.Client.Common.Client
             {
                 string name = grid.Name;
                 GetGridControlId(grid, ref name);
-                string grdname = name;
-                fname = fname + "\\" + grdname;
+                fname = fname + "\\" + name;
                 if (!Directory.Exists(fname))
                 {
                     Directory.CreateDirectory(fname);
@@ -363,7 +362,7 @@ namespace PrivoVik.Client.Common.Client
                 string fname = GetGridFile(grd);
                 DirectoryInfo dif = new DirectoryInfo(fname);
                 FileInfo[] files = dif.GetFiles();
-                get.DropDownItems.Clear();
+                loadItem.DropDownItems.Clear();
                 if (files.Length > 0)
                 {
                     foreach (FileInfo f in files)
@@ -375,19 +374,19 @@ namespace PrivoVik.Client.Common.Client
                         itemName.Tag = f.Name;
                         itemName.Name = itemName.Text;
                         itemName.Click += Get_Click;
-                        get.DropDownItems.Add(itemName);
+                        loadItem.DropDownItems.Add(itemName);
                     }
                 }
                 // The load item is removed and added again so it always ends up last in the grid's
                 // menu.
-                if (grd.ContextMenuStrip.Items.ContainsKey(get.Name))
+                if (grd.ContextMenuStrip.Items.ContainsKey(loadItem.Name))
                 {
-                    grd.ContextMenuStrip.Items.RemoveByKey(get.Name);
-                    grd.ContextMenuStrip.Items.Add(get);
+                    grd.ContextMenuStrip.Items.RemoveByKey(loadItem.Name);
+                    grd.ContextMenuStrip.Items.Add(loadItem);
                 }
                 else
                 {
-                    grd.ContextMenuStrip.Items.Add(get);
+                    grd.ContextMenuStrip.Items.Add(loadItem);
                 }
             }
             catch { }
@@ -395,7 +394,7 @@ namespace PrivoVik.Client.Common.Client
         #endregion
 
         GridControl grd;
-        ToolStripMenuItem get;
+        ToolStripMenuItem loadItem;
         /// <summary>
         /// 获取Grid控件名称
         /// </summary>
