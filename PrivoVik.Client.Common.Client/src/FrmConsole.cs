@@ -240,16 +240,16 @@ namespace PrivoVik.Client.Common.Client
             DataSet dsSolution = new DataSet();
             try
             {
-                DataSet pz = new DataSet();//LoginInfo.config文件
+                DataSet loginConfig = new DataSet();//LoginInfo.config文件
                 string language="";
-                pz.ReadXml(CApp.StartupPath + @"\ConfigCenter\LoginInfo.config");
+                loginConfig.ReadXml(CApp.StartupPath + @"\ConfigCenter\LoginInfo.config");
 
                 // When several rows match the current user, the last non-empty Language wins. A
                 // file with no Language column always yields "F".
-                foreach (DataRow r in pz.Tables[0].Rows)
+                foreach (DataRow r in loginConfig.Tables[0].Rows)
                 {
                     //没有Language列时按F处理，否则就会发生语言错误
-                    if (pz.Tables[0].Columns.Contains("Language"))
+                    if (loginConfig.Tables[0].Columns.Contains("Language"))
                     {
                         if (r["UserCode"].ToString() == CApp.CurrentSession.UserCode.ToString() && !string.IsNullOrEmpty(r["Language"].ToString()))
                         {
@@ -345,20 +345,20 @@ namespace PrivoVik.Client.Common.Client
             // value also enables them.
             if (temp == null || temp.ToUpper() != "F")
             {
-                // The flag starts true, so an unreadable or malformed login file leaves alarms on.
+                // needAlarm starts true, so an unreadable or malformed login file leaves alarms on.
                 // Otherwise the first Login_Info row must have NeedAlarm "T".
-                bool flag = true;
+                bool needAlarm = true;
                 try
                 {
                     string loginFilePath = CApp.StartupPath + @"ConfigCenter\LoginInfo.config";
                     DataSet loginInfo = new DataSet();
                     loginInfo.ReadXml(loginFilePath);
-                    flag = loginInfo.Tables["Login_Info"].Rows[0]["NeedAlarm"].ToString().ToUpper() == "T";
+                    needAlarm = loginInfo.Tables["Login_Info"].Rows[0]["NeedAlarm"].ToString().ToUpper() == "T";
                 }
                 catch
                 {
                 }
-                if (flag)
+                if (needAlarm)
                 {
                     this.timerPop.Tick += new EventHandler(timerPop_Tick);
                     this.timerPop.Enabled = true;
