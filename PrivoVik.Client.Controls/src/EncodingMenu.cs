@@ -22,7 +22,7 @@ namespace PrivoVik.Client.Controls
             { }
             result.Text = "编码";
             result.AutoSize = true;
-            int flag = 0;
+            int lastCodePage = 0;
             EncodingInfo[] infos = System.Text.Encoding.GetEncodings();
             // Sorted by display name, so the list reads alphabetically.
             Array.Sort(infos, EncodingCompare);
@@ -31,11 +31,11 @@ namespace PrivoVik.Client.Controls
                 // Only encodings flagged for both browser and mail/news display are listed.
                 if (info.GetEncoding().IsBrowserDisplay && info.GetEncoding().IsMailNewsDisplay)
                 {
-                    if (flag == 0)
-                        flag = info.GetEncoding().WindowsCodePage;
+                    if (lastCodePage == 0)
+                        lastCodePage = info.GetEncoding().WindowsCodePage;
                     // A separator goes in wherever the Windows code page differs from the previous
                     // listed item, grouping neighbours that share one.
-                    if (!info.GetEncoding().WindowsCodePage.Equals(flag))
+                    if (!info.GetEncoding().WindowsCodePage.Equals(lastCodePage))
                         result.DropDownItems.Add(new ToolStripSeparator());
                     
                     ToolStripMenuItem subItem = new ToolStripMenuItem();
@@ -46,7 +46,7 @@ namespace PrivoVik.Client.Controls
                         subItem.Checked = true;
 
                     result.DropDownItems.Add(subItem);
-                    flag = info.GetEncoding().WindowsCodePage;
+                    lastCodePage = info.GetEncoding().WindowsCodePage;
                 }
             }
             return result;
