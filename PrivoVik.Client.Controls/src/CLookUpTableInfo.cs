@@ -360,9 +360,9 @@ namespace PrivoVik.Client.Controls
 
 			get
 			{
-				string[] aa = new string[1];
-				aa[0] = "*";
-				return aa;
+				string[] columns = new string[1];
+				columns[0] = "*";
+				return columns;
 			}
 		}
 

@@ -163,20 +163,20 @@ namespace PrivoVik.Client.Controls
         {
             // The mask is rebuilt on every text change; when the repository item has a Name, its
             // digitControl string sets the decimal count, otherwise Digits does.
-            string c = string.Empty;
+            string decimals = string.Empty;
             if (!string.IsNullOrEmpty(this.Properties.Name))
             {
                 // Zero decimals maps to 2, so a 0 setting still allows 2 places; for example,
                 // digitControl "3" yields the mask \d+\.{0,1}\d{0,3}.
-                c = this.Properties.digitControl == "0" ? "2" : this.Properties.digitControl;
-                Properties.Mask.EditMask = "\\d+\\.{0,1}\\d{0," + (c) + "}";
+                decimals = this.Properties.digitControl == "0" ? "2" : this.Properties.digitControl;
+                Properties.Mask.EditMask = "\\d+\\.{0,1}\\d{0," + (decimals) + "}";
                 Properties.Mask.MaskType = MaskType.RegEx;
 
             }
             else
             {
-                c = this.Digits == 0 ? "2" : this.Digits.ToString();
-                Properties.Mask.EditMask = "\\d+\\.{0,1}\\d{0," + (c) + "}";
+                decimals = this.Digits == 0 ? "2" : this.Digits.ToString();
+                Properties.Mask.EditMask = "\\d+\\.{0,1}\\d{0," + (decimals) + "}";
                 Properties.Mask.MaskType = MaskType.RegEx;
             }
             base.OnTextChanged(e);

@@ -780,8 +780,8 @@ namespace PrivoVik.Client.Controls
 					// collections; dropping a node onto itself or a descendant is not checked.
 					node.Remove();
 					Point pt = PointToClient(new Point(drgevent.X,drgevent.Y));
-					TreeNode ff = GetNodeAt(pt.X,pt.Y);
-					if(ff == null)
+					TreeNode targetNode = GetNodeAt(pt.X,pt.Y);
+					if(targetNode == null)
 					{
 						//拖放到空节点，则有效
 						Nodes.Add(node);
@@ -794,11 +794,11 @@ namespace PrivoVik.Client.Controls
 					}
 					else
 					{
-						ff.Nodes.Add(node);
-						if(node is XTreeNode && ff is XTreeNode)
+						targetNode.Nodes.Add(node);
+						if(node is XTreeNode && targetNode is XTreeNode)
 						{
 							//更新父节点值
-							((XTreeNode)node).ParentValue = ((XTreeNode)ff).ClassValue;
+							((XTreeNode)node).ParentValue = ((XTreeNode)targetNode).ClassValue;
 							NodeCellection[((XTreeNode)node).ClassValue] = node;
 						}
 					}
@@ -825,12 +825,12 @@ namespace PrivoVik.Client.Controls
 				if(drgevent.Data.GetDataPresent(typeof(XTreeNode)))
 				{
 					Point pt = PointToClient(new Point(drgevent.X,drgevent.Y));
-					TreeNode dd = GetNodeAt(pt.X,pt.Y);
-					if(dd != null)
-						dd.Expand();
+					TreeNode hoverNode = GetNodeAt(pt.X,pt.Y);
+					if(hoverNode != null)
+						hoverNode.Expand();
 					// A move is only offered over a node other than the selected one; otherwise
 					// Effect keeps its default, which for an incoming drag is None.
-					if(SelectedNode != dd)
+					if(SelectedNode != hoverNode)
 						drgevent.Effect = DragDropEffects.Move;
 				}
 			}
