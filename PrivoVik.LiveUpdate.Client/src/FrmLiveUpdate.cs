@@ -198,9 +198,9 @@ namespace PrivoVik.LiveUpdate.Client
                 byte[] local = new byte[fs.Length];
                 fs.Read(local, 0, (int)fs.Length);
                 fs.Close();
-                string st1 = System.Text.Encoding.UTF8.GetString(web, 0, web.Length);
-                string st2 = System.Text.Encoding.UTF8.GetString(local, 0, local.Length);
-                return !st1.Equals(st2);
+                string serverLogText = System.Text.Encoding.UTF8.GetString(web, 0, web.Length);
+                string localLogText = System.Text.Encoding.UTF8.GetString(local, 0, local.Length);
+                return !serverLogText.Equals(localLogText);
             }
             catch
             {
@@ -289,7 +289,7 @@ namespace PrivoVik.LiveUpdate.Client
             string localPath = LocalAppPath + "UpdateOptions.xml";
             string newFilePath = "";
             string newFilePathInternet = "";
-            bool flg = true;
+            bool flgModuleSuccess = true;
             bool flgAllSuccess = true;
             int TotalCount = 0;
             //检查本地文件是否存在 且是最新的
@@ -355,7 +355,7 @@ namespace PrivoVik.LiveUpdate.Client
                 }
 
                 DataRow[] drs = dsServerUpdateOption.Tables["File_Option"].Select("Module_Id = '" + dr1["Module_Id"].ToString() + "'");
-                flg = true;
+                flgModuleSuccess = true;
                 foreach (DataRow dr in drs)
                 {
                     DataRow[] drs1 = dsLocalUpdateOption.Tables["File_Option"].Select("File_Name = '" + dr["File_Name"].ToString() + "'");
@@ -378,14 +378,14 @@ namespace PrivoVik.LiveUpdate.Client
                     }
                     catch (Exception ex)
                     {
-                        flg = false;
+                        flgModuleSuccess = false;
                         flgAllSuccess = false;
                         errMsg = errMsg + "下载文件:" + newFilePath + dr["File_Name"].ToString() + "失败\r\n原因:" + ex.Message + "\r\n";
                     }
                     pgbTotal.Value = i++ * 100 / TotalCount;
                 }
 
-                if (flg)
+                if (flgModuleSuccess)
                 {
                     DataRow[] moduleRows = dsLocalUpdateOption.Tables["Module_Option"].Select("Module_Id = '" + dr1["Module_Id"].ToString() + "'");
                     if (moduleRows.Length > 0)
