@@ -2054,20 +2054,19 @@ namespace PrivoVik.Client.Common.Client
         {
             try
             {
-                string value = fileType;
-                if (string.IsNullOrEmpty(value)) return;
+                if (string.IsNullOrEmpty(fileType)) return;
                 string file = "";
                 int iconIndex = 0;
                 string handle = "";
-                int isHave = value.IndexOf(",");
+                int isHave = fileType.IndexOf(",");
                 if (isHave > 0)
                 {
-                    file = value.Substring(0, isHave);
-                    handle = value.Substring(isHave + 1);
+                    file = fileType.Substring(0, isHave);
+                    handle = fileType.Substring(isHave + 1);
                 }
                 else
                 {
-                    file = value;
+                    file = fileType;
                 }
                 if (!string.IsNullOrEmpty(handle))
                 {
@@ -2926,8 +2925,7 @@ namespace PrivoVik.Client.Common.Client
             //供错误显示使用
             string errMsg = "";
             bool overWriteFile = false;
-            string file = filepath;
-            string fName = System.IO.Path.GetFileName(file);
+            string fName = System.IO.Path.GetFileName(filepath);
             try
             {
                 //主要是控制文件不能大于100M
@@ -2937,7 +2935,7 @@ namespace PrivoVik.Client.Common.Client
                     //控制文件不能大于100M
                     if (fs.Length > maxLength)
                     {
-                        errMsg = errMsg + file + "超过100M．上传失败\r\n";
+                        errMsg = errMsg + filepath + "超过100M．上传失败\r\n";
                         fs.Close();
                         CMsgUtil.ShowMessage(errMsg);
                         return;
@@ -2948,7 +2946,7 @@ namespace PrivoVik.Client.Common.Client
                     {
                         if (!CheckPermission(drs[0]["attachment_id"].ToString(), "can_modify", "A"))
                         {
-                            errMsg = errMsg + file + "上传失败.原因:没有修改权限。\r\n";
+                            errMsg = errMsg + filepath + "上传失败.原因:没有修改权限。\r\n";
                             CMsgUtil.ShowMessage(errMsg);
                             return;
                         }
@@ -3008,13 +3006,13 @@ namespace PrivoVik.Client.Common.Client
                     catch (Exception er)
                     {
                         dsAttachment.RejectChanges();
-                        errMsg = errMsg + file + "上传失败.原因:" + er.Message + "\r\n";
+                        errMsg = errMsg + filepath + "上传失败.原因:" + er.Message + "\r\n";
                     }
                 }
             }
             catch (Exception e)
             {
-                errMsg = errMsg + file + "上传失败.原因:" + e.Message + "\r\n";
+                errMsg = errMsg + filepath + "上传失败.原因:" + e.Message + "\r\n";
             }
             if (errMsg != "")
             {
