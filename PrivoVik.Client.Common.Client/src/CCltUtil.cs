@@ -216,7 +216,7 @@ namespace PrivoVik.Client.Common.Client
             // state, so they are disabled instead, and containers are walked recursively.
             foreach (System.Windows.Forms.Control c in ctl)
             {
-                switch (c.GetType().Name.ToString())
+                switch (c.GetType().Name)
                 {
                     case "CTextEdit":
                         ((CTextEdit)c).Properties.ReadOnly = ChkFlag;
@@ -307,7 +307,7 @@ namespace PrivoVik.Client.Common.Client
 				{
                     // Unlike the other overloads, this switch has no XtraTabControl case, so a tab
                     // control at this level is not descended into.
-                    switch (c.GetType().Name.ToString())
+                    switch (c.GetType().Name)
                     {
                         case "CTextEdit":
                             ((CTextEdit)c).Properties.ReadOnly = ChkFlag;
@@ -388,7 +388,7 @@ namespace PrivoVik.Client.Common.Client
 			// through the XtraTabPage case and its child controls are walked.
 			foreach (System.Windows.Forms.Control c in ctl) 
 			{
-                switch (c.GetType().Name.ToString())
+                switch (c.GetType().Name)
                 {
                     case "CTextEdit":
                         ((CTextEdit)c).Properties.ReadOnly = ChkFlag;
@@ -473,7 +473,7 @@ namespace PrivoVik.Client.Common.Client
 			{
                 // Only CollapsibleSplitter and Panel are searched deeper. Controls inside the tab
                 // pages are not searched.
-                switch (c.GetType().Name.ToString())
+                switch (c.GetType().Name)
                 {
                     case "CollapsibleSplitter":
                         SetText(((PrivoVik.Client.Controls.CollapsibleSplitter)c).Controls, Oldtitle, newtitle);
@@ -504,7 +504,7 @@ namespace PrivoVik.Client.Common.Client
 			
 			foreach (System.Windows.Forms.Control c in ctl) 
 			{
-               switch (c.GetType().Name.ToString())
+               switch (c.GetType().Name)
                 {
                     case "CollapsibleSplitter":
                         SetText(((PrivoVik.Client.Controls.CollapsibleSplitter)c).Controls, Oldtitle, newtitle, ToolText);

@@ -37,7 +37,7 @@ namespace PrivoVik.Client.Common.Client
                             // DataType.Name is upper-cased, so for example Int32 matches "INT32"
                             // and Decimal matches "DECIMAL". A type not listed leaves the result
                             // empty.
-                            switch (dc.DataType.Name.ToString().ToUpper()) 
+                            switch (dc.DataType.Name.ToUpper()) 
                             { 
                                 case "STRING":
                                     result.DataType = Zaldevan.Common.CLib.ResultDataType.String;
