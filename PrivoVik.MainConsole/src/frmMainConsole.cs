@@ -249,8 +249,8 @@ namespace PrivoVik.MainConsole
         {
             #region 保存组织隔离的用户名称和菜单名称xml文件
 
-            IBizBase bizSysUser = (IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsMenuitem");
-            DataSet dsMenuitems = bizSysUser.Select("");
+            IBizBase bizMenuitem = (IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsMenuitem");
+            DataSet dsMenuitems = bizMenuitem.Select("");
             if (dsMenuitems != null && dsMenuitems.Tables.Count > 0)
             {
                 // Read-only is cleared before rewriting, because WriteXml onto a read-only file
@@ -268,8 +268,8 @@ namespace PrivoVik.MainConsole
 
             #region 保存组织隔离的权限模板xml文件
 
-            IBizBase bizSysUser1 = (IBizBase)CApp.CreateObject("PrivoVik.Permission.Server.CBizBsPermission");
-            DataSet dsPermissions = bizSysUser1.Select("");
+            IBizBase bizPermission = (IBizBase)CApp.CreateObject("PrivoVik.Permission.Server.CBizBsPermission");
+            DataSet dsPermissions = bizPermission.Select("");
             if (dsPermissions != null && dsPermissions.Tables.Count > 0)
             {
                 if (System.IO.File.Exists(CApp.StartupPath + "MenuSolution\\StandardPermissions.xml"))
@@ -472,37 +472,37 @@ namespace PrivoVik.MainConsole
             #region -----------------------获得OptionLog.txt文件
             // The download location comes from the service URL: ".../Service.asmx" becomes
             // ".../Download/UpdateOptionLog.txt".
-            System.Net.HttpWebRequest r = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(CApp.UrlString.Replace(" ", "^").Replace("Service.asmx", "Download/").Replace("^", " ") + optionLogFileName);
-            System.Net.HttpWebResponse f = r.GetResponse() as System.Net.HttpWebResponse;
-            if (f == null) throw new System.Net.ProtocolViolationException();
+            System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(CApp.UrlString.Replace(" ", "^").Replace("Service.asmx", "Download/").Replace("^", " ") + optionLogFileName);
+            System.Net.HttpWebResponse response = request.GetResponse() as System.Net.HttpWebResponse;
+            if (response == null) throw new System.Net.ProtocolViolationException();
             byte[] bUpdate;
             try
             {
-                if (f.StatusCode != System.Net.HttpStatusCode.OK) throw new System.Net.WebException(f.StatusDescription);
+                if (response.StatusCode != System.Net.HttpStatusCode.OK) throw new System.Net.WebException(response.StatusDescription);
                 // The buffer is sized from the response's ContentLength, so the server must send that
                 // header.
-                bUpdate = new byte[f.ContentLength];
-                System.IO.Stream updateFile = f.GetResponseStream();
+                bUpdate = new byte[response.ContentLength];
+                System.IO.Stream updateFile = response.GetResponseStream();
                 int readTotal = 0, readCount;
                 while (readTotal < bUpdate.Length && (readCount = updateFile.Read(bUpdate, readTotal, bUpdate.Length - readTotal)) > 0)
                     readTotal += readCount;
             }
             finally
             {
-                f.Close();
+                response.Close();
             }
             string optionLogfn = CApp.StartupPath + "UpdateOptionsLog.txt";
             if (System.IO.File.Exists(optionLogfn))
             {
-                System.IO.FileStream fs3 = new System.IO.FileStream(optionLogfn, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite);
-                byte[] b3 = new byte[fs3.Length];
-                fs3.Read(b3, 0, (int)fs3.Length);
-                fs3.Close();
+                System.IO.FileStream optionLogStream = new System.IO.FileStream(optionLogfn, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite);
+                byte[] bOptionLog = new byte[optionLogStream.Length];
+                optionLogStream.Read(bOptionLog, 0, (int)optionLogStream.Length);
+                optionLogStream.Close();
                 string newStr = System.Text.Encoding.UTF8.GetString(bUpdate, 0, bUpdate.Length);
-                string oldStr3 = System.Text.Encoding.UTF8.GetString(b3, 0, b3.Length);
+                string oldStr = System.Text.Encoding.UTF8.GetString(bOptionLog, 0, bOptionLog.Length);
                 // If the server's option log matches the local UpdateOptionsLog.txt byte for byte
                 // (as UTF-8 text), nothing has changed and the updater is not launched.
-                if (newStr.Equals(oldStr3))
+                if (newStr.Equals(oldStr))
                     return;
             }
             #endregion
