@@ -349,20 +349,20 @@ namespace PrivoVik.MainConsole
 
         private void Save()
         {
-            string tmpStr = "";
+            string missingMsg = "";
             // Both the file name and the caption are required. The missing ones are reported
             // together in one message.
             if (txtFileName.Text == "")
             {
-                tmpStr += "请输入菜单配置的文件名\r\n";
+                missingMsg += "请输入菜单配置的文件名\r\n";
             }
             if (txtCaption.Text == "")
             {
-                tmpStr += "菜单配置的描述\r\n";
+                missingMsg += "菜单配置的描述\r\n";
             }
-            if (tmpStr != "")
+            if (missingMsg != "")
             {
-                CMsgUtil.ShowMessage(tmpStr);
+                CMsgUtil.ShowMessage(missingMsg);
                 return;
             }
             // A layout never keeps an empty icon name. It falls back to "default.ico".
@@ -532,23 +532,23 @@ namespace PrivoVik.MainConsole
             }
             if (FrmMenuTree.ShowDialog() == DialogResult.OK)
             {
-                bool bln;
+                bool alreadyInGroup;
                 DataRow rwGroup = ((DataRow)htBarGroupToRow[navBarControl1.ActiveGroup]);
                 ToolStripMenuItem groupMenu = ((ToolStripMenuItem)htBarGroupToMenuStrip[navBarControl1.ActiveGroup]);
                 foreach (CMenuInfo menuInfo in FrmMenuTree.htMenuSelected.Values)
                 {
-                    bln = false;
+                    alreadyInGroup = false;
                     // An entry whose MenuName is already in the active group is skipped, so
                     // picking it again adds nothing.
                     for (int i = navBarControl1.ActiveGroup.ItemLinks.Count - 1; i >= 0; i--)
                     {
                         if (((CBarItem)navBarControl1.ActiveGroup.ItemLinks[i].Item).MenuInfo.MenuName == menuInfo.MenuName)
                         {
-                            bln = true;
+                            alreadyInGroup = true;
                             break;
                         }
                     }
-                    if (!bln)
+                    if (!alreadyInGroup)
                     {
                         CBarItem item = NewBarItem();
                         CMenuStripItem menuStrip = NewMenuStripItem();
@@ -593,8 +593,7 @@ namespace PrivoVik.MainConsole
         /// <param name="e"></param>
         private void frmEditMenu_FormClosing(object sender, FormClosingEventArgs e)
         {
-            bool b = CanClose();
-            e.Cancel = !b;
+            e.Cancel = !CanClose();
         }
 
         /// <summary>
@@ -663,16 +662,16 @@ namespace PrivoVik.MainConsole
 
             if (txtFileName.Text != "")
             {
-                string tmpStr = txtFileName.Text;
+                string fileName = txtFileName.Text;
                 // Case-insensitive suffix check. For example, "menu1" becomes "menu1.xml", while
                 // "Menu1.XML" is kept as it is.
                 if (!txtFileName.Text.ToUpper().EndsWith(".XML"))
                 {
-                    tmpStr = txtFileName.Text += ".xml";
+                    fileName = txtFileName.Text += ".xml";
                 }
                 // The name must not clash with another layout of this user. On a clash the box
                 // reverts to the current name.
-                DataRow[] rws = dsMenuStandard.Tables["MenuModule"].Select("XMLPath = '" + tmpStr.Replace("'", "''") + "'");
+                DataRow[] rws = dsMenuStandard.Tables["MenuModule"].Select("XMLPath = '" + fileName.Replace("'", "''") + "'");
                 if (rws.Length > 0)
                 {
                     CMsgUtil.ShowMessage("文件名重复，请重新设定");
@@ -683,7 +682,7 @@ namespace PrivoVik.MainConsole
                     // The row getter on the left runs before the right-hand assignment, so the
                     // MenuModule lookup by XMLPath still sees the old file name and finds this
                     // layout's own row.
-                    drwMenuStandard["XMLPath"] = MenuGroupInfo.XMLPath = tmpStr;
+                    drwMenuStandard["XMLPath"] = MenuGroupInfo.XMLPath = fileName;
                 }
             }
             else
