@@ -264,7 +264,7 @@ namespace PrivoVik.Report.Client
 
         public void ShowPreview(string reportId,DataSet data)
         {
-            Cursor mc = Cursor.Current;
+            Cursor oldCursor = Cursor.Current;
             Cursor.Current = Cursors.AppStarting;
             try
             {
@@ -322,7 +322,7 @@ namespace PrivoVik.Report.Client
                 LoggerFactory.Instance.Logger.WriteLog(ex);
             }
             // Errors are caught above, so the cursor is always restored.
-            Cursor.Current = mc;
+            Cursor.Current = oldCursor;
         }
 
         /// <summary>
@@ -432,11 +432,11 @@ namespace PrivoVik.Report.Client
                 return;
             }
             string wJoinSql = "";
-            string upwarename = null;
+            string folderId = null;
             wJoinSql = "(folder_id is null or folder_id ='') and ";//所属文件夹为空的记录
-            string myerr = "";
+            string resultMsg = "";
             bool cover = false;
-            string upname = System.IO.Path.GetFileName(FilePath);
+            string fileName = System.IO.Path.GetFileName(FilePath);
             try
             {
                 using (FileStream fs = new FileStream(FilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
@@ -444,16 +444,16 @@ namespace PrivoVik.Report.Client
                     if (fs.Length > this.maxLength)
                     {
 
-                        myerr = myerr + FilePath + "超过10M．上传失败" + "\r\n";
+                        resultMsg = resultMsg + FilePath + "超过10M．上传失败" + "\r\n";
                         fs.Close();
-                        CMsgUtil.ShowMessage(myerr);
+                        CMsgUtil.ShowMessage(resultMsg);
                         return;
                     }
                     // Only attachments outside any folder are matched by name. Single quotes are
                     // doubled for the DataTable filter, so O'Brien.xls becomes 'O''Brien.xls'. The
                     // table holds only rows added by this method, so duplicates are found only
                     // among files saved from this form.
-                    DataRow[] drs = dsAttachment.InnerTable.Select(wJoinSql + "f_name='" + upname.Replace("'", "''") + "'");//f_name是文件名
+                    DataRow[] drs = dsAttachment.InnerTable.Select(wJoinSql + "f_name='" + fileName.Replace("'", "''") + "'");//f_name是文件名
                     DataRow dr;
                     //如果存在附件namepath,重名，询问用户是否进行覆盖更新。
                     if (drs.Length > 0)
@@ -483,8 +483,8 @@ namespace PrivoVik.Report.Client
                         dr["attachment_id"] = CUtil.NewId();
                         dr["biz_type"] = this.BizType;
                         dr["biz_id"] = this.BizId;
-                        dr["f_name"] = upname;
-                        dr["folder_id"] = upwarename;
+                        dr["f_name"] = fileName;
+                        dr["folder_id"] = folderId;
                         dr.EndEdit();
                         dsAttachment.InnerTable.Rows.Add(dr);
                     }
@@ -508,21 +508,21 @@ namespace PrivoVik.Report.Client
                         // the new row or the edits so a retry starts from the last saved state.
                         bizAttachmentOp.UpLoadFile(this.dsAttachment.GetChanges(), bytes); ;
                         this.dsAttachment.AcceptChanges();
-                        myerr = myerr + "导出成功" + "\r\n";
+                        resultMsg = resultMsg + "导出成功" + "\r\n";
                     }
                     catch (Exception ex)
                     {
                         this.dsAttachment.RejectChanges();
-                        myerr = myerr + FilePath + "上传失败.原因:" + ex.Message + "\r\n";
+                        resultMsg = resultMsg + FilePath + "上传失败.原因:" + ex.Message + "\r\n";
                     }
                 }
             }
             catch (Exception ex)
             {
-                myerr = myerr + FilePath + "上传失败.原因:" + ex.Message + "\r\n";
+                resultMsg = resultMsg + FilePath + "上传失败.原因:" + ex.Message + "\r\n";
             }
-            if (myerr != "")
-                CMsgUtil.ShowMessage(myerr);
+            if (resultMsg != "")
+                CMsgUtil.ShowMessage(resultMsg);
         }
 
         /// <summary>
