@@ -361,7 +361,7 @@ namespace PrivoVik.Report.Client
                         MemoryStream ms = new MemoryStream();
                         tempData.WriteXmlSchema(ms);//把表结构记录到内存中
                         postdata.Tables[0].Rows[0]["xmlschema"] = ms.ToArray();//保存模板
-                        ((IBizBase)BizReport).Update(postdata);
+                        BizReport.Update(postdata);
                     }
                 }
                 catch { }

@@ -489,7 +489,7 @@ namespace PrivoVik.Report.Client
                 if (m_dvItem == null)
                 {
                     // The table's DefaultView is shared, and the grid is bound to it.
-                    m_dvItem = ((CDataSetBase)this.dsItem).InnerTable.DefaultView;
+                    m_dvItem = this.dsItem.InnerTable.DefaultView;
                     // The filter is always false, so the grid shows no items until a tree node is
                     // selected and the filter is replaced with that node's type_id.
                     m_dvItem.RowFilter = "1<>1";
@@ -586,7 +586,7 @@ namespace PrivoVik.Report.Client
             this.trvType.Nodes.Clear();
 
             System.Windows.Forms.TreeNode node;
-            foreach (System.Data.DataRow row in ((CDataSetBase)this.dsType).InnerTable.Rows)
+            foreach (System.Data.DataRow row in this.dsType.InnerTable.Rows)
             {
                 node = new System.Windows.Forms.TreeNode();
                 node.Text = row["type_name"].ToString();
