@@ -187,7 +187,7 @@ namespace PrivoVik.Report.Client
             {
                 if (DsReport.HasChanges())
                 {
-                    ((IBizBase)BizReport).Update(DsReport.GetChanges());
+                    BizReport.Update(DsReport.GetChanges());
                     // AcceptChanges runs only after Update succeeds. On failure the pending
                     // changes stay in place and the next save sends them again.
                     DsReport.AcceptChanges();
