@@ -125,19 +125,19 @@ namespace PrivoVik.BaseData.Client
                             dr.EndEdit();
                         }
                     }
-                    int iErr = CExceptionUtil.BeginException();
+                    int exceptionId = CExceptionUtil.BeginException();
                     try
                     {
                         BizOffice.Update(OfficeSet.GetChanges());
                         // Changes are accepted only after the server update succeeds. On failure
                         // they stay pending and can be saved again.
                         OfficeSet.AcceptChanges();
-                        CExceptionUtil.EndException(iErr);
+                        CExceptionUtil.EndException(exceptionId);
                         CMsgUtil.ShowMessage("保存成功!");
                     }
                     catch (Exception err)
                     {
-                        CExceptionUtil.ShowError(iErr, err);
+                        CExceptionUtil.ShowError(exceptionId, err);
                     }
                     
                 }

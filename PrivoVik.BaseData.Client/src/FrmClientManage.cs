@@ -209,7 +209,7 @@ namespace PrivoVik.BaseData.Client
 			// With no changes nothing is sent and true is returned.
 			if (this.dsClient.HasChanges() == true)
 			{
-				int iLogID = CExceptionUtil.BeginException();
+				int exceptionId = CExceptionUtil.BeginException();
                 
 				try
 				{
@@ -217,7 +217,7 @@ namespace PrivoVik.BaseData.Client
                     // so on failure the rows stay pending and the method returns false.
                     ObjClient.Update( dsClient .GetChanges());
 					dsClient.AcceptChanges();
-					CExceptionUtil.EndException(iLogID);
+					CExceptionUtil.EndException(exceptionId);
 				}
 				catch (Exception ex)
 				{

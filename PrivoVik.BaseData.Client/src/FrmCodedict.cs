@@ -599,7 +599,7 @@ namespace PrivoVik.BaseData.Client
 			}
 			if(dsDict.HasChanges())
 			{
-				int ex = CExceptionUtil.BeginException();
+				int exceptionId = CExceptionUtil.BeginException();
 				try
 				{
 					// Only the changed rows are sent. AcceptChanges follows so that HasChanges
@@ -607,11 +607,11 @@ namespace PrivoVik.BaseData.Client
 					// reports failure.
 					bizDict.Update(dsDict.GetChanges());
 					dsDict.AcceptChanges();
-					CExceptionUtil.EndException(ex);
+					CExceptionUtil.EndException(exceptionId);
 				}
 				catch(Exception e)
 				{
-					CExceptionUtil.ShowError(ex,e);
+					CExceptionUtil.ShowError(exceptionId,e);
 					return false;
 				}
 			}

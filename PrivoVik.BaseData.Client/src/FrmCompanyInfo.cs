@@ -181,7 +181,7 @@ namespace PrivoVik.BaseData.Client
             //保存图片
             if (this.picLogo.HasChanged)
             {
-                int lastAction = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     // The pictures are saved and their keys written into the row before the row
@@ -191,36 +191,36 @@ namespace PrivoVik.BaseData.Client
                     picLogo.SaveData();
                     DataRowView currentRowView = dtsCompany.Current as DataRowView;
                     currentRowView.Row["logo"] = picLogo.KeyId;
-                    CExceptionUtil.EndException(lastAction);
+                    CExceptionUtil.EndException(exceptionId);
                 }
                 catch (Exception ex)
                 {
-                    CExceptionUtil.ShowError(lastAction, ex);
+                    CExceptionUtil.ShowError(exceptionId, ex);
                     return false;
                 }
             }
             //保存电子印章
             if (sealpic.HasChanged)
             {
-                int lastAction = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     sealpic.SavePicture(sealpic.KeyId);
                     sealpic.SaveData();
                     DataRowView currentRowView2 = dtsCompany.Current as DataRowView;
                     currentRowView2.Row["electronic_seal"] = sealpic.KeyId;
-                    CExceptionUtil.EndException(lastAction);
+                    CExceptionUtil.EndException(exceptionId);
                 }
                 catch (Exception ex)
                 {
-                    CExceptionUtil.ShowError(lastAction, ex);
+                    CExceptionUtil.ShowError(exceptionId, ex);
                     return false;
                 }
             }
             //保存数据
             if (dsCompany.HasChanges())
             {
-                int lastAction = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     // Only changed rows are sent. AcceptChanges runs only after Update succeeds,
@@ -229,11 +229,11 @@ namespace PrivoVik.BaseData.Client
                     dsCompany.AcceptChanges();
                     //刷新
                     CCompanyInfoUtil.CompanyInfo.Refresh();
-                    CExceptionUtil.EndException(lastAction);
+                    CExceptionUtil.EndException(exceptionId);
                 }
                 catch (Exception ex)
                 {
-                   CExceptionUtil.ShowError(lastAction,ex);
+                   CExceptionUtil.ShowError(exceptionId,ex);
                    return false;
                 }
 

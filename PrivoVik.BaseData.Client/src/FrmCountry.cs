@@ -196,7 +196,7 @@ namespace PrivoVik.BaseData.Client
             EndEdit();
             if (dsCountry.HasChanges())
             {
-                int iRtn = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     // Only changed rows are sent. AcceptChanges runs after a successful Update, so
@@ -204,11 +204,11 @@ namespace PrivoVik.BaseData.Client
                     ObjCountry.Update(dsCountry.GetChanges());
                     dsCountry.AcceptChanges();
 
-                    CExceptionUtil.EndException(iRtn);
+                    CExceptionUtil.EndException(exceptionId);
                 }
                 catch (Exception ex)
                 {
-                    CExceptionUtil.ShowError(iRtn, ex);
+                    CExceptionUtil.ShowError(exceptionId, ex);
                     return false;
                 }
             }

@@ -177,7 +177,7 @@ namespace PrivoVik.BaseData.Client
             EndEdit();
             if (dsMenuitem.HasChanges())
             {
-                int hWndException = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
 
@@ -186,12 +186,12 @@ namespace PrivoVik.BaseData.Client
                     // again.
                     ObjMenuitem.Update(dsMenuitem.GetChanges());
                     dsMenuitem.AcceptChanges();
-                    CExceptionUtil.EndException(hWndException);
+                    CExceptionUtil.EndException(exceptionId);
 
                 }
                 catch (Exception ex)
                 {
-                    CExceptionUtil.ShowError(hWndException, ex);
+                    CExceptionUtil.ShowError(exceptionId, ex);
 
                     return false;
                 }

@@ -239,7 +239,7 @@ namespace PrivoVik.BaseData.Client
         /// </summary>
         private void NewData()
         {
-            int nHandle = CExceptionUtil.BeginException();
+            int exceptionId = CExceptionUtil.BeginException();
             try
             {
                 BindData();
@@ -253,11 +253,11 @@ namespace PrivoVik.BaseData.Client
                 newdr.EndEdit();
 
                 dsRate.Tables[0].Rows.Add(newdr);
-                CExceptionUtil.EndException(nHandle);
+                CExceptionUtil.EndException(exceptionId);
             }
             catch (Exception ex)
             {
-                CExceptionUtil.ShowError(nHandle, ex);
+                CExceptionUtil.ShowError(exceptionId, ex);
             }
         }
 

@@ -893,7 +893,7 @@ namespace PrivoVik.BaseData.Client
 
             // If the update fails, DialogResult stays unset, so the dialog remains open with its
             // data.
-            int hd = CExceptionUtil.BeginException();
+            int exceptionId = CExceptionUtil.BeginException();
             try
             {
                 // Several participants produce one copy of the row per id, each with a new
@@ -936,13 +936,13 @@ namespace PrivoVik.BaseData.Client
 
                 this.bizSchedule.Update(this.dsSchedule);
 
-                CExceptionUtil.EndException(hd);
+                CExceptionUtil.EndException(exceptionId);
                 this.DialogResult = DialogResult.OK;
 
             }
             catch (Exception ex)
             {
-                CExceptionUtil.ShowError(hd, ex);
+                CExceptionUtil.ShowError(exceptionId, ex);
             }
         }
 

@@ -302,18 +302,18 @@ namespace PrivoVik.BaseData.Client
 			this.EndEdit();
 			if (this.dsStatus.HasChanges())
 			{
-				int handle = CExceptionUtil.BeginException();
+				int exceptionId = CExceptionUtil.BeginException();
 				try
 				{
 					// Only the changed rows are sent. AcceptChanges runs only after the save
 					// succeeds; on failure the changes stay pending and false is returned.
 					this.bizStatus.SaveData(this.dsStatus.GetChanges());
 					this.dsStatus.AcceptChanges();
-					CExceptionUtil.EndException(handle);
+					CExceptionUtil.EndException(exceptionId);
 				}
 				catch (Exception ex)
 				{
-					CExceptionUtil.ShowError(handle, ex);
+					CExceptionUtil.ShowError(exceptionId, ex);
 					return false;
 				}
 			}

@@ -125,11 +125,11 @@ namespace PrivoVik.BaseData.Client
 
             // The handle from BeginException goes to EndException on success or to ShowError on
             // failure. On failure DialogResult stays unset and the dialog remains open.
-            int nHis = CExceptionUtil.BeginException();
+            int exceptionId = CExceptionUtil.BeginException();
             try
             {
                 bizTaskOperator.SaveTask(this.dsTask);
-                CExceptionUtil.EndException(nHis);
+                CExceptionUtil.EndException(exceptionId);
                 // Setting DialogResult closes the modal dialog and makes ShowDialog return OK.
                 // btnOk has no DialogResult of its own, so every early return above keeps the
                 // dialog open for correction.
@@ -137,7 +137,7 @@ namespace PrivoVik.BaseData.Client
             }
             catch (Exception ex)
             {
-                CExceptionUtil.ShowError(nHis, ex);
+                CExceptionUtil.ShowError(exceptionId, ex);
             }
         }
     }

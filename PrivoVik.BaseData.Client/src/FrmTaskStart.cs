@@ -81,17 +81,17 @@ namespace PrivoVik.BaseData.Client
 			drwTask["task_status"] = "1";
 			drwTask["actual_start_date"] = dteActualStart.Value;
 			drwTask.EndEdit();
-			int nHis = CExceptionUtil.BeginException();
+			int exceptionId = CExceptionUtil.BeginException();
 			try
 			{
 				bizTaskOperator.SaveTask(m_dsTask);
 				m_dsTask.AcceptChanges();
-				CExceptionUtil.EndException(nHis);
+				CExceptionUtil.EndException(exceptionId);
 				DialogResult = DialogResult.OK;
 			}
 			catch (Exception ex)
 			{
-				CExceptionUtil.ShowError(nHis, ex);
+				CExceptionUtil.ShowError(exceptionId, ex);
 			}
 		}
 	}

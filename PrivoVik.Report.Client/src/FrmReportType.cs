@@ -662,7 +662,7 @@ namespace PrivoVik.Report.Client
             {
                 // The value from BeginException goes to EndException on success or to ShowError on
                 // failure.
-                int iReturn = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     // Only changed rows are sent. AcceptChanges follows a successful update so
@@ -670,11 +670,11 @@ namespace PrivoVik.Report.Client
                     // false is returned.
                     this.bizItem.Update(this.dsItem.GetChanges());
                     dsItem.AcceptChanges();
-                    CExceptionUtil.EndException(iReturn);
+                    CExceptionUtil.EndException(exceptionId);
                 }
                 catch (Exception err)
                 {
-                    CExceptionUtil.ShowError(iReturn, err);
+                    CExceptionUtil.ShowError(exceptionId, err);
                     return false;
                 }
             }
@@ -785,13 +785,13 @@ namespace PrivoVik.Report.Client
                     return; 
                 }
                 rows[0].Delete();
-                int iReturn = CExceptionUtil.BeginException();
+                int exceptionId = CExceptionUtil.BeginException();
                 try
                 {
                     this.bizType.Update(this.dsType.GetChanges());
                     this.dsType.AcceptChanges();
                     this.trvType.Nodes.Remove(this.trvType.SelectedNode);
-                    CExceptionUtil.EndException(iReturn);
+                    CExceptionUtil.EndException(exceptionId);
                 }
                 catch (Exception err)
                 {
@@ -799,7 +799,7 @@ namespace PrivoVik.Report.Client
                     {
                         rows[0].RejectChanges();
                     }
-                    CExceptionUtil.ShowError(iReturn, err);
+                    CExceptionUtil.ShowError(exceptionId, err);
                 }
             }
         }
