@@ -171,18 +171,18 @@ namespace PrivoVik.BaseData.Client
             groupNode.NodeType = "G";
 
             trvBizType.Nodes.Add(groupNode);
-            TreeNodeFunction tnx;
+            TreeNodeFunction functionNode;
             //先加集团的功能类型
             foreach (DataRow dr in perSet.Tables["bs_permission"].Rows)
             {
-                tnx = new TreeNodeFunction();
-                tnx.Text = dr["permission_name"].ToString();
-                tnx.Tag = dr["permission_id"].ToString();
+                functionNode = new TreeNodeFunction();
+                functionNode.Text = dr["permission_name"].ToString();
+                functionNode.Tag = dr["permission_id"].ToString();
                 //功能集点
-                tnx.NodeType = "F";
-                tnx.ParentNodeType = "G";
+                functionNode.NodeType = "F";
+                functionNode.ParentNodeType = "G";
                 
-                groupNode.Nodes.Add(tnx);
+                groupNode.Nodes.Add(functionNode);
 
             }
             groupNode.Expand();
@@ -210,13 +210,13 @@ namespace PrivoVik.BaseData.Client
                 officeGroup.Nodes.Add(tnOffice);
                 foreach (DataRow dr2 in perSet.Tables["bs_permission"].Rows)
                 {
-                    tnx = new TreeNodeFunction();
-                    tnx.Text = dr2["permission_name"].ToString();
-                    tnx.Tag = dr2["permission_id"].ToString();
+                    functionNode = new TreeNodeFunction();
+                    functionNode.Text = dr2["permission_name"].ToString();
+                    functionNode.Tag = dr2["permission_id"].ToString();
                     //功能结点
-                    tnx.NodeType = "F";
-                    tnx.ParentNodeType = "O";
-                    tnOffice.Nodes.Add(tnx);
+                    functionNode.NodeType = "F";
+                    functionNode.ParentNodeType = "O";
+                    tnOffice.Nodes.Add(functionNode);
                 }
             }
             officeGroup.Expand();
@@ -227,9 +227,9 @@ namespace PrivoVik.BaseData.Client
         private void SetGridSource()
         {
             //如果是父结点是不给选择的
-            TreeNodeFunction tnz = trvBizType.SelectedNode as TreeNodeFunction;
+            TreeNodeFunction selectedNode = trvBizType.SelectedNode as TreeNodeFunction;
             // Group and office nodes have no settings. The grid is emptied so no rows can be edited.
-            if (tnz == null || tnz.NodeType == "G"||tnz.NodeType=="O")
+            if (selectedNode == null || selectedNode.NodeType == "G"||selectedNode.NodeType=="O")
             {
                 dsGridSource.Clear();
                 return;
@@ -238,19 +238,19 @@ namespace PrivoVik.BaseData.Client
             // _SaveData, so reloading from dsFunction discards them.
             dsGridSource.Clear();
             //父结点是集团级配置
-            if (tnz.ParentNodeType == "G")
+            if (selectedNode.ParentNodeType == "G")
             {
                 // Rows come sorted by Idx. Tag holds the permission_id of the function category.
-                DataRow[] rows=this.dsFunction.InnerTable.Select("biz_type='"+tnz.Tag.ToString()
+                DataRow[] rows=this.dsFunction.InnerTable.Select("biz_type='"+selectedNode.Tag.ToString()
                     +"' and config_type = 'C'","Idx");
                 dsGridSource.Merge(rows);
             }
             else
             {
-                DataRow[] rows = dsFunction.InnerTable.Select("biz_type='" + tnz.Tag.ToString()
+                DataRow[] rows = dsFunction.InnerTable.Select("biz_type='" + selectedNode.Tag.ToString()
                     + "' and config_type = 'O'","Idx");
                 dsGridSource.Merge(rows);
-                string officeId=tnz.Parent.Tag.ToString();
+                string officeId=selectedNode.Parent.Tag.ToString();
                 foreach (DataRow dr in dsGridSource.InnerTable.Rows)
                 {
                     //如果在配置项里查到
@@ -354,14 +354,14 @@ namespace PrivoVik.BaseData.Client
                 return true;
             }
             //如果是父结点是不给选择的
-            TreeNodeFunction tnz = trvBizType.SelectedNode as TreeNodeFunction;
-            if (tnz == null || tnz.NodeType == "G" || tnz.NodeType == "O")
+            TreeNodeFunction selectedNode = trvBizType.SelectedNode as TreeNodeFunction;
+            if (selectedNode == null || selectedNode.NodeType == "G" || selectedNode.NodeType == "O")
             {
                 return true;
             }
             DataRow[] rows;
             //父结点是集团级配置
-            if (tnz.ParentNodeType == "G")
+            if (selectedNode.ParentNodeType == "G")
             {
                 foreach (DataRow dr in dsGridSource.InnerTable.Rows)
                 {
@@ -387,7 +387,7 @@ namespace PrivoVik.BaseData.Client
 
                 // For function nodes under an office, Parent is the office node, and its Tag holds
                 // office_id.
-                string officeId=tnz.Parent.Tag.ToString();
+                string officeId=selectedNode.Parent.Tag.ToString();
                 foreach (DataRow dr in dsGridSource.InnerTable.Rows)
                 {
                     if (dr.RowState == DataRowState.Modified && dr["config_type"].ToString().ToUpper().Equals("O"))
