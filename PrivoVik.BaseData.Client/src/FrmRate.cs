@@ -160,12 +160,12 @@ namespace PrivoVik.BaseData.Client
                 bscodedictBindingSource.DataSource = dsCurrency.Tables[0].DefaultView;
                 foreach (DataRow row in dsCurrency.Tables[0].Rows)
                 {
-                    TreeNode n1 = new TreeNode(row["display_value"].ToString());
+                    TreeNode currencyNode = new TreeNode(row["display_value"].ToString());
                     // The tag is the text handed to the add dialog, e.g. name "Dollar" and code
                     // "USD" give "Dollar(USD)".
-                    n1.Tag = row["display_value"].ToString() + "(" + row["code_cd"].ToString() + ")";
-                    n1.Name = row["code_cd"].ToString();
-                    root.Nodes.Add(n1);
+                    currencyNode.Tag = row["display_value"].ToString() + "(" + row["code_cd"].ToString() + ")";
+                    currencyNode.Name = row["code_cd"].ToString();
+                    root.Nodes.Add(currencyNode);
                 }
             }
             Currency_treeView.ExpandAll();
