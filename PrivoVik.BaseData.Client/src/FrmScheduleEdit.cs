@@ -792,10 +792,10 @@ namespace PrivoVik.BaseData.Client
 
 			// The alarm can be edited only by the creator or by a user whose id equals actor_id
 			// exactly. This stricter test is unlike the substring match used for isActor.
-			bool b = (!this.IsEmpty && (this.drwSchedule["input_user_id"].ToString() == CApp.CurrentSession.UserId || this.drwSchedule["actor_id"].ToString() == CApp.CurrentSession.UserId));
+			bool canEditAlarm = (!this.IsEmpty && (this.drwSchedule["input_user_id"].ToString() == CApp.CurrentSession.UserId || this.drwSchedule["actor_id"].ToString() == CApp.CurrentSession.UserId));
 			this.chkNeedAlarm.Properties.ReadOnly 
 				= this.spnMinute.Properties.ReadOnly 
-				= !b;
+				= !canEditAlarm;
 			// Viewing the source record needs a row loaded from the server (neither Added nor
 			// Detached) that carries a biz_id.
 			this.btnViewBiz.Enabled = !this.IsEmpty
