@@ -1118,10 +1118,10 @@ namespace PrivoVik.BaseData.Client
 			lblPurchaseOrder.Click+= new EventHandler(lblPurchaseOrder_Click);
 			btnRefresh.Click+=new EventHandler(btnRefresh_Click);
 			btnClose.Click+=new EventHandler(btnClose_Click);
-            string SystemCheckState = CFunctionConfigUtil.CurrentConfig["wd.RefreshWordDeskDataAuto", CApp.CurrentSession.OfficeID];
+            string autoRefresh = CFunctionConfigUtil.CurrentConfig["wd.RefreshWordDeskDataAuto", CApp.CurrentSession.OfficeID];
             // Auto refresh is on unless the office sets this key to "F" in any case. A missing key
             // (null) also counts as on.
-            if (SystemCheckState == null || SystemCheckState.ToUpper() != "F")
+            if (autoRefresh == null || autoRefresh.ToUpper() != "F")
             {
                 this.timer.Tick += new EventHandler(timer_Tick);
                 this.timer.Enabled = true;
@@ -1145,8 +1145,7 @@ namespace PrivoVik.BaseData.Client
 				// in bold.
 				if(grvTodaySchedule.GetDataRow(e.RowHandle)["state"].ToString()=="False")
 				{
-					Font f=m_fntBoldRow;
-					e.Appearance.Font=f;
+					e.Appearance.Font=m_fntBoldRow;
 
 				}
 				
