@@ -329,9 +329,9 @@ namespace PrivoVik.BaseData.Client
                 DataRow cRow = ds.Tables[0].Rows.Find(this.trvOffice.SelectedNodeX.Value);
                 // The prefix match takes every descendant, not only the direct children.
                 string filter = "parent_id" + " like '" + cRow["class_id"].ToString() + "%'";
-                DataRow[] sRow = ds.Tables[0].Select(filter);
-                bool bFlag=true;
-                foreach (DataRow dr in sRow)
+                DataRow[] descendantRows = ds.Tables[0].Select(filter);
+                bool descendantsDeleted=true;
+                foreach (DataRow dr in descendantRows)
                 {
                     if (IsCanDel(dr))
                     {
@@ -341,7 +341,7 @@ namespace PrivoVik.BaseData.Client
                     {
                         // One descendant with users stops the whole delete and rejects all pending
                         // changes on the form, including unrelated edits.
-                        bFlag = false;
+                        descendantsDeleted = false;
                         this.dtsOffice.CancelEdit();
                         this.OfficeSet.RejectChanges();
                         break;
@@ -349,11 +349,11 @@ namespace PrivoVik.BaseData.Client
                 }
                 // The selected unit is removed only when all its descendants were removed and it
                 // has no users of its own.
-                if (bFlag&&IsCanDel(cRow))
+                if (descendantsDeleted&&IsCanDel(cRow))
                 {
                     cRow.Delete();
                 }
-                else if (bFlag)
+                else if (descendantsDeleted)
                 {
                     this.dtsOffice.CancelEdit();
                     this.OfficeSet.RejectChanges();
