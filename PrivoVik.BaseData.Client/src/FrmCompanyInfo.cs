@@ -207,8 +207,8 @@ namespace PrivoVik.BaseData.Client
                 {
                     sealpic.SavePicture(sealpic.KeyId);
                     sealpic.SaveData();
-                    DataRowView currentRowView2 = dtsCompany.Current as DataRowView;
-                    currentRowView2.Row["electronic_seal"] = sealpic.KeyId;
+                    DataRowView currentRowView = dtsCompany.Current as DataRowView;
+                    currentRowView.Row["electronic_seal"] = sealpic.KeyId;
                     CExceptionUtil.EndException(exceptionId);
                 }
                 catch (Exception ex)
