@@ -766,7 +766,7 @@ namespace PrivoVik.Permission.Client {
 			if((!dsDataRight.HasChanges())&& !dsRoleColumn.HasChanges()) {
 				return;
 			}
-			int nIndex = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
+			int exceptionId = PrivoVik.Client.Common.Client.CExceptionUtil.BeginException();
 			
 			try {
 				if(dsDataRight.HasChanges()) {
@@ -781,9 +781,9 @@ namespace PrivoVik.Permission.Client {
 				// every row keeps its pending state.
 				dsDataRight.AcceptChanges();
 				dsRoleColumn.AcceptChanges();
-				PrivoVik.Client.Common.Client.CExceptionUtil.EndException(nIndex);
+				PrivoVik.Client.Common.Client.CExceptionUtil.EndException(exceptionId);
 			}catch(Exception exc) {
-				PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(nIndex,exc);
+				PrivoVik.Client.Common.Client.CExceptionUtil.ShowError(exceptionId,exc);
 			}
 		}
 		/// <summary>
