@@ -628,11 +628,11 @@ namespace PrivoVik.Permission.Client
         /// </summary>
         private void DeleteRole()
         {
-            string str = string.Format("{0}='{1}'",
+            string filter = string.Format("{0}='{1}'",
                 CDsBsRolePermission.CNbsRolePermission.role_id, _curRoleId);
 
             DataRow[] delRows = RolePermissionSet.Tables[CDsBsRolePermission.CNbsRolePermission.TableName]
-                .Select(str, CDsBsRolePermission.CNbsRolePermission.role_id, DataViewRowState.CurrentRows);
+                .Select(filter, CDsBsRolePermission.CNbsRolePermission.role_id, DataViewRowState.CurrentRows);
 
             foreach (DataRow dr in delRows)
             {
