@@ -60,16 +60,16 @@ namespace PrivoVik.BaseData.Client
             }
         }
 
-        IBizBase m_ObjMenuitem = null;
-        IBizBase ObjMenuitem
+        IBizBase m_ObjCountrySearch = null;
+        IBizBase ObjCountrySearch
         {
             get
             {
-                if (m_ObjMenuitem == null)
+                if (m_ObjCountrySearch == null)
                 {
-                    m_ObjMenuitem = CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsCountry") as IBizBase;
+                    m_ObjCountrySearch = CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsCountry") as IBizBase;
                 }
-                return m_ObjMenuitem;
+                return m_ObjCountrySearch;
             }
         }
 
@@ -158,7 +158,7 @@ namespace PrivoVik.BaseData.Client
             int iCounter;
             // The offset is (PageIndex - 1) * PageSize. For example, page 3 with 30 rows per page
             // skips 60 rows and fetches the next 30.
-            DataSet ds = ObjMenuitem.Select(
+            DataSet ds = ObjCountrySearch.Select(
                 criteria.GetXml((pgcMenuitem.PageIndex - 1) * pgcMenuitem.PageSize, pgcMenuitem.PageSize),
                 out iCounter);
 
