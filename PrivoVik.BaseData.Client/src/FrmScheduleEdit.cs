@@ -889,7 +889,7 @@ namespace PrivoVik.BaseData.Client
             }
              
             // Line breaks typed into the title are replaced with spaces.
-            drwSchedule["schedule_title"] = this.txtTitle.Text.ToString().Replace('\r',' ').Replace('\n',' ');
+            drwSchedule["schedule_title"] = this.txtTitle.Text.Replace('\r',' ').Replace('\n',' ');
 
             // If the update fails, DialogResult stays unset, so the dialog remains open with its
             // data.

@@ -1239,7 +1239,7 @@ namespace PrivoVik.BaseData.Client
 				grdTask.DataSource = ds.Tables[2];
                 // A refresh button caption of "Refresh" is used as the sign of an English
                 // interface. Only then are the server's phrases rewritten in English.
-                if (this.btnRefresh.Text.ToString() != "Refresh")
+                if (this.btnRefresh.Text != "Refresh")
                 {
                     #region
                     lblUnconfirmCust.Text = ds.Tables[3].Rows[0][0].ToString();
@@ -1291,7 +1291,7 @@ namespace PrivoVik.BaseData.Client
 
             if (ds != null)
             {
-                if (this.btnRefresh.Text.ToString() != "Refresh")
+                if (this.btnRefresh.Text != "Refresh")
                 {
                     // Tables 0 to 13 are read by position, each at Rows[0][0]. Adding or
                     // reordering a server table shifts every label after it.
@@ -1953,7 +1953,7 @@ namespace PrivoVik.BaseData.Client
 				// The desk data is reloaded only while this form is the active one in the main
 				// frame, matched by caption, and the main window is not minimized. Monthly figures
 				// are not reloaded here.
-				if(this.MainFrom.CurrentActiveForm.Text.ToString()==this.Text.ToString() && this.MainFrom.WindowState !=FormWindowState.Minimized)
+				if(this.MainFrom.CurrentActiveForm.Text==this.Text && this.MainFrom.WindowState !=FormWindowState.Minimized)
 				{
 					GetWorkDeskData();
 						
