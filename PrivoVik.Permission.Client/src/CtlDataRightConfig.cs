@@ -91,7 +91,7 @@ namespace PrivoVik.Permission.Client {
 				CXmlCriteria criteria = new CXmlCriteria("bs_data_right_role_column");
 				criteria.Filters.Filters.Add(new CXmlFilter("role_id",value));
 				criteria.Filters.Filters.Add(new CXmlFilter("table_name",CurrentSystemTables.Replace(",",";").Replace("'","")));
-				DataSet ds = bizRoleColumn.Select(criteria.GetXml()) as DataSet;
+				DataSet ds = bizRoleColumn.Select(criteria.GetXml());
 				dsRoleColumn.Clear();
 				dsRoleColumn.Merge(ds);
 
@@ -185,7 +185,7 @@ namespace PrivoVik.Permission.Client {
 					// Filling htTableDecription here means table captions exist once the table
 					// list has been loaded.
 					IBizBase biz = CApp.CreateObject("PrivoVik.Permission.Server.CBizBsDataRightTable") as IBizBase;
-					m_dsTable = biz.Select("") as DataSet;
+					m_dsTable = biz.Select("");
 					foreach(DataRow row in m_dsTable.Tables["bs_data_right_table"].Rows) {
 						htTableDecription[row["table_name"].ToString()] = row["table_descript"].ToString();
 					}
@@ -205,7 +205,7 @@ namespace PrivoVik.Permission.Client {
 			get{
 				if(m_dsField == null) {
 					IBizBase biz = CApp.CreateObject("PrivoVik.Permission.Server.CBizBsDataRightField") as IBizBase;
-					m_dsField = biz.Select("") as DataSet;
+					m_dsField = biz.Select("");
 				}
 				return m_dsField;
 			}
