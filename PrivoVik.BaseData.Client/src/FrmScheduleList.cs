@@ -249,8 +249,8 @@ namespace PrivoVik.BaseData.Client
                 return;
             }
             DataRow dr = grvList.GetDataRow(grvList.FocusedRowHandle);
-            string accountId = dr["schedule_id"].ToString();
-            if (frmScheduleEdit.EditSchedule(accountId, true) == DialogResult.OK)
+            string scheduleId = dr["schedule_id"].ToString();
+            if (frmScheduleEdit.EditSchedule(scheduleId, true) == DialogResult.OK)
             {
                 foreach (DataColumn dc in dr.Table.Columns)
                 {
@@ -349,8 +349,8 @@ namespace PrivoVik.BaseData.Client
                 return;
             }
             DataRow dr = grvList.GetDataRow(grvList.FocusedRowHandle);
-            string accountId = dr["schedule_id"].ToString();
-            DataSet ds = this.bizSchedule.SelectById(accountId);
+            string scheduleId = dr["schedule_id"].ToString();
+            DataSet ds = this.bizSchedule.SelectById(scheduleId);
             // The source task is marked read on the server and in the grid before the copy dialog
             // opens.
             ds.Tables[0].Rows[0]["state"] = "true";
