@@ -316,10 +316,10 @@ namespace PrivoVik.BaseData.Client
                 return;
             }
             DataRow dr = grvList.GetDataRow(grvList.FocusedRowHandle);
-            string accountId = dr["schedule_id"].ToString();
+            string scheduleId = dr["schedule_id"].ToString();
             // Marks the row read locally so RowStyle stops drawing it bold.
             dr["state"] = "true";
-            frmScheduleEdit.EditSchedule(accountId, true);
+            frmScheduleEdit.EditSchedule(scheduleId, true);
         }          
 
         #endregion
@@ -407,7 +407,6 @@ namespace PrivoVik.BaseData.Client
             {
                 return;
             }
-            string accountId = dr["schedule_id"].ToString();
             dr["state"] = "true";
 
 
