@@ -150,9 +150,9 @@ namespace PrivoVik.Product.Client
             //增加选中列
             if (!SkuSet.Tables[0].Columns.Contains("Selected"))
             {
-                DataColumn workdColumn = new DataColumn("Selected", typeof(bool));
-                workdColumn.DefaultValue = false;
-                SkuSet.Tables[0].Columns.Add(workdColumn);
+                DataColumn selectedColumn = new DataColumn("Selected", typeof(bool));
+                selectedColumn.DefaultValue = false;
+                SkuSet.Tables[0].Columns.Add(selectedColumn);
             }
 
             PrivoVik.Client.Controls.CMustInputGrid mig = new PrivoVik.Client.Controls.CMustInputGrid(grdSku, null);
@@ -440,8 +440,8 @@ namespace PrivoVik.Product.Client
             // always has a field to bind to.
             if (!SkuSet.Tables[SkuTable].Columns.Contains(this.LogoField))
             {
-                DataColumn workColumn = new DataColumn(this.LogoField, typeof(byte[]));
-                SkuSet.Tables[SkuTable].Columns.Add(workColumn);
+                DataColumn logoColumn = new DataColumn(this.LogoField, typeof(byte[]));
+                SkuSet.Tables[SkuTable].Columns.Add(logoColumn);
             }
         }
         #region 替代名称

@@ -992,25 +992,25 @@ namespace PrivoVik.Product.Client
                 xml.Filters.Filters.Add("group_id", groupid);
             }
 
-            IBizBase mBizSkuCode = CApp.CreateObject("PrivoVik.Product.Server.CBizBsSkuKindInfo") as IBizBase;
+            IBizBase bizSkuKindInfo = CApp.CreateObject("PrivoVik.Product.Server.CBizBsSkuKindInfo") as IBizBase;
 
-            DataSet ds = mBizSkuCode.Select(xml.GetXml());
+            DataSet ds = bizSkuKindInfo.Select(xml.GetXml());
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
                 // Single quotes are doubled for DataTable.Select. Example: a name O'Neil becomes
                 // the filter attri_name='O''Neil'.
                 string strWhere = string.Format("{0}='{1}'", "attri_name", dr["kind_name"].ToString().Replace("'", "''"));
-                DataRow[] drow = SkuAttriSet.Tables[0].Select(strWhere);
+                DataRow[] drsAttri = SkuAttriSet.Tables[0].Select(strWhere);
                 // Matching attributes only get their order updated. Missing ones are added, and
                 // attributes outside the kind are kept.
-                if (drow == null || drow.Length == 0)
+                if (drsAttri == null || drsAttri.Length == 0)
                 {
                     AddNewAttri(dr);
                 }
                 else
                 {
-                    DataRow drt = drow[0];
-                    drt["orderby"] = dr["orderby"];
+                    DataRow drAttri = drsAttri[0];
+                    drAttri["orderby"] = dr["orderby"];
                 }
             }
         }

@@ -238,19 +238,19 @@ namespace PrivoVik.Product.Client
             EndEdit();
             if (dsGroup.HasChanges())
             {
-                int item = CExceptionUtil.BeginException();                
+                int exceptionId = CExceptionUtil.BeginException();                
                 try
                 {
                     ObjGroup.Update(dsGroup.GetChanges());
                     // Changes are accepted only after Update succeeds. On failure they stay
                     // pending so the save can be retried.
                     dsGroup.AcceptChanges();
-                    CExceptionUtil.EndException(item);
+                    CExceptionUtil.EndException(exceptionId);
                     CMsgUtil.ShowMessage("保存成功");
                 }
                 catch (Exception E)
                 {
-                    CExceptionUtil.ShowError(item, E);
+                    CExceptionUtil.ShowError(exceptionId, E);
                 }                
             }
         }
@@ -312,8 +312,8 @@ namespace PrivoVik.Product.Client
                 DataSet ds = bizSku.SelectByField(new string[] { "count(1)" }, "group_id", drw["group_id"].ToString());
                 if (ds != null && ds.Tables.Contains("bs_sku") && ds.Tables["bs_sku"].Rows.Count > 0)
                 {
-                    int v = Convert.ToInt32(ds.Tables["bs_sku"].Rows[0][0]);
-                    if (v > 0)
+                    int skuCount = Convert.ToInt32(ds.Tables["bs_sku"].Rows[0][0]);
+                    if (skuCount > 0)
                     {
                         CMsgUtil.ShowMessage("该产品组存在产品，不能删除");
                         return;

@@ -146,16 +146,16 @@ namespace PrivoVik.Product.Client
 
             // Keys are product column names; values are the captions shown. Hashtable order is not
             // defined, so rows need not follow the configured order.
-            Hashtable filds = CUtil.ParseFormArgs(formField);
+            Hashtable fields = CUtil.ParseFormArgs(formField);
 
             DataRow dr;
-            foreach (string key in filds.Keys)
+            foreach (string key in fields.Keys)
             {
                 // Configured keys with no matching column are skipped.
                 if (SkuSet.Tables[0].Columns[key] != null)
                 {
                     dr = SkuInfoSet.Tables[0].NewRow();
-                    dr["field"] = filds[key].ToString();
+                    dr["field"] = fields[key].ToString();
                     // Only the first product row is shown.
                     dr["value"] = SkuSet.Tables[0].Rows[0][key].ToString();
                     SkuInfoSet.Tables[0].Rows.Add(dr);
