@@ -22,8 +22,8 @@ namespace PrivoVik.BaseData.Common
 					CDsBsUnit ds=new CDsBsUnit();
 					// Selects with an empty filter to load every unit row. The result is then
 					// cached for the rest of the process.
-					IBizBase obj=(IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsUnit");
-					ds.Merge(obj.Select(""));
+					IBizBase bizUnit=(IBizBase)CApp.CreateObject("PrivoVik.BaseData.Server.CBizBsUnit");
+					ds.Merge(bizUnit.Select(""));
 					_dsUnit=ds;
 				}
 				return _dsUnit;

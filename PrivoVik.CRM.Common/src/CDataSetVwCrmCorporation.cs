@@ -457,8 +457,8 @@ namespace PrivoVik.CRM.Common {
         public static DataTable StandardTable {
             get {
                 if (m_StandardTable == null) {
-                    CDsVwCrmCorporation obj = new CDsVwCrmCorporation();
-                    m_StandardTable = obj.GetStandardTable();
+                    CDsVwCrmCorporation dsCorporation = new CDsVwCrmCorporation();
+                    m_StandardTable = dsCorporation.GetStandardTable();
                 }
                 return m_StandardTable;
             }
