@@ -230,8 +230,7 @@ namespace PrivoVik.Product.Client
                         SkuRow["main_uom"] = htbArgs["main_uom"].ToString();
                     }
                     #endregion
-                    String strText = "新建产品";
-                    this.Text = strText;
+                    this.Text = "新建产品";
                 }
                 else
                     if (htbArgs["optype"].ToString() == "edit")
@@ -245,13 +244,11 @@ namespace PrivoVik.Product.Client
                         }
                         if (SkuRow["sku_name"].ToString().Length <= 8)
                         {
-                            String strText = "产品-" + SkuRow["sku_name"].ToString();
-                            this.Text = strText;
+                            this.Text = "产品-" + SkuRow["sku_name"].ToString();
                         }
                         else
                         {
-                            String strText = "产品-" + SkuRow["sku_name"].ToString().Substring(0, 8) + "...";
-                            this.Text = strText;
+                            this.Text = "产品-" + SkuRow["sku_name"].ToString().Substring(0, 8) + "...";
                         }
                     }
                     else
