@@ -33,33 +33,32 @@ namespace PrivoVik.SaleOrder.Common
 	{
         #region Protected Functions
 		/// <summary>
-		/// Builds the bilingual item table. The variable name is reused from the product layout,
-		/// but this table is so_item.
+		/// Builds the bilingual item table, so_item.
 		/// </summary>
 		protected override DataTable GetStandardTable()
 		{
-            DataTable t_SoSku = new DataTable(CSoItemTags.DefaultTableName);
+            DataTable t_SoItem = new DataTable(CSoItemTags.DefaultTableName);
 
-			t_SoSku.BeginInit();
+			t_SoItem.BeginInit();
 
 			DataColumn t_Column = new DataColumn(CSoItemTags.ItemId,typeof(string));
-			t_SoSku.Columns.Add(t_Column);
+			t_SoItem.Columns.Add(t_Column);
 			t_Column = new DataColumn(CSoItemTags.SoId,typeof(string));
-			t_SoSku.Columns.Add(t_Column);
+			t_SoItem.Columns.Add(t_Column);
             t_Column = new DataColumn(CSoItemTags.ItemEn, typeof(string));
-            t_SoSku.Columns.Add(t_Column);
+            t_SoItem.Columns.Add(t_Column);
             t_Column = new DataColumn(CSoItemTags.ItemCn, typeof(string));
-            t_SoSku.Columns.Add(t_Column);
+            t_SoItem.Columns.Add(t_Column);
             // ItemIdx is an int, so ordering by it is numeric.
             t_Column = new DataColumn(CSoItemTags.ItemIdx, typeof(int));
-            t_SoSku.Columns.Add(t_Column);
+            t_SoItem.Columns.Add(t_Column);
 
             // ItemId is the key, so duplicate or null item ids are rejected when rows are added.
-            t_SoSku.PrimaryKey = new DataColumn[] { t_SoSku.Columns[CSoItemTags.ItemId] };			
+            t_SoItem.PrimaryKey = new DataColumn[] { t_SoItem.Columns[CSoItemTags.ItemId] };			
 
-			t_SoSku.EndInit();
+			t_SoItem.EndInit();
 
-			return t_SoSku;
+			return t_SoItem;
 		}
         #endregion
 
