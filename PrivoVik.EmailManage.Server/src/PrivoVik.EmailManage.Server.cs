@@ -867,7 +867,7 @@ namespace PrivoVik.EmailManage.Server
             // This is the only conversion here with no unboxing. Whatever object the server
             // returns is handed back unchanged, including null, and is not checked against
             // conversionType.
-            object ret = (object)outParas["!ReturnValue"];
+            object ret = outParas["!ReturnValue"];
             return ret;
         }
         #endregion 业务方法结束
