@@ -648,7 +648,7 @@ namespace PrivoVik.Product.Client
         {
             foreach (System.Windows.Forms.Control control in ctl)
             {
-                switch (control.GetType().Name.ToString())
+                switch (control.GetType().Name)
                 {
                     case "CollapsibleSplitter":
                         CollapsibleSplitter left = (CollapsibleSplitter)control;
