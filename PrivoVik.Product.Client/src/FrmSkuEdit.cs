@@ -920,14 +920,14 @@ namespace PrivoVik.Product.Client
         private bool Gather()
         {
             string message = string.Empty;
-            DataRowView drvSampleDraw = dtsSku.Current as DataRowView;
-            if (drvSampleDraw == null)
+            DataRowView drvSku = dtsSku.Current as DataRowView;
+            if (drvSku == null)
                 return true;
-            if (string.IsNullOrEmpty(drvSampleDraw["sku_name"].ToString()))
+            if (string.IsNullOrEmpty(drvSku["sku_name"].ToString()))
             {
                 message += "品名需要填写!" + Environment.NewLine;
             }
-            if (String.IsNullOrEmpty(drvSampleDraw["group_id"].ToString()))
+            if (String.IsNullOrEmpty(drvSku["group_id"].ToString()))
             {
                 message += "所属产品组需要填写!" + Environment.NewLine;
             }
