@@ -387,7 +387,7 @@ namespace PrivoVik.EmailManage.Client
             {
                 foreach (DataRow resultRow in result.Tables[0].Rows)
                 {
-                    if (resultRow["email_address"].ToString() == "T")
+                    if (resultRow["is_default"].ToString() == "T")
                     {
                         isDefaualt = resultRow["email_address"].ToString();
                     }
@@ -401,7 +401,7 @@ namespace PrivoVik.EmailManage.Client
                 }
                 else
                 {
-                    cmbToEmail.SelectedValue = isDefaualt;
+                    cmbToEmail.SelectedItem = isDefaualt;
                 }
                 if (!mIsAllConf)
                 {

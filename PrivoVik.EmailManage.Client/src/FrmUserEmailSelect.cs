@@ -55,7 +55,7 @@ namespace PrivoVik.EmailManage.Client
             {
                 foreach (DataRow row in mEmailSettingSet.Tables[0].Rows)
                 {
-                    if (row["email_address"].ToString()=="T")
+                    if (row["is_default"].ToString()=="T")
                     {
                         isactive = row["email_address"].ToString();
                     }
@@ -68,7 +68,7 @@ namespace PrivoVik.EmailManage.Client
                 }
                 else
                 {
-                    this.cmbEmail.SelectedValue = isactive;
+                    this.cmbEmail.SelectedItem = isactive;
                 }
             }
         }

@@ -266,6 +266,48 @@ namespace PrivoVik.Tests.Email
             Assert.Empty(Ui.Rows("PrivoVik.EmailManage.Server.CBizEmDeliveryConf", "from_email_addr", "hans@rhein-handel.example").Rows);
         }
 
+        // A user with several active accounts, the default one listed last: the delivery rule's addressee box and the
+        // user's address picker preselect the default account, not the first one listed.
+        [Fact]
+        public void DefaultAccountOfTheUserIsPreselected()
+        {
+            Ui.Login();
+            IBizBase settings = Ui.Proxy("PrivoVik.EmailManage.Server.CBizEmEmailsetting");
+            DataSet ds = settings.SelectById("ems-2");
+            ds.Tables[0].Rows[0]["is_default"] = "F";
+            DataRow orders = ds.Tables[0].NewRow();
+            orders["emsetting_id"] = "ems-orders"; orders["email_address"] = "orders@privovik.local"; orders["user_id"] = "user-sales";
+            orders["user_code"] = "sales"; orders["isactive"] = "T"; orders["display_name"] = "Orders"; orders["is_default"] = "T";
+            ds.Tables[0].Rows.Add(orders);
+            settings.Update(ds);
+            try
+            {
+                frmBase d = CrmUi.Open("em.DeliveryConf");
+                Ui.Click(d, "btnAdd");
+                Ui.Enter(Ui.Get<Control>(d, "lueUser"), "KeyValue", "user-sales");
+                ComboBox to = Ui.Get<ComboBox>(d, "cmbToEmail");
+                Assert.Equal(new object[] { Sales, "orders@privovik.local" }, to.Items.Cast<object>().ToArray());
+                Assert.Equal("orders@privovik.local", to.Text);
+                Ui.Close(d);
+
+                using (FrmUserEmailSelect select = new FrmUserEmailSelect())
+                {
+                    select.Show();
+                    Ui.Enter(Ui.Get<Control>(select, "lueUser"), "KeyValue", "user-sales");
+                    Assert.Equal("orders@privovik.local", Ui.Get<ComboBox>(select, "cmbEmail").Text);
+                }
+            }
+            finally
+            {
+                ds = settings.SelectById("ems-2");
+                ds.Tables[0].Rows[0]["is_default"] = "T";
+                settings.Update(ds);
+                ds = settings.SelectById("ems-orders");
+                foreach (DataRow r in ds.Tables[0].Select()) r.Delete();
+                settings.Update(ds);
+            }
+        }
+
         /// <summary>Runs the account editor that the button opens: the step, its Save (answered OK) and Close (under Mono the
         /// bindings write their values back on leaving, so it asks to save again: answered No).</summary>
         private static void AccountEditor(frmBase list, string button, Action<Form> step)
