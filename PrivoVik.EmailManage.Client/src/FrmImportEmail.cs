@@ -434,6 +434,11 @@ namespace PrivoVik.EmailManage.Client
                 }
                 mMime = GetMineFromMsg(file);
             }
+            else
+            {
+                CMsgUtil.ShowError(file + ",不是eml或msg邮件文件!");
+                return;
+            }
             //解析发件人和收件人
             string displayName = GetDisplayName(mMime, mLocation);
             // The message is stored in the chosen mailbox location, marked as imported.

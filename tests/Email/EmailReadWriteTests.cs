@@ -84,6 +84,25 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
+        // A file of the single import that is no mail (neither .eml nor .msg, such as a folder's desktop.ini) is
+        // refused with a message, and the import dialog stays usable.
+        [Fact]
+        public void FileThatIsNoMailIsRefusedOnImport()
+        {
+            string stray = Path.Combine(Files.Folder, "desktop.ini");
+            File.WriteAllText(stray, "[.ShellClassInfo]\r\n");
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
+            var texts = Ui.Dialogs(() => Ui.Call(manage, "btnImportMail_Click", null, EventArgs.Empty), f => Ui.Later(f, () =>
+            {
+                Ui.Get<TextBox>(f, "txtSingle").Text = stray;
+                Ui.Click(f, "btnOk");
+                f.Close();
+            }), Ok);
+            Assert.Equal(new[] { stray + ",不是eml或msg邮件文件!" }, texts);
+            Ui.Close(manage);
+        }
+
         // Reply, reply all and forward of a received mail: addressees, subject, the account's signature and the
         // quoted mail; the forward keeps the attachment, takes stationery, suggests addresses and is delivered.
         [Fact]
