@@ -1796,7 +1796,7 @@ namespace PrivoVik.EmailManage.Client
                     if (result == DialogResult.Yes)
                     {
                         Save(true);
-                        return true;
+                        return !isDirty;
                     }
                     else if (result == DialogResult.Cancel)
                     {

@@ -323,6 +323,24 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
+        // Closing a changed new mail and answering Yes to saving it: the save is refused for want of an addressee,
+        // so the writer stays open with its subject (closing it then and not saving closes it).
+        [Fact]
+        public void ChangedMailStaysOpenWhenItsSaveIsRefused()
+        {
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
+            object writer = New(manage, "", "Offer for the spring fair");
+            FrmSendEmail send = Application.OpenForms.OfType<FrmSendEmail>().Last();
+            Assert.Equal(2, Ui.Dialogs(() => send.Close(), Ui.Answer(DialogResult.Yes), Ok).Count);
+            Assert.False(send.IsDisposed);
+            Assert.Equal("Offer for the spring fair", Text(writer, "txtSubject"));
+            Assert.Null(Mail("admin@privovik.local", "Outbox", "Offer for the spring fair"));
+            Ui.Close(send);
+            Assert.True(send.IsDisposed);
+            Ui.Close(manage);
+        }
+
         // Receiving new mail pops up its account and subject; the pop-up opens the mail in a window of its own.
         [Fact]
         public void NewMailPopsUpAndOpens()
