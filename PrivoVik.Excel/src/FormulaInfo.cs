@@ -32,10 +32,13 @@ namespace PrivoVik.Excel
             string[] split = new string[2];
             int row;
             int col;
-            // A reference that starts with a digit is a whole-row range such as "3:5", and it must
-            // contain a colon.
+            // A reference that starts with a digit is a whole-row range such as "3:5"; without a
+            // colon it is a plain number (a ROUND precision), kept as written.
             if (char.IsDigit(text, 0))
             {
+                keepText = text.IndexOf(':') == -1;
+                if (keepText)
+                    return;
                 split = text.Split(':');
                 this.StartRow = ExcelRowCollection.RowNameToIndex(split[0]) - positionRow;
                 this.EndRow = ExcelRowCollection.RowNameToIndex(split[1]) - positionRow;

@@ -88,6 +88,18 @@ namespace PrivoVik.Tests.Report
         }
 
         [Fact]
+        public void AFooterFormulaWithANumberArgumentKeepsTheNumber()
+        {
+            ISheet s = Fill(Template(
+                new[] { "[~header(row=2)~]", "[~detail(row=3,table=so_sku)~]", "[~footer(row=4)~]" },
+                new[] { "单号", "[~so_header.so_no~]" },
+                new[] { "[~so_sku.sku_code~]", "[~so_sku.amount~]" },
+                new[] { "合计", "=ROUND(B3,2)" }), Order());
+
+            Assert.Equal("=ROUND(B3:B5,2)", Text(s, 5, 1));
+        }
+
+        [Fact]
         public void VerticalGroupsRepeatTheGroupHeaderAndSumEachGroupInItsFooter()
         {
             ISheet s = Fill(Template(
