@@ -728,7 +728,7 @@ namespace PrivoVik.Quotation.Client
             this.Controls.Add(this.tlbOperator);
             this.ImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.Name = "FrmSpecModelEdit";
-            this.Tag = "FrmPayRebateEdit";
+            this.Tag = "FrmSpecModelEdit";
             this.Text = "规格模板";
             this.tlbOperator.ResumeLayout(false);
             this.tlbOperator.PerformLayout();

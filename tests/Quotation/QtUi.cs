@@ -39,6 +39,13 @@ namespace PrivoVik.Tests.Quotation
             Fresh(typeof(CMenuCollection), "m_dsMenu", "m_htMenu", "m_htMenuInfo");
         }
 
+        /// <summary>The permission list read again, as a new login writes and reads it.</summary>
+        public static void Permissions()
+        {
+            Ui.Proxy("PrivoVik.Permission.Server.CBizBsPermission").Select("").WriteXml(CApp.StartupPath + "MenuSolution/StandardPermissions.xml");
+            Fresh(typeof(CPermissionUtil), "m_dsPermissionAll", "m_htControlPermission");
+        }
+
         private static void Fresh(Type type, params string[] fields)
         {
             foreach (string f in fields)

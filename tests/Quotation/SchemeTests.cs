@@ -94,6 +94,41 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
+        public void SpecModelToolbarFollowsItsOwnControlRights()
+        {
+            QtUi.Login();
+            // control rights no role holds: the spec model editor's 新增, and the export rebate editor's 取消
+            var rights = Ui.Proxy("PrivoVik.Permission.Server.CBizBsPermission");
+            DataSet ds = rights.Select("");
+            foreach (string tag in new[] { "FrmSpecModelEdit.btnNew", "FrmPayRebateEdit.btnCancle" })
+            {
+                DataRow r = ds.Tables["bs_permission"].NewRow();
+                r["permission_id"] = r["class_id"] = "test." + tag;
+                r["parent_id"] = "qt";
+                r["permission_name"] = tag;
+                r["permission_type"] = 2;
+                r["control_tag"] = tag;
+                ds.Tables["bs_permission"].Rows.Add(r);
+            }
+            rights.Update(ds);
+            ds.AcceptChanges();
+            try
+            {
+                QtUi.Permissions();
+                Form frm = QtUi.Open("pr.SpecModel", "action=new");
+                Assert.False(Ui.Get<ToolStripItem>(frm, "btnNew").Available);
+                Assert.True(Ui.Get<ToolStripItem>(frm, "btnCancle").Available);
+                QtUi.CloseAll();
+            }
+            finally
+            {
+                foreach (DataRow r in ds.Tables["bs_permission"].Select("permission_id like 'test.%'")) r.Delete();
+                rights.Update(ds);
+                QtUi.Permissions();
+            }
+        }
+
+        [Fact]
         public void SpecModelSavesItsComputedDetailAndThePickerFillsAQuoteLine()
         {
             QtUi.Login();
