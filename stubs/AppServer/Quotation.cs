@@ -322,14 +322,16 @@ namespace PrivoVik.AppServer
 
 		/// <summary>
 		/// The quotation report: quoted pieces (the sum of the lines' quantity) per customer, input user and
-		/// materials, largest first. Tables[0] cust_name, input_user_code, materials, sumpiece.
+		/// materials, largest first: of the quotations within the filters' quote_date_from/quote_date_to, cust and
+		/// input_user_id, the lines whose materials hold one of the lines of the materials filter. Tables[0]
+		/// cust_name, input_user_code, materials, sumpiece.
 		/// </summary>
 		[Serves("CBizQuotationOperator::SearchQtReport")]
 		public static DataSet SearchQtReport(Call c)
 		{
 			DataTable h = c.Store["qt_header"], s = c.Store["qt_sku"];
 			Dictionary<string, string> p = Params(c.Str("filters"));
-			Dictionary<string, DataRow> heads = Live(h).Where(r => Is(p, "cust", r["cust_id"])
+			Dictionary<string, DataRow> heads = Live(h).Where(r => Is(p, "cust", r["cust_id"]) && Is(p, "input_user_id", r["input_user_id"])
 				&& InRange(p, "quote_date_from", "quote_date_to", r["qt_date"])).ToDictionary(r => Text(r["qt_id"]));
 			DataSet ds = new DataSet();
 			DataTable t = ds.Tables.Add("qt_report");
@@ -337,7 +339,8 @@ namespace PrivoVik.AppServer
 			t.Columns.Add("input_user_code", typeof(string));
 			t.Columns.Add("materials", typeof(string));
 			t.Columns.Add("sumpiece", typeof(decimal));
-			var groups = Live(s).Where(r => heads.ContainsKey(Text(r["qt_id"])))
+			var groups = Live(s).Where(r => heads.ContainsKey(Text(r["qt_id"])) && (!p.ContainsKey("materials")
+				|| p["materials"].Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Any(m => Has(r["materials"], m.Trim()) || Has(r["materials_en"], m.Trim()))))
 				.GroupBy(r => new { cust = Text(heads[Text(r["qt_id"])]["cust_name"]), user = Text(heads[Text(r["qt_id"])]["input_user_code"]), m = Text(r["materials"]) })
 				.Select(g => new { g.Key, sum = g.Sum(r => r["quantity"] is decimal ? (decimal)r["quantity"] : 0m) })
 				.OrderByDescending(g => g.sum);

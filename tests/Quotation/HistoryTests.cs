@@ -71,6 +71,26 @@ namespace PrivoVik.Tests.Quotation
         }
 
         [Fact]
+        public void ReportTakesTheDatesCustomerEntryUserAndStoneEntered()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("qt.QtReport");
+            foreach (string axis in new[] { "luehz", "luezz" })
+                Ui.Get<global::DevExpress.XtraEditors.ComboBoxEdit>(frm, axis).SelectedIndex = 0;
+            // the seed's qt-2: Rhein Handel GmbH, entered by sales on 2026-01-12, 100 pieces of Wood
+            Ui.Type(Ui.Get<Control>(frm, "dteQuoteFrom"), "2026-01-11");
+            Ui.Type(Ui.Get<Control>(frm, "dteQuoteTo"), "2026-01-12");
+            Ui.Pick(Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(frm, "lueCust"), "cust-2");
+            Ui.Pick(Ui.Get<PrivoVik.Client.Controls.CLookUpEdit>(frm, "lueAdduser"), "user-sales");
+            Ui.Type(Ui.Get<Control>(frm, "mmtStone"), "Wood");
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(frm, "btnOk")));
+            DataTable rows = (DataTable)Ui.Get<global::DevExpress.XtraGrid.GridControl>(frm, "grdList").DataSource;
+            Assert.Equal(new[] { "Rhein Handel GmbH|sales|Wood|100" },
+                rows.Rows.Cast<DataRow>().Select(r => r["cust_name"] + "|" + r["input_user_code"] + "|" + r["materials"] + "|" + ((decimal)r["sumpiece"]).ToString("0")).ToArray());
+            QtUi.CloseAll();
+        }
+
+        [Fact]
         public void ReportChartSlicesByTheChosenHorizontalAxis()
         {
             QtUi.Login();

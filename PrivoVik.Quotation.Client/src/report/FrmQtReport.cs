@@ -633,7 +633,13 @@ namespace PrivoVik.Quotation.Client.report
 
         private void SearchData()
         {
-            DataSet dsTemp = bizQtOp.SearchQtReport();
+            CParamString p = new CParamString();
+            p.CreateSingleValueFilter("quote_date_from", this.dteQuoteFrom.Value);
+            p.CreateSingleValueFilter("quote_date_to", this.dteQuoteTo.Value);
+            p.CreateSingleValueFilter("cust", this.lueCust.KeyValue);
+            p.CreateSingleValueFilter("input_user_id", this.lueAdduser.KeyValue);
+            p.CreateSingleValueFilter("materials", this.mmtStone.Text);
+            DataSet dsTemp = bizQtOp.SearchQtReport(p.ParamString);
 
             DataColumn dc = new DataColumn("id");
             // Adding fails if the returned table already has a column named id.
