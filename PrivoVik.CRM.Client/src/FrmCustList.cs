@@ -1193,7 +1193,7 @@ namespace PrivoVik.CRM.Client
         /// </summary>
         private string m_filter;
         /// <summary>
-        /// Latest search result, written by the worker thread and bound on the UI thread. Its first
+        /// Latest search result, written and bound on the UI thread. Its first
         /// table is the grid source.
         /// </summary>
         private DataSet ds;
@@ -2640,9 +2640,10 @@ namespace PrivoVik.CRM.Client
 
             // Search errors are caught and passed on as the result, so the dialog still closes and
             // the completion handler still runs, reports the error and binds whatever ds then holds.
+            // The search reads and sets the pager, menus and bound grid, so it runs on the UI thread.
             try
             {
-                _SearchData(m_filter);
+                this.Invoke(new MethodInvoker(delegate { _SearchData(m_filter); }));
             }
             catch (Exception ex)
             {

@@ -307,6 +307,26 @@ namespace PrivoVik.Tests.CRM
             Assert.Equal("F", CrmUi.Cust("kiel-3")["is_black"]);
         }
 
+        // The customer list's deleted view, loaded in the background, lists the deleted customer; the rows shown
+        // before are emptied from the screen's own thread, not from the worker's.
+        [Fact]
+        public void DeletedViewEmptiesTheShownRowsOnTheScreensThread()
+        {
+            frmBase list = CrmUi.Open("crm.All.List");
+            NewCustomers("lund-1");
+            DataSet ds = Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").SelectById("lund-1");
+            ds.Tables[0].Rows[0]["deleted"] = "T";
+            Ui.Proxy("PrivoVik.CRM.Server.CBizCrmCustInfo").Update(ds);
+            Ui.Click(list, "btnRefresh");
+            int screen = System.Threading.Thread.CurrentThread.ManagedThreadId, cleared = 0;
+            Rows(list).TableCleared += delegate { cleared = System.Threading.Thread.CurrentThread.ManagedThreadId; };
+            Ui.Dialogs(() => { Ui.Click(list, "mnuViewDeleted"); CrmUi.Wait(list); });
+            Assert.Equal(screen, cleared);
+            Assert.Contains("lund-1", Rows(list).Rows.Cast<DataRow>().Select(r => r["cust_id"].ToString()));
+            Assert.All(Rows(list).Rows.Cast<DataRow>(), r => Assert.Equal("T", r["deleted"]));
+            Ui.Close(list);
+        }
+
         // The customer list: search through the filter, set the group and find it under the group's node,
         // page through all, print and export the ticked rows, blacklist one and see it in the blacklist view.
         [Fact]
