@@ -335,14 +335,14 @@ namespace PrivoVik.CRM.Client
                 return true;
             }
 
+            // Focused editors and grid rows are committed first. Otherwise a value still being
+            // typed is not yet in the dataset, and neither bChanged nor HasChanges sees it.
+            EndEdit();
+
             if (!bChanged)
             {
                 return true;
             }
-
-            // Focused editors and grid rows are committed first. Otherwise a value still being
-            // typed is not yet in the dataset, and HasChanges misses it.
-            EndEdit();
 
             if (dsCust.HasChanges())
             {

@@ -531,6 +531,18 @@ namespace PrivoVik.Tests.CRM
             Assert.Equal("0532-86660001", Rows(list).Rows[0]["linkman_tel"]);  // 联系人电话: the chief linkman's 电话
         }
 
+        // A partner's name typed and 新增 clicked while the name box still has the focus asks to save the name;
+        // cancelled, the editor keeps it.
+        [Fact]
+        public void PartnerNameTypedThenNewAsksToSave()
+        {
+            frmBase edit = CrmUi.Open("crm.OtherCust", "action=edit;custid=other-1;");
+            Ui.Type(Ui.Find<Control>(edit, "txtName"), "Ningbo Ocean Forwarding Ltd.");
+            Assert.Equal(new[] { "数据已修改，是否保存?" }, Ui.Dialogs(() => Ui.Click(edit, "btnNew"), Ui.Answer(DialogResult.Cancel)));
+            Assert.Equal("Ningbo Ocean Forwarding Ltd.", Ui.Get<DataRow>(edit, "drwCurrentCust")["cust_name"]);
+            Ui.Close(edit);
+        }
+
         // A partner (forwarder) and its freight rates: the editor lists the partner's rates, adds one and saves it,
         // and the freight search finds it by port.
         [Fact]
