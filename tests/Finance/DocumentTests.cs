@@ -121,6 +121,21 @@ namespace PrivoVik.Tests.Finance
             list.Close();
         }
 
+        // Rebates selected twice with 全选 and then unselected with 全不选 are no longer selected: 删除 asks for
+        // a selection and the unconfirmed rebate stays.
+        [Fact]
+        public void RebatesSelectedTwiceThenUnselectedAreNotDeleted()
+        {
+            Ui.Login("user-admin");
+            Form list = Ui.Open("fi.PayRebateList");
+            Ui.Click(list, "btnSelect");
+            Ui.Click(list, "btnSelect");
+            Ui.Click(list, "btnUnSelect");
+            Assert.Equal(new[] { "请先选择未审核的数据" }, Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK)));
+            Assert.Equal(1, Ui.Rows("PrivoVik.Finance.Server.CBizFiExportRebate", "export_rebate_id", "er-fi-1").Rows.Count);
+            list.Close();
+        }
+
         // A letter of credit may not expire before it is issued; the list confirms it (then refuses to delete it).
         [Fact]
         public void CreditIsSavedConfirmedAndKeptOnceConfirmed()
