@@ -470,7 +470,7 @@ namespace PrivoVik.SaleOrder.Client
                 try
                 {
                     //核销单绑定销售
-                    DataSet dsShip = bizSo.SelectByField("invoice_no", dr["invoice_no"].ToString());
+                    DataSet dsShip = dr["invoice_no"].ToString() == "" ? null : bizSo.SelectByField("invoice_no", dr["invoice_no"].ToString());
                     if (dsShip != null && dsShip.Tables.Count > 0
                         && dsShip.Tables[0].Rows.Count > 0)
                     {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using PrivoVik.Client.Controls;
+using PrivoVik.Common;
 using PrivoVik.Tests.BaseData;
 using PrivoVik.Tests.Quotation;
 using Xunit;
@@ -60,6 +61,36 @@ namespace PrivoVik.Tests.SaleOrder
             stored = Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", no).Rows[0];
             Assert.Equal("R", stored["allocation_status"]);
             Assert.Equal(DateTime.Today, stored["recieve_back_date"]);
+            QtUi.CloseAll();
+        }
+
+        // A number used with a forwarder and no invoice number stays blank and is given to no shipment: a shipment
+        // without an invoice number keeps its own number.
+        [Fact]
+        public void NumberUsedWithoutInvoiceIsGivenToNoShipment()
+        {
+            QtUi.Login();
+            IBizBase ships = Ui.Proxy("PrivoVik.Shipping.Server.CBizSmShipHeader");
+            string id = "ship-wo-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataSet ds = ships.SelectById(id);
+            DataRow ship = ds.Tables[0].NewRow();
+            ship["ship_header_id"] = id;
+            ship["ship_header_no"] = id;
+            ship["allocation_no"] = "AL-KEEP";
+            ds.Tables[0].Rows.Add(ship);
+            ships.Update(ds);
+            int from = new Random().Next(500000, 599990);
+            string no = from.ToString().PadLeft(9, '0');
+            Form frm = QtUi.Open("so.WriteOffNo");
+            Ui.Dialogs(() => Ui.Click(frm, "btnBuy"), Buy(from));
+            Ui.Focus(Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvList"), "allocation_no", no);
+            Ui.Dialogs(() => Ui.Click(frm, "btnUse"), f =>
+            {
+                Ui.Get<TextBox>(f, "txtForwarder").Text = "Ningbo Ocean Forwarding Co.";
+                Ui.Click(f, "btnOK");
+            });
+            Assert.Equal("B", Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", no).Rows[0]["allocation_status"]);
+            Assert.Equal("AL-KEEP", ships.SelectById(id).Tables[0].Rows[0]["allocation_no"]);
             QtUi.CloseAll();
         }
     }
