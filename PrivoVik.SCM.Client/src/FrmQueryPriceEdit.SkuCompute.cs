@@ -663,6 +663,7 @@ namespace PrivoVik.SCM.Client
                 e["area"] = length * width / 1000000 * Convert.ToDecimal(e["pc_quantity"]);
                 e["volume"] = length * width * height / 1000000000 * Convert.ToDecimal(e["pc_quantity"]);
                 e["netweight"] = Convert.ToDecimal(e["volume"]) *Convert.ToDecimal(e["densitys"]); 
+                ComputeWeight(e);
                 e.EndEdit();
             }
             catch
@@ -779,9 +780,10 @@ namespace PrivoVik.SCM.Client
                 e["pc_quantity"] = Convert.ToDecimal(e["volume"]) / length / width / height * 1000000000;
                 e["length_total"] = length / 1000 *Convert.ToDecimal(e["pc_quantity"]);
                 e["area"] = length * width / 1000000 *Convert.ToDecimal(e["pc_quantity"]);
-                // netweight is left as volume times density here, with no weight-unit factor,
-                // because ComputeWeight is not called.
+                // A raw volume times density, replaced by ComputeWeight with the weight-unit
+                // factor.
                 e["netweight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["densitys"]);
+                ComputeWeight(e);
                 e.EndEdit();
             }
             catch

@@ -457,6 +457,30 @@ namespace PrivoVik.Tests.SCM
 			Ui.Close(frm);
 		}
 
+		// A line weighed in kilograms: its pieces typed after its sizes and density give the weight in kilograms
+		// (3 pieces of 1000 x 500 x 20 mm are 0.03 m3, at density 2.5 that is 75 kg).
+		[Fact]
+		public void PiecesTypedGiveTheWeightInKilograms()
+		{
+			Ui.Login();
+			FrmQueryPriceEdit frm = (FrmQueryPriceEdit)Ui.Open("scm.qp.QueryPrice", "action=new;");
+			Supplier(Header(frm, "scm_qp_header"), "supp-1", "宁波明辉工艺品厂");
+			Quiet(() => Ui.Click(frm, "btnAddSkuList"));
+			var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSkuList");
+			grv.FocusedRowHandle = 0;
+			PrivoVik.Tests.Quotation.LineUnitAndPriceTests.PickInCell(grv, "weight_uom", "KG");
+			string[] cells = { "length", "1000", "width", "500", "height", "20", "densitys", "2.5", "pc_quantity", "3" };
+			Quiet(() =>
+			{
+				for (int i = 0; i < cells.Length; i += 2)
+					PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(grv, cells[i], cells[i + 1]);
+				grv.FocusedColumn = grv.Columns["materials"];
+			});
+			DataRow line = grv.GetDataRow(0);
+			Assert.Equal(new[] { 0.03m, 75m }, new[] { Convert.ToDecimal(line["volume"]), Convert.ToDecimal(line["netweight"]) });
+			Ui.Close(frm);
+		}
+
 		[Fact]
 		public void ConfirmedOrderAndLockedQueryPriceAreNotDeletedUntilReleased()
 		{
