@@ -405,7 +405,7 @@ namespace PrivoVik.Shipping.Client
 
                     // bmprice is bmsum times the measure named by bm_uom, with PC using quantity.
                     // Example: bmsum 5 with M and length_total 20 gives 100. An empty measure
-                    // throws out of the handler.
+                    // leaves bmprice as it was.
                     case "bmsum":
                     case "bm_uom":
                     {
@@ -414,24 +414,24 @@ namespace PrivoVik.Shipping.Client
                         {
                             if (!(bmUom == "PC"))
                             {
-                                if (bmUom == "M")
+                                if (bmUom == "M" && e.Row["length_total"].ToString() != "")
                                 {
                                     e.Row["bmprice"] = Convert.ToDecimal(e.Row["bmsum"]) * Convert.ToDecimal(e.Row["length_total"]);
                                 }
-                                else if (bmUom == "M2")
+                                else if (bmUom == "M2" && e.Row["area"].ToString() != "")
                                 {
                                     e.Row["bmprice"] = Convert.ToDecimal(e.Row["bmsum"]) * Convert.ToDecimal(e.Row["area"]);
                                 }
-                                else if (bmUom == "M3")
+                                else if (bmUom == "M3" && e.Row["volume"].ToString() != "")
                                 {
                                     e.Row["bmprice"] = Convert.ToDecimal(e.Row["bmsum"]) * Convert.ToDecimal(e.Row["volume"]);
                                 }
-                                else if (bmUom == "CAI")
+                                else if (bmUom == "CAI" && e.Row["cai"].ToString() != "")
                                 {
                                     e.Row["bmprice"] = Convert.ToDecimal(e.Row["bmsum"]) * Convert.ToDecimal(e.Row["cai"]);
                                 }
                             }
-                            else
+                            else if (e.Row["quantity"].ToString() != "")
                             {
                                 e.Row["bmprice"] = Convert.ToDecimal(e.Row["bmsum"]) * Convert.ToDecimal(e.Row["quantity"]);
                             }

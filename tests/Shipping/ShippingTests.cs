@@ -209,6 +209,42 @@ namespace PrivoVik.Tests.Shipping
 			Ui.Close(list);
 		}
 
+		// With the board price columns shown (qt.changemachiningtitle "T"), a board price per metre typed on a line
+		// whose metres are still empty leaves the line's other cells working: a price typed next gives its amount.
+		[Fact]
+		public void BoardPriceOnALineWithoutMetresLeavesItsAmountWorking()
+		{
+			Ui.Login();
+			IBizBase config = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfig");
+			Action<string> machining = value =>
+			{
+				DataSet c = config.SelectById("qt.changemachiningtitle");
+				c.Tables[0].Rows[0]["default_value"] = value;
+				config.Update(c);
+				CFunctionConfigUtil.CurrentConfig.ClearCache();
+			};
+			machining("T");
+			try
+			{
+				Form frm = NewShipment();
+				Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"), PickAll);
+				var bill = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvBill");
+				bill.FocusedRowHandle = 0;
+				DataRow line = bill.GetDataRow(0);
+				Assert.Equal("", line["length_total"].ToString());
+				PrivoVik.Tests.Quotation.LineUnitAndPriceTests.PickInCell(bill, "bm_uom", "M");
+				Ui.Dialogs(() =>
+				{
+					PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(bill, "bmsum", "5");
+					PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(bill, "price", "12");
+					bill.FocusedColumn = bill.Columns["remark"];
+				});
+				Assert.Equal(12m * Convert.ToDecimal(line["quantity"]), Convert.ToDecimal(line["amount"]));
+				Ui.Close(frm);
+			}
+			finally { machining("F"); }
+		}
+
 		/// <summary>A new-model shipment of the sale order with all its open lines, saved; returns the screen.</summary>
 		private static frmBase NewShipment(string soNo)
 		{
