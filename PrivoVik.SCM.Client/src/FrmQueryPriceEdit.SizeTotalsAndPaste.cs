@@ -101,6 +101,7 @@ namespace PrivoVik.SCM.Client
                     h = Convert.ToDecimal(CutSize(e["heights"].ToString()));
                 e["volume"] = ((l * w * h) / 1000000000) * Convert.ToDecimal(e["pc_quantity"]);
                 e["netweight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["densitys"]);
+                ComputeWeight(e);
                 // The catch below hides every failure, including division by zero when a size is
                 // 0.
                 e.EndEdit();
@@ -186,6 +187,7 @@ namespace PrivoVik.SCM.Client
                 e["volume"] = l * w * h / 1000000000 * Convert.ToDecimal(e["pc_quantity"]);
 
                 e["netweight"] = Convert.ToDecimal(e["volume"]) * Convert.ToDecimal(e["densitys"]);
+                ComputeWeight(e);
                 e.EndEdit();
             }
             catch

@@ -458,7 +458,7 @@ namespace PrivoVik.Tests.SCM
 		}
 
 		// A line weighed in kilograms: its pieces typed after its sizes and density give the weight in kilograms
-		// (3 pieces of 1000 x 500 x 20 mm are 0.03 m3, at density 2.5 that is 75 kg).
+		// (3 pieces of 1000 x 500 x 20 mm are 0.03 m3, at density 2.5 that is 75 kg), and so does its quantity in m2.
 		[Fact]
 		public void PiecesTypedGiveTheWeightInKilograms()
 		{
@@ -478,6 +478,14 @@ namespace PrivoVik.Tests.SCM
 			});
 			DataRow line = grv.GetDataRow(0);
 			Assert.Equal(new[] { 0.03m, 75m }, new[] { Convert.ToDecimal(line["volume"]), Convert.ToDecimal(line["netweight"]) });
+			// Its quantity in square metres (0.5 m2 is one piece) gives kilograms too.
+			Quiet(() => line["main_uom"] = "M2");
+			Quiet(() =>
+			{
+				PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(grv, "min_quantity", "0.5");
+				grv.FocusedColumn = grv.Columns["materials"];
+			});
+			Assert.Equal(new[] { 0.01m, 25m }, new[] { Convert.ToDecimal(line["volume"]), Convert.ToDecimal(line["netweight"]) });
 			Ui.Close(frm);
 		}
 
