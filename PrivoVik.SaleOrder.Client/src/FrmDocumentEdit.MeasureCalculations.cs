@@ -494,9 +494,9 @@ namespace PrivoVik.SaleOrder.Client
 
                 //根据主要计费单位quantity主要计费单位，计算quantity数量，单位可选PC,M,M2,M3,T
                 string MainUom = dwe["main_uom"].ToString();
-                // Quantity must be set before the processing metres below, because they use it as
-                // the piece count. "CAI" leaves quantity unchanged, and "T" copies weight, which
-                // this method does not recompute.
+                // The processing metres below take the piece count (pcs), whatever the main unit.
+                // "CAI" leaves quantity unchanged, and "T" copies weight, which this method does
+                // not recompute.
                 if (MainUom == "PC")
                 { dwe["quantity"] = dwe["pcs"]; }
                 else if (MainUom == "M")
@@ -517,7 +517,7 @@ namespace PrivoVik.SaleOrder.Client
                 // reset Attritionmi or Attritionsum.
                 if (dwe["Attritioncmd"].ToString() != "")
                 {
-                    dwe["Attritionmi"] = CheckGd(dwe["Attritioncmd"].ToString(), dwe["length"].ToString(), dwe["width"].ToString(), dwe["height"].ToString(), dwe["length_uom"].ToString(), dwe["quantity"].ToString());
+                    dwe["Attritionmi"] = CheckGd(dwe["Attritioncmd"].ToString(), dwe["length"].ToString(), dwe["width"].ToString(), dwe["height"].ToString(), dwe["length_uom"].ToString(), dwe["pcs"].ToString());
                 }
                 //求sum
                 //订单明细Attrition金额=明细表Attritionmi字段*Attrition单价
@@ -532,7 +532,7 @@ namespace PrivoVik.SaleOrder.Client
                 dwe["Dripcmd"] = CheckMi(dwe["Dripcmd"].ToString().ToUpper());
                 if (dwe["Dripcmd"].ToString() != "")
                 {
-                    dwe["Dripmi"] = CheckGd(dwe["Dripcmd"].ToString(), dwe["length"].ToString(), dwe["width"].ToString(), dwe["height"].ToString(), dwe["length_uom"].ToString(), dwe["quantity"].ToString());
+                    dwe["Dripmi"] = CheckGd(dwe["Dripcmd"].ToString(), dwe["length"].ToString(), dwe["width"].ToString(), dwe["height"].ToString(), dwe["length_uom"].ToString(), dwe["pcs"].ToString());
                 }
                 //求sum
                 //订单明细Drip金额=明细表Dripmi字段*Drip单价
@@ -545,7 +545,7 @@ namespace PrivoVik.SaleOrder.Client
                 dwe["Slipcmd"] = CheckMi(dwe["Slipcmd"].ToString().ToUpper());
                 if (dwe["Slipcmd"].ToString() != "")
                 {
-                    dwe["Slipmi"] = CheckGd(dwe["Slipcmd"].ToString(), dwe["length"].ToString(), dwe["width"].ToString(), dwe["height"].ToString(), dwe["length_uom"].ToString(), dwe["quantity"].ToString());
+                    dwe["Slipmi"] = CheckGd(dwe["Slipcmd"].ToString(), dwe["length"].ToString(), dwe["width"].ToString(), dwe["height"].ToString(), dwe["length_uom"].ToString(), dwe["pcs"].ToString());
                 }
                 //求sum
                 //订单明细Slip金额=明细表Slipmi字段*Slip单价

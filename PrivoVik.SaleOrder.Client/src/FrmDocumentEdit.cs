@@ -869,7 +869,7 @@ namespace PrivoVik.SaleOrder.Client
                 case "Attritioncmd":
                     // The command text is first reduced to its allowed characters. A non-empty
                     // command is then turned into metres from the line's length, width, height,
-                    // length unit and quantity, and the sum is priced from those metres. Any
+                    // length unit and piece count, and the sum is priced from those metres. Any
                     // conversion failure is swallowed, which leaves the row partly updated and
                     // without an error message.
                     try
@@ -880,7 +880,7 @@ namespace PrivoVik.SaleOrder.Client
                         if (e.Row["Attritioncmd"].ToString() != "")
                         {
                             e.Row["Attritionmi"] = CheckGd(e.Row["Attritioncmd"].ToString(), e.Row["length"].ToString(),
-                            e.Row["width"].ToString(), e.Row["height"].ToString(), e.Row["length_uom"].ToString(), e.Row["quantity"].ToString());
+                            e.Row["width"].ToString(), e.Row["height"].ToString(), e.Row["length_uom"].ToString(), e.Row["pcs"].ToString());
                         }
 
                         e.Row["Attritionsum"] = Convert.ToDecimal(e.Row["Attritionmi"]) * Convert.ToDecimal(e.Row["Attrition"]);
@@ -900,7 +900,7 @@ namespace PrivoVik.SaleOrder.Client
                         {
                             e.Row["Dripmi"] = CheckGd(e.Row["Dripcmd"].ToString(), e.Row["length"].ToString(),
                             e.Row["width"].ToString(), e.Row["height"].ToString(), e.Row["length_uom"].ToString(),
-                            e.Row["quantity"].ToString());
+                            e.Row["pcs"].ToString());
                         }
 
                         e.Row["Dripsum"] = Convert.ToDecimal(e.Row["Dripmi"]) * Convert.ToDecimal(e.Row["Drip"]);
@@ -918,7 +918,7 @@ namespace PrivoVik.SaleOrder.Client
                         e.Row["Slipcmd"] = CheckMi(e.Row["Slipcmd"].ToString().ToUpper());
                         if (e.Row["Slipcmd"].ToString() != "")
                         {
-                            e.Row["Slipmi"] = CheckGd(e.Row["Slipcmd"].ToString(), e.Row["length"].ToString(), e.Row["width"].ToString(), e.Row["height"].ToString(), e.Row["length_uom"].ToString(), e.Row["quantity"].ToString());
+                            e.Row["Slipmi"] = CheckGd(e.Row["Slipcmd"].ToString(), e.Row["length"].ToString(), e.Row["width"].ToString(), e.Row["height"].ToString(), e.Row["length_uom"].ToString(), e.Row["pcs"].ToString());
                         }
 
                         e.Row["Slipsum"] = Convert.ToDecimal(e.Row["Slipmi"]) * Convert.ToDecimal(e.Row["Slip"]);

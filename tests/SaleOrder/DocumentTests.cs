@@ -94,5 +94,34 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal("cust-2", saved["cust_id"]);
             Assert.Equal("G654", Ui.Rows("PrivoVik.SaleOrder.Server.CBizSmDocSku", "doc_id", docId).Rows.Cast<DataRow>().Single()["stone"]);
         }
+
+        // A line sold by the metre (3 pieces of 2000 x 500 mm) ground on two long and one short edge: 4.5 m a piece, 13.5 m.
+        [Fact]
+        public void EdgeMetresOfALineSoldByTheMetreAreCountedPerPiece()
+        {
+            QtUi.Login();
+            string docId = "doc-t-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataSet doc = new PrivoVik.SaleOrder.Common.CDsSmDocHeader();
+            DataRow h = doc.Tables[0].NewRow();
+            h["doc_id"] = docId; h["doc_no"] = "BGE" + docId.Substring(6); h["doc_type"] = "1"; h["confirmed"] = "F";
+            doc.Tables[0].Rows.Add(h);
+            Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSmDocHeader").Update(doc);
+            DataSet sku = new PrivoVik.SaleOrder.Common.CDsSmDocSku();
+            DataRow l = sku.Tables[0].NewRow();
+            l["doc_sku_id"] = docId + "-1"; l["doc_id"] = docId; l["project_type"] = "S"; l["stone"] = "G654"; l["main_uom"] = "M"; l["length_uom"] = "MM";
+            l["pcs"] = 3m; l["width"] = "500"; l["height"] = "20"; l["Attritioncmd"] = "L2W1"; l["Attrition"] = 2m;
+            sku.Tables[0].Rows.Add(l);
+            Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSmDocSku").Update(sku);
+
+            Form ed = QtUi.Open("sm.AddDocument", "action=edit;doc_type=1;docid=" + docId);
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(ed, "grvSkuList");
+            grv.FocusedRowHandle = 0;
+            PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(grv, "length", "2000");
+            grv.FocusedColumn = grv.Columns["stone"];
+            DataRow line = grv.GetDataRow(0);
+            Assert.Equal(6m, Convert.ToDecimal(line["quantity"]));
+            Assert.Equal(new[] { 13.5m, 27m }, new[] { Convert.ToDecimal(line["Attritionmi"]), Convert.ToDecimal(line["Attritionsum"]) });
+            QtUi.CloseAll();
+        }
     }
 }
