@@ -895,11 +895,16 @@ namespace PrivoVik.SaleOrder.Client
               return;
 
             }
-            // Ship state is updated for every ticked row before the server delete runs.
+            // The lines of each ticked unapproved document are read while it still exists; its
+            // shipment lines are set back only after the server delete has succeeded.
             DataRow[] rows = ((DataTable)this.grdSaleOrder.DataSource).Select("Selected = True");
-            foreach (DataRow drwCurrent in rows)
+            DataSet[] docs = new DataSet[rows.Length];
+            for (int i = 0; i < rows.Length; i++)
             {
-                UpdateShipState(drwCurrent);
+                if (alUnconfirmIds.Contains(rows[i]["doc_id"].ToString()))
+                {
+                    docs[i] = bizSmOperator.GetDocumentById(rows[i]["doc_id"].ToString());
+                }
             }
             string ids = "";
             for (int i = 0; i < alUnconfirmIds.Count; i++)
@@ -911,6 +916,13 @@ namespace PrivoVik.SaleOrder.Client
             try
             {
                 bizSsOperator.DeleteDocument(ids);
+                for (int i = 0; i < rows.Length; i++)
+                {
+                    if (docs[i] != null)
+                    {
+                        UpdateShipState(rows[i], docs[i]);
+                    }
+                }
 
                 // The loop runs backwards because deleting a row can shift the positions of rows
                 // after it.
@@ -1012,10 +1024,10 @@ namespace PrivoVik.SaleOrder.Client
         }
 
         /// <summary>
-        /// For each item of the document header's shipment whose sku_id appears in the document's
-        /// "sm_doc_sku" table, sets ship_state to "2" and saves the change.
+        /// For each item of the document header's shipment whose sku_id appears in the "sm_doc_sku"
+        /// table of the document read into ds, sets ship_state to "2" and saves the change.
         /// </summary>
-        private void UpdateShipState(DataRow drwCurrentDocHeader)
+        private void UpdateShipState(DataRow drwCurrentDocHeader, DataSet ds)
         {
             if (dsSku != null)
             {
@@ -1023,7 +1035,6 @@ namespace PrivoVik.SaleOrder.Client
                 dsSku.Clear();
             }
             dsSku = bizSku.SelectByField("ship_header_id", drwCurrentDocHeader["ship_header_id"]);
-            DataSet ds = bizSmOperator.GetDocumentById(drwCurrentDocHeader["doc_id"].ToString());
             if (dsSku != null && dsSku.Tables.Count > 0)
             {
                 for (int j = 0; j < ds.Tables["sm_doc_sku"].Rows.Count; j++)

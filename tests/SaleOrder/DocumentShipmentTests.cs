@@ -67,16 +67,59 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal(docId, Ui.Get<DataSet>(opened, "dsDoc").Tables["sm_doc_header"].Rows[0]["doc_id"]);
             QtUi.CloseAll();
         }
-        /// <summary>An unapproved customs document of the shipment, stored through the entity proxy; returns its id.</summary>
-        private static string AddDocument(string shipId)
+        /// <summary>
+        /// A customs document of the shipment (unapproved unless told), stored through the entity proxy, with a line of
+        /// the shipment's product sku-1 if told; returns its id.
+        /// </summary>
+        private static string AddDocument(string shipId, string confirmed = "F", bool line = false)
         {
             string docId = "doc-t-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             DataSet doc = new PrivoVik.SaleOrder.Common.CDsSmDocHeader();
             DataRow h = doc.Tables[0].NewRow();
-            h["doc_id"] = docId; h["doc_no"] = "BGK" + docId.Substring(6); h["doc_type"] = "1"; h["confirmed"] = "F"; h["ship_header_id"] = shipId;
+            h["doc_id"] = docId; h["doc_no"] = "BGK" + docId.Substring(6); h["doc_type"] = "1"; h["confirmed"] = confirmed; h["ship_header_id"] = shipId;
+            h["input_date"] = DateTime.Now;
             doc.Tables[0].Rows.Add(h);
             Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSmDocHeader").Update(doc);
+            if (line)
+            {
+                DataSet sku = new PrivoVik.SaleOrder.Common.CDsSmDocSku();
+                DataRow l = sku.Tables[0].NewRow();
+                l["doc_sku_id"] = docId + "-1"; l["doc_id"] = docId; l["sku_id"] = "sku-1";
+                sku.Tables[0].Rows.Add(l);
+                Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSmDocSku").Update(sku);
+            }
             return docId;
+        }
+
+        /// <summary>Ticks the document's 选择 box in the document list with the mouse.</summary>
+        private static void Tick(Form list, string docId)
+        {
+            global::DevExpress.XtraGrid.GridControl grid = Ui.Get<global::DevExpress.XtraGrid.GridControl>(list, "grdSaleOrder");
+            global::DevExpress.XtraGrid.Views.Grid.GridView view = (global::DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            DataGridView cells = grid.Controls.OfType<DataGridView>().Single();
+            int row = Enumerable.Range(0, view.RowCount).First(i => (string)view.GetDataRow(i)["doc_id"] == docId);
+            System.Drawing.Rectangle r = cells.GetCellDisplayRectangle(cells.Columns["colSelected"].Index, row, false);
+            Ui.Mouse(cells, new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2));
+        }
+
+        // Deleted from the list, a document sets its shipment's lines back to shipped (2); an approved one ticked beside it
+        // leaves theirs as they were.
+        [Fact]
+        public void OnlyTheDocumentsDeletedSetTheirShipmentLinesBack()
+        {
+            QtUi.Login();
+            string shipA, shipB;
+            AddShipment(out shipA);
+            AddShipment(out shipB);
+            string docA = AddDocument(shipA, "T", true), docB = AddDocument(shipB, "F", true);
+            Form list = QtUi.Open("sm.DocumentList");
+            SoUi.Shown(list, "grdSaleOrder");
+            Tick(list, docA);
+            Tick(list, docB);
+            Assert.Contains("删除成功", Ui.Dialogs(() => Ui.Click(list, "btnDelete"), Ui.Answer(DialogResult.OK), Ui.Answer(DialogResult.OK)));
+            Assert.Equal(0, Ui.Rows("PrivoVik.SaleOrder.Server.CBizSmDocHeader", "doc_id", docB).Rows.Count);
+            QtUi.CloseAll();
+            Assert.Equal(new[] { "", "2" }, new[] { shipA, shipB }.Select(id => Ui.Rows("PrivoVik.Shipping.Server.CBizSmShipSku", "ship_header_id", id).Rows[0]["ship_state"].ToString()));
         }
 
         [Fact]
