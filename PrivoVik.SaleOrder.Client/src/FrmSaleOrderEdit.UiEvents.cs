@@ -82,8 +82,8 @@ namespace PrivoVik.SaleOrder.Client
 
         /// <summary>
         /// Creates one schedule reminder per designated reviewer, then clears "confirmed" and saves
-        /// the order. Any failure while building or saving reminders is swallowed, so the success
-        /// message is shown even when no reminder was stored.
+        /// the order. A failure while building or saving reminders is shown and ends the action,
+        /// so the order is then neither changed nor saved.
         /// </summary>
         private void btnSubmittedForReview_Click(object sender, EventArgs e)
         {
@@ -138,7 +138,11 @@ namespace PrivoVik.SaleOrder.Client
                 }
                 this.bizSchedule.Update(dsSchedule);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                CMsgUtil.ShowError(ex.Message);
+                return;
+            }
             // Resetting "confirmed" sends an already-confirmed order back through review; only
             // then is the order saved.
             if (drwCurrentSaleOrder["confirmed"].ToString()=="T")
