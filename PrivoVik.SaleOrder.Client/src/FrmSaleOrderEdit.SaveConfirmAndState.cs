@@ -192,8 +192,8 @@ namespace PrivoVik.SaleOrder.Client
             {
                 // With so.sonoauto on, a blank order number is built as prefix + customer number +
                 // two-digit year + a random number from 1 to 998, e.g. prefix "SO", customer
-                // "C01", year 24 and 57 give "SOC012457". It is only assigned when a customer is
-                // set.
+                // "C01", year 24 and 57 give "SOC012457"; a number another order already has is
+                // passed over for the next one free. It is only assigned when a customer is set.
                 if (CFunctionConfigUtil.CurrentConfig["so.sonoauto", CApp.CurrentSession.OfficeID].ToString() == "T")
                 {
                     if (drwCurrentSaleOrder["so_no"].ToString() == "")
@@ -205,7 +205,17 @@ namespace PrivoVik.SaleOrder.Client
                             {
                                 custNumber = "NEW";
                             }
-                            drwCurrentSaleOrder["so_no"] = CFunctionConfigUtil.CurrentConfig["so.sonoautoname", CApp.CurrentSession.OfficeID].ToString() + custNumber + DateTime.Now.ToString("yy") + random.Next(1, 999);
+                            string soNo = CFunctionConfigUtil.CurrentConfig["so.sonoautoname", CApp.CurrentSession.OfficeID].ToString() + custNumber + DateTime.Now.ToString("yy");
+                            CXmlCriteria crtNo = new CXmlCriteria("so_header");
+                            crtNo.Filters.Filters.Add(new CXmlFilter("so_no", "?" + soNo + "%"));
+                            int total;
+                            DataTable dtNo = bizSoHeader.Select(new string[] { "so_no" }, crtNo.GetXml(), out total).Tables[0];
+                            int number = random.Next(1, 999);
+                            while (dtNo.Select("so_no = '" + (soNo + number).Replace("'", "''") + "'").Length > 0)
+                            {
+                                number++;
+                            }
+                            drwCurrentSaleOrder["so_no"] = soNo + number;
                         }
                         drwCurrentSaleOrder.EndEdit();
                     }

@@ -45,6 +45,51 @@ namespace PrivoVik.Tests.SaleOrder
 
             QtUi.CloseAll();
         }
+
+        // With the automatic number rule, a new order of a customer whose numbers of the year are all taken up to 998
+        // gets the next one free.
+        [Fact]
+        public void WithTheAutomaticNumberRuleANewOrderGetsANumberNoOtherOrderHas()
+        {
+            QtUi.Login();
+            // the office's so.sonoauto switched on (as the function config screen stores it), then off again
+            var items = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsFunctionConfigItem");
+            DataSet config = items.SelectByField("config_id", "so.sonoauto");
+            DataRow item = config.Tables[0].NewRow();
+            item["item_id"] = "fci-sonoauto-test"; item["config_id"] = "so.sonoauto"; item["office_id"] = PrivoVik.Common.CApp.CurrentSession.OfficeID; item["config_value"] = "T";
+            config.Tables[0].Rows.Add(item);
+            items.Update(config);
+            config.AcceptChanges();
+            PrivoVik.Common.CFunctionConfigUtil.CurrentConfig.ClearCache();
+            string prefix = "SOC0001" + DateTime.Now.ToString("yy");
+            DataSet taken = new PrivoVik.SaleOrder.Common.CDsSoHeader();
+            for (int i = 1; i <= 998; i++)
+            {
+                DataRow r = taken.Tables[0].NewRow();
+                r["so_id"] = "so-n-" + Guid.NewGuid().ToString("N").Substring(0, 12); r["so_no"] = prefix + i; r["cust_id"] = "cust-1"; r["sign_date"] = DateTime.Today;
+                taken.Tables[0].Rows.Add(r);
+            }
+            Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSoHeader").Update(taken);
+            taken.AcceptChanges();
+            try
+            {
+                Form frm = QtUi.Open("so.SaleOrderNew", "", Ui.Answer(DialogResult.No));
+                SoUi.Pick(frm, "lueCust", "cust-1");
+                SoUi.Pick(frm, "luePayTerm", "TT");
+                SoUi.Pick(frm, "luePriceTerm", "FOB");
+                Assert.Contains("保存成功", Ui.Dialogs(() => Ui.Click(frm, "btnSave"), Ui.Answer(DialogResult.OK)));
+                Assert.Equal(prefix + "999", SoUi.Row("CBizSoHeader", Data(frm).Tables["so_header"].Rows[0]["so_id"])["so_no"]);
+            }
+            finally
+            {
+                foreach (DataRow r in taken.Tables[0].Rows) r.Delete();
+                Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSoHeader").Update(taken);
+                item.Delete();
+                items.Update(config);
+                PrivoVik.Common.CFunctionConfigUtil.CurrentConfig.ClearCache();
+                QtUi.CloseAll();
+            }
+        }
         [Fact]
         public void EditedNumberIsSavedReopenedAndShownInTheHistory()
         {
