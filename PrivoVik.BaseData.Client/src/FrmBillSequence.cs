@@ -82,33 +82,36 @@ namespace PrivoVik.BaseData.Client
         private bool Gather()
         {
 
-            System.Data.DataRowView dr = this.CurrentRow;
-            // With no current row, validation fails without showing a message.
-            if (dr == null)
-                return false;
             string msg = string.Empty;
-            if (string.IsNullOrEmpty(dr["office_id"].ToString()))
+            // Each added or changed row is checked, as Save sends them all; deleted rows need no check. The
+            // message lists what the first failing row lacks.
+            foreach (System.Data.DataRow dr in this.DsBillS.Tables[0].Select("", "", System.Data.DataViewRowState.Added | System.Data.DataViewRowState.ModifiedCurrent))
             {
-                msg += "请输入所属部门信息" + Environment.NewLine;
-            }
-            if (string.IsNullOrEmpty(dr["system_no"].ToString()))
-            {
-                msg += "请输入所属系统" + Environment.NewLine;
-            }
-            if (string.IsNullOrEmpty(dr["regulation"].ToString()))
-            {
-                msg += "请输入规则表达式" + Environment.NewLine;
-            }
-            int intStart = 0;
-            int intEnd = 0;
-            // An empty or unparsable value leaves 0. Two empty fields give 0 >= 0 and fail the
-            // check.
-            int.TryParse(dr["sequence_start"].ToString(), out intStart);
-            int.TryParse(dr["sequence_end"].ToString(), out intEnd);
-            // Equal values are rejected. For example, 1 to 1 fails and 1 to 2 passes.
-            if (intStart >= intEnd)
-            {
-                msg += "结束流水号应该大于起始流水号" + Environment.NewLine;
+                if (!string.IsNullOrEmpty(msg))
+                    break;
+                if (string.IsNullOrEmpty(dr["office_id"].ToString()))
+                {
+                    msg += "请输入所属部门信息" + Environment.NewLine;
+                }
+                if (string.IsNullOrEmpty(dr["system_no"].ToString()))
+                {
+                    msg += "请输入所属系统" + Environment.NewLine;
+                }
+                if (string.IsNullOrEmpty(dr["regulation"].ToString()))
+                {
+                    msg += "请输入规则表达式" + Environment.NewLine;
+                }
+                int intStart = 0;
+                int intEnd = 0;
+                // An empty or unparsable value leaves 0. Two empty fields give 0 >= 0 and fail the
+                // check.
+                int.TryParse(dr["sequence_start"].ToString(), out intStart);
+                int.TryParse(dr["sequence_end"].ToString(), out intEnd);
+                // Equal values are rejected. For example, 1 to 1 fails and 1 to 2 passes.
+                if (intStart >= intEnd)
+                {
+                    msg += "结束流水号应该大于起始流水号" + Environment.NewLine;
+                }
             }
 
             if (!string.IsNullOrEmpty(msg))

@@ -129,6 +129,62 @@ namespace PrivoVik.Tests.BaseData
             Assert.Equal("HQDOC" + year + "002", CBillSequenceUtil.GetBillSequence("doc_no", "off-hq", ""));
         }
 
+        // Two sequences are entered; the first is then changed badly (its rule emptied) and the second, a good one,
+        // is chosen before the save: the save names the fault and nothing is sent.
+        [Fact]
+        public void BillSequenceChangedBadlyInAnotherRowIsNotSaved()
+        {
+            Ui.Login("user-admin");
+            Form sequences = Ui.Open("bs.BillSequence");
+            Control grid = Ui.Get<Control>(sequences, "grdBill");
+            GridView view = Ui.Get<GridView>(sequences, "grvBill");
+            string[] keys = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                Ui.Click(sequences, "btnNew");
+                keys[i] = (string)Ui.Get<DataRowView>(sequences, "CurrentRow")["key_id"];
+                Ui.Enter(Ui.Get<Control>(sequences, "lueBillDocType"), "KeyValue", "other_no");
+                Ui.Enter(Ui.Get<Control>(sequences, "txtRegulation"), "EditValue", "BAD{yy}###");
+                Ui.Enter(Ui.Get<Control>(sequences, "spnSequenceE"), "EditValue", 999m);
+                Ui.Enter(Ui.Get<Control>(sequences, "txtRemark"), "EditValue", "row " + i);
+            }
+            grid.Focus();
+            Ui.Focus(view, "key_id", keys[0]);
+            Ui.Enter(Ui.Get<Control>(sequences, "txtRegulation"), "EditValue", "");
+            grid.Focus();
+            Ui.Focus(view, "key_id", keys[1]);
+            Assert.Contains("请输入规则表达式", string.Join("|", Ui.Dialogs(() => Ui.Click(sequences, "toolStripButton1"), Ui.Answer(DialogResult.OK))));
+            Ui.Close(sequences);
+            Assert.Empty(Ui.Rows("PrivoVik.BaseData.Server.CBizBsBillSequence", "system_no", "other_no").Select("regulation is null or regulation = ''"));
+        }
+
+        // Every sequence is deleted, the last one too, and the save sends the deletions; the sequences are put
+        // back afterwards for the other jobs.
+        [Fact]
+        public void LastBillSequenceDeletedIsSaved()
+        {
+            Ui.Login("user-admin");
+            IBizBase proxy = Ui.Proxy("PrivoVik.BaseData.Server.CBizBsBillSequence");
+            DataSet before = proxy.Select("");
+            try
+            {
+                Form sequences = Ui.Open("bs.BillSequence");
+                GridView view = Ui.Get<GridView>(sequences, "grvBill");
+                while (view.RowCount > 0) Ui.Click(sequences, "btnDelete");
+                Assert.Empty(Ui.Dialogs(() => Ui.Click(sequences, "toolStripButton1")));
+                Ui.Close(sequences);
+                Assert.Equal(0, proxy.Select("").Tables[0].Rows.Count);
+            }
+            finally
+            {
+                DataSet left = proxy.Select("");
+                foreach (DataRow r in left.Tables[0].Rows) r.Delete();
+                proxy.Update(left);
+                foreach (DataRow r in before.Tables[0].Rows) r.SetAdded();
+                proxy.Update(before);
+            }
+        }
+
         // A company is entered with its logo; the required texts are checked; after reopening the company and
         // its logo are there.
         [Fact]
