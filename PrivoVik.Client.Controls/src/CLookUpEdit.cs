@@ -904,8 +904,8 @@ namespace PrivoVik.Client.Controls
 
 		protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
 		{
-			// 如果没有定义数据绑定，则使用默认的验证
-			if (this.DataBindings["KeyValue"] == null && this.DataBindings["TextValue"] == null) 
+			// 如果没有定义KeyValue数据绑定，则使用默认的验证
+			if (this.DataBindings["KeyValue"] == null) 
 			{
 				base.OnValidating (e);
 			}

@@ -114,5 +114,32 @@ namespace PrivoVik.Tests.Controls
                 Assert.Equal("欧元", edit.TextValue);
             }
         }
+
+        // A lookup bound on its display text only: a row picked in it, the box left, and the text is in the row.
+        [Fact]
+        public void LookupBoundOnTextOnlyIsLeftWithItsText()
+        {
+            PrivoVik.Tests.BaseData.Ui.Login("user-admin");
+            DataTable t = new DataTable("sm_sample");
+            t.Columns.Add("currency_name", typeof(string));
+            t.Rows.Add("");
+            using (Form form = new Form())
+            {
+                CLookUpEdit edit = new CLookUpEdit();
+                TextBox next = new TextBox();
+                next.Top = 40;
+                form.Controls.Add(edit);
+                form.Controls.Add(next);
+                form.Show();
+                edit.CodeTableName = "bs_codedict_Currency";
+                edit.DataBindings.Add("TextValue", t, "currency_name");
+                Application.DoEvents();
+                edit.Focus();
+                PrivoVik.Tests.BaseData.Ui.Pick(edit, "EUR");
+                next.Focus();
+                Application.DoEvents();
+                Assert.Equal("欧元", t.Rows[0]["currency_name"]);
+            }
+        }
     }
 }
