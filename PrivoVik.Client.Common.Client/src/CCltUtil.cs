@@ -25,7 +25,7 @@ namespace PrivoVik.Client.Common.Client
 		public static WaitDialogForm waitForm = null;
 
 		[System.Runtime.InteropServices.DllImport("user32", EntryPoint = "FlashWindow")]
-		public extern static int  FlashWindow(int  hwnd, int  bInvert);   
+		public extern static int  FlashWindow(IntPtr  hwnd, int  bInvert);   
 
 		/// <summary>
 		/// Created on first use and then shared by every caller for the rest of the process.

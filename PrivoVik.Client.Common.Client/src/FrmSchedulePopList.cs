@@ -226,7 +226,7 @@ namespace PrivoVik.Client.Common.Client
             
             // Flashes the window so a reminder that arrives while it is already open still draws
             // attention.
-            CCltUtil.FlashWindow(this.Handle.ToInt32(),1);
+            CCltUtil.FlashWindow(this.Handle,1);
         }
         
 
