@@ -34,8 +34,7 @@ namespace PrivoVik.Tests.Quotation
             m_started = true;
             Directory.CreateDirectory(CApp.StartupPath + "MenuSolution");
             Ui.Proxy("PrivoVik.BaseData.Server.CBizBsMenuitem").Select("").WriteXml(CApp.StartupPath + "MenuSolution/StandardMenuitems.xml", XmlWriteMode.WriteSchema);
-            Ui.Proxy("PrivoVik.Permission.Server.CBizBsPermission").Select("").WriteXml(CApp.StartupPath + "MenuSolution/StandardPermissions.xml");
-            Fresh(typeof(CPermissionUtil), "m_dsPermissionAll", "m_htControlPermission");
+            Permissions();
             Fresh(typeof(CMenuCollection), "m_dsMenu", "m_htMenu", "m_htMenuInfo");
         }
 

@@ -633,13 +633,13 @@ namespace PrivoVik.Quotation.Client.report
 
         private void SearchData()
         {
-            CParamString p = new CParamString();
-            p.CreateSingleValueFilter("quote_date_from", this.dteQuoteFrom.Value);
-            p.CreateSingleValueFilter("quote_date_to", this.dteQuoteTo.Value);
-            p.CreateSingleValueFilter("cust", this.lueCust.KeyValue);
-            p.CreateSingleValueFilter("input_user_id", this.lueAdduser.KeyValue);
-            p.CreateSingleValueFilter("materials", this.mmtStone.Text);
-            DataSet dsTemp = bizQtOp.SearchQtReport(p.ParamString);
+            CParamString ps = new CParamString();
+            ps.CreateSingleValueFilter("quote_date_from", this.dteQuoteFrom.Value);
+            ps.CreateSingleValueFilter("quote_date_to", this.dteQuoteTo.Value);
+            ps.CreateSingleValueFilter("cust", this.lueCust.KeyValue);
+            ps.CreateSingleValueFilter("input_user_id", this.lueAdduser.KeyValue);
+            ps.CreateSingleValueFilter("materials", this.mmtStone.Text);
+            DataSet dsTemp = bizQtOp.SearchQtReport(ps.ParamString);
 
             DataColumn dc = new DataColumn("id");
             // Adding fails if the returned table already has a column named id.
