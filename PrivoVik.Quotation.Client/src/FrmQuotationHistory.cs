@@ -648,7 +648,7 @@ namespace PrivoVik.Quotation.Client
             this.gridColumn6.Caption = "海运费($/柜)";
             this.gridColumn6.DisplayFormat.FormatString = "#.##";
             this.gridColumn6.DisplayFormat.FormatType = FormatType.Numeric;
-            this.gridColumn6.FieldName = "freight";
+            this.gridColumn6.FieldName = "OceanShipping";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.OptionsColumn.ReadOnly = true;
             this.gridColumn6.Visible = true;

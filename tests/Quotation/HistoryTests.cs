@@ -48,6 +48,32 @@ namespace PrivoVik.Tests.Quotation
             QtUi.CloseAll();
         }
 
+        // a line's sea freight ($ per container) and cargo weight (tons per container) show in their own columns
+        [Fact]
+        public void HistoryShowsTheSeaFreightAndTheCargoWeightOfALine()
+        {
+            QtUi.Login();
+            DataSet ds = new CDsQtHeader();
+            DataRow h = ds.Tables[0].NewRow();
+            h["qt_id"] = CUtil.NewId(); h["qt_no"] = "QTF" + h["qt_id"].ToString().Substring(0, 6); h["qt_date"] = DateTime.Today;
+            h["cust_id"] = "cust-1"; h["cust_name"] = "Atlantic Home Goods Inc."; h["currency"] = "USD"; h["rate_to_rmb"] = 7m; h["rate_to_usd"] = 1m;
+            h["confirmed"] = "F"; h["lock"] = "F";
+            ds.Tables[0].Rows.Add(h);
+            ds.Merge(new CDsQtSku());
+            DataRow l = ds.Tables["qt_sku"].NewRow();
+            l["qt_sku_id"] = CUtil.NewId(); l["qt_id"] = h["qt_id"]; l["materials"] = "Granite"; l["sku_name_en"] = "Granite slab";
+            l["main_uom"] = "M2"; l["price"] = 30m; l["quantity"] = 10m; l["OceanShipping"] = 1200m; l["freight"] = "25";
+            ds.Tables["qt_sku"].Rows.Add(l);
+            ((IBizQuotationOperator)CApp.CreateObject("PrivoVik.Quotation.Server.CBizQuotationOperator")).SaveData(ds);
+
+            Form frm = QtUi.Open("qt.QuotationHistory", "materials=Granite");
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvList");
+            Ui.Focus(grv, "qt_no", h["qt_no"].ToString());
+            Assert.Equal("1200", grv.GetFocusedRowCellDisplayText(Ui.Get<global::DevExpress.XtraGrid.Columns.GridColumn>(frm, "gridColumn6")));   // 海运费($/柜)
+            Assert.Equal("25", grv.GetFocusedRowCellValue(Ui.Get<global::DevExpress.XtraGrid.Columns.GridColumn>(frm, "gridColumn14")).ToString());   // 货重(吨/柜)
+            QtUi.CloseAll();
+        }
+
         [Fact]
         public void ReportSumsQuotedPiecesPerCustomerAndMaterial()
         {
