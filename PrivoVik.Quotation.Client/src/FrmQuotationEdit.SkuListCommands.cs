@@ -481,7 +481,7 @@ namespace PrivoVik.Quotation.Client
                         DataTable dtChange = frmSubjoinAmount.dsAll.Tables["qt_sku"].Copy();
                         foreach (DataRow drw in dsQuotation.Tables["qt_sku"].Rows)
                         {
-                            if (drw["project_type"].ToString() != "P")
+                            if (drw.RowState != DataRowState.Deleted && drw["project_type"].ToString() != "P")
                             {
                                 DataRow[] drws = dtChange.Select("qt_sku_id='" + drw["qt_sku_id"].ToString() + "'");
                                 if (drws.Length > 0)
