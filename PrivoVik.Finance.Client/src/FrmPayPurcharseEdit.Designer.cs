@@ -18,6 +18,8 @@ namespace PrivoVik.Finance.Client
             {
                 dsFiPayPurcharse.Tables["fi_pay_purcharse"].ColumnChanged -= FiPayPurcharse_ColumnChanged;
                 dsFiPayPurcharse.Tables["fi_pay_purcharse_detail"].ColumnChanged -= FiPayPurcharseDetail_ColumnChanged;
+                dsFiPayPurcharse.Tables["fi_pay_purcharse"].ColumnChanged -= Table_Changed;
+                dsFiPayPurcharse.Tables["fi_pay_purcharse_detail"].ColumnChanged -= Table_Changed;
             }
             if (disposing && (components != null))
             {
