@@ -1098,13 +1098,14 @@ namespace PrivoVik.SaleOrder.Client
             if (e.Column.ColumnName == "Selected")
             {
                 // ProposedValue is compared as text, so both true and "True" count as selected.
+                // A row already listed is not added again, so one Remove takes it off the list.
                 if (e.ProposedValue.ToString().ToUpper() == "TRUE")
                 {
-                    arlSelectedRow.Add(e.Row);
+                    if (!arlSelectedRow.Contains(e.Row))
+                        arlSelectedRow.Add(e.Row);
                 }
                 else
                 {
-                    // ArrayList.Remove removes only the first matching entry.
                     arlSelectedRow.Remove(e.Row);
                 }
             }
