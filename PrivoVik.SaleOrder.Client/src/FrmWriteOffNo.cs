@@ -1058,6 +1058,7 @@ namespace PrivoVik.SaleOrder.Client
                     dsSchedule.InnerTable.Rows.Add(drwSchedule);
                 }
                 bizSchedule.Update(dsSchedule);
+                dsSchedule.AcceptChanges();
             }
             catch { }
         }

@@ -93,5 +93,41 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal("AL-KEEP", ships.SelectById(id).Tables[0].Rows[0]["allocation_no"]);
             QtUi.CloseAll();
         }
+
+        // Ticked twice (select all pressed twice) and unticked once, a number is no longer selected: delete asks
+        // nothing. Two numbers received back together each get their own reminders.
+        [Fact]
+        public void NumbersUntickedAfterATwiceSelectAllAreNotDeletedAndEachNumberReceivedBackIsReminded()
+        {
+            QtUi.Login();
+            int from = new Random().Next(90000, 99999) * 10;
+            string a = from.ToString().PadLeft(9, '0'), b = (from + 1).ToString().PadLeft(9, '0');
+            Form frm = QtUi.Open("so.WriteOffNo");
+            Ui.Dialogs(() => Ui.Click(frm, "btnBuy"), Buy(from));
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvList");
+            foreach (string no in new[] { a, b })
+            {
+                Ui.Focus(grv, "allocation_no", no);
+                Ui.Dialogs(() => Ui.Click(frm, "btnUse"), f => { Ui.Get<TextBox>(f, "txtInvoiceNo").Text = "INV-" + no; Ui.Click(f, "btnOK"); });
+            }
+            Ui.Dialogs(() => Ui.Click(frm, "btnSearch"), f => { Ui.Get<TextBox>(f, "txtNo").Text = a.Substring(0, 8); Ui.Click(f, "btnOK"); });
+            Assert.Equal(2, grv.RowCount);
+
+            Ui.Click(frm, "btnSelectAll");
+            Ui.Click(frm, "btnSelectAll");
+            Ui.Click(frm, "btnUnselect");
+            Assert.Empty(Ui.Dialogs(() => Ui.Click(frm, "btnDelete")));
+            Assert.Equal(2, new[] { a, b }.Count(no => Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", no).Rows.Count == 1));
+
+            Ui.Click(frm, "btnSelectAll");
+            Assert.Contains("收回并自动提醒成功!", Ui.Dialogs(() => Ui.Click(frm, "btnReceiveBack"), f => Ui.Click(f, "btnOK"), Ui.Answer(DialogResult.OK)));
+            foreach (string no in new[] { a, b })
+            {
+                DataRow stored = Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", no).Rows[0];
+                Assert.Equal("R", stored["allocation_status"]);
+                Assert.Equal(2, Ui.Rows("PrivoVik.BaseData.Server.CBizBsSchedule", "biz_id", (string)stored["allocation_id"]).Rows.Count);
+            }
+            QtUi.CloseAll();
+        }
     }
 }
