@@ -940,10 +940,15 @@ namespace PrivoVik.SaleOrder.Client
                     drw.EndEdit();
                 }
 
-                // If any message was collected, it is shown and nothing is sent to the server.
+                // If any message was collected, the rows' changes are undone (they stay ticked and
+                // listed), it is shown and nothing is sent to the server.
                 if (!String.IsNullOrEmpty(msg))
                 {
-                    dsWONo.RejectChanges();
+                    foreach (DataRow drw in arlSelectedRow)
+                    {
+                        drw.RejectChanges();
+                        drw["Selected"] = true;
+                    }
                     CMsgUtil.ShowMessage(msg);
                     return;
                 }

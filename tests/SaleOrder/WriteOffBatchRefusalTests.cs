@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PrivoVik.Tests.SaleOrder
 {
-    /// <summary>Write-off numbers (so.WriteOffNo): a batch change that is refused changes nothing, shown or stored.</summary>
+    /// <summary>Write-off numbers (so.WriteOffNo): a batch change that is refused changes nothing, shown or stored; the number stays ticked.</summary>
     [Collection("Quotation")]
     public class WriteOffBatchRefusalTests
     {
@@ -44,6 +44,7 @@ namespace PrivoVik.Tests.SaleOrder
             }, Ui.Answer(DialogResult.OK)), m => m.Contains("不能清空收回数据：" + a));
             Assert.Equal(new object[] { "U", "SO-WO-" + from, "INV-WO-" + from }, new[] { row["allocation_status"], row["so_no"], row["invoice_no"] });
             Assert.NotEqual(DBNull.Value, row["use_date"]);
+            Assert.True((bool)row["Selected"]);
 
             // the next change (another number used) sends nothing of the refused one
             focus(b);
