@@ -332,7 +332,7 @@ namespace PrivoVik.SaleOrder.Client
         /// <summary>
         /// For each grid row, amount is the sum of bmprice, Attritionsum, Dripsum and Slipsum, with
         /// empty cells skipped. Price is amount / cal_quantity, e.g. 100+20+0+5 = 125 with
-        /// cal_quantity 25 gives a price of 5. A cal_quantity of 0 throws DivideByZeroException.
+        /// cal_quantity 25 gives a price of 5. An empty or zero cal_quantity leaves the price as it is.
         /// </summary>
         private void btnsumsdprice_Click(object sender, EventArgs e)
         {
@@ -360,7 +360,7 @@ namespace PrivoVik.SaleOrder.Client
                 }
 
                 grvSku.GetDataRow(i)["amount"] = amount;
-                if (grvSku.GetDataRow(i)["cal_quantity"].ToString() != "")
+                if (grvSku.GetDataRow(i)["cal_quantity"].ToString() != "" && Convert.ToDecimal(grvSku.GetDataRow(i)["cal_quantity"]) != 0)
                 {
                     grvSku.GetDataRow(i)["price"] = amount / Convert.ToDecimal(grvSku.GetDataRow(i)["cal_quantity"]);
                 }

@@ -283,5 +283,27 @@ namespace PrivoVik.Tests.SaleOrder
             Assert.Equal("user-sales", schedule["actor_id"]);
             QtUi.CloseAll();
         }
+
+        // The price sum over a line of no quantity gives it its amount and keeps its price; the next line is still priced.
+        [Fact]
+        public void PriceSumPassesOverALineOfNoQuantity()
+        {
+            QtUi.Login();
+            Form frm = QtUi.Open("so.SaleOrder", "action=edit;soid=" + SoUi.AddOrder("SOV" + Guid.NewGuid().ToString("N").Substring(0, 6), "cust-1"));
+            var grv = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvSku");
+            Ui.Click(frm, "btnAddSku");
+            foreach (int i in new[] { 0, 1 })
+            {
+                grv.FocusedRowHandle = i;
+                LineUnitAndPriceTests.TypeInCell(grv, "cal_quantity", i == 0 ? "0" : "4");
+                LineUnitAndPriceTests.TypeInCell(grv, "price", "10");
+            }
+            grv.FocusedColumn = grv.Columns["materials"];
+            Assert.Equal(new[] { 0m, 40m }, new[] { grv.GetDataRow(0)["amount"], grv.GetDataRow(1)["amount"] }.Select(Convert.ToDecimal));
+            // no machining shown: each line's sum is 0
+            Assert.Equal(new[] { "计算完成！" }, Ui.Dialogs(() => Ui.Click(frm, "btnsumsdprice"), Ui.Answer(DialogResult.OK)));
+            Assert.Equal(new[] { 0m, 10m, 0m, 0m }, new[] { grv.GetDataRow(0)["amount"], grv.GetDataRow(0)["price"], grv.GetDataRow(1)["amount"], grv.GetDataRow(1)["price"] }.Select(Convert.ToDecimal));
+            QtUi.CloseAll();
+        }
     }
 }
