@@ -381,19 +381,20 @@ namespace PrivoVik.SaleOrder.Client
                     for (int i = 0; i < strSplitData.Length - 1; i++)
                     {
                         //Field rule
-                        if (strSplitData[i].Contains("序号") || strSplitData[i].Contains("厚度")
-                            || strSplitData[i].Contains("计量单位") || strSplitData[i].Contains("石种") || strSplitData[i].Contains("图纸号") || strSplitData[i].Contains("编号")
-                            || strSplitData[i].Contains("客户石种") || strSplitData[i].Contains("英文品名") || strSplitData[i].Contains("中文品名") || strSplitData[i].Contains("尺寸单位")
-                            || strSplitData[i].Contains("长度") || strSplitData[i].Contains("宽度") || strSplitData[i].Contains("加工方式(英文)") || strSplitData[i].Contains("加工方式(中文)")
-                            || strSplitData[i].Contains("销售数量") || strSplitData[i].Contains("销售单位") || strSplitData[i].Contains("单价") || strSplitData[i].Contains("金额")
-                            || strSplitData[i].Contains("附加金额") || strSplitData[i].Contains("密度") || strSplitData[i].Contains("施工部位") || strSplitData[i].Contains("备注")
-                            || strSplitData[i].Contains("板面价") || strSplitData[i].Contains("板面价单位") || strSplitData[i].Contains("边加工1命令") || strSplitData[i].Contains("边加工1米数") 
-                            || strSplitData[i].Contains("边加工1单价") || strSplitData[i].Contains("边加工2命令") || strSplitData[i].Contains("边加工2米数") || strSplitData[i].Contains("边加工2单价")
-                            || strSplitData[i].Contains("边加工3命令") || strSplitData[i].Contains("边加工3米数") || strSplitData[i].Contains("边加工3单价") || strSplitData[i].Contains("件数")
+                        string[] lineCells = strSplitData[i].Split('\t');
+                        if (Array.IndexOf(lineCells, "序号") >= 0 || Array.IndexOf(lineCells, "厚度") >= 0
+                            || Array.IndexOf(lineCells, "计量单位") >= 0 || Array.IndexOf(lineCells, "石种") >= 0 || Array.IndexOf(lineCells, "图纸号") >= 0 || Array.IndexOf(lineCells, "编号") >= 0
+                            || Array.IndexOf(lineCells, "客户石种") >= 0 || Array.IndexOf(lineCells, "英文品名") >= 0 || Array.IndexOf(lineCells, "中文品名") >= 0 || Array.IndexOf(lineCells, "尺寸单位") >= 0
+                            || Array.IndexOf(lineCells, "长度") >= 0 || Array.IndexOf(lineCells, "宽度") >= 0 || Array.IndexOf(lineCells, "加工方式(英文)") >= 0 || Array.IndexOf(lineCells, "加工方式(中文)") >= 0
+                            || Array.IndexOf(lineCells, "销售数量") >= 0 || Array.IndexOf(lineCells, "销售单位") >= 0 || Array.IndexOf(lineCells, "单价") >= 0 || Array.IndexOf(lineCells, "金额") >= 0
+                            || Array.IndexOf(lineCells, "附加金额") >= 0 || Array.IndexOf(lineCells, "密度") >= 0 || Array.IndexOf(lineCells, "施工部位") >= 0 || Array.IndexOf(lineCells, "备注") >= 0
+                            || Array.IndexOf(lineCells, "板面价") >= 0 || Array.IndexOf(lineCells, "板面价单位") >= 0 || Array.IndexOf(lineCells, "边加工1命令") >= 0 || Array.IndexOf(lineCells, "边加工1米数") >= 0 
+                            || Array.IndexOf(lineCells, "边加工1单价") >= 0 || Array.IndexOf(lineCells, "边加工2命令") >= 0 || Array.IndexOf(lineCells, "边加工2米数") >= 0 || Array.IndexOf(lineCells, "边加工2单价") >= 0
+                            || Array.IndexOf(lineCells, "边加工3命令") >= 0 || Array.IndexOf(lineCells, "边加工3米数") >= 0 || Array.IndexOf(lineCells, "边加工3单价") >= 0 || Array.IndexOf(lineCells, "件数") >= 0
                             )
                         {
-                            // Any line containing one of these header names is kept as the header
-                            // for the data lines that follow it. A later header line replaces it.
+                            // Any line with a cell holding one of these header names is kept as the
+                            // header for the data lines that follow it. A later header line replaces it.
                             strFieldName = strSplitData[i];
                         }
                         else
