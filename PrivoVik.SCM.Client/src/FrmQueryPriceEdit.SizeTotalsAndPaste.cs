@@ -409,31 +409,32 @@ namespace PrivoVik.SCM.Client
                     // break, which leaves an empty final element.
                     for (int i = 0; i < Texts.Length - 1; i++)
                     {
-                        // A line containing any of these names is taken as the header. Later lines
+                        // A line with a cell holding one of these names is taken as the header. Later lines
                         // are then mapped by that header's column positions. The switch below also
                         // knows "米数", "平方米数" and "立方数", but those alone do not mark a line as a
                         // header.
-                        if (Texts[i].Contains("序号")
-                        || Texts[i].Contains("厚度")
-                        || Texts[i].Contains("计量单位")
-                        || Texts[i].Contains("石种")
-                        || Texts[i].Contains("中文品名")
-                        || Texts[i].Contains("尺寸单位")
-                        || Texts[i].Contains("长度")
-                        || Texts[i].Contains("宽度")
-                        || Texts[i].Contains("加工方式(中文)")
-                        || Texts[i].Contains("数量")
-                        || Texts[i].Contains("单价")
-                        || Texts[i].Contains("金额")
-                        || Texts[i].Contains("备注")
-                        || Texts[i].Contains("板面价单位")
-                        || Texts[i].Contains("边加工1米数")
-                        || Texts[i].Contains("边加工1单价")
-                        || Texts[i].Contains("边加工2米数")
-                        || Texts[i].Contains("边加工2单价")
-                        || Texts[i].Contains("边加工3米数")
-                        || Texts[i].Contains("边加工3单价")
-                        || Texts[i].Contains("片数"))
+                        string[] lineCells = Texts[i].Split('\t');
+                        if (Array.IndexOf(lineCells, "序号") >= 0
+                        || Array.IndexOf(lineCells, "厚度") >= 0
+                        || Array.IndexOf(lineCells, "计量单位") >= 0
+                        || Array.IndexOf(lineCells, "石种") >= 0
+                        || Array.IndexOf(lineCells, "中文品名") >= 0
+                        || Array.IndexOf(lineCells, "尺寸单位") >= 0
+                        || Array.IndexOf(lineCells, "长度") >= 0
+                        || Array.IndexOf(lineCells, "宽度") >= 0
+                        || Array.IndexOf(lineCells, "加工方式(中文)") >= 0
+                        || Array.IndexOf(lineCells, "数量") >= 0
+                        || Array.IndexOf(lineCells, "单价") >= 0
+                        || Array.IndexOf(lineCells, "金额") >= 0
+                        || Array.IndexOf(lineCells, "备注") >= 0
+                        || Array.IndexOf(lineCells, "板面价单位") >= 0
+                        || Array.IndexOf(lineCells, "边加工1米数") >= 0
+                        || Array.IndexOf(lineCells, "边加工1单价") >= 0
+                        || Array.IndexOf(lineCells, "边加工2米数") >= 0
+                        || Array.IndexOf(lineCells, "边加工2单价") >= 0
+                        || Array.IndexOf(lineCells, "边加工3米数") >= 0
+                        || Array.IndexOf(lineCells, "边加工3单价") >= 0
+                        || Array.IndexOf(lineCells, "片数") >= 0)
                         {
                             // A later header line replaces the earlier one for the lines that
                             // follow it.
