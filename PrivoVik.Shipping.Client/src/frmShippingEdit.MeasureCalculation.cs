@@ -527,8 +527,8 @@ namespace PrivoVik.Shipping.Client
             }
             try {
                 decimal length = Convert.ToDecimal(CutSize(drw["length"].ToString()));
-                // Length is in length_uom. The product is converted into length_total_uom.
-                drw["length_total"] = length * Convert.ToDecimal(drw["pcs"]) * CUnitUtil.GetUnitRate(drw["length_uom"].ToString(), drw["length_total_uom"].ToString());
+                // Length is in its size unit (SizeUnit). The product is converted into length_total_uom.
+                drw["length_total"] = length * Convert.ToDecimal(drw["pcs"]) * CUnitUtil.GetUnitRate(SizeUnit(drw, "L"), drw["length_total_uom"].ToString());
                 drw.EndEdit();
             } catch {
                 return false;
@@ -548,7 +548,7 @@ namespace PrivoVik.Shipping.Client
             try {
                 // Both factors are brought to metres, so their product is in M2 before it is
                 // converted to area_uom.
-                decimal width = Convert.ToDecimal(CutSize(drw["width"].ToString())) * CUnitUtil.GetUnitRate(drw["length_uom"].ToString(), "M"); ;
+                decimal width = Convert.ToDecimal(CutSize(drw["width"].ToString())) * CUnitUtil.GetUnitRate(SizeUnit(drw, "W"), "M"); ;
                 drw["area"] = width * Convert.ToDecimal(drw["length_total"]) * CUnitUtil.GetUnitRate(drw["length_total_uom"].ToString(), "M") * CUnitUtil.GetUnitRate("M2", drw["area_uom"].ToString());
                 drw.EndEdit();
             } catch {
@@ -567,9 +567,9 @@ namespace PrivoVik.Shipping.Client
                 return false;
             }
             try {
-                // Height is scaled with length_uom, not a separate height unit. Area is brought
+                // Height is scaled with its own size unit (SizeUnit). Area is brought
                 // back to M2 so the product is in M3 before it is converted to volume_uom.
-                decimal height = Convert.ToDecimal(CutSize(drw["height"].ToString()))* CUnitUtil.GetUnitRate(drw["length_uom"].ToString(), "M");
+                decimal height = Convert.ToDecimal(CutSize(drw["height"].ToString()))* CUnitUtil.GetUnitRate(SizeUnit(drw, "H"), "M");
                 drw["volume"] = height * Convert.ToDecimal(drw["area"]) * CUnitUtil.GetUnitRate(drw["area_uom"].ToString(), "M2") * CUnitUtil.GetUnitRate("M3", drw["volume_uom"].ToString());
                 drw.EndEdit();
             } catch {

@@ -823,7 +823,6 @@ namespace PrivoVik.Shipping.Client
             {
                 decimal lengthMm;
                 decimal widthMm;
-                string lengthUom = drCurrent["length_uom"].ToString();
                 // Without both length and width nothing is derived, and the row keeps its old
                 // totals.
                 if ((drCurrent["length"].ToString() == "") || (drCurrent["width"].ToString() == ""))
@@ -837,7 +836,7 @@ namespace PrivoVik.Shipping.Client
                 }
                 else
                 {
-                    lengthMm = Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["length"].ToString(), lengthUom)));
+                    lengthMm = Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["length"].ToString(), this.SizeUnit(drCurrent, "L"))));
                 }
                 if (drCurrent["width"].ToString().Contains("FL"))
                 {
@@ -845,7 +844,7 @@ namespace PrivoVik.Shipping.Client
                 }
                 else
                 {
-                    widthMm = Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["width"].ToString(), lengthUom)));
+                    widthMm = Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["width"].ToString(), this.SizeUnit(drCurrent, "W"))));
                 }
                 // Sizes are in millimetres, so dividing by 1000, 1e6 and 1e9 gives metres, square
                 // metres and cubic metres. Example: 2000 x 100 x 50 mm and 10 pcs give
@@ -853,7 +852,7 @@ namespace PrivoVik.Shipping.Client
                 // nothing is written.
                 drCurrent["length_total"] = (lengthMm / 1000M) * Convert.ToDecimal(drCurrent["pcs"]);
                 drCurrent["area"] = ((lengthMm * widthMm) / 1000000M) * Convert.ToDecimal(drCurrent["pcs"]);
-                decimal heightMm = !drCurrent["height"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["height"].ToString(), lengthUom))) : 1000M;
+                decimal heightMm = !drCurrent["height"].ToString().Contains("FL") ? Convert.ToDecimal(this.CutSize(this.ChangeSize(drCurrent["height"].ToString(), this.SizeUnit(drCurrent, "H")))) : 1000M;
                 // cai is always 36 times volume. The cai and volume edit cases use the same
                 // factor.
                 drCurrent["cai"] = (((lengthMm * widthMm) * heightMm) / 1000000000M) * Convert.ToDecimal(drCurrent["pcs"]) * 36M;
