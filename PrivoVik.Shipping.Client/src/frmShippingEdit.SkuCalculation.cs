@@ -41,7 +41,7 @@ namespace PrivoVik.Shipping.Client
                                 e.Row["volume"] = e.Row["quantity"];
                                 this.Volume(e.Row);
                             }
-                            else if (quantityUom == "CAI")
+                            else if ((quantityUom == "CAI") || (quantityUom == "才"))
                             {
                                 e.Row["cai"] = e.Row["quantity"];
                                 this.Cai(e.Row);
@@ -805,7 +805,7 @@ namespace PrivoVik.Shipping.Client
                 e["volume"] = e["quantity"];
                 this.Volume(e);
             }
-            else if (quantityUom == "CAI")
+            else if ((quantityUom == "CAI") || (quantityUom == "才"))
             {
                 e["cai"] = e["quantity"];
                 this.Cai(e);
