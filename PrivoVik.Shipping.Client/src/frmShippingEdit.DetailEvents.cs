@@ -237,6 +237,9 @@ namespace PrivoVik.Shipping.Client
                 this.SkuList_ColumnChangedEnable = true;
                 return;
             }
+            // amount already holds the additional amount from before this edit, read here while it
+            // is still the current version; a new additional amount replaces it.
+            decimal oldSubjoinAmount = Convert.ToDecimal(drw["subjoin_amount", DataRowVersion.Current] == DBNull.Value ? "0" : drw["subjoin_amount", DataRowVersion.Current]);
             // This commits the pending grid edit so later reads see the current version instead of
             // a proposed one.
             drw.EndEdit();
@@ -244,7 +247,7 @@ namespace PrivoVik.Shipping.Client
 
             if (e.Column.ColumnName == "subjoin_amount")
             {
-                drw["amount"] = Convert.ToDecimal(drw["amount"] == DBNull.Value ? "0" : drw["amount"]) + Convert.ToDecimal(drw["subjoin_amount"] == DBNull.Value ? "0" : drw["subjoin_amount"]);
+                drw["amount"] = Convert.ToDecimal(drw["amount"] == DBNull.Value ? "0" : drw["amount"]) - oldSubjoinAmount + Convert.ToDecimal(drw["subjoin_amount"] == DBNull.Value ? "0" : drw["subjoin_amount"]);
                 ComputeRowAmount(e.Row);
                 CalAmount();
             }
