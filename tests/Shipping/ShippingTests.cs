@@ -245,6 +245,68 @@ namespace PrivoVik.Tests.Shipping
 			finally { machining("F"); }
 		}
 
+		// An air shipment (document type A) of an order line in 才 with its sizes in CM (its size unit M): typed pieces and a
+		// typed length take the sizes in CM for the line's metres, area and volume; a quantity typed in 才 gives its pieces;
+		// a second 附加费用 replaces the first in 金额.
+		[Fact]
+		public void AnAirLineInCaiTakesItsSizesInTheirUnitItsPiecesFromCaiAndOneAdditionalAmount()
+		{
+			Ui.Login();
+			IBizBase so = Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSoHeader"), soSku = Ui.Proxy("PrivoVik.SaleOrder.Server.CBizSoSku");
+			DataSet head = so.SelectById("so-air"), sku = soSku.SelectById("sos-air");
+			DataRow h = head.Tables[0].NewRow(), s = sku.Tables[0].NewRow();
+			h["so_id"] = "so-air"; h["so_no"] = "SO26017101"; h["cust_id"] = "cust-1"; h["cust_name"] = "Atlantic Home Goods Inc."; h["document_type"] = "A";
+			h["sign_date"] = new DateTime(2026, 1, 20);
+			object[] line = { "sos-air", "so-air", "S", "60", "30", "2", "M", "CM", "CM", "600", "300", "20", "M", "M2", "M3", "才", 100m };
+			string[] fields = { "so_sku_id", "so_id", "project_type", "length", "width", "height", "length_uom", "length_unit", "height_unit", "lengths", "widths", "heights",
+				"length_total_uom", "area_uom", "volume_uom", "main_uom", "quantity" };
+			for (int i = 0; i < fields.Length; i++) s[fields[i]] = line[i];
+			head.Tables[0].Rows.Add(h);
+			sku.Tables[0].Rows.Add(s);
+			so.Update(head);
+			soSku.Update(sku);
+			try
+			{
+				Form frm = null;
+				Ui.Dialogs(() => frm = Ui.Open("sm.ShippingEdit", "action=new"), f =>
+				{
+					Ui.Call(f, "SearchData");
+					Ui.Focus(Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList"), "so_no", "SO26017101");
+					Ui.Click(f, "btnOk");
+				});
+				Ui.Dialogs(() => Ui.Call(frm, "NewBillItem"), PickAll);
+				var bill = Ui.Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(frm, "grvBill");
+				bill.FocusedRowHandle = 0;
+				DataRow row = bill.GetDataRow(0);
+				Action<string, string> type = (field, text) =>
+				{
+					PrivoVik.Tests.Quotation.LineUnitAndPriceTests.TypeInCell(bill, field, text);
+					bill.FocusedColumn = bill.Columns["remark"];
+				};
+				type("pcs", "10");
+				Assert.Equal(new[] { 6m, 1.8m, 0.036m }, new[] { "length_total", "area", "volume" }.Select(c => Convert.ToDecimal(row[c])).ToArray());
+				type("length", "100");
+				Assert.Equal("1000", row["lengths"]);
+				Assert.Equal(new[] { 10m, 3m, 0.06m, 2.16m }, new[] { "length_total", "area", "volume", "cai" }.Select(c => Convert.ToDecimal(row[c])).ToArray());
+				type("quantity", "4.32");
+				Assert.Equal(new[] { 4.32m, 20m, 0.12m }, new[] { "cai", "pcs", "volume" }.Select(c => Convert.ToDecimal(row[c])).ToArray());
+				decimal amount = row["amount"] == DBNull.Value ? 0m : Convert.ToDecimal(row["amount"]);
+				type("subjoin_amount", "10");
+				type("subjoin_amount", "20");
+				Assert.Equal(amount + 20m, Convert.ToDecimal(row["amount"]));
+				Ui.Close(frm);
+			}
+			finally
+			{
+				foreach (IBizBase proxy in new[] { soSku, so })
+				{
+					DataSet d = proxy.SelectById(proxy == so ? "so-air" : "sos-air");
+					d.Tables[0].Rows[0].Delete();
+					proxy.Update(d);
+				}
+			}
+		}
+
 		/// <summary>A new-model shipment of the sale order with all its open lines, saved; returns the screen.</summary>
 		private static frmBase NewShipment(string soNo)
 		{
