@@ -640,10 +640,10 @@ namespace PrivoVik.Shipping.Client
             {
                 decimal decLength;
                 decLength = Convert.ToDecimal(CutSize(drw["length"].ToString()));
-                // length_total is length * pcs, converted by GetUnitRate from length_uom to
-                // length_total_uom.
+                // length_total is length * pcs, converted by GetUnitRate from the length's size
+                // unit (SizeUnit) to length_total_uom.
                 drw["length_total"] = decLength * Convert.ToDecimal(drw["pcs"]) *
-                    CUnitUtil.GetUnitRate(drw["length_uom"].ToString(), drw["length_total_uom"].ToString());
+                    CUnitUtil.GetUnitRate(SizeUnit(drw, "L"), drw["length_total_uom"].ToString());
                 drw.EndEdit();
             }
             catch
@@ -672,7 +672,7 @@ namespace PrivoVik.Shipping.Client
                 // Width and length_total are both brought to metres before multiplying, so the
                 // result is in M2 and is then converted to area_uom.
                 decWidth = Convert.ToDecimal(CutSize(drw["width"].ToString())) *
-                    CUnitUtil.GetUnitRate(drw["length_uom"].ToString(), "M");
+                    CUnitUtil.GetUnitRate(SizeUnit(drw, "W"), "M");
                 drw["area"] = decWidth * Convert.ToDecimal(drw["length_total"]) *
                      CUnitUtil.GetUnitRate(drw["length_total_uom"].ToString(), "M") *
                      CUnitUtil.GetUnitRate("M2", drw["area_uom"].ToString());
@@ -705,7 +705,7 @@ namespace PrivoVik.Shipping.Client
             {
                 decimal decHeight;
                 decHeight = Convert.ToDecimal(CutSize(drw["height"].ToString())) *
-                    CUnitUtil.GetUnitRate(drw["length_uom"].ToString(), "M");
+                    CUnitUtil.GetUnitRate(SizeUnit(drw, "H"), "M");
                 // Height in metres times area in M2 gives M3, which is then converted to
                 // volume_uom. Cai below reads that stored volume.
                 drw["volume"] = decHeight * Convert.ToDecimal(drw["area"]) *
