@@ -177,7 +177,7 @@ namespace PrivoVik.EmailManage.Client
             // Checked again on every OK press; until then isOutlookInstalled is true.
             isOutlookInstalled = this.IsInstallOutlook();
             // The button stays disabled while importing. It is enabled again after a validation
-            // message, a finished single import, or a cancelled or successful batch.
+            // message, a single import (done, refused or failed), or a cancelled or successful batch.
             btnOk.Enabled = false;
             // Captured before importing; ImportByFile sends the mail under this address.
             mEmailAddr = cmbEmail.Text;
@@ -346,11 +346,14 @@ namespace PrivoVik.EmailManage.Client
         {
             if (!string.IsNullOrEmpty(txtSingle.Text))
             {
+                // Enabled before the import, so a refused or failing file leaves it usable; the flag
+                // is cleared so that only this file's import reports success.
+                btnOk.Enabled = true;
+                mImportSucc = false;
                 ImportByFile(txtSingle.Text);
                 if (mImportSucc)
                 {
                     CMsgUtil.ShowMessage("导入完成!");
-                    btnOk.Enabled = true;
                 }
             }
             if (!string.IsNullOrEmpty(txtBatch.Text))
@@ -368,7 +371,10 @@ namespace PrivoVik.EmailManage.Client
                 Files = Directory.GetFiles(path);
                 //设置总值
                 progressBar1.Maximum = Files.Length;
-                backgroundWorker1.RunWorkerAsync();
+                // Disabled while the batch runs, also after a single import above; the batch's end
+                // enables it.
+                btnOk.Enabled = false;
+                backgroundWorker1.RunWorkerAsync(path);
             }
             if (string.IsNullOrEmpty(txtSingle.Text) && string.IsNullOrEmpty(txtBatch.Text))
             {
@@ -622,7 +628,8 @@ namespace PrivoVik.EmailManage.Client
         {
             // The count restarts at zero for each run so progress matches the new Files array.
             hasHandle = 0;
-            string path = txtBatch.Text;
+            // The folder is passed in by Import, as the worker thread does not read the screen's boxes.
+            string path = (string)e.Argument;
 
             //已导入的邮件转移到指定目录中
             string importedFilePath = path + "\\" + PrivoVik.EmailManage.Client.Properties.Resources.StringImportedMail + "\\";
@@ -642,6 +649,9 @@ namespace PrivoVik.EmailManage.Client
                 string fileName = file.Substring(file.LastIndexOfAny(new[] { '\\', '/' }) + 1);
                 string moveToPath = importedFilePath + fileName;
 
+                // The file is imported on the screen's thread: the import reads the chosen account
+                // and shows its questions and messages there.
+                this.Invoke(new MethodInvoker(delegate {
                 try
                 {
                     // If a file of the same name was moved aside before, the user decides whether
@@ -673,6 +683,7 @@ namespace PrivoVik.EmailManage.Client
                     // next file.
                     CMsgUtil.ShowError(ex.Message);
                 }
+                }));
 
                 this.hasHandle = this.hasHandle + 1;
                 // The reported value is the count of files handled, not a percentage. Maximum is

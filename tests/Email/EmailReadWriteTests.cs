@@ -103,6 +103,39 @@ namespace PrivoVik.Tests.Email
             Ui.Close(manage);
         }
 
+        // A missing file is refused (before and after a done import) without a "done" and with OK usable again; a file
+        // and a folder together: OK stays disabled while the folder runs, whose messages show on the screen's thread.
+        [Fact]
+        public void ImportReportsEachRunAndKeepsItsOkButtonRight()
+        {
+            string eml = Path.Combine(Files.Folder, "offer.eml"), gone = Path.Combine(Files.Folder, "gone.eml"), subject = "Offer " + Guid.NewGuid().ToString("N");
+            File.WriteAllText(eml, "From: eva@nordic-design.example\r\nTo: admin@privovik.local\r\nSubject: " + subject + "\r\n\r\nText\r\n");
+            string dir = Directory.CreateDirectory(Path.Combine(Files.Folder, "batch")).FullName, stray = Path.Combine(dir, "desktop.ini");
+            File.WriteAllText(stray, "[.ShellClassInfo]\r\n");
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
+            Form import = null;
+            var enabled = new System.Collections.Generic.List<bool>();
+            // the folder's refusal: the OK button's own state (the message box disables the screen meanwhile), the box's thread
+            Action<Form> refused = m => { enabled.Add(Ui.Get<bool>(Ui.Get<Button>(import, "btnOk"), "is_enabled")); enabled.Add(!m.InvokeRequired); m.DialogResult = DialogResult.OK; };
+            var texts = Ui.Dialogs(() => Ui.Call(manage, "btnImportMail_Click", null, EventArgs.Empty), f => Ui.Later(import = f, () =>
+            {
+                foreach (string file in new[] { gone, eml, gone })
+                {
+                    Ui.Get<TextBox>(f, "txtSingle").Text = file;
+                    Ui.Click(f, "btnOk");
+                    enabled.Add(Ui.Get<Button>(f, "btnOk").Enabled);
+                }
+                Ui.Get<TextBox>(f, "txtSingle").Text = eml;
+                Ui.Get<TextBox>(f, "txtBatch").Text = dir;
+                Ui.Click(f, "btnOk");
+            }), Ok, Ok, Ok, Ok, refused, m => { m.DialogResult = DialogResult.OK; Ui.Later(import, import.Close); });
+            Assert.Equal(new[] { gone + ",指定的文件不存在!", "导入完成!", gone + ",指定的文件不存在!", "导入完成!", stray + ",不是eml或msg邮件文件!", "邮件导入完毕。" }, texts);
+            Assert.Equal(new[] { true, true, true, false, true }, enabled);
+            Assert.Equal(2, EmailTests.Mails("admin@privovik.local", "Inbox").Count(r => (string)r["subject"] == subject));
+            Ui.Close(manage);
+        }
+
         // Reply, reply all and forward of a received mail: addressees, subject, the account's signature and the
         // quoted mail; the forward keeps the attachment, takes stationery, suggests addresses and is delivered.
         [Fact]
