@@ -1914,7 +1914,8 @@ namespace PrivoVik.EmailManage.Client
 
         private void addAttachToSendEmail(string[] thelist)
         {
-            mAttachFile.Clear();
+            // The files already attached stay; only the ones added here are listed below.
+            int first = mAttachFile.Count;
             if (thelist != null)
             {
                 foreach (string tp in thelist)
@@ -1928,7 +1929,7 @@ namespace PrivoVik.EmailManage.Client
             }
             else
             {
-                foreach (string str in mAttachFile)
+                foreach (string str in mAttachFile.GetRange(first, mAttachFile.Count - first))
                 {
                     FileInfo info = new FileInfo(str);
                     AddAttachment(str, info.Length);

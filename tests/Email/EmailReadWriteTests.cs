@@ -187,6 +187,34 @@ namespace PrivoVik.Tests.Email
             return writer;
         }
 
+        // A file of the shared attachments added after a file of one's own joins it: the mail is sent with both.
+        [Fact]
+        public void LibraryFileJoinsTheAttachedFile()
+        {
+            string own = Path.Combine(Files.Folder, "own.txt"), shared = Path.Combine(Files.Folder, "library-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(own, "own file");
+            File.WriteAllText(shared, "library file");
+            Form library = CrmUi.Open("bs.Attachment");
+            Ui.Dialogs(() => Ui.Call(Ui.Get<Control>(library, "ctlAttachment1"), "AddAttachment"), CrmUi.File(shared));
+            Ui.Close(library);
+            frmBase manage = CrmUi.Open("em.EmailManage");
+            EmailTests.Folder(manage, "admin@privovik.local", "Inbox");
+            object writer = New(manage, "sales@privovik.local", "Two attachments");
+            Ui.Dialogs(() => Ui.Get<ToolStripSplitButton>(writer, "btnInsertAttachment").PerformButtonClick(), CrmUi.File(own));
+            Ui.Dialogs(() => Ui.Get<ToolStripItem>(writer, "ToolStripMenuItemFile").PerformClick(), f => Ui.Later(f, () =>
+            {
+                Control ctl = Ui.Get<Control>(f, "ctlAttachment1");
+                Ui.Get<ListView>(ctl, "lsvAttach").Items.Cast<ListViewItem>().Single(i => i.Text == Path.GetFileName(shared)).Selected = true;
+                Ui.Get<ToolStripItem>(ctl, "mnuFolderSelectSendToEmail").PerformClick();
+            }));
+            Ui.Dialogs(() => { Ui.Get<ToolStripSplitButton>(writer, "btnSend").PerformButtonClick(); EmailTests.Wait(() => Mail("sales@privovik.local", "Inbox", "Two attachments") != null); });
+            File.Delete(Path.Combine(Path.GetTempPath(), Path.GetFileName(shared)));  // the library's copy for the mail
+            var op = (PrivoVik.EmailManage.Common.IBizEmailOp)PrivoVik.Common.CApp.CreateObject("PrivoVik.EmailManage.Server.CBizEmailOp");
+            string mime = (string)Mail("sales@privovik.local", "Inbox", "Two attachments")["mime_id"];
+            Assert.Equal(new[] { "own file", "library file" }, new[] { 0, 1 }.Select(i => System.Text.Encoding.UTF8.GetString(op.GetEmailAttach(mime, i) ?? new byte[0])));
+            Ui.Close(manage);
+        }
+
         // A mail saved to the outbox waits there until the window's Send delivers it; a timed mail refuses an
         // empty subject and a past time, waits in the timed box and goes with the server's timed run.
         [Fact]
