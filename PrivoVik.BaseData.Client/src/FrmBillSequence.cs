@@ -208,6 +208,9 @@ namespace PrivoVik.BaseData.Client
                     MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     Save();
+                    // A refused check or a failed update leaves the changes pending; the form stays open.
+                    if (DsBillS.HasChanges())
+                        return;
                 }
             }
             this.Close();

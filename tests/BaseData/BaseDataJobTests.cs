@@ -158,6 +158,25 @@ namespace PrivoVik.Tests.BaseData
             Assert.Empty(Ui.Rows("PrivoVik.BaseData.Server.CBizBsBillSequence", "system_no", "other_no").Select("regulation is null or regulation = ''"));
         }
 
+        // A new sequence without its end, closed with "save" chosen: the check refuses it and the screen stays open
+        // with the row; given its end, the close saves it.
+        [Fact]
+        public void BillSequenceRefusedOnCloseStaysOpen()
+        {
+            Ui.Login("user-admin");
+            Form sequences = Ui.Open("bs.BillSequence");
+            Ui.Click(sequences, "btnNew");
+            string key = (string)Ui.Get<DataRowView>(sequences, "CurrentRow")["key_id"];
+            Ui.Enter(Ui.Get<Control>(sequences, "lueBillDocType"), "KeyValue", "close_no");
+            Ui.Enter(Ui.Get<Control>(sequences, "txtRegulation"), "EditValue", "CLOSE{yy}###");
+            Assert.Contains("结束流水号应该大于起始流水号", string.Join("|", Ui.Dialogs(() => Ui.Click(sequences, "btnClose"), Ui.Answer(DialogResult.Yes), Ui.Answer(DialogResult.OK))));
+            Assert.False(sequences.IsDisposed);
+            Ui.Enter(Ui.Get<Control>(sequences, "spnSequenceE"), "EditValue", 999m);
+            Ui.Dialogs(() => Ui.Click(sequences, "btnClose"), Ui.Answer(DialogResult.Yes));
+            Assert.True(sequences.IsDisposed);
+            Assert.Equal("CLOSE{yy}###", Ui.Proxy("PrivoVik.BaseData.Server.CBizBsBillSequence").SelectById(key).Tables[0].Rows[0]["regulation"]);
+        }
+
         // Every sequence is deleted, the last one too, and the save sends the deletions; the sequences are put
         // back afterwards for the other jobs.
         [Fact]
