@@ -201,7 +201,9 @@ namespace PrivoVik.BaseData.Client
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // The save prompt appears only while btnConcel is visible and changes are pending.
+            // The save prompt appears only while btnConcel is visible and changes are pending. The
+            // pending control edit is pushed into the row first, as Save does, so HasChanges sees it.
+            this.dtsBillSequence.EndEdit();
             if (btnConcel.Visible && DsBillS.HasChanges())
             {
                 if (CMsgUtil.ShowQuestion("数据已发生成更改,是否保存?",

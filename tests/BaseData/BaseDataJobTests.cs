@@ -177,6 +177,17 @@ namespace PrivoVik.Tests.BaseData
             Assert.Equal("CLOSE{yy}###", Ui.Proxy("PrivoVik.BaseData.Server.CBizBsBillSequence").SelectById(key).Tables[0].Rows[0]["regulation"]);
         }
 
+        // A sequence's rule changed and the screen closed at once (the rule box still focused) asks to save.
+        [Fact]
+        public void BillSequenceEditedThenClosedAsksToSave()
+        {
+            Ui.Login("user-admin");
+            Form sequences = Ui.Open("bs.BillSequence");
+            Ui.Enter(Ui.Get<Control>(sequences, "txtRegulation"), "EditValue", "CHANGED{yy}###");
+            Assert.Equal(new[] { "数据已发生成更改,是否保存?" }, Ui.Dialogs(() => Ui.Click(sequences, "btnClose"), Ui.Answer(DialogResult.No)));
+            Assert.True(sequences.IsDisposed);
+        }
+
         // Every sequence is deleted, the last one too, and the save sends the deletions; the sequences are put
         // back afterwards for the other jobs.
         [Fact]
