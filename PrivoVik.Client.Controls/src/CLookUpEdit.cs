@@ -176,6 +176,7 @@ namespace PrivoVik.Client.Controls
         protected override void OnEditValueChanged()
         {
             OnKeyValueChanged();
+            base.OnEditValueChanged();
         }
 		// 掩码编辑框
 		public override TextBoxMaskBox MaskBox 
