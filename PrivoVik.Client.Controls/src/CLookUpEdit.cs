@@ -333,6 +333,10 @@ namespace PrivoVik.Client.Controls
                         }
                     }
                     OnKeyValueChanged();
+                    if (KeyValueChangedEvent != null)
+                    {
+                        KeyValueChangedEvent(this, EventArgs.Empty);
+                    }
                     if (dKeyValueChangedHandle != null)
                     {
                         dKeyValueChangedHandle(this, value);
