@@ -375,6 +375,10 @@ namespace PrivoVik.Client.Controls
                     Text = value;
                     this.Refresh();
                     CLookUpEdit_TextChangedEnable = true;
+                    if (TextValueChangedEvent != null)
+                    {
+                        TextValueChangedEvent(this, EventArgs.Empty);
+                    }
                 }
 			}
 		}
@@ -829,10 +833,15 @@ namespace PrivoVik.Client.Controls
 		}
 
 		/// <summary>
-		/// Text set by code is ignored here. Only user typing reaches the logic below.
+		/// TextValueChanged is raised first. Apart from that, text set by code is ignored
+		/// here. Only user typing reaches the logic below.
 		/// </summary>
 		protected override void OnTextChanged(EventArgs e)
 		{
+            if (TextValueChangedEvent != null)
+            {
+                TextValueChangedEvent(this, EventArgs.Empty);
+            }
             // The base also raises this when it shows the text of a value set by code (a binding's push of
             // KeyValue); that is no typing, so it must not rewrite KeyValue.
             if (!CLookUpEdit_TextChangedEnable || IsInternalTextChange)
