@@ -178,11 +178,11 @@ namespace PrivoVik.Client.Controls
 					if(mic!=null&&mic.MustInput)
 					{
 						Type t=dr.Table.Columns[gc.FieldName].DataType;
-						// Same rule as tables: empty or numeric zero, with decimals rounded by
-						// Convert.ToInt32.
+						// Same rule as tables: empty or numeric zero; a fraction such as 0.3 is
+						// not zero.
 						if(dr[gc.FieldName].ToString()=="" || ((t==typeof(int)
 							||t==typeof(decimal)||t==typeof(double))
-							&&Convert.ToInt32(dr[gc.FieldName])==0))
+							&&Convert.ToDouble(dr[gc.FieldName])==0))
 						{
 							b=false;
 							ValidateMsg+=gc.Caption+"不能为空\r\n";

@@ -80,11 +80,11 @@ namespace PrivoVik.Client.Controls
                         continue;
                     }
 					Type t=dr.Table.Columns[mic.ColumnName].DataType;
-					// Empty text or a numeric zero counts as missing; numeric values go through
-					// Convert.ToInt32, so 0.4 rounds to 0 and fails.
+					// Empty text or a numeric zero counts as missing; a fraction such as 0.4
+					// is not zero.
 					if(dr[mic.ColumnName].ToString()=="" || ((t==typeof(int)
 						||t==typeof(decimal)||t==typeof(double))
-						&&Convert.ToInt32(dr[mic.ColumnName])==0))
+						&&Convert.ToDouble(dr[mic.ColumnName])==0))
 					{
 						b=false;
 						ValidateMsg+=mic.ColumnDesc+"不能为空\r\n";
