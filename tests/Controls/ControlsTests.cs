@@ -1,7 +1,12 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using PrivoVik.Client.Controls;
+using PrivoVik.Common;
+using PrivoVik.Permission.Common;
 using PrivoVik.Tests.AppServer;
 using Xunit;
 
@@ -139,6 +144,101 @@ namespace PrivoVik.Tests.Controls
                 next.Focus();
                 Application.DoEvents();
                 Assert.Equal("欧元", t.Rows[0]["currency_name"]);
+            }
+        }
+
+        // A row picked in a lookup tells the subscribers of its text, edit value and key changes.
+        [Fact]
+        public void LookupPickTellsItsSubscribers()
+        {
+            PrivoVik.Tests.BaseData.Ui.Login("user-admin");
+            using (Form form = new Form())
+            {
+                CLookUpEdit edit = new CLookUpEdit();
+                form.Controls.Add(edit);
+                form.Show();
+                edit.CodeTableName = "bs_codedict_Currency";
+                string told = "";
+                edit.TextValueChanged += delegate { told += "text " + edit.TextValue + ";"; };
+                edit.EditValueChanged += delegate { told += "value " + edit.EditValue + ";"; };
+                edit.KeyValueChanged += delegate { told += "key " + edit.KeyValue + ";"; };
+                edit.Focus();
+                PrivoVik.Tests.BaseData.Ui.Pick(edit, "EUR");
+                Assert.Equal("text 欧元;value EUR;key EUR;", told);
+            }
+        }
+
+        // A required number holding 0.3, typed into its box, or 3000000000 entered in a grid cell, is filled in:
+        // the save's required-field check (bound boxes and grid) passes without a message.
+        [Fact]
+        public void RequiredNumberWithAFractionOrBeyondIntIsFilledIn()
+        {
+            PrivoVik.Tests.BaseData.Ui.Login("user-admin");
+            IBizBase columnProxy = PrivoVik.Tests.BaseData.Ui.Proxy("PrivoVik.Permission.Server.CBizBsDataRightColumn");
+            IBizBase rightProxy = PrivoVik.Tests.BaseData.Ui.Proxy("PrivoVik.Permission.Server.CBizBsDataRightRoleColumn");
+            DataSet columns = columnProxy.Select("");
+            DataSet rights = rightProxy.SelectByField("role_id", "role-admin");
+            DataRow column = columns.Tables[0].NewRow();
+            column["column_id"] = "test-must-col-zip";
+            column["table_name"] = "bs_user";
+            column["column_name"] = column["column_desc"] = "zip";
+            columns.Tables[0].Rows.Add(column);
+            DataRow right = rights.Tables[0].NewRow();
+            right["role_column_id"] = "test-must-right-zip";
+            right["role_id"] = "role-admin";
+            right["table_name"] = "bs_user";
+            right["column_name"] = "zip";
+            right["can_view"] = right["can_update"] = right["must_input"] = "T";
+            rights.Tables[0].Rows.Add(right);
+            columnProxy.Update(columns);
+            rightProxy.Update(rights);
+            columns.AcceptChanges();
+            rights.AcceptChanges();
+            CColumnPermissionUtil.Clear();
+            Form form = new Form();
+            try
+            {
+                DataSet ds = new DataSet();
+                DataTable user = ds.Tables.Add("bs_user");
+                user.Columns.Add("zip", typeof(decimal));
+                user.Rows.Add(DBNull.Value);
+                user.Rows.Add(DBNull.Value);
+                CSpinEdit spin = new CSpinEdit();
+                GridControl grid = new GridControl();
+                GridView view = new GridView();
+                view.Columns.Add(new GridColumn { FieldName = "zip", Caption = "zip", Visible = true });
+                view.GridControl = grid;
+                grid.MainView = view;
+                grid.Top = 40;
+                form.Controls.Add(spin);
+                form.Controls.Add(grid);
+                form.Show();
+                spin.DataBindings.Add("EditValue", ds, "bs_user.zip");
+                grid.DataSource = ds;
+                grid.DataMember = "bs_user";
+                CMustInputUtil.AddGrid(form, grid);
+                Application.DoEvents();
+
+                PrivoVik.Tests.BaseData.Ui.Type(spin, "0.3");
+                grid.Focus();
+                Application.DoEvents();
+                view.FocusedRowHandle = 1;
+                view.SetFocusedRowCellValue("zip", 3000000000m);
+                Assert.Equal(new object[] { 0.3m, 3000000000m }, new[] { user.Rows[0]["zip"], user.Rows[1]["zip"] });
+
+                bool valid = false;
+                Assert.Empty(PrivoVik.Tests.BaseData.Ui.Dialogs(() => valid = CMustInputUtil.Validate(form, ds)));
+                Assert.True(valid);
+            }
+            finally
+            {
+                CMustInputUtil.RemoveForm(form);
+                form.Close();
+                column.Delete();
+                right.Delete();
+                rightProxy.Update(rights);
+                columnProxy.Update(columns);
+                CColumnPermissionUtil.Clear();
             }
         }
     }
