@@ -375,10 +375,6 @@ namespace PrivoVik.Client.Controls
                     Text = value;
                     this.Refresh();
                     CLookUpEdit_TextChangedEnable = true;
-                    if (TextValueChangedEvent != null)
-                    {
-                        TextValueChangedEvent(this, EventArgs.Empty);
-                    }
                 }
 			}
 		}
