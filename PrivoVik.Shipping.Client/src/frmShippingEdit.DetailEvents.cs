@@ -467,7 +467,7 @@ namespace PrivoVik.Shipping.Client
             // company they are left as they are.
             if (!string.IsNullOrEmpty(lkpCompany.KeyValue))
             {
-                DataSet ds = m_bizCompany.SelectById(lkpCompany.KeyValue);
+                DataSet ds = bizCompany.SelectById(lkpCompany.KeyValue);
                 if (ds != null && ds.Tables[0].Rows.Count > 0)
                 {
 
