@@ -860,11 +860,9 @@ namespace PrivoVik.SaleOrder.Client
                 string msg = "";
                 foreach (DataRow drw in arlSelectedRow)
                 {
-                    // canState is only recalculated when a target status was chosen.
-                    if (frmBatchUpdate.Status != null && frmBatchUpdate.Status != "")
-                    {
-                        SetState(drw["allocation_status"].ToString(), frmBatchUpdate.Status);
-                    }
+                    // canState is recalculated from each row's status; the status is changed
+                    // only when a target status was chosen.
+                    SetState(drw["allocation_status"].ToString(), frmBatchUpdate.Status);
                     if (frmBatchUpdate.IsClearUse && canState.bCanClearUse)
                     {
                         drw["use_date"] = System.DBNull.Value;
@@ -928,12 +926,12 @@ namespace PrivoVik.SaleOrder.Client
                         msg += "不能清空退还数据：" + drw["allocation_no"].ToString() + "\r\n";
                     }
                     // The status is changed only if it is an allowed target and no message has
-                    // been collected so far.
+                    // been collected so far; with no target status chosen it stays as it is.
                     if (canState.bCanForward && String.IsNullOrEmpty(msg))
                     {
                         drw["allocation_status"] = frmBatchUpdate.Status;
                     }
-                    else
+                    else if (!String.IsNullOrEmpty(frmBatchUpdate.Status))
                     {
                         msg += "无法更新状态 :" + drw["allocation_no"].ToString() + "\r\n";
                     }

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PrivoVik.Tests.SaleOrder
 {
-    /// <summary>Write-off numbers (so.WriteOffNo): a batch change that is refused changes nothing, shown or stored; the number stays ticked.</summary>
+    /// <summary>Write-off numbers (so.WriteOffNo): a batch change that is refused changes nothing, shown or stored; the number stays ticked. A batch change with no status chosen keeps the status.</summary>
     [Collection("Quotation")]
     public class WriteOffBatchRefusalTests
     {
@@ -52,6 +52,19 @@ namespace PrivoVik.Tests.SaleOrder
             DataRow stored = Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", a).Rows[0];
             Assert.Equal(new object[] { "U", "SO-WO-" + from, "INV-WO-" + from }, new[] { stored["allocation_status"], stored["so_no"], stored["invoice_no"] });
             Assert.NotEqual(DBNull.Value, stored["use_date"]);
+
+            // clearing the use of the other number with no status chosen clears it and keeps its status
+            row["Selected"] = false;
+            t.Select("allocation_no = '" + b + "'").Single()["Selected"] = true;
+            Ui.Dialogs(() => Ui.Click(frm, "btnBatchUpdate"), f =>
+            {
+                Ui.Get<ComboBox>(f, "cboStatus").SelectedIndex = 0;
+                Ui.Get<CheckBox>(f, "chkUse").Checked = true;
+                Ui.Get<CheckBox>(f, "chkReceiveBack").Checked = false;
+                Ui.Click(f, "btnOK");
+            });
+            stored = Ui.Rows("PrivoVik.SaleOrder.Server.CBizRpAllocationEvent", "allocation_no", b).Rows[0];
+            Assert.Equal(new object[] { "U", DBNull.Value }, new[] { stored["allocation_status"], stored["invoice_no"] });
             QtUi.CloseAll();
         }
     }
