@@ -875,6 +875,7 @@ namespace PrivoVik.Finance.Client
             this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colPayType = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cRepositoryItemLookUpEdit1 = new PrivoVik.Client.Controls.CRepositoryItemLookUpEdit();
+            this.cRepositoryItemLookUpEdit4 = new PrivoVik.Client.Controls.CRepositoryItemLookUpEdit();
             this.colCurrency = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTatalAmount = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -914,6 +915,7 @@ namespace PrivoVik.Finance.Client
             ((System.ComponentModel.ISupportInitialize)(this.grvInvoice)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkSelected)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cRepositoryItemLookUpEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cRepositoryItemLookUpEdit4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cspnRate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkAudit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).BeginInit();
@@ -1027,7 +1029,8 @@ namespace PrivoVik.Finance.Client
             this.cRepositoryItemLookUpEdit1,
             this.cRepositoryItemLookUpEdit2,
             this.cspnRate,
-            this.cRepositoryItemLookUpEdit3});
+            this.cRepositoryItemLookUpEdit3,
+            this.cRepositoryItemLookUpEdit4});
             this.grdInvocie.Size = new System.Drawing.Size(747, 461);
             this.grdInvocie.TabIndex = 8;
             this.grdInvocie.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -1136,12 +1139,20 @@ namespace PrivoVik.Finance.Client
             // colCurrency
             // 
             this.colCurrency.Caption = "币别";
-            this.colCurrency.ColumnEdit = this.cRepositoryItemLookUpEdit2;
+            this.colCurrency.ColumnEdit = this.cRepositoryItemLookUpEdit4;
             this.colCurrency.FieldName = "invoice_currency";
             this.colCurrency.Name = "colCurrency";
             this.colCurrency.OptionsColumn.ReadOnly = true;
             this.colCurrency.Visible = true;
             this.colCurrency.VisibleIndex = 6;
+            // 
+            // cRepositoryItemLookUpEdit4
+            // 
+            this.cRepositoryItemLookUpEdit4.AutoHeight = false;
+            this.cRepositoryItemLookUpEdit4.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.cRepositoryItemLookUpEdit4.CodeTableName = "bs_codedict_Currency";
+            this.cRepositoryItemLookUpEdit4.Name = "cRepositoryItemLookUpEdit4";
             // 
             // colTatalAmount
             // 
@@ -1464,6 +1475,7 @@ namespace PrivoVik.Finance.Client
             ((System.ComponentModel.ISupportInitialize)(this.grvInvoice)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkSelected)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cRepositoryItemLookUpEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cRepositoryItemLookUpEdit4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cspnRate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkAudit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoExEdit1)).EndInit();
@@ -1529,6 +1541,7 @@ namespace PrivoVik.Finance.Client
         private CRepositoryItemSpinEdit cspnRate;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
         private CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit3;
+        private CRepositoryItemLookUpEdit cRepositoryItemLookUpEdit4;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
 

@@ -108,16 +108,18 @@ namespace PrivoVik.Tests.Finance
             list.Close();
         }
 
-        // A freight payment is charged to the sales order of its lines when confirmed, and then cannot be deleted.
+        // A freight payment lists its currency by name, is charged to the sales order of its lines when confirmed, and then cannot be deleted.
         [Fact]
         public void FreightPaymentConfirmChargesTheOrder()
         {
             Ui.Login("user-admin");
             string id = NewDoc("fi_pay_freight", "fi_pay_freight_detail", "pay_freight_id",
-                new object[] { "pay_freight_no", "PF-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "other-1", "pay_date", DateTime.Today, "check_state", "" },
+                new object[] { "pay_freight_no", "PF-T-" + Guid.NewGuid().ToString("N").Substring(0, 5), "supplier_id", "other-1", "pay_date", DateTime.Today, "check_state", "", "invoice_currency", "USD" },
                 new object[] { "so_no", "SO-FI-002", "freight_invoice_no", "FR-FI-001", "invoice_no", "INV-FI-002", "paying_amount", 300m, "currency", "USD" });
             Form list = Ui.Open("fi.PayFreightList");
             GridView view = Ui.Get<GridView>(list, "grvInvoice");
+            Ui.Focus(view, "pay_freight_id", id);
+            Assert.Equal("美元", view.GetFocusedRowCellDisplayText("invoice_currency"));
             Assert.Contains("审核成功", Act(list, view, "pay_freight_id", id, "btnConfirm"));
             Assert.Equal(300m, SlipTests.Postings(id).Single()["amount"]);
             Assert.Contains("未审核", Act(list, view, "pay_freight_id", id, "btnDelete"));
