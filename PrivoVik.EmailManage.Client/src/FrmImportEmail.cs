@@ -226,13 +226,18 @@ namespace PrivoVik.EmailManage.Client
             string bodyText = itm.Body;
             string bodyHtml = itm.HTMLBody;
             // The From address is the account picked in cmbEmail, not the sender stored in the
-            // .msg file. toAddres gets no entries here.
+            // .msg file.
             string fromEmail = cmbEmail.Text;
             string subject = itm.Subject;
             AddressList fromAddres = new AddressList();
             AddressList toAddres = new AddressList(); 
             fromAddres.Add(new MailboxAddress(fromEmail));
             string to = itm.To;
+            if (!string.IsNullOrEmpty(to))
+            {
+                // Outlook separates names with semicolons; they become commas before parsing.
+                toAddres.Parse(to.Replace(';', ',').Trim());
+            }
             // This count includes inline images, so a message with only inline pictures is still
             // flagged as having attachments.
             bool hasAttachs = itm.Attachments.Count > 0 ? true : false;
@@ -248,18 +253,27 @@ namespace PrivoVik.EmailManage.Client
                 // startup path is not created here, and SaveAsFile needs it to exist.
                 string savefilepath = Application.StartupPath + "\\Email\\" + Guid.NewGuid().ToString().Replace("-", "") + Path.GetFileName(fileName);
                 itm.Attachments[n].SaveAsFile(savefilepath);
-                // An attachment referenced by cid in the HTML body is inline. The body is pointed
-                // at the saved copy, so that file is kept and not added as an attachment.
+                // An attachment referenced by cid in the HTML body is inline. The body keeps its
+                // cid reference and the image goes with the message as an inline part of that
+                // Content-ID; its saved copy is deleted and it is not added as an attachment.
                 if (bodyHtml.Contains("cid:" + fileName))
                 {
                     int nAttimageTagIndex = bodyHtml.IndexOf("cid:" + fileName);//获取CID:位置
                     // Example: for fileName "a.png", filenameLength is 9, so the closing-quote
                     // search starts just after "cid:a.png". In src="cid:a.png@01D2", the whole
-                    // "cid:a.png@01D2" is replaced by the local saved path.
+                    // "a.png@01D2" is the inline part's Content-ID.
                     int filenameLength = fileName.Length + 4;                 //加四是因为"cid:" 是这几个加一个双引号
                     int imageTag2rightIndex = bodyHtml.IndexOf("\"", nAttimageTagIndex + filenameLength);
                     string replaceImageName = bodyHtml.Substring(nAttimageTagIndex, imageTag2rightIndex - nAttimageTagIndex);
-                    bodyHtml = bodyHtml.Replace(replaceImageName, savefilepath);
+                    MimeEntity inlineEntity = new MimeEntity();
+                    inlineEntity.ContentType = MediaType_enum.Image_jpeg;
+                    inlineEntity.ContentDisposition = ContentDisposition_enum.Inline;
+                    inlineEntity.ContentTransferEncoding = ContentTransferEncoding_enum.Base64;
+                    inlineEntity.ContentDisposition_FileName = Path.GetFileName(fileName);
+                    inlineEntity.ContentID = replaceImageName.Substring(4);
+                    inlineEntity.Data = File.ReadAllBytes(savefilepath);
+                    File.Delete(savefilepath);
+                    imageEntityList.Add(inlineEntity);
                     isAddAttach = false;
                 }
                 else
